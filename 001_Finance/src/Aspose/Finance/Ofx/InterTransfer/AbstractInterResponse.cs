@@ -1,0 +1,11 @@
+namespace Aspose.Finance.Ofx.InterTransfer
+{
+	///<summary>Aspose.Finance.Ofx.InterTransfer.AbstractInterResponse.</summary>
+	public abstract class AbstractInterResponse
+	{
+		///<summary>Aspose.Finance.Ofx.InterTransfer.AbstractInterResponse constructor.</summary>
+		protected AbstractInterResponse()
+		{
+		}
+	}
+}

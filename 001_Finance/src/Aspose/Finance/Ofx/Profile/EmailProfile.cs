@@ -1,0 +1,71 @@
+using System;
+using System.Xml;
+
+namespace Aspose.Finance.Ofx.Profile
+{
+    /// <summary>
+    /// Contains the email profile,
+    /// </summary>
+    public class EmailProfile
+    {
+        private bool canEmail;
+        private bool canNotify;
+
+        /// <summary>
+        /// Initializes a new instance of the class <see cref="EmailProfile"/>.
+        /// </summary>
+        public EmailProfile()
+        {
+        }
+
+        /// <summary>
+        /// Unknown tags are skipped, and flags whose tags are missing default to false.
+        /// </summary>
+        internal EmailProfile(XmlNode emailProfile)
+        {
+            for (XmlNode emailProfileMessageSet = emailProfile.ChildNodes[0]; emailProfileMessageSet != null; emailProfileMessageSet = emailProfileMessageSet.NextSibling)
+            {
+                if (emailProfileMessageSet.LocalName.Equals("CANEMAIL"))
+                {
+                    canEmail = BooleanText.Parse(emailProfileMessageSet.InnerText);
+                }
+                else if (emailProfileMessageSet.LocalName.Equals("CANNOTIFY"))
+                {
+                    canNotify = BooleanText.Parse(emailProfileMessageSet.InnerText);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets a value indicating whether this instance can email.
+        /// </summary>
+        /// <value>
+        /// 	<c>true</c> if this instance can email; otherwise, <c>false</c>.
+        /// </value>
+        public bool CanEmail
+        {
+            get { return canEmail; }
+            set { canEmail = value; }
+        }
+
+        /// <summary>
+        /// Specifies a value indicating whether this instance can notify.
+        /// </summary>
+        public bool CanNotify
+        {
+            get { return canNotify; }
+            set { canNotify = value; }
+        }
+
+        /// <summary>
+        /// Both flags are always written, so missing input tags reappear as false.
+        /// </summary>
+        internal void WriteEmail(XmlTextWriter writer, String xmlElementName)
+        {
+            writer.WriteStartElement(xmlElementName);
+            writer.WriteElementString("CANEMAIL", BooleanText.ToText(canEmail));
+            writer.WriteElementString("CANNOTIFY", BooleanText.ToText(canNotify));
+            writer.WriteEndElement();
+        }
+    }
+}

@@ -1,0 +1,71 @@
+using System;
+using System.Xml;
+
+namespace Aspose.Finance.Ofx.Profile
+{
+    /// <summary>
+    /// Contains the image profile.
+    /// </summary>
+    public class ImageProfile
+    {
+        private bool closingImageAvailable;
+        private bool transactionImageAvailable;
+
+        /// <summary>
+        /// Initializes a new instance of the class <see cref="ImageProfile"/>.
+        /// </summary>
+        public ImageProfile()
+        {
+        }
+
+        /// <summary>
+        /// Flags whose tags are missing stay false, and unknown children are ignored.
+        /// </summary>
+        internal ImageProfile(XmlNode imageProfile)
+        {
+            for (XmlNode imageProfileMessageSet = imageProfile.ChildNodes[0]; imageProfileMessageSet != null; imageProfileMessageSet = imageProfileMessageSet.NextSibling)
+            {
+                if (imageProfileMessageSet.LocalName.Equals("CLOSINGIMAGEAVAIL"))
+                {
+                    closingImageAvailable = BooleanText.Parse(imageProfileMessageSet.InnerText);
+                }
+                else if (imageProfileMessageSet.LocalName.Equals("TRANSIMAGEAVAIL"))
+                {
+                    transactionImageAvailable = BooleanText.Parse(imageProfileMessageSet.InnerText);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets a value indicating whether [closing image available].
+        /// </summary>
+        /// <value>
+        /// 	<c>true</c> if [closing image available]; otherwise, <c>false</c>.
+        /// </value>
+        public bool ClosingImageAvailable
+        {
+            get { return closingImageAvailable; }
+            set { closingImageAvailable = value; }
+        }
+
+        /// <summary>
+        /// Specifies a value indicating whether [transaction image available].
+        /// </summary>
+        public bool TransactionImageAvailable
+        {
+            get { return transactionImageAvailable; }
+            set { transactionImageAvailable = value; }
+        }
+
+        /// <summary>
+        /// Both flags are always written, as false when they were not read or set.
+        /// </summary>
+        internal void WriteImage(XmlTextWriter writer, String xmlElementName)
+        {
+            writer.WriteStartElement(xmlElementName);
+            writer.WriteElementString("CLOSINGIMAGEAVAIL", BooleanText.ToText(closingImageAvailable));
+            writer.WriteElementString("TRANSIMAGEAVAIL", BooleanText.ToText(transactionImageAvailable));
+            writer.WriteEndElement();
+        }
+    }
+}

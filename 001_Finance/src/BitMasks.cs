@@ -1,0 +1,26 @@
+/// <summary>
+/// Masks[n] has the low n bits set, i.e. 2^n - 1 for n from 0 to 16; Masks[5] is 31.
+/// </summary>
+internal static class BitMasks
+{
+    internal static readonly int[] Masks = new int[]
+    {
+        0,
+        1,
+        3,
+        7,
+        15,
+        31,
+        63,
+        127,
+        255,
+        511,
+        1023,
+        2047,
+        4095,
+        8191,
+        16383,
+        32767,
+        65535
+    };
+}

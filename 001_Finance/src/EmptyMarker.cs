@@ -1,0 +1,10 @@
+using System.Drawing.Imaging;
+using System.Xml.Serialization;
+
+/// <summary>
+/// Has no members.
+/// </summary>
+internal sealed class EmptyMarker
+{
+
+}

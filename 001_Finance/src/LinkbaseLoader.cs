@@ -1,0 +1,81 @@
+using System;
+using System.IO;
+using System.Xml;
+using Aspose.Finance.Xbrl;
+
+/// <summary>
+/// Opens one linkbase file and keeps its root node for the role and arcrole scans.
+/// </summary>
+internal class LinkbaseLoader
+{
+    internal XmlDocument Document;
+    private XmlNamespaceManager namespaceManager;
+    internal XmlNode RootNode;
+
+    internal LinkbaseLoader(string path)
+    {
+        // Any failure while loading leaves Document or RootNode null; LoadReferences then throws a
+        // NullReferenceException on RootNode.
+        try
+        {
+            Stream stream = LocalCacheService.mgq(path);
+
+            Document = new XmlDocument();
+            Document.Load(stream);
+
+            // The stream is closed only after Load succeeds; if Load throws, the catch blocks
+            // leave it open.
+            stream?.Close();
+
+            namespaceManager = new XmlNamespaceManager(Document.NameTable);
+            namespaceManager.AddNamespace(XbrlConstants.NamespacePrefix, XbrlConstants.NamespaceUri);
+
+            RootNode = Document.SelectSingleNode(ElementNames.fmp(-2021751261),
+                namespaceManager);
+        }
+        catch (FileNotFoundException)
+        {
+        }
+        catch (Exception)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Role references are added before arcrole references, so each list keeps the document order
+    /// of its elements.
+    /// </summary>
+    internal void LoadReferences(LinkbaseRef linkbaseRef, SchemaRefCollection schemaRefs)
+    {
+        AddRoleReferences(linkbaseRef, schemaRefs);
+        AddArcroleReferences(linkbaseRef, schemaRefs);
+    }
+
+    private void AddRoleReferences(LinkbaseRef linkbaseRef, SchemaRefCollection schemaRefs)
+    {
+        // Only direct children of the root are scanned, so nested elements are not picked up.
+        foreach (XmlNode node in RootNode.ChildNodes)
+        {
+            // An element must match both the namespace and the local name, whatever prefix the
+            // file uses.
+            if (node.NamespaceURI.Equals(XbrlConstants.NamespaceUri) && node.LocalName.Equals(ElementNames.fmp(-2021777751)))
+            {
+                RoleReference item = new RoleReference(node, schemaRefs);
+                linkbaseRef.RoleReferences.Add(item);
+            }
+        }
+    }
+
+    private void AddArcroleReferences(LinkbaseRef linkbaseRef, SchemaRefCollection schemaRefs)
+    {
+        foreach (XmlNode node in RootNode.ChildNodes)
+        {
+            // Same scan as for roles, but with a different local name.
+            if (node.NamespaceURI.Equals(XbrlConstants.NamespaceUri) && node.LocalName.Equals(ElementNames.fmp(-2021777737)))
+            {
+                ArcroleReference item = new ArcroleReference(node, schemaRefs);
+                linkbaseRef.ArcroleReferences.Add(item);
+            }
+        }
+    }
+}

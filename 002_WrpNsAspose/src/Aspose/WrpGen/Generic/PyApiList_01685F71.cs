@@ -1,0 +1,68 @@
+namespace Aspose.WrpGen.Generic
+{
+	using System;
+	using System.Collections.Generic;
+
+	using Aspose.WrpGen.Interop;
+	using Aspose.Finance.Ofx.BillerDelivery;
+
+	/// <summary>
+	/// Generic PyApi List Factory Functions for BillStatusModTransactionResponse.
+	/// </summary>
+	internal static class PyApiList_01685F71
+	{
+		/// <summary>
+        /// Type-Specific PyApi offset.
+		/// </summary>
+		private const int mTypePyApiOffset = 36;
+
+		/// <summary>
+        /// Function offset: Item getter.
+		/// </summary>
+		private const int GetItemOffset = 0;
+
+        /// <summary>
+        /// Gets the item at the given index.
+        /// </summary>
+        /// <param name="listId">List ID.</param>
+        /// <param name="index">Index.</param>
+        /// <param name="value">Out value.</param>
+        /// <returns>Status code.</returns>
+        internal unsafe static int GetItem(IntPtr listId, int index, out BillStatusModTransactionResponse value)
+        {
+           void* p;
+           // The native getter fills p and returns a status; p is only read when the status equals
+           // ConValues.OK.
+           var ret = GetItemField.Value(listId, index, &p);
+           if (ret == ConValues.OK)
+           {
+              // The cast throws InvalidCastException if the marshalled instance is not a
+              // BillStatusModTransactionResponse, instead of producing null.
+              value = (BillStatusModTransactionResponse)GenericMarshaler.ToObjInstanceRef(p);
+              return ret;
+           }
+
+           // The out parameter must be assigned on every path, so a failure yields null and the
+           // native status is returned as is.
+           value = default;
+           return ret;
+        }
+
+        /// <summary>
+        /// Cached Function Address: PyApi List-Item getter.
+        /// </summary>
+        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() =>
+        {
+           // Looked up on the first GetItem call and cached; the default Lazy mode performs the
+           // lookup once even under concurrent first use.
+           return ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset);
+        });
+
+        /// <summary>
+        /// GetItem PyApiSeq Function Pointer Type.
+        /// </summary>
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(
+            System.Runtime.InteropServices.CallingConvention.StdCall)]
+        private unsafe delegate Int32 GetItemDelegate(IntPtr listId, Int32 index, void** argOut_0);
+	}
+}

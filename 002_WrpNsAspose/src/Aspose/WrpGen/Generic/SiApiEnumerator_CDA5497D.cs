@@ -1,0 +1,136 @@
+namespace Aspose.WrpGen.Generic
+{
+    using System;
+    using System.Collections.Generic;
+
+    using Aspose.WrpGen.Interop;
+    using Aspose.PyGC;
+
+	/// <summary>
+	/// Host entry points for IEnumerator&lt;MailTransactionResponse&gt;. Every outcome is passed
+	/// back as an int code.
+	/// </summary>
+	public static class SiApiEnumerator_CDA5497D
+    {
+		/// <summary>
+		/// Codes: 0 means an item is in argOut_0, 1 means no more items, and 2 means failure.
+		/// argOut_0 is only written for 0.
+		/// </summary>
+		public static unsafe int MoveNext(nint arg, void** argOut_0)
+        {
+            try
+            {
+                // arg must come from GCHandle.ToIntPtr. A bad handle or a wrong target type throws
+                // and returns 2.
+                System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(arg);
+
+                global::System.Collections.Generic.IEnumerator<Aspose.Finance.Ofx.Email.MailTransactionResponse> instance = (global::System.Collections.Generic.IEnumerator<Aspose.Finance.Ofx.Email.MailTransactionResponse>)handle.Target;
+                if (instance.MoveNext())
+                {
+                    // Current is taken only after MoveNext returned true.
+                    var argRet_0 = (GenericMarshaler.FromObjInstance(instance.Current));
+                    *argOut_0 = argRet_0.ToPointer();
+                    return 0;
+                }
+
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                // Interrupts return 2 without going through ReportException.
+                return 2;
+            }
+            catch (System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 2;
+            }
+        }
+        /// <summary>
+        /// Returns 1 with the cast object written, 0 for another type, and -1 on failure.
+        /// </summary>
+        public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                object instance = GenericMarshaler.ToVarInstance(arg_0);
+                // Null is treated as a successful cast: the marshaled null is written and 1 is
+                // returned.
+                if (instance == null)
+                {
+                    var argRet_0 = GenericMarshaler.FromObjInstance(instance);
+                    *argOut_1 = argRet_0.ToPointer();
+                    return 1;
+                }
+
+                System.Collections.Generic.IEnumerator<Aspose.Finance.Ofx.Email.MailTransactionResponse> argRet_1;
+                if ((argRet_1 = (object)instance as System.Collections.Generic.IEnumerator<Aspose.Finance.Ofx.Email.MailTransactionResponse>)!= null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(argRet_1).ToPointer();
+                    return 1;
+                }
+
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+        /// <summary>
+        /// Unlike btp_CastTo, the input goes through ToVarNotNullInstance, with no null success
+        /// branch.
+        /// </summary>
+        public static unsafe int btp_CastAs(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                System.Collections.Generic.IEnumerator<Aspose.Finance.Ofx.Email.MailTransactionResponse> argRet_0;
+                if ((argRet_0 = GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<Aspose.Finance.Ofx.Email.MailTransactionResponse>) != null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(argRet_0).ToPointer();
+                    return 1;
+                }
+
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+        public static unsafe int btp_IsAssignable(VariantArg* arg_0)
+        {
+            return GenericMarshaler.ToVarNotNullInstance(arg_0) is System.Collections.Generic.IEnumerator<Aspose.Finance.Ofx.Email.MailTransactionResponse> ? 1 : 0;
+        }
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                var argRet_0 = GenericMarshaler.FromObjInstance(typeof(System.Collections.Generic.IEnumerator<Aspose.Finance.Ofx.Email.MailTransactionResponse>));
+                *argOut_0 = argRet_0.ToPointer();
+
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+	}
+}

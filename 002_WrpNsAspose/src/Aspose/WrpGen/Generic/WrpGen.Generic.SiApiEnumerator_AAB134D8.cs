@@ -1,0 +1,130 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Aspose.WrpGen.Interop;
+using System.Runtime.InteropServices;
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Host calls for an enumerator of PaymentMailTransactionRequest, with results returned as int
+    /// status codes.
+    /// </summary>
+    public static unsafe class SiApiEnumerator_AAB134D8
+    {
+        /// <summary>
+        /// Returns 0 after writing the current item to argOut_0, 1 at the end of the sequence
+        /// without touching argOut_0, and 2 on failure.
+        /// </summary>
+        public static int MoveNext(IntPtr arg, void** argOut_0)
+        {
+            try
+            {
+                // The handle target must implement IEnumerator of PaymentMailTransactionRequest;
+                // otherwise the cast throws and 2 is returned.
+                IEnumerator<Aspose.Finance.Ofx.BillPay.PaymentMailTransactionRequest> receiver = (IEnumerator<Aspose.Finance.Ofx.BillPay.PaymentMailTransactionRequest>)GCHandle.FromIntPtr(arg).Target;
+                if (receiver.MoveNext())
+                {
+                    *argOut_0 = GenericMarshaler.FromObjInstance(receiver.Current).ToPointer();
+                    return 0;
+                }
+                else
+                    return 1;
+            }
+            catch (PyInterruptContextException _)
+            {
+                // An interrupt returns 2 without being reported to ExchangeHost.
+                return 2;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 2;
+            }
+        }
+
+        /// <summary>
+        /// Returns 1 with the object written on a match, 0 on a mismatch, and -1 on failure.
+        /// </summary>
+        public static int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                object obj_0 = GenericMarshaler.ToVarInstance(arg_0);
+                // A null input counts as a successful cast and is returned as null.
+                if (obj_0 == null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(obj_0).ToPointer();
+                    return 1;
+                }
+                if (obj_0 is IEnumerator<Aspose.Finance.Ofx.BillPay.PaymentMailTransactionRequest> o_1)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(o_1).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException _)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+        /// <summary>
+        /// Same codes as btp_CastTo, but a null input never yields 1.
+        /// </summary>
+        public static int btp_CastAs(VariantArg* arg_0, void** argOut_1)
+        {
+
+            try
+            {
+                IEnumerator<Aspose.Finance.Ofx.BillPay.PaymentMailTransactionRequest> __downcast = GenericMarshaler.ToVarNotNullInstance(arg_0) as IEnumerator<Aspose.Finance.Ofx.BillPay.PaymentMailTransactionRequest>;
+                if (__downcast != null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(__downcast).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException _)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        public static int btp_IsAssignable(VariantArg* arg_0)
+        {
+            return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<Aspose.Finance.Ofx.BillPay.PaymentMailTransactionRequest> ? 1 : 0;
+        }
+
+        /// <summary>
+        /// Returns 1 on success and 0 on failure, the reverse of what 0 means in MoveNext.
+        /// </summary>
+        public static int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IEnumerator<Aspose.Finance.Ofx.BillPay.PaymentMailTransactionRequest>)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException _)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+    }
+}

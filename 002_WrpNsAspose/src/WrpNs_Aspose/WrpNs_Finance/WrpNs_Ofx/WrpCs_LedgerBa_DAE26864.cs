@@ -1,0 +1,282 @@
+namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
+{
+    #pragma warning disable CS1591
+    #pragma warning disable CS0169
+
+    using System;
+    using Aspose.WrpGen.Interop;
+
+    using NativeInt = System.IntPtr;
+    using ffi_bool = System.Byte; // C# 'bool' is 4-byte wide
+
+
+    /// <summary>
+    /// Native entry points for LedgerBalance. Every method catches all exceptions so none crosses
+    /// into the host; failures come back as a zero handle, zero or -1 after
+    /// ExchangeHost.ReportException records the error.
+    /// </summary>
+    public static class WrpCs_LedgerBa_DAE26864
+    {
+        #region LedgerBalance::.ctor()
+
+        public static NativeInt ctor_000_LedgerBalance()
+        {
+            // A pending Python interrupt is left for the host to raise, so it is not reported
+            // again here.
+            try
+            {
+                var instance = new Aspose.Finance.Ofx.LedgerBalance();
+                // The new object is never null, so a zero handle from this call always means
+                // failure.
+                return GenericMarshaler.FromNotNullInstance(instance);
+            }
+            // PyInterrupt is pass-through.
+            catch (PyInterruptContextException)
+            {
+                return default(NativeInt);
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return default(NativeInt);
+            }
+        }
+        #endregion
+
+        #region LedgerBalance.BalanceAmount
+
+        public static NativeInt get_BalanceAmount(NativeInt arg_self)
+        {
+            try
+            {
+                var instance = (Aspose.Finance.Ofx.LedgerBalance)GenericMarshaler.ToObjInstance(arg_self);
+                {
+                    var temp1 = instance.BalanceAmount;
+                    // The PyInterrupt origin sends an interrupt raised during conversion to the
+                    // handler that does not report it.
+                    return GenericMarshaler.FromString(temp1, PyExceptionOrigin.PyInterrupt);
+                }
+            }
+            // PyInterrupt is pass-through.
+            catch (PyInterruptContextException)
+            {
+                return default(NativeInt);
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return default(NativeInt);
+            }
+        }
+
+        public static unsafe void set_BalanceAmount(NativeInt arg_self, PyStringArg* arg_0)
+        {
+            try
+            {
+                var instance = (Aspose.Finance.Ofx.LedgerBalance)GenericMarshaler.ToObjInstance(arg_self);
+                {
+                    // Converting before assigning means a failed conversion leaves BalanceAmount
+                    // unchanged.
+                    var temp1 = GenericMarshaler.ToString(arg_0);
+                    instance.BalanceAmount = temp1;
+                }
+            }
+            // PyInterrupt is pass-through.
+            catch (PyInterruptContextException)
+            {
+                return;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return;
+            }
+        }
+        #endregion
+
+        #region LedgerBalance.DateAsOf
+
+        public static NativeInt get_DateAsOf(NativeInt arg_self)
+        {
+            try
+            {
+                var instance = (Aspose.Finance.Ofx.LedgerBalance)GenericMarshaler.ToObjInstance(arg_self);
+                {
+                    var temp1 = instance.DateAsOf;
+                    return GenericMarshaler.FromString(temp1, PyExceptionOrigin.PyInterrupt);
+                }
+            }
+            // PyInterrupt is pass-through.
+            catch (PyInterruptContextException)
+            {
+                return default(NativeInt);
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return default(NativeInt);
+            }
+        }
+
+        public static unsafe void set_DateAsOf(NativeInt arg_self, PyStringArg* arg_0)
+        {
+            try
+            {
+                var instance = (Aspose.Finance.Ofx.LedgerBalance)GenericMarshaler.ToObjInstance(arg_self);
+                {
+                    // Converting before assigning means a failed conversion leaves DateAsOf
+                    // unchanged.
+                    var temp1 = GenericMarshaler.ToString(arg_0);
+                    instance.DateAsOf = temp1;
+                }
+            }
+            // PyInterrupt is pass-through.
+            catch (PyInterruptContextException)
+            {
+                return;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return;
+            }
+        }
+        #endregion
+
+        #region LedgerBalance::btp_CastTo(VariantArg*, out void*)
+
+        /// <summary>
+        /// Returns 1 when a handle was written, 0 on a type mismatch and -1 after an error.
+        /// </summary>
+        public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                var src = GenericMarshaler.ToVarInstance(arg_0);
+                // A null variant counts as a successful cast and yields a null handle.
+                if (src == null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(src).ToPointer();
+                    return 1;
+                }
+                // Subclasses of LedgerBalance pass this check too.
+                if (src is Aspose.Finance.Ofx.LedgerBalance)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance((Aspose.Finance.Ofx.LedgerBalance)src).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            // PyInterrupt is pass-through.
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+
+        #endregion
+
+        #region LedgerBalance::btp_CastAs(NativeInt, out void*)
+
+        /// <summary>
+        /// Null input is not accepted here, unlike btp_CastTo; the result is 1, 0 or -1.
+        /// </summary>
+        public static unsafe int btp_CastAs(NativeInt arg_0, void** argOut_1)
+        {
+            try
+            {
+                var src = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (src is Aspose.Finance.Ofx.LedgerBalance)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance((Aspose.Finance.Ofx.LedgerBalance)src).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            // PyInterrupt is pass-through.
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+
+        #endregion
+
+        #region LedgerBalance::btp_IsAssignable(NativeInt)
+
+        /// <summary>
+        /// Not wrapped in try, so a marshaler exception is neither caught nor reported.
+        /// </summary>
+        public static int btp_IsAssignable(NativeInt arg_0)
+        {
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Finance.Ofx.LedgerBalance))
+            {
+                return 0;
+            }
+            return 1;
+        }
+
+        #endregion
+
+        #region LedgerBalance::btp_ReInterpretObj(NativeInt, out void*)
+
+        /// <summary>
+        /// The unchecked cast throws on a wrong type, which is reported and returns 0; there is no
+        /// -1 result.
+        /// </summary>
+        public static unsafe int btp_ReInterpretObj(NativeInt arg_0, void** argOut_1)
+        {
+            try
+            {
+                *argOut_1 = GenericMarshaler.FromObjInstance((Aspose.Finance.Ofx.LedgerBalance)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                return 1;
+            }
+            // PyInterrupt is pass-through.
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+
+        #endregion
+
+        #region btp_TypeOf(out void*)
+        /// <summary>
+        /// Writes a handle to the Type object itself, not to an instance.
+        /// </summary>
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Finance.Ofx.LedgerBalance)).ToPointer();
+                return 1;
+            }
+            // PyInterrupt is pass-through.
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,66 @@
+namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Profile
+{
+#if CLANG
+#pragma warning disable 0109
+#endif
+	using System;
+	
+	using Aspose.WrpGen.Interop;
+	using v8i;
+
+	using Aspose.WrpGen.Generic;
+
+	public static class WrpCs_SignupMessageSet
+	{
+		public static global::System.IntPtr ctor_000_SignupMessageSet()
+		{
+			try
+			{
+				return GenericMarshaler.FromObjInstance(new Aspose.Finance.Ofx.Profile.SignupMessageSet());
+			}
+			catch (PyInterruptContextException)
+			{
+				return global::System.IntPtr.Zero;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return global::System.IntPtr.Zero;
+			}
+		}
+
+		public static global::System.IntPtr get_SignupMessageSetV1(global::System.IntPtr arg_self)
+		{
+			try
+			{
+				var self = (Aspose.Finance.Ofx.Profile.SignupMessageSet)GenericMarshaler.ToObjInstance(arg_self);
+				return GenericMarshaler.FromObjInstance(self.SignupMessageSetV1);
+			}
+			catch (PyInterruptContextException)
+			{
+				return global::System.IntPtr.Zero;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return global::System.IntPtr.Zero;
+			}
+		}
+
+		public static void set_SignupMessageSetV1(global::System.IntPtr arg_self, global::System.IntPtr arg_0)
+		{
+			try
+			{
+				var self = (Aspose.Finance.Ofx.Profile.SignupMessageSet)GenericMarshaler.ToObjInstance(arg_self);
+				self.SignupMessageSetV1 = (Aspose.Finance.Ofx.Profile.SignupMessageSetV1)GenericMarshaler.ToObjInstance(arg_0);
+			}
+			catch (PyInterruptContextException)
+			{
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+			}
+		}
+	}
+}

@@ -1,0 +1,26 @@
+  using System;
+  using System.Runtime.InteropServices;
+  using Aspose.PyGC;
+  using Aspose.WrpGen.Interop;
+  using Aspose.WrpGen.Generic;
+  using Aspose.Finance.Ofx;
+  using Aspose.Finance.Ofx.WireTransfer;
+  
+namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_WireTransfer
+{
+  /// <summary>
+  /// Only the type check is exposed for the host.
+  /// </summary>
+  public static class WrpCs_AbstractWireResponse
+  {
+    
+
+    
+    [return: MarshalAs(UnmanagedType.I1)]
+    public static bool btp_IsAssignableTo(IntPtr obj)
+    {
+      // True for any response object whose type derives from it.
+      return GCHandle.FromIntPtr(obj).Target is Aspose.Finance.Ofx.WireTransfer.AbstractWireResponse;
+    }
+  }
+}
