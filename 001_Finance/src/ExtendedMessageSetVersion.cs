@@ -22,7 +22,7 @@ internal sealed class ExtendedMessageSetVersion : AbstractMessageSetVersion
       {
         // If the enabled element appears more than once, the last one wins.
         if (child.LocalName.Equals(ElementNames.fmp(-2021717614)))
-          this.enabled = BooleanText.nfv(child.InnerText);
+          this.enabled = BooleanText.ConvertStringToBoolean(child.InnerText);
         else if (child.LocalName.Equals(ElementNames.fmp(-2021717596)))
           this.Entries().Add(child.InnerText);
       }
@@ -49,7 +49,7 @@ internal sealed class ExtendedMessageSetVersion : AbstractMessageSetVersion
     {
       writer.WriteStartElement(elementName);
       this.WriteMessageSetCore(writer);
-      writer.WriteElementString(ElementNames.fmp(-2021717614), BooleanText.dul(this.enabled));
+      writer.WriteElementString(ElementNames.fmp(-2021717614), BooleanText.ConvertBooleanToString(this.enabled));
       // An empty or never-created entry list writes no entry elements, while the enabled flag is
       // always written after the shared message-set content.
       if (this.entries != null && this.entries.Count > 0)

@@ -48,22 +48,22 @@ internal sealed class InstanceLoader
     {
         // Only the instance's prefix map is cleared; the private namespace-to-prefix map is not,
         // so a second call keeps the first prefix seen for each namespace.
-        instance.mln().Clear();
+        instance.GetNamespacePrefixes().Clear();
         foreach (XmlAttribute xmlAttribute in this.rootNode.Attributes)
         {
             // The default namespace declaration is stored under a fixed prefix key; a second one
             // would make Add throw on the duplicate key.
             if (xmlAttribute.Name.Equals(ElementNames.fmp(-2021665286)))
             {
-                this.instance.mln().Add(XbrlConstants.NamespacePrefix, xmlAttribute.Value);
+                this.instance.GetNamespacePrefixes().Add(XbrlConstants.NamespacePrefix, xmlAttribute.Value);
             }
             else if (xmlAttribute.Prefix.Equals(ElementNames.fmp(-2021665286)))
             {
                 // The first declaration of a prefix wins; later duplicates are skipped instead of
                 // throwing.
-                if (!this.instance.mln().ContainsKey(xmlAttribute.LocalName))
+                if (!this.instance.GetNamespacePrefixes().ContainsKey(xmlAttribute.LocalName))
                 {
-                    this.instance.mln().Add(xmlAttribute.LocalName, xmlAttribute.Value);
+                    this.instance.GetNamespacePrefixes().Add(xmlAttribute.LocalName, xmlAttribute.Value);
                 }
                 // Reverse map keeps the first prefix bound to each namespace URI, used later to
                 // name schema refs.
@@ -107,48 +107,57 @@ internal sealed class InstanceLoader
         {
             if (xmlNode.NamespaceURI.Equals(XbrlConstants.NamespaceUri) && xmlNode.LocalName.Equals(ElementNames.fmp(-2021778011)))
             {
-                string text = XbrlConstants.GetAttributeValue(xmlNode, ElementNames.fmp(-2021777953));
-                if (text.Equals(XbrlConstants.TypedMemberElement))
-                {
-                    CalculationLinkbaseRef calculationLinkbaseRef = new CalculationLinkbaseRef(xmlNode);
-                    this.instance.LinkbaseRefCollection.mgi(calculationLinkbaseRef);
-                    string path = XbrlConstants.ResolveUri(baseUri, calculationLinkbaseRef.Href, "");
-                    CalculationLinkbaseLoader calculationLoader = new CalculationLinkbaseLoader(calculationLinkbaseRef, path);
-                    calculationLoader.hfg(this.instance.SchemaRefs);
-                }
-                else if (text.Equals(XbrlConstants.DimensionAttribute))
-                {
-                    DefinitionLinkbaseRef definitionLinkbaseRef = new DefinitionLinkbaseRef(xmlNode);
-                    this.instance.LinkbaseRefCollection.mgi(definitionLinkbaseRef);
-                    string path = XbrlConstants.ResolveUri(baseUri, definitionLinkbaseRef.Href, "");
-                    DefinitionLinkbaseLoader definitionLoader = new DefinitionLinkbaseLoader(definitionLinkbaseRef, path);
-                    definitionLoader.adl(this.instance.SchemaRefs);
-                }
-                else if (text.Equals(XbrlConstants.ContextAttribute))
-                {
-                    LabelLinkbaseRef labelLinkbaseRef = new LabelLinkbaseRef(xmlNode);
-                    this.instance.LinkbaseRefCollection.mgi(labelLinkbaseRef);
-                    string path = XbrlConstants.ResolveUri(baseUri, labelLinkbaseRef.Href, "");
-                    LabelLinkbaseLoader labelLoader = new LabelLinkbaseLoader(labelLinkbaseRef, path);
-                    labelLoader.eui(this.instance.SchemaRefs);
-                }
-                else if (text.Equals(XbrlConstants.FootnoteLinkElement))
-                {
-                    PresentationLinkbaseRef presentationLinkbaseRef = new PresentationLinkbaseRef(xmlNode);
-                    this.instance.LinkbaseRefCollection.mgi(presentationLinkbaseRef);
-                    string path = XbrlConstants.ResolveUri(baseUri, presentationLinkbaseRef.Href, "");
-                    PresentationLinkbaseLoader presentationLoader = new PresentationLinkbaseLoader(presentationLinkbaseRef, path);
-                    presentationLoader.cij(this.instance.SchemaRefs);
-                }
-                else if (text.Equals(XbrlConstants.PresentationLinkElement))
-                {
-                    ReferenceLinkbaseRef referenceLinkbaseRef = new ReferenceLinkbaseRef(xmlNode);
-                    this.instance.LinkbaseRefCollection.mgi(referenceLinkbaseRef);
-                    string path = XbrlConstants.ResolveUri(baseUri, referenceLinkbaseRef.Href, "");
-                    ReferenceLinkbaseLoader referenceLoader = new ReferenceLinkbaseLoader(referenceLinkbaseRef, path);
-                    referenceLoader.eaa(this.instance.SchemaRefs);
-                }
+                LoadLinkbaseRef(xmlNode, baseUri, this.instance.LinkbaseRefCollection, this.instance.SchemaRefs);
             }
+        }
+    }
+
+    /// <summary>
+    /// Adds the linkbase ref of the node to linkbaseRefs and loads its file, resolved against
+    /// baseUri; a schema's linkbase refs are read the same way.
+    /// </summary>
+    internal static void LoadLinkbaseRef(XmlNode xmlNode, string baseUri, LinkbaseRefCollection linkbaseRefs, SchemaRefCollection schemaRefs)
+    {
+        string text = XbrlConstants.GetAttributeValue(xmlNode, ElementNames.fmp(-2021777953));
+        if (text.Equals(XbrlConstants.TypedMemberElement))
+        {
+            CalculationLinkbaseRef calculationLinkbaseRef = new CalculationLinkbaseRef(xmlNode);
+            linkbaseRefs.mgi(calculationLinkbaseRef);
+            string path = XbrlConstants.ResolveUri(baseUri, calculationLinkbaseRef.Href, "");
+            CalculationLinkbaseLoader calculationLoader = new CalculationLinkbaseLoader(calculationLinkbaseRef, path);
+            calculationLoader.Load(schemaRefs);
+        }
+        else if (text.Equals(XbrlConstants.DimensionAttribute))
+        {
+            DefinitionLinkbaseRef definitionLinkbaseRef = new DefinitionLinkbaseRef(xmlNode);
+            linkbaseRefs.mgi(definitionLinkbaseRef);
+            string path = XbrlConstants.ResolveUri(baseUri, definitionLinkbaseRef.Href, "");
+            DefinitionLinkbaseLoader definitionLoader = new DefinitionLinkbaseLoader(definitionLinkbaseRef, path);
+            definitionLoader.Load(schemaRefs);
+        }
+        else if (text.Equals(XbrlConstants.ContextAttribute))
+        {
+            LabelLinkbaseRef labelLinkbaseRef = new LabelLinkbaseRef(xmlNode);
+            linkbaseRefs.mgi(labelLinkbaseRef);
+            string path = XbrlConstants.ResolveUri(baseUri, labelLinkbaseRef.Href, "");
+            LabelLinkbaseLoader labelLoader = new LabelLinkbaseLoader(labelLinkbaseRef, path);
+            labelLoader.Load(schemaRefs);
+        }
+        else if (text.Equals(XbrlConstants.FootnoteLinkElement))
+        {
+            PresentationLinkbaseRef presentationLinkbaseRef = new PresentationLinkbaseRef(xmlNode);
+            linkbaseRefs.mgi(presentationLinkbaseRef);
+            string path = XbrlConstants.ResolveUri(baseUri, presentationLinkbaseRef.Href, "");
+            PresentationLinkbaseLoader presentationLoader = new PresentationLinkbaseLoader(presentationLinkbaseRef, path);
+            presentationLoader.Load(schemaRefs);
+        }
+        else if (text.Equals(XbrlConstants.PresentationLinkElement))
+        {
+            ReferenceLinkbaseRef referenceLinkbaseRef = new ReferenceLinkbaseRef(xmlNode);
+            linkbaseRefs.mgi(referenceLinkbaseRef);
+            string path = XbrlConstants.ResolveUri(baseUri, referenceLinkbaseRef.Href, "");
+            ReferenceLinkbaseLoader referenceLoader = new ReferenceLinkbaseLoader(referenceLinkbaseRef, path);
+            referenceLoader.Load(schemaRefs);
         }
     }
 
@@ -189,7 +198,7 @@ internal sealed class InstanceLoader
                     xmlSchemaSet.Add(item);
                 }
                 xmlSchemaSet.Compile();
-                this.RegisterSchemaObjects(xmlSchemaSet, schemaRef);
+                RegisterSchemaObjects(xmlSchemaSet, schemaRef);
                 schemaRef.mjd(xmlSchemaSet);
                 this.instance.SchemaRefs.mjm(schemaRef);
             }
@@ -205,16 +214,16 @@ internal sealed class InstanceLoader
         }
     }
 
-    private void RegisterSchemaObjects(XmlSchemaSet schemaSet, SchemaRef schemaRef)
+    internal static void RegisterSchemaObjects(XmlSchemaSet schemaSet, SchemaRef schemaRef)
     {
         foreach (XmlSchemaObject xmlSchemaObject in schemaSet.GlobalTypes.Values)
         {
             XmlSchemaType xmlSchemaType = xmlSchemaObject as XmlSchemaType;
             // The first type registered under a qualified name is kept, so repeated compiles of a
             // reused ref do not replace it.
-            if (!schemaRef.oct().ContainsKey(xmlSchemaType.QualifiedName))
+            if (!schemaRef.GetTypes().ContainsKey(xmlSchemaType.QualifiedName))
             {
-                schemaRef.oct()[xmlSchemaType.QualifiedName] = xmlSchemaType;
+                schemaRef.GetTypes()[xmlSchemaType.QualifiedName] = xmlSchemaType;
             }
         }
         foreach (XmlSchemaObject xmlSchemaObject in schemaSet.GlobalElements.Values)

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Xml;
 using Aspose.Finance.Xbrl;
@@ -11,9 +12,11 @@ internal class LinkbaseLoader
     internal XmlDocument Document;
     private XmlNamespaceManager namespaceManager;
     internal XmlNode RootNode;
+    private string path;
 
     internal LinkbaseLoader(string path)
     {
+        this.path = path;
         // Any failure while loading leaves Document or RootNode null; LoadReferences then throws a
         // NullReferenceException on RootNode.
         try
@@ -49,6 +52,23 @@ internal class LinkbaseLoader
     {
         AddRoleReferences(linkbaseRef, schemaRefs);
         AddArcroleReferences(linkbaseRef, schemaRefs);
+    }
+
+    /// <summary>
+    /// Loads the references, then adds a link for each child of the root with the given local
+    /// name, in document order; the file is kept with the linkbase ref for a later copy.
+    /// </summary>
+    internal void LoadLinks<T>(LinkbaseRef linkbaseRef, SchemaRefCollection schemaRefs, string linkName, List<T> links, Func<XmlNode, T> create)
+    {
+        LoadReferences(linkbaseRef, schemaRefs);
+        linkbaseRef.SetSource(path, Document);
+        foreach (XmlNode node in RootNode.ChildNodes)
+        {
+            if (node.LocalName.Equals(linkName))
+            {
+                links.Add(create(node));
+            }
+        }
     }
 
     private void AddRoleReferences(LinkbaseRef linkbaseRef, SchemaRefCollection schemaRefs)

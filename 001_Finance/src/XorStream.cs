@@ -109,7 +109,7 @@ internal sealed class XorStream : ByteStreamBase
     /// An origin of 0, 1 or 2 maps to Begin, Current or End. Any other value throws
     /// ArgumentException.
     /// </summary>
-    public override long Seek2(long offset, int origin)
+    public override long Seek(long offset, int origin)
     {
         SeekOrigin seekOrigin;
         switch (origin)
@@ -129,7 +129,7 @@ internal sealed class XorStream : ByteStreamBase
         return GetInnerStream().Seek(offset, seekOrigin);
     }
 
-    public override void SetLength2(long value)
+    public override void SetLength(long value)
     {
         GetInnerStream().SetLength(value);
     }

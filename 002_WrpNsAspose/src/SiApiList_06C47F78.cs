@@ -5,7 +5,6 @@ using Aspose.PyGC;
 using Aspose.PyGC.WrpValueTypes;
 using System.Linq;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Generic.Helpers;
 using absl_WrpGen_Wrappers_Lib_ = Aspose.Finance.Ofx.Bank;namespace Aspose.WrpGen.Generic
 {
 /// <summary>

@@ -102,17 +102,17 @@ namespace Aspose.Finance.Ofx {
 					this.tokenOnlySet = false;
 					this.refreshSet = false;
 				} else if (n0.LocalName.Equals("TOKENONLY")) {
-					this.tokenOnly = BooleanText.nfv(n0.InnerText);
+					this.tokenOnly = BooleanText.ConvertStringToBoolean(n0.InnerText);
 					this.tokenSet = false;
 					this.tokenOnlySet = true;
 					this.refreshSet = false;
 				} else if (n0.LocalName.Equals("REFRESH")) {
-					this.refresh = BooleanText.nfv(n0.InnerText);
+					this.refresh = BooleanText.ConvertStringToBoolean(n0.InnerText);
 					this.tokenSet = false;
 					this.tokenOnlySet = false;
 					this.refreshSet = true;
 				} else if (n0.LocalName.Equals("REJECTIFMISSING")) {
-					this.rejectIfMissing = BooleanText.nfv(n0.InnerText);
+					this.rejectIfMissing = BooleanText.ConvertStringToBoolean(n0.InnerText);
 				}
 			}
 		}
@@ -194,12 +194,12 @@ namespace Aspose.Finance.Ofx {
 				tw.WriteElementString("TOKEN", this.token);
 			}
 			if (this.tokenOnlySet) {
-				tw.WriteElementString("TOKENONLY", BooleanText.dul(tokenOnly));
+				tw.WriteElementString("TOKENONLY", BooleanText.ConvertBooleanToString(tokenOnly));
 			}
 			if (this.refreshSet) {
-				tw.WriteElementString("REFRESH", BooleanText.dul(refresh));
+				tw.WriteElementString("REFRESH", BooleanText.ConvertBooleanToString(refresh));
 			}
-			tw.WriteElementString("REJECTIFMISSING", BooleanText.dul(rejectIfMissing));
+			tw.WriteElementString("REJECTIFMISSING", BooleanText.ConvertBooleanToString(rejectIfMissing));
 		}
 	}
 }
@@ -218,7 +218,7 @@ namespace Aspose.Finance.Ofx {
 				if (n0.LocalName.Equals("TOKEN")) {
 					this.token = n0.InnerText;
 				} else if (n0.LocalName.Equals("LOSTSYNC")) {
-					this.lostSynchronization = BooleanText.nfv(n0.InnerText);
+					this.lostSynchronization = BooleanText.ConvertStringToBoolean(n0.InnerText);
 					this.lostSynchronizationSet = true;
 				}
 			}
@@ -253,7 +253,7 @@ namespace Aspose.Finance.Ofx {
 				tw.WriteElementString("TOKEN", this.token);
 			}
 			if (lostSynchronizationSet) {
-				tw.WriteElementString("LOSTSYNC", BooleanText.dul(lostSynchronization));
+				tw.WriteElementString("LOSTSYNC", BooleanText.ConvertBooleanToString(lostSynchronization));
 			}
 		}
 	}

@@ -49,11 +49,11 @@ namespace Aspose.Finance.Ofx
 				if(child.LocalName.Equals(StringResolver.fmp(-2021701432)))
 					bankAccountFrom = new BankAccount(child);
 				else if(child.LocalName.Equals(StringResolver.fmp(-2021689646)))
-					supportTransactionDetailDownload = DocumentHeaders.nfv(child.InnerText);
+					supportTransactionDetailDownload = BooleanText.ConvertStringToBoolean(child.InnerText);
 				else if(child.LocalName.Equals(StringResolver.fmp(-2021689632)))
-					transferSource = DocumentHeaders.nfv(child.InnerText);
+					transferSource = BooleanText.ConvertStringToBoolean(child.InnerText);
 				else if(child.LocalName.Equals(StringResolver.fmp(-2021689618)))
-					transferDestination = DocumentHeaders.nfv(child.InnerText);
+					transferDestination = BooleanText.ConvertStringToBoolean(child.InnerText);
 				else if(child.LocalName.Equals(StringResolver.fmp(-2021689601)))
 				{
 					loanAccountType = (LoanAccountEnum) Enum.Parse(typeof(LoanAccountEnum), child.InnerText);
@@ -178,11 +178,11 @@ namespace Aspose.Finance.Ofx
 
 			// Booleans are written even when false, because a bool field cannot record that the
 			// element was absent.
-			writer.WriteElementString(StringResolver.fmp(-2021689646), DocumentHeaders.dul(supportTransactionDetailDownload));
+			writer.WriteElementString(StringResolver.fmp(-2021689646), BooleanText.ConvertBooleanToString(supportTransactionDetailDownload));
 
-			writer.WriteElementString(StringResolver.fmp(-2021689632), DocumentHeaders.dul(transferSource));
+			writer.WriteElementString(StringResolver.fmp(-2021689632), BooleanText.ConvertBooleanToString(transferSource));
 
-			writer.WriteElementString(StringResolver.fmp(-2021689618), DocumentHeaders.dul(transferDestination));
+			writer.WriteElementString(StringResolver.fmp(-2021689618), BooleanText.ConvertBooleanToString(transferDestination));
 
 			if(loanAccountTypeSpecified)
 				writer.WriteElementString(StringResolver.fmp(-2021689601), Enum.GetName(typeof(LoanAccountEnum), loanAccountType));

@@ -36,15 +36,15 @@ namespace Aspose.Finance.Ofx
                 }
                 else if (_child.LocalName.Equals("SUPTXDL"))
                 {
-                    supportTransactionDetailDownload = BooleanText.ConvertToBool(_child.InnerText);
+                    supportTransactionDetailDownload = BooleanText.ConvertStringToBoolean(_child.InnerText);
                 }
                 else if (_child.LocalName.Equals("XFERSRC"))
                 {
-                    transferSource = BooleanText.ConvertToBool(_child.InnerText);
+                    transferSource = BooleanText.ConvertStringToBoolean(_child.InnerText);
                 }
                 else if (_child.LocalName.Equals("XFERDEST"))
                 {
-                    transferDestination = BooleanText.ConvertToBool(_child.InnerText);
+                    transferDestination = BooleanText.ConvertStringToBoolean(_child.InnerText);
                 }
                 else if (_child.LocalName.Equals("ACCTCLASSIFICATION"))
                 {
@@ -117,9 +117,9 @@ namespace Aspose.Finance.Ofx
             }
             // A missing SUPTXDL, XFERSRC or XFERDEST is read as false, so a round trip adds these
             // elements with a false value.
-            xmlTextWriter.WriteElementString("SUPTXDL", BooleanText.ToStringValue(supportTransactionDetailDownload));
-            xmlTextWriter.WriteElementString("XFERSRC", BooleanText.ToStringValue(transferSource));
-            xmlTextWriter.WriteElementString("XFERDEST", BooleanText.ToStringValue(transferDestination));
+            xmlTextWriter.WriteElementString("SUPTXDL", BooleanText.ConvertBooleanToString(supportTransactionDetailDownload));
+            xmlTextWriter.WriteElementString("XFERSRC", BooleanText.ConvertBooleanToString(transferSource));
+            xmlTextWriter.WriteElementString("XFERDEST", BooleanText.ConvertBooleanToString(transferDestination));
             if (accountClassificationSetted)
             {
                 xmlTextWriter.WriteElementString("ACCTCLASSIFICATION", Enum.GetName(typeof(AccountClassificationEnum), accountClassification));	

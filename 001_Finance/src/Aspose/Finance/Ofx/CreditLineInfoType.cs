@@ -60,7 +60,7 @@ namespace Aspose.Finance.Ofx
                 {
                     // Takes effect even when BooleanText yields false, so an explicit false in the
                     // source is written back.
-                    autoPay = BooleanText.ConvertToBool(_child.InnerText);
+                    autoPay = BooleanText.ConvertStringToBoolean(_child.InnerText);
                     autoPayIsSet = true;
                 }
                 else if (_child.LocalName.Equals("LASTPMTINFO"))
@@ -169,7 +169,7 @@ namespace Aspose.Finance.Ofx
             }
             if (autoPayIsSet)
             {
-                xmlTextWriter.WriteElementString("AUTOPAY", BooleanText.ToStringValue(autoPay));
+                xmlTextWriter.WriteElementString("AUTOPAY", BooleanText.ConvertBooleanToString(autoPay));
             }
             if (lastPmtInfo != null)
             {

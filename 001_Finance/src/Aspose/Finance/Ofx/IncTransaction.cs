@@ -38,7 +38,7 @@ namespace Aspose.Finance.Ofx
 				}
 				else if (_internal.LocalName.Equals("INCLUDE"))
 				{
-					this._Include = BooleanText.ToBoolean(_internal.InnerText);
+					this._Include = BooleanText.ConvertStringToBoolean(_internal.InnerText);
 				}
 			}
 		}
@@ -98,7 +98,7 @@ namespace Aspose.Finance.Ofx
 				writer.WriteElementString("DTEND", this._EndDate);
 			}
 			
-			writer.WriteElementString("INCLUDE",BooleanText.FromBoolean(this._Include));
+			writer.WriteElementString("INCLUDE",BooleanText.ConvertBooleanToString(this._Include));
 			writer.WriteEndElement();
 		}
 		#endregion

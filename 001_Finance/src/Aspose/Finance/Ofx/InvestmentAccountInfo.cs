@@ -51,7 +51,7 @@ namespace Aspose.Finance.Ofx
                 }
                 else if (childNode.LocalName.Equals("CHECKING"))
                 {
-                    this.Checking = DocumentHeaders.ConvertXmlStringToBoolean(childNode.InnerText);
+                    this.Checking = BooleanText.ConvertStringToBoolean(childNode.InnerText);
                 }
                 else if (childNode.LocalName.Equals("SVCSTATUS"))
                 {
@@ -150,7 +150,7 @@ namespace Aspose.Finance.Ofx
 			// elements the input lacked. Output order is fixed no matter what order the input
 			// used.
 			writer.WriteElementString("USPRODUCTTYPE", Enum.GetName(typeof(UsProductEnum), usProductType));
-			writer.WriteElementString("CHECKING", DocumentHeaders.ConvertBooleanToXmlString(checking));
+			writer.WriteElementString("CHECKING", BooleanText.ConvertBooleanToString(checking));
 			writer.WriteElementString("SVCSTATUS", Enum.GetName(typeof(ServiceStatusEnum), serviceStatus));
 			// This is written only when the type was parsed or set, so its absence survives a
 			// round trip.

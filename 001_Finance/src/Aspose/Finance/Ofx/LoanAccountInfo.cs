@@ -91,15 +91,15 @@ namespace Aspose.Finance.Ofx
 				}
 				else if(n.LocalName.Equals("SUPTXDL"))
 				{
-					m_SupportTransactionDetailDownload = BooleanText.nfv(n.InnerText);
+					m_SupportTransactionDetailDownload = BooleanText.ConvertStringToBoolean(n.InnerText);
 				}
 				else if(n.LocalName.Equals("XFERSRC"))
 				{
-					m_TransferSource = BooleanText.nfv(n.InnerText);
+					m_TransferSource = BooleanText.ConvertStringToBoolean(n.InnerText);
 				}
 				else if(n.LocalName.Equals("XFERDEST"))
 				{
-					m_TransferDestination = BooleanText.nfv(n.InnerText);
+					m_TransferDestination = BooleanText.ConvertStringToBoolean(n.InnerText);
 				}
 				else if(n.LocalName.Equals("AcctClass"))
 				{
@@ -502,11 +502,11 @@ namespace Aspose.Finance.Ofx
 
 			// The three flags are always written, even when absent from the input, so an absent
 			// element reappears holding the default false.
-			writer.WriteElementString("SUPTXDL", BooleanText.dul(m_SupportTransactionDetailDownload));
+			writer.WriteElementString("SUPTXDL", BooleanText.ConvertBooleanToString(m_SupportTransactionDetailDownload));
 
-			writer.WriteElementString("XFERSRC", BooleanText.dul(m_TransferSource));
+			writer.WriteElementString("XFERSRC", BooleanText.ConvertBooleanToString(m_TransferSource));
 
-			writer.WriteElementString("XFERDEST", BooleanText.dul(m_TransferDestination));
+			writer.WriteElementString("XFERDEST", BooleanText.ConvertBooleanToString(m_TransferDestination));
 
 			//write AccountClassification, optional			
 			if(m_AccountClassificationSet)

@@ -49,12 +49,12 @@ namespace Aspose.Finance.Ofx
 				}
 				else if (child.LocalName.Equals(ElementNames.fmp(-2021701383)))
 				{
-					// Only the last matching child counts, and BooleanText.nfv handles the text.
-					includeImages = BooleanText.nfv(child.InnerText);
+					// Only the last matching child counts, and BooleanText.ConvertStringToBoolean handles the text.
+					includeImages = BooleanText.ConvertStringToBoolean(child.InnerText);
 				}
 				else if (child.LocalName.Equals(ElementNames.fmp(-2021701623)))
 				{
-					useHtml = BooleanText.nfv(child.InnerText);
+					useHtml = BooleanText.ConvertStringToBoolean(child.InnerText);
 				}
 			}
 		}
@@ -179,8 +179,8 @@ namespace Aspose.Finance.Ofx
 			}
 			// These two elements always follow the strings in this fixed order, regardless of the
 			// order in the source.
-			writer.WriteElementString(ElementNames.fmp(-2021701383), BooleanText.dul(includeImages));
-			writer.WriteElementString(ElementNames.fmp(-2021701623), BooleanText.dul(useHtml));
+			writer.WriteElementString(ElementNames.fmp(-2021701383), BooleanText.ConvertBooleanToString(includeImages));
+			writer.WriteElementString(ElementNames.fmp(-2021701623), BooleanText.ConvertBooleanToString(useHtml));
 			writer.WriteEndElement();
 		}
 	}

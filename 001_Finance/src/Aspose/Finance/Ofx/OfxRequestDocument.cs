@@ -33,7 +33,7 @@ namespace Aspose.Finance.Ofx
 		private OfxVersionEnum version;
 		#endregion
 		#region Fields
-		internal OfxContext context;
+		internal DocumentContext context;
 		/// <summary>
 		/// Header values used when saving a document whose header was never loaded.
 		/// </summary>
@@ -543,13 +543,13 @@ namespace Aspose.Finance.Ofx
 			}
 			if(taxW2RequestMessageSet != null)
 			{
-				taxW2RequestMessageSet.WriteXml(writer, "TAXW2MSGSRQV1");
+				taxW2RequestMessageSet.Write(writer, "TAXW2MSGSRQV1");
 			}
 			writer.WriteEndElement();
 		}
 		#endregion
 		#region Load Methods
-		private void Load(Stream stream)
+		internal void Load(Stream stream)
 		{
 	
 			// A version already set from the file extension skips detection. V2x is parsed
@@ -595,7 +595,7 @@ namespace Aspose.Finance.Ofx
 				}
 			}
 		}
-		private void LoadSgml(string content)
+		internal void LoadSgml(string content)
 		{
 			// Line breaks and tabs are removed from the whole text, header included, before the
 			// body is located and split from the header.
@@ -615,10 +615,10 @@ namespace Aspose.Finance.Ofx
 		
 			document = new XmlDocument();
 			document.XmlResolver = null;
-			// The body is parsed as XML behind DocumentHeaders.XmlHead, so it must be well-formed
+			// The body is parsed as XML behind DocumentHeaders.XmlDeclaration, so it must be well-formed
 			// with every element closed. Otherwise LoadXml throws XmlException before the header
 			// is parsed, and the header fields keep their defaults.
-			document.LoadXml(DocumentHeaders.XmlHead + body);
+			document.LoadXml(DocumentHeaders.XmlDeclaration + body);
 		
 			foreach(XmlNode node in document.ChildNodes)
 			{
@@ -711,7 +711,7 @@ namespace Aspose.Finance.Ofx
 			{
 				string key, val;
 				GroupCollection groups;
-				MatchCollection mc = Regex.Matches(header, @"encoding=""(.+?)""");
+				MatchCollection mc = Regex.Matches(header, @"([A-Z]+)=""(.+?)""");
 				foreach (Match m in mc) 
 				{
 					groups = m.Groups;
@@ -757,9 +757,9 @@ namespace Aspose.Finance.Ofx
 				{
 					if (ofxVersion == OfxVersionEnum.V2x)
 					{
-						// DocumentHeaders.XmlHead goes first, then the OFX header, because
+						// DocumentHeaders.XmlDeclaration goes first, then the OFX header, because
 						// GetBodyXml emits no declaration of its own.
-						writer.WriteLine(DocumentHeaders.XmlHead);
+						writer.WriteLine(DocumentHeaders.XmlDeclaration);
 						writer.WriteLine(BuildXmlHeader());
 						writer.WriteLine(GetBodyXml());
 						writer.Flush();                        
@@ -768,13 +768,7 @@ namespace Aspose.Finance.Ofx
 					}
 					else if (ofxVersion == OfxVersionEnum.V1x)
 					{
-						string source = GetBodyXml();
-					
-						string pattern = @"<([a-zA-Z0-9]+?)>([0-9a-zA-Z]+?)\s*</";									
-						
-						string v = Regex.Replace(source, pattern, "<$1>$2<");
-					
-						string content = Regex.Replace(v, @"[\n\s]+<", string.Empty);                       
+						string content = ConvertToSgml(GetBodyXml());
 					
 						writer.WriteLine(BuildSgmlHeader());
 						writer.WriteLine(content);
@@ -803,20 +797,14 @@ namespace Aspose.Finance.Ofx
 				{
 					if (ofxVersion == OfxVersionEnum.V2x)
 					{
-						writer.WriteLine(DocumentHeaders.XmlHead);
+						writer.WriteLine(DocumentHeaders.XmlDeclaration);
 						writer.WriteLine(BuildXmlHeader());
 						writer.WriteLine(GetBodyXml());
 						writer.Flush();                        
 					}
 					else if (ofxVersion == OfxVersionEnum.V1x)
 					{
-						string source = GetBodyXml();
-					
-						string pattern = @"<([a-zA-Z0-9]+?)>([0-9a-zA-Z]+?)\s*</";									
-					
-						string v = Regex.Replace(source, pattern, "<$1>$2<");
-					
-						string content = Regex.Replace(v, @"[\n\s]+<", string.Empty);
+						string content = ConvertToSgml(GetBodyXml());
 					
 						writer.WriteLine(BuildSgmlHeader());
 						writer.WriteLine(content);
@@ -847,7 +835,7 @@ namespace Aspose.Finance.Ofx
 				{
 					if (saveOptions.SaveFormat == SaveFormat.XML)
 					{
-						writer.WriteLine(DocumentHeaders.XmlHead);
+						writer.WriteLine(DocumentHeaders.XmlDeclaration);
 						writer.WriteLine(BuildXmlHeader());
 						writer.WriteLine(GetBodyXml());
 						writer.Flush();                        
@@ -856,13 +844,7 @@ namespace Aspose.Finance.Ofx
 					}
 					else if (saveOptions.SaveFormat == SaveFormat.SGML)
 					{
-						string source = GetBodyXml();
-
-						string pattern = @"<([a-zA-Z0-9]+?)>([0-9a-zA-Z]+?)\s*</";									
-						
-						string v = Regex.Replace(source, pattern, "<$1>$2<");
-
-						string content = Regex.Replace(v, @"[\n\s]+<", string.Empty);
+						string content = ConvertToSgml(GetBodyXml());
 				
 						writer.WriteLine(BuildSgmlHeader());
 						writer.WriteLine(content);
@@ -889,18 +871,14 @@ namespace Aspose.Finance.Ofx
 				{
 					if (saveOptions.SaveFormat == SaveFormat.XML)
 					{
-						writer.WriteLine(DocumentHeaders.XmlHead);
+						writer.WriteLine(DocumentHeaders.XmlDeclaration);
 						writer.WriteLine(BuildXmlHeader());
 						writer.WriteLine(GetBodyXml());
 						writer.Flush();                        
 					}
 					else if (saveOptions.SaveFormat == SaveFormat.SGML)
 					{
-						string source = GetBodyXml();
-
-						string pattern = @"<([a-zA-Z0-9]+?)>([0-9a-zA-Z]+?)\s*</";									
-						string v = Regex.Replace(source, pattern, "<$1>$2<");
-						string content = Regex.Replace(v, @"[\n\s]+<", string.Empty);
+						string content = ConvertToSgml(GetBodyXml());
 					
 						writer.WriteLine(BuildSgmlHeader());
 						writer.WriteLine(content);
@@ -913,7 +891,7 @@ namespace Aspose.Finance.Ofx
 			}
 		}
 		
-		private string BuildXmlHeader()
+		internal string BuildXmlHeader()
 		{
 			// Values loaded from an XML document are kept. A document from tagged text, or one
 			// never loaded, gets fixed values for these two fields.
@@ -928,16 +906,17 @@ namespace Aspose.Finance.Ofx
 			// resets ofxHeader and headerVersion again.
 			SetVersion(OfxVersionEnum.V2x);
 		
-			StringBuilder sb = new StringBuilder("<?xml version=\"1.0\" ");
-			sb.Append("encoding=\"").Append(ofxHeader).Append("\" ");
-			sb.Append("standalone=\"").Append(headerVersion).Append("\" ");
-			sb.Append("processingInstruction=\"").Append(security).Append("\" ");
-			sb.Append("processingInstruction=\"").Append(encoding).Append("\" ");
-			sb.Append("processingInstruction=\"").Append(oldFileUid).Append("\"?>");
+			// The OFX processing instruction, with the keys ParseXmlHeader reads back.
+			StringBuilder sb = new StringBuilder("<?OFX ");
+			sb.Append("OFXHEADER=\"").Append(ofxHeader).Append("\" ");
+			sb.Append("VERSION=\"").Append(headerVersion).Append("\" ");
+			sb.Append("SECURITY=\"").Append(security).Append("\" ");
+			sb.Append("ENCODING=\"").Append(encoding).Append("\" ");
+			sb.Append("OLDFILEUID=\"").Append(oldFileUid).Append("\"?>");
 		
 			return sb.ToString();
 		}
-		private string BuildSgmlHeader()
+		internal string BuildSgmlHeader()
 		{
 			// Values loaded from tagged text are kept. A document from XML, or one never loaded,
 			// gets fixed values for these two fields.
@@ -963,10 +942,20 @@ namespace Aspose.Finance.Ofx
 			return sb.ToString();
 		}
 		/// <summary>
+		/// Turns the XML body into the OFX 1.x text body: white space before a leaf value's end tag
+		/// and before every tag is dropped.
+		/// </summary>
+		internal static string ConvertToSgml(string source)
+		{
+			string pattern = @"<([a-zA-Z0-9]+?)>([0-9a-zA-Z]+?)\s*</";
+			string v = Regex.Replace(source, pattern, "<$1>$2</");
+			return Regex.Replace(v, @"[\n\s]+<", "<");
+		}
+		/// <summary>
 		/// Produces only the OFX element, indented two spaces per level. It has no XML declaration
 		/// because WriteStartDocument is never called, so callers prepend their own header.
 		/// </summary>
-		private string GetBodyXml()
+		internal string GetBodyXml()
 		{
 			StringWriter sw = new StringWriter();
 			XmlTextWriter xtw = new XmlTextWriter(sw);

@@ -46,7 +46,7 @@ namespace Aspose.Finance.Ofx
         private string encodingHeader = StringResolver.Resolve(-2021712512);
         private string charsetHeader = StringResolver.Resolve(-2021712498);
         private string compressionHeader = StringResolver.Resolve(-2021712791);
-        internal ResponseContext context;
+        internal DocumentContext context;
         /// <summary>
         /// 
         /// Constructor for response ofx data
@@ -628,7 +628,7 @@ namespace Aspose.Finance.Ofx
         /// <exception cref="System.IO.IOException">
         /// if OfxResponseDocument is unable to read the stream
         /// </exception>
-        private void LoadFromStream(System.IO.Stream stream)
+        internal void LoadFromStream(System.IO.Stream stream)
         {
             if (this.GetVersion() == OfxVersionEnum.V2x)
             {
@@ -675,7 +675,7 @@ namespace Aspose.Finance.Ofx
             }
         }
         // load Ofx document to an OfxResponseDocumeht instance from a string
-        private void LoadSgml(string doc)
+        internal void LoadSgml(string doc)
         {
             doc = Regex.Replace(doc, StringResolver.Resolve(-2021711938), StringResolver.Resolve(-2021711901));
             // Everything from the first match of this marker onward (compared case-insensitively)
@@ -1069,7 +1069,7 @@ namespace Aspose.Finance.Ofx
                 ms.Dispose();
             }
         }
-        private string BuildXmlHeader()
+        internal string BuildXmlHeader()
         {
             // Header values loaded from the text form, or never set, are reset to the same
             // defaults the field initializers use before XML output. Values parsed from an XML
@@ -1091,7 +1091,7 @@ namespace Aspose.Finance.Ofx
             strBuffer.Append(StringResolver.Resolve(-2021713469)).Append(newFileUidHeader).Append(StringResolver.Resolve(-2021713452));
             return strBuffer.ToString();
         }
-        private string BuildSgmlHeader()
+        internal string BuildSgmlHeader()
         {
             // This mirrors the XML case. Switching to the text form replaces the ofx and version
             // header values and marks the document V1x. Once a document is saved in the other
@@ -1121,7 +1121,7 @@ namespace Aspose.Finance.Ofx
         /// caller prepends DocumentHeaders.XmlDeclaration itself. Output is indented two spaces per
         /// level, and the text-form save runs its regex passes on this exact text.
         /// </summary>
-        private string BuildBody()
+        internal string BuildBody()
         {
             System.IO.StringWriter writer = new System.IO.StringWriter();
             System.Xml.XmlTextWriter xmlWriter = new System.Xml.XmlTextWriter(writer);
@@ -1133,7 +1133,7 @@ namespace Aspose.Finance.Ofx
 
             return writer.ToString();
         }
-        private void SaveAsXlsx(System.IO.StreamWriter sw, string fileName)
+        internal void SaveAsXlsx(System.IO.StreamWriter sw, string fileName)
         {
             RecordTemplateSource xt = new RecordTemplateSource();
             // Records go to the builder at the template source's active index.

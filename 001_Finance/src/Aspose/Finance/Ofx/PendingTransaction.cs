@@ -282,18 +282,18 @@ namespace Aspose.Finance.Ofx
 			{
 				foreach(ImageData imageData in this.ImageDatasField)
 				{
-					imageData.ToQFX(xmlData, ElementNames.GetString(-2021700888));
+					imageData.WriteToXml(xmlData, ElementNames.GetString(-2021700888));
 				}
 			}
 
 			if(this.CurrencyField != null)
 			{
-				this.CurrencyField.ToQFX(xmlData, ElementNames.GetString(-2021701445));
+				this.CurrencyField.WriteCurrency(xmlData, ElementNames.GetString(-2021701445));
 			}
 
 			if(this.OriginCurrencyField != null)
 			{
-				this.OriginCurrencyField.ToQFX(xmlData, ElementNames.GetString(-2021700872));
+				this.OriginCurrencyField.WriteCurrency(xmlData, ElementNames.GetString(-2021700872));
 			}
 
 			// Closes the element opened above. Every path reaches here, so the writer stays

@@ -615,11 +615,11 @@ namespace Aspose.Finance.Ofx
             {
                 if (this.accountTo is BankAccount)
                 {
-                    (this.accountTo as BankAccount).WriteXml(writer, Response.TAG_BANKACCOUNT_TO);
+                    (this.accountTo as BankAccount).WriteAccount(writer, Response.TAG_BANKACCOUNT_TO);
                 }
                 else if (this.accountTo is CreditCardAccount)
                 {
-                    (this.accountTo as CreditCardAccount).WriteXml(writer, Response.TAG_CREDITCARDACCOUNT_TO);
+                    (this.accountTo as CreditCardAccount).WriteAccount(writer, Response.TAG_CREDITCARDACCOUNT_TO);
                 }
             }
             #endregion
@@ -637,7 +637,7 @@ namespace Aspose.Finance.Ofx
             {
                 foreach (ImageData d in this.imageDatas)
                 {
-                    d.WriteXml(writer, Response.TAG_IMGDATA);
+                    d.WriteToXml(writer, Response.TAG_IMGDATA);
                 }
             }
             #endregion
@@ -645,14 +645,14 @@ namespace Aspose.Finance.Ofx
             #region Currency
             if (this.currency != null)
             {
-                this.currency.WriteXml(writer, Response.TAG_CURRENCY);
+                this.currency.WriteCurrency(writer, Response.TAG_CURRENCY);
             }
             #endregion
 
             #region OriginCurrency
             if (this.originCurrency != null)
             {
-                this.originCurrency.WriteXml(writer, Response.TAG_ORIGCURRENCY);
+                this.originCurrency.WriteCurrency(writer, Response.TAG_ORIGCURRENCY);
             }
             #endregion
 

@@ -177,30 +177,30 @@ namespace Aspose.Finance.Ofx
 				// maps to each account type, or a round trip changes the element.
 				if(this._accountFrom is BankAccount)
 				{
-					((BankAccount)this._accountFrom).hva(writer, ElementNames.fmp(-2021701432));
+					((BankAccount)this._accountFrom).WriteAccount(writer, ElementNames.fmp(-2021701432));
 				}	
 				else if(this._accountFrom is LoanAccount)
 				{
-					((LoanAccount)this._accountFrom).jwc(writer, ElementNames.fmp(-2021701002));
+					((LoanAccount)this._accountFrom).WriteLoanAccountElement(writer, ElementNames.fmp(-2021701002));
 				}	
 				else if(this._accountFrom is CreditCardAccount)
 				{
-					((CreditCardAccount)this._accountFrom).iqj(writer, ElementNames.fmp(-2021701411));
+					((CreditCardAccount)this._accountFrom).WriteAccount(writer, ElementNames.fmp(-2021701411));
 				}					
 			}
 			if(this._accountTo != null)
 			{
 				if(this._accountTo is BankAccount)
 				{
-					((BankAccount)this._accountTo).hva(writer, ElementNames.fmp(-2021691347));
+					((BankAccount)this._accountTo).WriteAccount(writer, ElementNames.fmp(-2021691347));
 				}	
 				else if(this._accountTo is LoanAccount)
 				{
-					((LoanAccount)this._accountTo).jwc(writer, ElementNames.fmp(-2021715267));
+					((LoanAccount)this._accountTo).WriteLoanAccountElement(writer, ElementNames.fmp(-2021715267));
 				}	
 				else if(this._accountTo is CreditCardAccount)
 				{
-					((CreditCardAccount)this._accountTo).iqj(writer, ElementNames.fmp(-2021707668));
+					((CreditCardAccount)this._accountTo).WriteAccount(writer, ElementNames.fmp(-2021707668));
 				}	
 			}
 			if(this._transferAmount != null)
@@ -209,7 +209,7 @@ namespace Aspose.Finance.Ofx
 			}
 			if(this._loanTransactionAmount != null)
 			{
-				this._loanTransactionAmount.jyo(writer, ElementNames.fmp(-2021715809));
+				this._loanTransactionAmount.WriteXml(writer, ElementNames.fmp(-2021715809));
 			}	
 			// The date is kept as raw text and written unchanged, with no date parsing in either
 			// direction.

@@ -38,7 +38,7 @@ namespace Aspose.Finance.Xbrl
         /// </summary>
         public Arc() : base()
         {
-            SetType(XlinkType.Arc);
+            SetXlinkType(XlinkType.Arc);
         }
 
         /// <summary>
@@ -210,7 +210,7 @@ namespace Aspose.Finance.Xbrl
         public ArcroleReference(ArcroleType arcroleType)
         {
             // Href and the URI both come from the arcrole type, so the two stay consistent.
-            this.Href = arcroleType.BuildUriFragment();
+            this.Href = arcroleType.GetFullId();
             this.uri = arcroleType.ArcroleUri;
         }
 
@@ -270,7 +270,7 @@ namespace Aspose.Finance.Xbrl
                 // The setter dereferences the value immediately, so assigning null throws after
                 // the field has already been changed. Href and the URI are rederived on every set.
                 arcroleType = value;
-                this.Href = arcroleType.BuildUriFragment();
+                this.Href = arcroleType.GetFullId();
                 uri = arcroleType.ArcroleUri;
             }
         }
@@ -471,9 +471,9 @@ namespace Aspose.Finance.Xbrl
         {
             this.Href = linkbaseLocation;
 
-            // This overload does not load the file; it only runs FileExists against the given
+            // This overload does not load the file; it only ties the reference to the given
             // collection.
-            this.FileExists(linkbaseRefs);
+            this.SetCollection(linkbaseRefs);
         }
 
         internal CalculationLinkbaseRef(XmlNode node) : base(node)

@@ -28,7 +28,7 @@ namespace Aspose.Finance.Xbrl
         {
             Href = href;
 
-            Create(linkbaseRefCollection);
+            SetCollection(linkbaseRefCollection);
         }
 
         internal LabelLinkbaseRef(XmlNode node)

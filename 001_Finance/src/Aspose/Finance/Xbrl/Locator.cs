@@ -20,7 +20,7 @@ namespace Aspose.Finance.Xbrl
         public Locator()
         {
             // Marks the instance as an xlink locator.
-            SetType(XlinkType.Locator);
+            SetXlinkType(XlinkType.Locator);
         }
 
         /// <summary>

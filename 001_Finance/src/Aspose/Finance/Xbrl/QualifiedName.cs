@@ -89,7 +89,7 @@ namespace Aspose.Finance.Xbrl
                 string attributeName = ElementNames.GetName(-2021751583) + Namespace;
                 for (;
                      current != null && string.IsNullOrEmpty(uri);
-                     current = current.ParentNode)
+                     current = current.ParentNode as XmlElement)
                 {
                     uri = XbrlConstants.GetAttributeValue(current, attributeName);
                 }

@@ -4,10 +4,7 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 
 using Aspose.Finance;
-using Aspose.Finance.Ode;
 using Aspose.Finance.Xbrl;
-using Aspose.Finance.Xbrl.XbrlExtractor;
-using Aspose.Finance.Xbrl.FilingPackage2;
 
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;

@@ -1,4 +1,3 @@
-using Aspose.PyGC.Core;
 using System;
 using System.Collections;
 using System.Collections.Generic;

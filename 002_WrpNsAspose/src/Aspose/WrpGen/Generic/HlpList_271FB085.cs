@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.PyReal;
-using Aspose.WrpGen.Interop.PyOpaque;
-using Aspose.WrpGen.Interop.PyTypedef;
 using Aspose.WrpGen;
 namespace Aspose.WrpGen.Generic
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Aspose.WrpGen.Core;
 using Aspose.WrpGen.Interop;
 
 namespace Aspose.WrpGen.Generic

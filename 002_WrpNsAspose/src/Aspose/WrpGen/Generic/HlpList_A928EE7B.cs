@@ -1,7 +1,5 @@
 using System;
 using Aspose.WrpGen;
-using Aspose.WrpGen.Types;
-using Aspose.WrpGen.Exceptions;
 using Aspose.WrpGen.Interop;
 
 namespace Aspose.WrpGen.Generic

@@ -1,5 +1,4 @@
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Python;
 using System;
 using System.Collections;
 using System.Collections.Generic;

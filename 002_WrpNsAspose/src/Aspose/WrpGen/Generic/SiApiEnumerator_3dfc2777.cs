@@ -1,52 +1,24 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Aspose.Finance.Tr31;
 using Aspose.Finance.Ofx;
 using Aspose.Finance;
-using Aspose.Finance.Qif;
-using Aspose.Finance.Ofx.Banking;
-using Aspose.Finance.Qif.Transactions;
-using Aspose.Finance.Mt940;
-using Aspose.Finance.Tr31.Header;
 using Aspose.Finance.Ofx.Bank;
-using Aspose.Finance.Tr31.Composite;
 using System.Runtime.InteropServices;
 using Aspose.Finance.Ofx.Tax1099;
 using Aspose.Finance.Ofx.Investment;
-using Aspose.Finance.Qfx;
-using Aspose.Finance.Common.Localization.Cz;
-using Aspose.Finance.Ofx.Creditcard;
 using Aspose.Finance.Ofx.Signon;
-using Aspose.Finance.Common.Localization.Sk;
 using Aspose.Finance.Ofx.Email;
 using System.Collections.Generic;
-using Aspose.Finance.Tr31.Optional;
 using Aspose.Finance.Ofx.CreditCard;
-using Aspose.Finance.Tr23;
-using Aspose.Finance.Xml.Nacha;
-using Aspose.Finance.Tr23.Model;
 using Aspose.Finance.Xbrl;
-using Aspose.Finance.Tr34;
-using Aspose.Finance.Ofx.Billpayment;
-using Aspose.Finance.Tr31.Optional.SpecialOptional;
-using Aspose.Finance.Common.Localization.Fi;
-using Aspose.Finance.Common.FieldsDesc;
-using Aspose.Finance.Tr31.Semanticerrors;
-using Aspose.Finance.Common.Localization.Fr;
-using Aspose.Finance.Ei;
-using Aspose.Finance.Xml.Nacha.Records;
-using Aspose.Finance.Tr31.Optional.PaymentOptional;
 
 using Aspose.WrpGen.Interop;
 using Cs = Aspose.WrpGen.Generic;
 using Emb = Aspose.WrpGen.Generic;
 
 using GprObj = System.Collections.IEnumerator;
-using GprObjI = GprAO_2C799665.InstanceHolderWithIop__System_Collections_IEnumerator;
 using __SelfObj__ = System.Collections.Generic.IEnumerator<Aspose.Finance.Ofx.CreditCard.CreditCardStatementTransactionResponse>;
-using __SelfObjI__ = GenericObjI_92C8F624.InstanceHolderWithIop__System_Collections_Generic_IEnumerator_Aspose_Finance_Ofx_CreditCard_CreditCardStatementTransactionResponse_;
-using __ISelfObjI__ = GenericIObjNR_261D3F89.IInstanceHolderWithIop__System_Collections_Generic_IEnumerator_Aspose_Finance_Ofx_CreditCard_CreditCardStatementTransactionResponse_;
 
 // Static class declarations
 namespace Aspose.WrpGen.Generic

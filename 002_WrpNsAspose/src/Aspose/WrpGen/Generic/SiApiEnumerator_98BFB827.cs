@@ -6,7 +6,6 @@ using Aspose.Finance.Ofx.BillerDirectory;
 using Aspose.Finance.Xbrl;
 using Aspose;
 using Aspose.PyGC;
-using Aspose.WrpGen.Adapters.Files;
 using Aspose.WrpGen.Interop;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;

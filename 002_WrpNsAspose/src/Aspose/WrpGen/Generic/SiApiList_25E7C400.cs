@@ -7,9 +7,6 @@ using System.Linq.Expressions;
 using System.Reflection.Emit;
 using System.Runtime.CompilerServices;
 using System.Buffers;
-using System.Drawing.Drawing2D;
-using System.Drawing.Imaging;
-using System.Drawing.Printing;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography.X509Certificates;
 

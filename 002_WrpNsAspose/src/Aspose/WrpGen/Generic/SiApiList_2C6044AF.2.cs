@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Protocols = Aspose.WrpGen.Protocols;
 using Aspose.WrpGen.Interop;
 namespace Aspose.WrpGen.Generic
 {

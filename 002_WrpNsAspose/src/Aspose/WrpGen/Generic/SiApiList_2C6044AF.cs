@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
-using Protocols = Aspose.WrpGen.Protocols;
 using Aspose.WrpGen.Interop;
 namespace Aspose.WrpGen.Generic
 {

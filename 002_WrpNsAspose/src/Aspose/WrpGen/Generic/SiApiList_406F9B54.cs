@@ -7,7 +7,6 @@ namespace Aspose.WrpGen.Generic
     using System.Linq;
     using Aspose.WrpGen.Interop;
     using WrValueTypes = Aspose.PyGC.WrpValueTypes;
-    using PyApiGC = Aspose.PyGC.WrpApiDelegates;
     using Aspose.Finance.Ofx.Investment;
 
     public static class SiApiList_406F9B54

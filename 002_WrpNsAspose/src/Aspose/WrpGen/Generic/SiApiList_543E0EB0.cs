@@ -8,7 +8,6 @@ using System.Security.Cryptography.X509Certificates;
 using System.Collections;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Python;
 
 namespace Aspose.WrpGen.Generic
 {

@@ -2,9 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Reflection;
 
-using Aspose.PyGC.WrpValueTypes.WrpBinding;
 
 
 namespace Aspose.WrpGen.Generic

@@ -1,7 +1,6 @@
 using Aspose.Finance.Xbrl;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.WrpGen.Utility;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -3,11 +3,8 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.TypeHelpers;
 using Aspose.PyGC;
-using Aspose.PyGC.WrpMacros;
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.PyGC.WrpDelegates;
 using Aspose.Finance.Ofx;
 
 namespace Aspose.WrpGen.Generic

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using static Aspose.WrpGen.Interop.Consts;
 using Aspose.WrpGen.Interop;
 namespace Aspose.WrpGen.Generic
 {

@@ -2,7 +2,6 @@ using System;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
 using System.Runtime.InteropServices;
-using Aspose.WrpGen.Python.Native;
 using System.Collections.Generic;
 using System.Collections;
 namespace Aspose.WrpGen.Generic

@@ -7,14 +7,6 @@ using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
 using Aspose.Finance.Ofx;
 using Aspose.Finance.Ofx.BillerDelivery;
-using Aspose.Finance.Ofx.ControlInfo;
-using Aspose.Finance.Ofx.Data;
-using Aspose.Finance.Ofx.Message;
-using Aspose.Finance.Ofx.Request;
-using Aspose.Finance.Ofx.Response;
-using Aspose.Finance.Ofx.Serialization;
-using Aspose.Finance.Ofx.Silverlight;
-using Aspose.Finance.Utility;
 
 namespace Aspose.WrpGen.Generic
 {

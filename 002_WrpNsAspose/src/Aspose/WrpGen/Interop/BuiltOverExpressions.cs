@@ -1,7 +1,6 @@
 namespace Aspose.WrpGen.Interop
 {
     using Generic;
-    using PyGC.WrpGlobals;
     using System;
     using System.Globalization;
     using System.Security.Cryptography.X509Certificates;

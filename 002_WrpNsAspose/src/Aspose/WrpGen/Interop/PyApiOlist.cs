@@ -1,7 +1,6 @@
 namespace Aspose.WrpGen.Interop
 {
     using Generic;
-    using PyGC.WrpGlobals;
     using System;
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.InteropServices;

@@ -3,7 +3,6 @@ using System;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.PyGC.WrpGlobals;
 
 namespace Aspose.WrpGen.Interop
 {

@@ -41,6 +41,27 @@ namespace Aspose.WrpGen.Interop
     [StructLayoutAttribute(LayoutKind.Sequential)]
     public struct VariantArg
     {
+        /// <summary>
+        /// No value; same number as GenericKind.None.
+        /// </summary>
+        public const int KindNone = 0;
+
+        /// <summary>
+        /// GCHandle of a managed object, borrowed: the caller keeps ownership.
+        /// </summary>
+        public const int KindCallObject = 1;
+
+        /// <summary>
+        /// GCHandle of an ISiApiStruct wrapper, borrowed: the caller keeps ownership.
+        /// </summary>
+        public const int KindCallStc = 2;
+
+        /// <summary>
+        /// GCHandle whose ownership passes to the callee, which frees it; kept outside the range of
+        /// the host value kinds read by VariantMarshaler.
+        /// </summary>
+        public const int KindImplObject = 17;
+
 
         public int Kind;
 

@@ -5,10 +5,6 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
     
     using IntPtr = System.IntPtr;
     
-    using API = Aspose.WrpGen.Interop.API;
-    using TypeConv = Aspose.WrpGen.Interop.TypeConv;
-    using PyStatus = Aspose.WrpGen.Interop.PyStatus;
-    using PressedKey = Aspose.WrpGen.Interop.PressedKey;
     using VariantArg = Aspose.WrpGen.Interop.VariantArg;
     using PyCollectionArg = Aspose.WrpGen.Interop.PyCollectionArg;
     using PyExceptionOrigin = Aspose.WrpGen.Interop.PyExceptionOrigin;
@@ -17,12 +13,8 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
     using ExchangeHost = Aspose.WrpGen.Interop.ExchangeHost;
     using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
     using ProtoObjectMarshaler = Aspose.WrpGen.Interop.ProtoObjectMarshaler;
-    using GcRootHandle = Aspose.WrpGen.Interop.GcRootHandle;
-    using IVariantMarshaler = Aspose.WrpGen.Interop.IVariantMarshaler;
     
     using SiApiList_364BDE24 = Aspose.WrpGen.Generic.SiApiList_364BDE24;
-    using SiApiInterop = Aspose.WrpGen.Generic.SiApiInterop;
-    using BclApiInterop = Aspose.WrpGen.Generic.BclApiInterop;
 
     // OfxExceptionType
     public static class WrpCs_OfxExcep_EF38FA77

@@ -1,8 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Collections;
 using Aspose.WrpGen.Generic;
-using global::BtypeLib;
 
 using Int32 = System.Int32;
 using Int64 = System.Int64;

@@ -1,4 +1,3 @@
-using BtypeLib;
 using System;
 using Aspose.WrpGen.Interop;
 

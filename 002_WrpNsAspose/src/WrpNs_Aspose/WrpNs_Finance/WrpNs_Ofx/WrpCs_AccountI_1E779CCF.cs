@@ -1,13 +1,8 @@
 using System;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.Host.Generic;
-using Aspose.WrpGen.Host;
-using pyNamedParam=Aspose.WrpGen.Interop.NamedParamMarshaler;
 using pyObj=Aspose.WrpGen.Interop.GenericMarshaler;
-using pyMap=Aspose.WrpGen.Interop.MapMarshaler;
 using pyCol=Aspose.WrpGen.Interop.ProtoObjectMarshaler;
-using pyEnum=Aspose.WrpGen.Interop.PyEnumMarshaler;
 
 using Aspose.Finance.Ofx;
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx{

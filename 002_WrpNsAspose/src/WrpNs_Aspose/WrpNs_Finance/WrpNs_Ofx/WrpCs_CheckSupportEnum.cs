@@ -2,7 +2,6 @@ using System;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.Marshaling;
 // Resharper disable InconsistentNaming
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
 {

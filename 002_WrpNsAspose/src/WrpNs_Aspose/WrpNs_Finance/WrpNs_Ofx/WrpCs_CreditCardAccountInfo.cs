@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.Marshaling;
 // Resharper disable InconsistentNaming
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using System.Drawing.Text;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
 using Aspose.Finance.Ofx;

@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using System.Collections.Generic;
 using Aspose.WrpGen;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Protobuf;
 using Aspose.WrpGen.Generic;
 
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Protobuf;
 using Aspose.WrpGen.Generic;
 
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx

@@ -1,7 +1,6 @@
 using System;
 using Aspose.WrpGen;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Protobuf;
 using Aspose.WrpGen.Generic;
 
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx

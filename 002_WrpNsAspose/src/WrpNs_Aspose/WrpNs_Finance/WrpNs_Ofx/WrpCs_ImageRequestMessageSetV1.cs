@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Drawing;
-using System.Drawing.Imaging;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.GenericList;
 using Aspose.Finance.Ofx;
 
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx

@@ -1,7 +1,5 @@
 using System;
-using System.Drawing.Imaging;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.GenericList;
 using Aspose.Finance.Ofx;
 
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx

@@ -1,9 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
-using System.Drawing.Imaging;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.GenericList;
 using Aspose.Finance.Ofx;
 
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx

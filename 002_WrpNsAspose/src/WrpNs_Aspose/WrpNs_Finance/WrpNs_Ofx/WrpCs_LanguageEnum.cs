@@ -2,7 +2,6 @@ using System;
 using System.Collections.Concurrent;
 using Aspose.WrpGen.Interop;
 using Aspose.Finance;
-using Aspose.WrpGen.Interop.AsposeFinanceImpls;
 using Aspose.Finance.Ofx;
 
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx

@@ -2,7 +2,6 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
 {
 	using System;
 	using Aspose.WrpGen.Interop;
-	using P=Aspose.WrpGen.Interop.PyP;
 	
 	///<summary>
 	///Constructs with backend type of Aspose.Finance.Ofx.OfxRequestDocument.

@@ -9,7 +9,7 @@ using System.Runtime.CompilerServices;
 
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
 {
-  namespace Aspose.WrpGen.Interop.THoss
+  namespace THoss
   {
     file static class AlQfNs_Presentm_39AA76B9
     {
@@ -20,7 +20,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
 {
   using _QfPresentmentDeliveryResponseMessageSetV1A =
    global::Aspose.Finance.Ofx.PresentmentDeliveryResponseMessageSetV1;
-  using static Aspose.WrpGen.Interop.THoss.AlQfNs_Presentm_39AA76B9;
+  using static THoss.AlQfNs_Presentm_39AA76B9;
   public static class WrpCs_Presentm_39AA76B9
   {
     /// <summary>

@@ -9,7 +9,7 @@ using System.Runtime.CompilerServices;
 
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
 {
-  namespace Aspose.WrpGen.Interop.THoss
+  namespace THoss
   {
     file static class AlQfNs_Presentm_4905DB01
     {
@@ -20,7 +20,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
 {
   using _QfPresentmentAccountA =
    global::Aspose.Finance.Ofx.PresentmentAccount;
-  using static Aspose.WrpGen.Interop.THoss.AlQfNs_Presentm_4905DB01;
+  using static THoss.AlQfNs_Presentm_4905DB01;
   public static class WrpCs_Presentm_4905DB01
   {
     /// <summary>

@@ -4,7 +4,6 @@ using System.Runtime.Serialization.Formatters.Binary;
 using Aspose;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Mak;
 
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
 {

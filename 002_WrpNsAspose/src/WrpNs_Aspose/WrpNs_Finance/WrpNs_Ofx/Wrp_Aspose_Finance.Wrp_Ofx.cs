@@ -1,7 +1,6 @@
 using System;
 using System.Web;
 using System.Collections.Generic;
-using BTypes = Aspose.WrpGen.Interop.BridgeTypes;
 
 using AllInts = System.UInt32;
 

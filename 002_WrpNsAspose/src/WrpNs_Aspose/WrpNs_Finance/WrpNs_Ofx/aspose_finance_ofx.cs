@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using Aspose;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using static Aspose.WrpGen.Generic.GenericCallbacks;
 using AWrpcsStringArg = Aspose.WrpGen.Interop.PyStringArg;
 using AWrpcsCollectionArg = Aspose.WrpGen.Interop.PyCollectionArg;
 using AWrpcsCollMarsh = Aspose.WrpGen.Interop.ProtoObjectMarshaler;

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.PyInterop;
 using Aspose.Finance.Xbrl;
 
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Xbrl

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.PyInterop;
 using Aspose.Finance.Xbrl;
 
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Xbrl

@@ -3,7 +3,6 @@ using System.Runtime;
 using System.Diagnostics.CodeAnalysis;
 using System.Security.Cryptography;
 using Aspose.WrpGen.Interop;
-using LangVersionIsSharp80Plus;
 
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Xbrl
 {

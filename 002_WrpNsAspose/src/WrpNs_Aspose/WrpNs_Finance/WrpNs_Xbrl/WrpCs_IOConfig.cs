@@ -4,7 +4,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Security.Cryptography;
 using Aspose.WrpGen.Interop;
 using Aspose.Finance.Xbrl;
-using LangVersionIsSharp80Plus;
 
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Xbrl
 {

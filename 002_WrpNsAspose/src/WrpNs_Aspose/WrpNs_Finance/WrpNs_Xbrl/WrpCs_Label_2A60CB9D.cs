@@ -1,7 +1,6 @@
 using System;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using RenamedAttribute = Aspose.WrpGen.RenamedAttribute;
 
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Xbrl {
 	/// <summary>

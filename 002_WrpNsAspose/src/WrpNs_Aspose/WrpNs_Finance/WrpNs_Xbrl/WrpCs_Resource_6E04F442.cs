@@ -1,7 +1,6 @@
 using System;
 using System.Security.Cryptography.X509Certificates;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Ref;
 using Aspose.Finance.Xbrl;
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Xbrl {
     /// <summary>

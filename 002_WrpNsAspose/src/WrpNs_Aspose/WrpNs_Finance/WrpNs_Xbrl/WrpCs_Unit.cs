@@ -4,12 +4,9 @@ using System.Runtime.InteropServices;
 using Aspose.PyGC;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Custom;
-using Aspose.WrpGen.Utils;
 using Aspose.Finance.Xbrl;
 using QualifiedName = Aspose.Finance.Xbrl.QualifiedName;
 
-using SiApiEnum_UnitType = Aspose.WrpGen.Generic.SiApiEnum_D803E41D;
 using SiApiList_QualifiedName = Aspose.WrpGen.Generic.SiApiList_65CCDCD0;
 
 

@@ -2,11 +2,8 @@ using System;
 using Aspose.PyGC;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Custom;
-using Aspose.WrpGen.Utils;
 using Aspose.Finance.Xbrl;
 
-using SiApiEnum_UnitType = Aspose.WrpGen.Generic.SiApiEnum_D803E41D;
 
 
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Xbrl

@@ -4,8 +4,6 @@ using System.Runtime.InteropServices;
 using Aspose.PyGC;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Custom;
-using Aspose.WrpGen.Utils;
 using Aspose.Finance.Xbrl;
 
 using Stream = System.IO.Stream;

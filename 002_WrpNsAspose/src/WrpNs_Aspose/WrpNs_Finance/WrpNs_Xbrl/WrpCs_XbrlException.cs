@@ -3,11 +3,8 @@ using System.Runtime.InteropServices;
 using Aspose.PyGC;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Custom;
-using Aspose.WrpGen.Utils;
 using Aspose.Finance.Xbrl;
 
-using SiApiEnum_XbrlExceptionType = Aspose.WrpGen.Generic.SiApiEnum_9DDA4C45;
 
 
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Xbrl

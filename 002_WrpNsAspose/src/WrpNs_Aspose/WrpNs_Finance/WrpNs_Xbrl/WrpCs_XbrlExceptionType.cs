@@ -2,8 +2,6 @@ using System;
 using Aspose.PyGC;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Custom;
-using Aspose.WrpGen.Utils;
 using Aspose.Finance.Xbrl;
 
 

@@ -71,17 +71,17 @@ namespace Aspose.Finance.Ofx.Bank
                 // silently dropped from the output.
                 if (accountFrom is BankAccount)
                 {
-                    (accountFrom as BankAccount).hva(xmlWriter, ElementNames.fmp(-2021701432));
+                    (accountFrom as BankAccount).WriteAccount(xmlWriter, ElementNames.fmp(-2021701432));
                 }
                 else if (accountFrom is CreditCardAccount)
                 {
-                    (accountFrom as CreditCardAccount).iqj(xmlWriter, ElementNames.fmp(-2021701411));
+                    (accountFrom as CreditCardAccount).WriteAccount(xmlWriter, ElementNames.fmp(-2021701411));
                 }
             }
 
             if (mail != null)
             {
-                mail.jyx(xmlWriter, ElementNames.fmp(-2021701396));
+                mail.WriteXml(xmlWriter, ElementNames.fmp(-2021701396));
             }
 
             xmlWriter.WriteEndElement();

@@ -30,11 +30,11 @@ namespace Aspose.Finance.Ofx.Bank
 				{
 					// A missing flag element leaves the value false, which is also what gets
 					// written back out.
-					this.includeImages = BooleanText.nfv(child.InnerText);
+					this.includeImages = BooleanText.ConvertStringToBoolean(child.InnerText);
 				}
 				else if (child.LocalName.Equals(ElementNames.fmp(-2021701623)))
 				{
-					this.useHTML = BooleanText.nfv(child.InnerText);
+					this.useHTML = BooleanText.ConvertStringToBoolean(child.InnerText);
 				}
 				else if (child.LocalName.Equals(ElementNames.fmp(-2021701432)))
 				{
@@ -127,25 +127,25 @@ namespace Aspose.Finance.Ofx.Bank
         {
             xmlWriter.WriteStartElement(elementName);
 
-            base.hks(xmlWriter);
-            xmlWriter.WriteElementString(ElementNames.fmp(-2021701383), BooleanText.dul(includeImages));
-            xmlWriter.WriteElementString(ElementNames.fmp(-2021701623), BooleanText.dul(useHTML));
+            base.WriteSyncRequestElements(xmlWriter);
+            xmlWriter.WriteElementString(ElementNames.fmp(-2021701383), BooleanText.ConvertBooleanToString(includeImages));
+            xmlWriter.WriteElementString(ElementNames.fmp(-2021701623), BooleanText.ConvertBooleanToString(useHTML));
 
             if (accountFrom != null)
             {
                 if (accountFrom is BankAccount)
                 {
-                    (accountFrom as BankAccount).hva(xmlWriter, ElementNames.fmp(-2021701432));
+                    (accountFrom as BankAccount).WriteAccount(xmlWriter, ElementNames.fmp(-2021701432));
                 }
                 else if (accountFrom is CreditCardAccount)
                 {
-                    (accountFrom as CreditCardAccount).iqj(xmlWriter, ElementNames.fmp(-2021701411));
+                    (accountFrom as CreditCardAccount).WriteAccount(xmlWriter, ElementNames.fmp(-2021701411));
                 }
             }
 
             if (ofxExtension != null)
             {
-                ofxExtension.jzg(xmlWriter, ElementNames.fmp(-2021701609));
+                ofxExtension.WriteXml(xmlWriter, ElementNames.fmp(-2021701609));
             }
 
             // An empty or null list writes no transaction elements, even though the element is

@@ -93,23 +93,23 @@ namespace Aspose.Finance.Ofx.Bank
         {
             xmlWriter.WriteStartElement(elementName);
 
-            base.hkw(xmlWriter);
+            base.WriteSyncResponseElements(xmlWriter);
 
             if (accountFrom != null)
             {
                 if (accountFrom is BankAccount)
                 {
-                    (accountFrom as BankAccount).hva(xmlWriter, ElementNames.fmp(-2021701432));
+                    (accountFrom as BankAccount).WriteAccount(xmlWriter, ElementNames.fmp(-2021701432));
                 }
                 else if (accountFrom is CreditCardAccount)
                 {
-                    (accountFrom as CreditCardAccount).iqj(xmlWriter, ElementNames.fmp(-2021701411));
+                    (accountFrom as CreditCardAccount).WriteAccount(xmlWriter, ElementNames.fmp(-2021701411));
                 }
             }
 
             if (ofxExtension != null)
             {
-                ofxExtension.jzg(xmlWriter, ElementNames.fmp(-2021701609));
+                ofxExtension.WriteXml(xmlWriter, ElementNames.fmp(-2021701609));
             }
 
             if (bankMailTransactions != null && bankMailTransactions.Count > 0)

@@ -61,11 +61,11 @@ namespace Aspose.Finance.Ofx.Bank
         {
             xmlWriter.WriteStartElement(elementName);
 
-            base.hla(xmlWriter);
+            base.WriteTransactionRequestElements(xmlWriter);
 
             if (ofxExtension != null)
             {
-                ofxExtension.jzg(xmlWriter, ElementNames.fmp(-2021701609));
+                ofxExtension.WriteXml(xmlWriter, ElementNames.fmp(-2021701609));
             }
 
             if (bankMailRequest != null)

@@ -69,11 +69,11 @@ namespace Aspose.Finance.Ofx.Bank
         {
             xmlWriter.WriteStartElement(elementName);
 
-            base.hle(xmlWriter);
+            base.WriteTransactionResponseElements(xmlWriter);
 
             if (ofxExtension != null)
             {
-                ofxExtension.jzg(xmlWriter, ElementNames.fmp(-2021701609));
+                ofxExtension.WriteXml(xmlWriter, ElementNames.fmp(-2021701609));
             }
 
             if (mailResponse != null)

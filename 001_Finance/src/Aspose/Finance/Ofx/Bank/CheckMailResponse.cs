@@ -123,12 +123,12 @@ namespace Aspose.Finance.Ofx.Bank
 
             if (bankAccountFrom != null)
             {
-                bankAccountFrom.hva(xmlWriter, ElementNames.fmp(-2021701432));
+                bankAccountFrom.WriteAccount(xmlWriter, ElementNames.fmp(-2021701432));
             }
 
             if (mail != null)
             {
-                mail.jyx(xmlWriter, ElementNames.fmp(-2021701396));
+                mail.WriteXml(xmlWriter, ElementNames.fmp(-2021701396));
             }
 
             if (checkNumber != null)

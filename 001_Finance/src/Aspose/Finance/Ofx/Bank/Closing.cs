@@ -517,7 +517,7 @@ namespace Aspose.Finance.Ofx.Bank
             // the name the constructor reads.
             if (creditLineInfoField != null)
             {
-                creditLineInfoField.Save(writer, "CRLINEINFO");
+                creditLineInfoField.WriteCreditLine(writer, "CRLINEINFO");
             }
 
             if (marketingInformationField != null)
@@ -527,17 +527,17 @@ namespace Aspose.Finance.Ofx.Bank
 
             if (imageDataField != null)
             {
-                imageDataField.Save(writer, "IMAGEDATA");
+                imageDataField.WriteToXml(writer, "IMAGEDATA");
             }
 
             if (currencyField != null)
             {
-                currencyField.Save(writer, "CURDEF");
+                currencyField.WriteCurrency(writer, "CURDEF");
             }
 
             if (originCurrencyField != null)
             {
-                originCurrencyField.Save(writer, "ORIGCURDEF");
+                originCurrencyField.WriteCurrency(writer, "ORIGCURDEF");
             }
 
             // Closes the element opened at the top of this method; every branch above must keep

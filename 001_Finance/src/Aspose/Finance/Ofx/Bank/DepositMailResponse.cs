@@ -135,12 +135,12 @@ namespace Aspose.Finance.Ofx.Bank
             writer.WriteStartElement(elementId);
             if (bankAccountFromField != null)
             {
-                bankAccountFromField.Save(writer, "BANKACCTFROM");
+                bankAccountFromField.WriteAccount(writer, "BANKACCTFROM");
             }
 
             if (mailField != null)
             {
-                mailField.Save(writer, "MAIL");
+                mailField.WriteXml(writer, "MAIL");
             }
 
             if (transactionAmountField != null)

@@ -114,28 +114,28 @@ namespace Aspose.Finance.Ofx.Bank
         {
             writer.WriteStartElement(elementId);
             // The base sync fields are written first, before the account and the transactions.
-            Save(writer);
+            WriteSyncResponseElements(writer);
             if (accountFromField != null)
             {
                 // The tag name comes from the runtime type of the account. An account of any other
                 // AbstractAccount type is left out without any error.
                 if (accountFromField is BankAccount)
                 {
-                    ((BankAccount)accountFromField).Save(writer, "BANKACCTFROM");
+                    ((BankAccount)accountFromField).WriteAccount(writer, "BANKACCTFROM");
                 }
                 else if (accountFromField is CreditCardAccount)
                 {
-                    ((CreditCardAccount)accountFromField).Save(writer, "CCACCTFROM");
+                    ((CreditCardAccount)accountFromField).WriteAccount(writer, "CCACCTFROM");
                 }
                 else if (accountFromField is LoanAccount)
                 {
-                    ((LoanAccount)accountFromField).Save(writer, "LOANACCTFROM");
+                    ((LoanAccount)accountFromField).WriteLoanAccountElement(writer, "LOANACCTFROM");
                 }
             }
 
             if (ofxExtensionField != null)
             {
-                ofxExtensionField.Save(writer, "OFXEXTENSION");
+                ofxExtensionField.WriteXml(writer, "OFXEXTENSION");
             }
 
             // An empty or null list writes no INTXTRNRS elements at all.

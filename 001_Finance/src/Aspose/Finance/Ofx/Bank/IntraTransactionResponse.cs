@@ -83,11 +83,11 @@ namespace Aspose.Finance.Ofx.Bank
         {
             writer.WriteStartElement(elementId);
             // The base transaction fields are written before the extension and the response.
-            Save(writer);
+            WriteTransactionResponseElements(writer);
 
             if (ofxExtensionField != null)
             {
-                ofxExtensionField.Save(writer, "OFXEXTENSION");
+                ofxExtensionField.WriteXml(writer, "OFXEXTENSION");
             }
 
             if (responseField != null)

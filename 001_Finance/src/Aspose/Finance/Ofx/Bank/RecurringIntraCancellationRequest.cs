@@ -34,9 +34,9 @@ namespace Aspose.Finance.Ofx.Bank
 
                 if (child.LocalName.Equals("CANPENDING"))
                 {
-                    // BooleanText turns the OFX flag text into a bool, and BooleanText.ToString
+                    // BooleanText turns the OFX flag text into a bool, and BooleanText.ConvertBooleanToString
                     // turns it back when writing.
-                    cancelPendingField = BooleanText.ToBoolean(child.InnerText);
+                    cancelPendingField = BooleanText.ConvertStringToBoolean(child.InnerText);
                     continue;
                 }
             }
@@ -76,7 +76,7 @@ namespace Aspose.Finance.Ofx.Bank
 
             // CANPENDING is always written, since a bool cannot be left unset, so a missing flag
             // in the input comes back out as false.
-            writer.WriteElementString("CANPENDING", BooleanText.ToString(cancelPendingField));
+            writer.WriteElementString("CANPENDING", BooleanText.ConvertBooleanToString(cancelPendingField));
             writer.WriteEndElement();
         }
     }

@@ -53,7 +53,7 @@ namespace Aspose.Finance.Ofx.Bank
 
                 if (child.LocalName.Equals("MODPENDING"))
                 {
-                    modifyPendingField = BooleanText.ToBoolean(child.InnerText);
+                    modifyPendingField = BooleanText.ConvertStringToBoolean(child.InnerText);
                     continue;
                 }
             }
@@ -131,7 +131,7 @@ namespace Aspose.Finance.Ofx.Bank
 
             // MODPENDING is always written, so a missing flag in the input comes back out as
             // false.
-            writer.WriteElementString("MODPENDING", BooleanText.ToString(modifyPendingField));
+            writer.WriteElementString("MODPENDING", BooleanText.ConvertBooleanToString(modifyPendingField));
             writer.WriteEndElement();
         }
     }

@@ -104,22 +104,22 @@ namespace Aspose.Finance.Ofx.Bank {
             node.WriteStartElement(name);
             // The base fields go first, ahead of the account, extension and transaction list.
             // Moving this call changes the element order of the output.
-            base.writeFields(node);
+            base.WriteSyncRequestElements(node);
             if (this.accountFrom != null) {
                 // The element name comes from the runtime type. An AbstractAccount of any other
                 // subtype writes nothing, and no error is raised.
                 if (this.accountFrom is BankAccount) {
-                    (this.accountFrom as BankAccount).write(node, ElementNames.Tag_BankAccountFrom);
+                    (this.accountFrom as BankAccount).WriteAccount(node, ElementNames.Tag_BankAccountFrom);
                 }
                 else if (this.accountFrom is CreditCardAccount) {
-                    (this.accountFrom as CreditCardAccount).write(node, ElementNames.Tag_CreditCardAccountFrom);
+                    (this.accountFrom as CreditCardAccount).WriteAccount(node, ElementNames.Tag_CreditCardAccountFrom);
                 }
                 else if (this.accountFrom is LoanAccount) {
-                    (this.accountFrom as LoanAccount).write(node, ElementNames.Tag_LoanAccountFrom);
+                    (this.accountFrom as LoanAccount).WriteLoanAccountElement(node, ElementNames.Tag_LoanAccountFrom);
                 }
             }
             if (this.ofxExtension != null) {
-                this.ofxExtension.write(node, ElementNames.Tag_OfxExtensionType);
+                this.ofxExtension.WriteXml(node, ElementNames.Tag_OfxExtensionType);
             }
             // An empty list writes nothing. So does a list that was never touched.
             if (this.recurringIntraTransactionRequests != null && this.recurringIntraTransactionRequests.Count > 0) {

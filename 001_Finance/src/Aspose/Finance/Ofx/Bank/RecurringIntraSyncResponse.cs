@@ -105,22 +105,22 @@ namespace Aspose.Finance.Ofx.Bank {
             node.WriteStartElement(name);
             // The base fields are written first. The order after that is: account, extension,
             // transaction responses.
-            base.writeFields(node);
+            base.WriteSyncResponseElements(node);
             if (this.accountFrom != null) {
                 // The tag name is picked from the runtime type. Any other AbstractAccount subtype
                 // is silently left out.
                 if (this.accountFrom is BankAccount) {
-                    (this.accountFrom as BankAccount).write(node, ElementNames.Tag_BankAccountFrom);
+                    (this.accountFrom as BankAccount).WriteAccount(node, ElementNames.Tag_BankAccountFrom);
                 }
                 else if (this.accountFrom is CreditCardAccount) {
-                    (this.accountFrom as CreditCardAccount).write(node, ElementNames.Tag_CreditCardAccountFrom);
+                    (this.accountFrom as CreditCardAccount).WriteAccount(node, ElementNames.Tag_CreditCardAccountFrom);
                 }
                 else if (this.accountFrom is LoanAccount) {
-                    (this.accountFrom as LoanAccount).write(node, ElementNames.Tag_LoanAccountFrom);
+                    (this.accountFrom as LoanAccount).WriteLoanAccountElement(node, ElementNames.Tag_LoanAccountFrom);
                 }
             }
             if (this.ofxExtension != null) {
-                this.ofxExtension.write(node, ElementNames.Tag_OfxExtensionType);
+                this.ofxExtension.WriteXml(node, ElementNames.Tag_OfxExtensionType);
             }
             // An empty list writes no transaction-response elements.
             if (this.recurringIntraTransactionResponses != null && this.recurringIntraTransactionResponses.Count > 0) {

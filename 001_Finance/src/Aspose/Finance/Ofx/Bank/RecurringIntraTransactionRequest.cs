@@ -78,9 +78,9 @@ namespace Aspose.Finance.Ofx.Bank {
         internal void WriteTransactionRequest(XmlTextWriter node, string name) {
             node.WriteStartElement(name);
             // The common transaction fields precede the extension and the request variant.
-            base.writeFields(node);
+            base.WriteTransactionRequestElements(node);
             if (this.ofxExtension != null) {
-                this.ofxExtension.write(node, ElementNames.Tag_OfxExtensionType);
+                this.ofxExtension.WriteXml(node, ElementNames.Tag_OfxExtensionType);
             }
             if (this.request != null) {
                 // The element name is chosen from the concrete type of the request. An unknown

@@ -78,9 +78,9 @@ namespace Aspose.Finance.Ofx.Bank {
         internal void WriteTransactionResponse(XmlTextWriter node, string name) {
             node.WriteStartElement(name);
             // The common transaction fields precede the extension and the response variant.
-            base.writeFields(node);
+            base.WriteTransactionResponseElements(node);
             if (this.ofxExtension != null) {
-                this.ofxExtension.write(node, ElementNames.Tag_OfxExtensionType);
+                this.ofxExtension.WriteXml(node, ElementNames.Tag_OfxExtensionType);
             }
             if (this.response != null) {
                 // The element name is chosen from the concrete type of the response. An unknown

@@ -55,7 +55,7 @@ namespace Aspose.Finance.Ofx.Bank {
                 else if (child.LocalName.Equals(ElementNames.Tag_IncludeStatementImage)) {
                     // The flag is set whatever the text parses to, so an INCLUDEIMAGE read from
                     // input is always written back.
-                    this.includeStatementImage = BooleanText.stringToBool(child.InnerText);
+                    this.includeStatementImage = BooleanText.ConvertStringToBoolean(child.InnerText);
                     this.shouldWriteIncludeStatementImage = true;
                 }
             }
@@ -112,7 +112,7 @@ namespace Aspose.Finance.Ofx.Bank {
         internal void WriteRequest(XmlTextWriter node, string name) {
             node.WriteStartElement(name);
             if (this.bankAccountFrom != null) {
-                this.bankAccountFrom.write(node, ElementNames.Tag_BankAccountFrom);
+                this.bankAccountFrom.WriteAccount(node, ElementNames.Tag_BankAccountFrom);
             }
             // Dates stay as the raw strings read, and no format check is made. Only null leaves
             // them out.
@@ -125,7 +125,7 @@ namespace Aspose.Finance.Ofx.Bank {
             // The flag is checked, not the value, so that an explicit false still writes an
             // element.
             if (this.shouldWriteIncludeStatementImage) {
-                node.WriteElementString(ElementNames.Tag_IncludeStatementImage, BooleanText.boolToString(this.includeStatementImage));
+                node.WriteElementString(ElementNames.Tag_IncludeStatementImage, BooleanText.ConvertBooleanToString(this.includeStatementImage));
             }   
             node.WriteEndElement();
         }

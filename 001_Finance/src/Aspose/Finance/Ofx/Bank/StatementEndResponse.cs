@@ -100,7 +100,7 @@ namespace Aspose.Finance.Ofx.Bank {
             // default. A currency cast from an undefined number makes GetName return null.
             node.WriteElementString(ElementNames.Tag_Currency, Enum.GetName(typeof(CurrencyEnum), this.currency));
             if (this.bankAccountFrom != null) {
-                this.bankAccountFrom.write(node, ElementNames.Tag_BankAccountFrom);
+                this.bankAccountFrom.WriteAccount(node, ElementNames.Tag_BankAccountFrom);
             }
             // An empty closing list writes no CLOSING elements.
             if (this.closings != null && closings.Count > 0) {

@@ -74,9 +74,9 @@ namespace  Aspose.Finance.Ofx.Bank {
         internal void WriteTransactionResponse(XmlTextWriter node, string name) {
             node.WriteStartElement(name);
             // The common transaction fields come first, then the extension, then STMTENDRS.
-            base.writeFields(node);
+            base.WriteTransactionResponseElements(node);
             if (this.ofxExtension != null) {
-                this.ofxExtension.write(node, ElementNames.Tag_OfxExtensionType);
+                this.ofxExtension.WriteXml(node, ElementNames.Tag_OfxExtensionType);
             }
             // When the inner response is null, the wrapper is written with the common fields only.
             if (this.statementEndResponse != null) {

@@ -56,13 +56,13 @@ namespace Aspose.Finance.Ofx.Bank {
                     this.incTransaction = new IncTransaction(child);
                 }
                 else if (child.LocalName.Equals(ElementNames.Tag_IncludePending)) {
-                    this.includePending = BooleanText.stringToBool(child.InnerText);
+                    this.includePending = BooleanText.ConvertStringToBoolean(child.InnerText);
                     // Presence in the input is recorded whatever the value, so the element is
                     // written back on output.
                     this.shouldWriteIncludePending = true;
                 }
                 else if (child.LocalName.Equals(ElementNames.Tag_IncludeTransactionImage)) {
-                    this.includeTransactionImage = BooleanText.stringToBool(child.InnerText);
+                    this.includeTransactionImage = BooleanText.ConvertStringToBoolean(child.InnerText);
                     // Presence in the input is recorded whatever the value, so the element is
                     // written back on output.
                     this.shouldWriteIncludeTransactionImage = true;
@@ -125,17 +125,17 @@ namespace Aspose.Finance.Ofx.Bank {
         internal void WriteRequest(XmlTextWriter node, string name) {
             node.WriteStartElement(name);
             if (this.bankAccountFrom != null) {
-                this.bankAccountFrom.write(node, ElementNames.Tag_BankAccountFrom);
+                this.bankAccountFrom.WriteAccount(node, ElementNames.Tag_BankAccountFrom);
             }
             if (this.incTransaction != null) {
-                this.incTransaction.write(node, ElementNames.Tag_IncTransaction);
+                this.incTransaction.WriteToXml(node, ElementNames.Tag_IncTransaction);
             }
             // The flag is tested, not the value, so that an explicit N is still emitted.
             if (this.shouldWriteIncludePending) {
-                node.WriteElementString(ElementNames.Tag_IncludePending, BooleanText.boolToString(this.includePending));
+                node.WriteElementString(ElementNames.Tag_IncludePending, BooleanText.ConvertBooleanToString(this.includePending));
             }
             if (this.shouldWriteIncludeTransactionImage) {
-                node.WriteElementString(ElementNames.Tag_IncludeTransactionImage, BooleanText.boolToString(this.includeTransactionImage));
+                node.WriteElementString(ElementNames.Tag_IncludeTransactionImage, BooleanText.ConvertBooleanToString(this.includeTransactionImage));
             }
             node.WriteEndElement();
         }

@@ -218,10 +218,10 @@ namespace Aspose.Finance.Ofx.Bank {
             // CURDEF is always written first, and it is USD when nothing else was set.
             node.WriteElementString(ElementNames.Tag_Currency, Enum.GetName(typeof(CurrencyEnum), this.currency));
             if (this.bankAccountFrom != null) {
-                this.bankAccountFrom.write(node, ElementNames.Tag_BankAccountFrom);
+                this.bankAccountFrom.WriteAccount(node, ElementNames.Tag_BankAccountFrom);
             }
             if (this.bankTransactionList != null) {
-                this.bankTransactionList.write(node, ElementNames.Tag_BankTransactionList);
+                this.bankTransactionList.WriteTransactionList(node, ElementNames.Tag_BankTransactionList);
             }
             if (this.pendingTransactionList != null) {
                 // The pending list uses a different write method from the bank transaction list.
@@ -229,10 +229,10 @@ namespace Aspose.Finance.Ofx.Bank {
                 this.pendingTransactionList.WriteTransactionListXml(node, ElementNames.Tag_PendingTransactionList);
             }
             if (this.ledgerBalance != null) {
-                this.ledgerBalance.write(node, ElementNames.Tag_LedgerBalance);
+                this.ledgerBalance.WriteXml(node, ElementNames.Tag_LedgerBalance);
             }
             if (this.availableBalance != null) {
-                this.availableBalance.write(node, ElementNames.Tag_AvailableBalance);
+                this.availableBalance.WriteAvailableBalance(node, ElementNames.Tag_AvailableBalance);
             }
             if (this.cashAdvanceBalanceAmount != null) {                
                 node.WriteElementString(ElementNames.Tag_CashAdvanceBalanceAmount, this.cashAdvanceBalanceAmount);
@@ -247,7 +247,7 @@ namespace Aspose.Finance.Ofx.Bank {
                 // written response reads back the same balances.
                 node.WriteStartElement(ElementNames.Tag_BalanceList);
                 foreach (Balance b in this.balanceList) {
-                    b.write(node, ElementNames.Tag_Balance);
+                    b.WriteBalance(node, ElementNames.Tag_Balance);
                 }
                 node.WriteEndElement();
             }            

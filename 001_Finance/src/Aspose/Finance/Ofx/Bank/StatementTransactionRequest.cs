@@ -73,9 +73,9 @@ namespace Aspose.Finance.Ofx.Bank
         internal void WriteTransactionRequest(XmlTextWriter node, string name) {
             node.WriteStartElement(name);
             // The common transaction fields come first, then the extension, then STMTRQ.
-            base.writeFields(node);
+            base.WriteTransactionRequestElements(node);
             if (this.ofxExtension != null) {
-                this.ofxExtension.write(node, ElementNames.Tag_OfxExtensionType);
+                this.ofxExtension.WriteXml(node, ElementNames.Tag_OfxExtensionType);
             }
             // When the inner request is null, the wrapper is written with the common fields only.
             if (this.statementRequest != null) {

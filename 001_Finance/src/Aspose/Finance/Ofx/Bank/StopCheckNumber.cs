@@ -191,10 +191,10 @@ namespace Aspose.Finance.Ofx.Bank {
                 node.WriteElementString(ElementNames.Tag_CheckError, this.checkError);
             }
             if (this.currency != null) {
-                this.currency.write(node, ElementNames.Tag_Currency);
+                this.currency.WriteCurrency(node, ElementNames.Tag_Currency);
             }
             if (this.originCurrency != null) {
-                this.originCurrency.write(node, ElementNames.Tag_OriginCurrency);
+                this.originCurrency.WriteCurrency(node, ElementNames.Tag_OriginCurrency);
             }
             node.WriteEndElement();
         }

@@ -78,7 +78,7 @@ namespace Aspose.Finance.Ofx.Bank {
             // writes only the wrapper.
             node.WriteStartElement(name);
             if (this.bankAccountFrom != null) {
-                this.bankAccountFrom.write(node, ElementNames.Tag_BankAccountFrom);
+                this.bankAccountFrom.WriteAccount(node, ElementNames.Tag_BankAccountFrom);
             }
             if (this.checkInfo != null) {
                 // The element name follows the concrete type. Any other AbstractCheckInfo subtype

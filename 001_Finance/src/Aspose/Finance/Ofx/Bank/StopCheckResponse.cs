@@ -121,7 +121,7 @@ namespace Aspose.Finance.Ofx.Bank
             encoder.WriteElementString(ElementNames.fmp(-2021701061), System.Enum.GetName(typeof(CurrencyEnum), mCurrency));
             if (mBankAccountFrom != null)
             {
-                mBankAccountFrom.hva(encoder, ElementNames.fmp(-2021701432));
+                mBankAccountFrom.WriteAccount(encoder, ElementNames.fmp(-2021701432));
             }
             // Reads the field rather than the property so that writing does not create an empty
             // list; an empty list writes no elements.

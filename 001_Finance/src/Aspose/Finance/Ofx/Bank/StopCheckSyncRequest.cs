@@ -88,14 +88,14 @@ namespace Aspose.Finance.Ofx.Bank
             encoder.WriteStartElement(elemName);
             // The base class's sync fields are written first, so they come before the account,
             // extension and transaction elements in the output.
-            hks(encoder);
+            WriteSyncRequestElements(encoder);
             if (mBankAccountFrom != null)
             {
-                mBankAccountFrom.hva(encoder, ElementNames.fmp(-2021701432));
+                mBankAccountFrom.WriteAccount(encoder, ElementNames.fmp(-2021701432));
             }
             if (mOfxExtension != null)
             {
-                mOfxExtension.jzg(encoder, ElementNames.fmp(-2021701609));
+                mOfxExtension.WriteXml(encoder, ElementNames.fmp(-2021701609));
             }
             // Uses the field so writing does not allocate; a null or empty list writes nothing.
             if (mStopCheckTransactionRequests != null && mStopCheckTransactionRequests.Count > 0)

@@ -88,14 +88,14 @@ namespace Aspose.Finance.Ofx.Bank
             encoder.WriteStartElement(elemName);
             // The base class's response fields are written first, ahead of the account, extension
             // and transaction elements.
-            hkw(encoder);
+            WriteSyncResponseElements(encoder);
             if (mBankAccountFrom != null)
             {
-                mBankAccountFrom.hva(encoder, ElementNames.fmp(-2021701432));
+                mBankAccountFrom.WriteAccount(encoder, ElementNames.fmp(-2021701432));
             }
             if (mOfxExtension != null)
             {
-                mOfxExtension.jzg(encoder, ElementNames.fmp(-2021701609));
+                mOfxExtension.WriteXml(encoder, ElementNames.fmp(-2021701609));
             }
             // Uses the field so writing does not allocate; a null or empty list writes nothing.
             if (mStopCheckTransactionResponses != null && mStopCheckTransactionResponses.Count > 0)

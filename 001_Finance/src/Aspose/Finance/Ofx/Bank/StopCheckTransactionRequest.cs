@@ -62,10 +62,10 @@ namespace Aspose.Finance.Ofx.Bank
             encoder.WriteStartElement(elemName);
             // The base class's transaction fields are written first, then the extension, then the
             // request, so this order fixes the element order in the output.
-            hla(encoder);
+            WriteTransactionRequestElements(encoder);
             if (mOfxExtension != null)
             {
-                mOfxExtension.jzg(encoder, ElementNames.fmp(-2021701609));
+                mOfxExtension.WriteXml(encoder, ElementNames.fmp(-2021701609));
             }
             // A wrapper with no request is written with only its base fields and extension.
             if (mStopCheckRequest != null)

@@ -53,7 +53,7 @@ namespace Aspose.Finance.Ofx.BillPay
 			{
 				foreach (Invoice invoice in invoices)
 				{
-					invoice.Save(xmlWriter, ElementNames.InvoiceTag);
+					invoice.WriteXml(xmlWriter, ElementNames.InvoiceTag);
 				}
 			}
 			xmlWriter.WriteEndElement();

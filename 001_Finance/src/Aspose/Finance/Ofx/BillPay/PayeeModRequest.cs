@@ -103,8 +103,8 @@ namespace Aspose.Finance.Ofx.BillPay
 		{
 			xmlWriter.WriteStartElement(elementName);
 			if (payeeListId != null) xmlWriter.WriteElementString(ElementNames.PayeeListIdTag, payeeListId);
-			if (payeeInfo != null ) payeeInfo.Save(xmlWriter, ElementNames.PayeeTag);
-			if (bankAccountTo != null) bankAccountTo.Save(xmlWriter, ElementNames.PayeeAcctTag);
+			if (payeeInfo != null ) payeeInfo.WriteXml(xmlWriter, ElementNames.PayeeTag);
+			if (bankAccountTo != null) bankAccountTo.WriteAccount(xmlWriter, ElementNames.PayeeAcctTag);
 			if (payeeAccounts != null && payeeAccounts.Count > 0)
 			{
 				foreach (string payeeAcct in payeeAccounts)

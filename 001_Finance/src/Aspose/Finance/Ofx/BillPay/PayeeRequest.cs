@@ -104,8 +104,8 @@ namespace Aspose.Finance.Ofx.BillPay
 		{
 			xmlWriter.WriteStartElement(elementName);
 			if (payeeId != null) xmlWriter.WriteElementString(ElementNames.PayeeIdTag, payeeId);
-			if (payeeInfo != null ) payeeInfo.Save(xmlWriter, ElementNames.PayeeTag);
-			if (bankAccountTo != null) bankAccountTo.Save(xmlWriter, ElementNames.PayeeAcctTag);
+			if (payeeInfo != null ) payeeInfo.WriteXml(xmlWriter, ElementNames.PayeeTag);
+			if (bankAccountTo != null) bankAccountTo.WriteAccount(xmlWriter, ElementNames.PayeeAcctTag);
 			if (payeeAccounts != null && payeeAccounts.Count > 0)
 			{
 				foreach (string payeeAcct in payeeAccounts)

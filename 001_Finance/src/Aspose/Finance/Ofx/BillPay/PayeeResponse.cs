@@ -102,8 +102,8 @@ namespace Aspose.Finance.Ofx.BillPay
 		{
 			xmlWriter.WriteStartElement(elementName);
 			WritePayeeListId(xmlWriter);
-			if (payeeInfo != null ) payeeInfo.Save(xmlWriter, ElementNames.PayeeTag);
-			if (bankAccountTo != null) bankAccountTo.Save(xmlWriter, ElementNames.PayeeAcctTag);
+			if (payeeInfo != null ) payeeInfo.WriteXml(xmlWriter, ElementNames.PayeeTag);
+			if (bankAccountTo != null) bankAccountTo.WriteAccount(xmlWriter, ElementNames.PayeeAcctTag);
 			if (extdPayee != null ) extdPayee.WriteExtendedPayee(xmlWriter, ElementNames.ExtdPayeeTag);
 			if (payeeAccounts != null && payeeAccounts.Count > 0)
 			{

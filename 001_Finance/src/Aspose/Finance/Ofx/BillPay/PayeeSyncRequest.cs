@@ -73,8 +73,8 @@ namespace Aspose.Finance.Ofx.BillPay
 		internal void WritePayeeSyncRequest(XmlTextWriter xmlWriter, string elementName)
 		{
 			xmlWriter.WriteStartElement(elementName);
-			AppendAttributes(xmlWriter);
-			if (ofxExtension != null) ofxExtension.AppendAttributes(xmlWriter, ElementNames.OFXExtensionTag); 
+			WriteSyncRequestElements(xmlWriter);
+			if (ofxExtension != null) ofxExtension.WriteXml(xmlWriter, ElementNames.OFXExtensionTag); 
 
 			// An empty or null list writes no PayeeRq elements, only the wrapper and its
 			// attributes.

@@ -90,7 +90,7 @@ namespace Aspose.Finance.Ofx.BillPay
 
             // Base sync fields go first, ahead of the extension and the transactions. Moving them
             // would change the element order in the output.
-            base.WriteAbstractSyncResponseXml(xtw);
+            base.WriteSyncResponseElements(xtw);
 
             if (_ofxExtension != null)
             {

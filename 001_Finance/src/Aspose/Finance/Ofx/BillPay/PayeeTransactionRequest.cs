@@ -83,7 +83,7 @@ namespace Aspose.Finance.Ofx.BillPay
 
             // Base transaction fields are written before the extension and the payee operation,
             // fixing the element order.
-            base.WriteAbstractTransactionRequestXml(xtw);
+            base.WriteTransactionRequestElements(xtw);
 
             if (_ofxExtension != null)
             {

@@ -83,7 +83,7 @@ namespace Aspose.Finance.Ofx.BillPay
 
             // Base response fields come first so the output keeps the order base, extension, then
             // reply.
-            base.WriteAbstractTransactionResponseXml(xtw);
+            base.WriteTransactionResponseElements(xtw);
 
             if (_ofxExtension != null)
             {

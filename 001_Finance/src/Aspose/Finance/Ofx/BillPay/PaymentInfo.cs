@@ -238,7 +238,7 @@ namespace Aspose.Finance.Ofx.BillPay
             // used.
             if (_bankAccountFrom != null)
             {
-                _bankAccountFrom.WriteXml(xtw, "BANKACCTFROM");	    //NOI18N
+                _bankAccountFrom.WriteAccount(xtw, "BANKACCTFROM");	    //NOI18N
             }
             // A null amount omits TRNAMT entirely, while an empty string still writes an empty
             // element.
@@ -260,7 +260,7 @@ namespace Aspose.Finance.Ofx.BillPay
             }
             if (_bankAccountTo != null)
             {
-                _bankAccountTo.WriteXml(xtw, "BANKACCTTO");			//NOI18N
+                _bankAccountTo.WriteAccount(xtw, "BANKACCTTO");			//NOI18N
             }
             // Both a null and an empty list write no EXTDPMTINFO elements.
             if (_extendedPayments != null && _extendedPayments.Count > 0)

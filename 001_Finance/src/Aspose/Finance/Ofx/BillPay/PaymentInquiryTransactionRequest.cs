@@ -75,7 +75,7 @@ namespace Aspose.Finance.Ofx.BillPay
 
             // Base transaction fields precede the extension and the inquiry, fixing the element
             // order.
-            base.WriteAbstractTransactionRequestXml(xtw);
+            base.WriteTransactionRequestElements(xtw);
 
             if (_ofxExtension != null)
             {

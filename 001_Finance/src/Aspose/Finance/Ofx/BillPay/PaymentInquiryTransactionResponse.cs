@@ -74,7 +74,7 @@ namespace Aspose.Finance.Ofx.BillPay
             xtw.WriteStartElement(nodeName);
 
             // Base response fields are written first, then the extension, then the inquiry reply.
-            base.WriteAbstractTransactionResponseXml(xtw);
+            base.WriteTransactionResponseElements(xtw);
 
             if (_ofxExtension != null)
             {

@@ -87,7 +87,7 @@ namespace Aspose.Finance.Ofx.BillPay
             if (_mail != null)
             {
                 // The mail block is written through its own writer under the MAIL tag.
-                _mail.WriteMailXml(xtw, "MAIL");				        //NOI18N
+                _mail.WriteXml(xtw, "MAIL");				        //NOI18N
             }
             if (_serverId != null)
             {

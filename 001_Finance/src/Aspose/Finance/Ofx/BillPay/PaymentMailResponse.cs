@@ -83,7 +83,7 @@ namespace Aspose.Finance.Ofx.BillPay
 
             if (_mail != null)
             {
-                _mail.WriteMailXml(xtw, "MAIL");				        //NOI18N
+                _mail.WriteXml(xtw, "MAIL");				        //NOI18N
             }
             if (_serverId != null)
             {

@@ -46,11 +46,11 @@ namespace Aspose.Finance.Ofx.BillPay
                 {
                     // The text is converted by BooleanText, so the accepted spellings are whatever
                     // that helper recognises.
-                    _includeImages = BooleanText.FromText(childNode.InnerText);
+                    _includeImages = BooleanText.ConvertStringToBoolean(childNode.InnerText);
                 }
                 else if (childNode.LocalName.Equals("USEHTML"))		    //NOI18N
                 {
-                    _useHtml = BooleanText.FromText(childNode.InnerText);
+                    _useHtml = BooleanText.ConvertStringToBoolean(childNode.InnerText);
                 }
                 else if (childNode.LocalName.Equals("OFXEXT"))			//NOI18N
                 {
@@ -118,11 +118,11 @@ namespace Aspose.Finance.Ofx.BillPay
 
             // Base sync fields go first, ahead of the two flags, the extension and the
             // transactions.
-            base.WriteAbstractSyncRequestXml(xtw);
+            base.WriteSyncRequestElements(xtw);
             // The flags have no null state, so both elements are emitted on every write, even when
             // false.
-            xtw.WriteElementString("INCIMAGES", BooleanText.ToText(_includeImages));   //NOI18N  
-            xtw.WriteElementString("USEHTML", BooleanText.ToText(_useHtml));       //NOI18N
+            xtw.WriteElementString("INCIMAGES", BooleanText.ConvertBooleanToString(_includeImages));   //NOI18N  
+            xtw.WriteElementString("USEHTML", BooleanText.ConvertBooleanToString(_useHtml));       //NOI18N
             if (_ofxExtension != null)
             {
                 _ofxExtension.WriteXml(xtw, "OFXEXT");					    //NOI18N

@@ -82,7 +82,7 @@ namespace Aspose.Finance.Ofx.BillPay
             xtw.WriteStartElement(nodeName);
 
             // Base sync fields precede the extension and the transaction replies.
-            base.WriteAbstractSyncResponseXml(xtw);
+            base.WriteSyncResponseElements(xtw);
            
             if (_ofxExtension != null)
             {

@@ -73,7 +73,7 @@ namespace Aspose.Finance.Ofx.BillPay
 
             // Base transaction fields are written first, then the extension, then the mail
             // request.
-            base.WriteAbstractTransactionRequestXml(xtw);
+            base.WriteTransactionRequestElements(xtw);
            
             if (_ofxExtension != null)
             {

@@ -73,7 +73,7 @@ namespace Aspose.Finance.Ofx.BillPay
             xtw.WriteStartElement(nodeName);
 
             // Base response fields go first, then the extension, then the mail reply.
-            base.WriteAbstractTransactionResponseXml(xtw);
+            base.WriteTransactionResponseElements(xtw);
           
             if (_ofxExtension != null)
             {

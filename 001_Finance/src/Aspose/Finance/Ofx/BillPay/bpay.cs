@@ -294,14 +294,14 @@ namespace Aspose.Finance.Ofx.BillPay
             writer.WriteStartElement(name);
             // The common sync children are written before ACCTFROM, OFXEXTENSION and the
             // transaction list. Readers that depend on element order see this order.
-            WriteChildren(writer);
+            WriteSyncRequestElements(writer);
             if (bankAccountFromField != null)
             {
-                bankAccountFromField.Write(writer, "ACCTFROM");
+                bankAccountFromField.WriteAccount(writer, "ACCTFROM");
             }
             if (ofxExtensionField != null)
             {
-                ofxExtensionField.Write(writer, "OFXEXTENSION");
+                ofxExtensionField.WriteXml(writer, "OFXEXTENSION");
             }
             // A null or empty list writes no PMTTRNRQ elements. The null test is needed because
             // the setter accepts null.
@@ -401,14 +401,14 @@ namespace Aspose.Finance.Ofx.BillPay
         internal void WritePaymentSyncResponseXml(XmlTextWriter writer, string name)
         {
             writer.WriteStartElement(name);
-            WriteChildren(writer);
+            WriteSyncResponseElements(writer);
             if (bankAccountFromField != null)
             {
-                bankAccountFromField.Write(writer, "ACCTFROM");
+                bankAccountFromField.WriteAccount(writer, "ACCTFROM");
             }
             if (ofxExtensionField != null)
             {
-                ofxExtensionField.Write(writer, "OFXEXTENSION");
+                ofxExtensionField.WriteXml(writer, "OFXEXTENSION");
             }
             // Writes nothing for a null or empty list. The setter can store null, so the null test
             // is required.
@@ -490,10 +490,10 @@ namespace Aspose.Finance.Ofx.BillPay
             writer.WriteStartElement(name);
             // The common transaction children go first, then the extension, then the single
             // request.
-            WriteChildren(writer);
+            WriteTransactionRequestElements(writer);
             if (ofxExtensionField != null)
             {
-                ofxExtensionField.Write(writer, "OFXEXTENSION");
+                ofxExtensionField.WriteXml(writer, "OFXEXTENSION");
             }
             // Only the three concrete request types are written. Any other AbstractPaymentRequest
             // subclass, or a null request, leaves the PMTTRNRQ wrapper holding only its common
@@ -586,10 +586,10 @@ namespace Aspose.Finance.Ofx.BillPay
             writer.WriteStartElement(name);
             // The common transaction children come first, then the extension, then the response
             // element.
-            WriteChildren(writer);
+            WriteTransactionResponseElements(writer);
             if (ofxExtensionField != null)
             {
-                ofxExtensionField.Write(writer, "OFXEXTENSION");
+                ofxExtensionField.WriteXml(writer, "OFXEXTENSION");
             }
             // Subclasses other than the three listed are silently dropped on write. The wrapper
             // element is still opened and closed.
@@ -641,7 +641,7 @@ namespace Aspose.Finance.Ofx.BillPay
                 {
                     // The flag stays false when CANPENDING is absent. The text is converted by
                     // BooleanText, so its accepted spellings apply.
-                    cancelPendingField = BooleanText.Parse(childNode.InnerText);
+                    cancelPendingField = BooleanText.ConvertStringToBoolean(childNode.InnerText);
                 }
             }
         }
@@ -685,7 +685,7 @@ namespace Aspose.Finance.Ofx.BillPay
             }
             // CANPENDING is always written, even when false, because a bool has no absent state. A
             // request read without the element is written back with it, set to false.
-            writer.WriteElementString("CANPENDING", BooleanText.Format(cancelPendingField));
+            writer.WriteElementString("CANPENDING", BooleanText.ConvertBooleanToString(cancelPendingField));
             writer.WriteEndElement();
         }
     }
@@ -710,7 +710,7 @@ namespace Aspose.Finance.Ofx.BillPay
                 if (childNode.LocalName.Equals("CANPENDING"))
                 {
                     // Left false when the element is missing.
-                    canPendingField = BooleanText.Parse(childNode.InnerText);
+                    canPendingField = BooleanText.ConvertStringToBoolean(childNode.InnerText);
                 }
             }
         }
@@ -727,7 +727,7 @@ namespace Aspose.Finance.Ofx.BillPay
             // The recurring server id comes from the base response and precedes CANPENDING.
             WriteRecurringServerId(writer);
             // Always emitted, so reading and then writing adds CANPENDING if the source lacked it.
-            writer.WriteElementString("CANPENDING", BooleanText.Format(canPendingField));
+            writer.WriteElementString("CANPENDING", BooleanText.ConvertBooleanToString(canPendingField));
             writer.WriteEndElement();
         }
     }
@@ -788,7 +788,7 @@ namespace Aspose.Finance.Ofx.BillPay
                 else if (childNode.LocalName.Equals("MODPENDING"))
                 {
                     // Stays false when MODPENDING is absent.
-                    modifyPendingField = BooleanText.Parse(childNode.InnerText);
+                    modifyPendingField = BooleanText.ConvertStringToBoolean(childNode.InnerText);
                 }
             }
         }
@@ -894,7 +894,7 @@ namespace Aspose.Finance.Ofx.BillPay
             }
             // MODPENDING is always written, and absent or false both come out as the text for
             // false.
-            writer.WriteElementString("MODPENDING", BooleanText.Format(modifyPendingField));
+            writer.WriteElementString("MODPENDING", BooleanText.ConvertBooleanToString(modifyPendingField));
             writer.WriteEndElement();
         }
     }
@@ -944,7 +944,7 @@ namespace Aspose.Finance.Ofx.BillPay
                 else if (childNode.LocalName.Equals("MODPENDING"))
                 {
                     // Defaults to false when no MODPENDING element is present.
-                    modifyPendingField = BooleanText.Parse(childNode.InnerText);
+                    modifyPendingField = BooleanText.ConvertStringToBoolean(childNode.InnerText);
                 }
             }
         }
@@ -1031,7 +1031,7 @@ namespace Aspose.Finance.Ofx.BillPay
                 writer.WriteElementString("FINALAMT", finalAmountField);
             }
             // Always written, even when false.
-            writer.WriteElementString("MODPENDING", BooleanText.Format(modifyPendingField));
+            writer.WriteElementString("MODPENDING", BooleanText.ConvertBooleanToString(modifyPendingField));
             writer.WriteEndElement();
         }
     }
@@ -1426,14 +1426,14 @@ namespace Aspose.Finance.Ofx.BillPay
         {
             writer.WriteStartElement(name);
             // Common sync children come before the account and extension.
-            WriteChildren(writer);
+            WriteSyncRequestElements(writer);
             if (bankAccountFromField != null)
             {
-                bankAccountFromField.Write(writer, "ACCTFROM");
+                bankAccountFromField.WriteAccount(writer, "ACCTFROM");
             }
             if (ofxExtensionField != null)
             {
-                ofxExtensionField.Write(writer, "OFXEXTENSION");
+                ofxExtensionField.WriteXml(writer, "OFXEXTENSION");
             }
             // A null list, which the setter can assign, or an empty list writes no RECPMTTRNRQ
             // elements.
@@ -1533,14 +1533,14 @@ namespace Aspose.Finance.Ofx.BillPay
         {
             writer.WriteStartElement(name);
             // Common sync children come before the account and extension.
-            WriteChildren(writer);
+            WriteSyncResponseElements(writer);
             if (bankAccountFromField != null)
             {
-                bankAccountFromField.Write(writer, "ACCTFROM");
+                bankAccountFromField.WriteAccount(writer, "ACCTFROM");
             }
             if (ofxExtensionField != null)
             {
-                ofxExtensionField.Write(writer, "OFXEXTENSION");
+                ofxExtensionField.WriteXml(writer, "OFXEXTENSION");
             }
             // A null or empty list writes no RECPMTTRNRS elements.
             if (recurringPaymentTransactionResponsesField != null && recurringPaymentTransactionResponsesField.Count > 0)
@@ -1622,10 +1622,10 @@ namespace Aspose.Finance.Ofx.BillPay
         {
             writer.WriteStartElement(name);
             // The order is the common children, then OFXEXTENSION, then the request element.
-            WriteChildren(writer);
+            WriteTransactionRequestElements(writer);
             if (ofxExtensionField != null)
             {
-                ofxExtensionField.Write(writer, "OFXEXTENSION");
+                ofxExtensionField.WriteXml(writer, "OFXEXTENSION");
             }
             // Only RecurringPaymentRequest, RecurringPaymentModRequest and
             // RecurringPaymentCancelRequest produce an inner element. Any other subclass writes
@@ -1716,10 +1716,10 @@ namespace Aspose.Finance.Ofx.BillPay
         {
             writer.WriteStartElement(name);
             // The order is the common children, then OFXEXTENSION, then the response element.
-            WriteChildren(writer);
+            WriteTransactionResponseElements(writer);
             if (ofxExtensionField != null)
             {
-                ofxExtensionField.Write(writer, "OFXEXTENSION");
+                ofxExtensionField.WriteXml(writer, "OFXEXTENSION");
             }
             // A response type not matched below produces an empty wrapper apart from the common
             // children and the extension.

@@ -87,7 +87,7 @@ namespace Aspose.Finance.Ofx.BillerDelivery
                     // members.
                     if (type is MessageType)
                     {
-                        ((MessageType) type).WriteXml(writer, "Message");
+                        ((MessageType) type).WriteValueXml(writer, "Message");
                     }
                     else if (type is CharType)
                     {

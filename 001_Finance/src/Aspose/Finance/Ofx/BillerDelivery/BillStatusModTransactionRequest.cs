@@ -1,6 +1,5 @@
 using System;
 using Aspose.Finance.Ofx;
-using Aspose.Finance.Ofx.SecondaryDomain;
 using System.Xml;
 
 namespace  Aspose.Finance.Ofx.BillerDelivery
@@ -70,14 +69,14 @@ namespace  Aspose.Finance.Ofx.BillerDelivery
             writer.WriteStartElement(nodeName);
             // The base fields are written right after the opening tag, so they come before this
             // class's own children in the output.
-            WriteAbstractTransactionRequest(writer);
+            WriteTransactionRequestElements(writer);
             if (billStatusModExtension != null)
             {
-                billStatusModExtension.WriteOfxExtensionType(writer, ElementNames.OFXEXTENSIONTYPE);
+                billStatusModExtension.WriteXml(writer, ElementNames.OFXEXTENSIONTYPE);
             }
             if (billStatusModRequest != null)
             {
-                billStatusModRequest.WriteBillStatusModRequest(writer, ElementNames.BILLSTATUSMODREQUEST);
+                billStatusModRequest.WriteXml(writer, ElementNames.BILLSTATUSMODREQUEST);
             }
             writer.WriteEndElement(); //nodeName
         }

@@ -1,6 +1,5 @@
 using System;
 using Aspose.Finance.Ofx;
-using Aspose.Finance.Ofx.SecondaryDomain;
 using System.Xml;
 
 namespace  Aspose.Finance.Ofx.BillerDelivery

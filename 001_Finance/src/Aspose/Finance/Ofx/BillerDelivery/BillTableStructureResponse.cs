@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Aspose.Finance.Ofx;
-using Aspose.Finance.Ofx.SecondaryDomain;
 using System.Xml;
 
 namespace  Aspose.Finance.Ofx.BillerDelivery

@@ -1,6 +1,5 @@
 using System;
 using Aspose.Finance.Ofx;
-using Aspose.Finance.Ofx.SecondaryDomain;
 using System.Xml;
 
 namespace  Aspose.Finance.Ofx.BillerDelivery
@@ -67,10 +66,10 @@ namespace  Aspose.Finance.Ofx.BillerDelivery
         internal void SerializeTo(XmlTextWriter writer, string nodeName)
         {
             writer.WriteStartElement(nodeName);
-            WriteAbstractTransactionResponse(writer);
+            WriteTransactionResponseElements(writer);
             if (billStructureExtension != null)
             {
-                billStructureExtension.WriteOfxExtensionType(writer, ElementNames.OFXEXTENSIONTYPE);
+                billStructureExtension.WriteXml(writer, ElementNames.OFXEXTENSIONTYPE);
             }
             if (billStructureResponse != null)
             {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Aspose.Finance.Ofx;
-using Aspose.Finance.Ofx.SecondaryDomain;
 using System.Xml;
 
 namespace  Aspose.Finance.Ofx.BillerDelivery
@@ -119,7 +118,7 @@ namespace  Aspose.Finance.Ofx.BillerDelivery
                 {
                     // NOTIFYDESIRED has no specified flag, so after reading, a missing element and
                     // an explicit false look the same.
-                    this.notifyDesired = BooleanText.getBoolean(iNode.InnerText);
+                    this.notifyDesired = BooleanText.ConvertStringToBoolean(iNode.InnerText);
                 }
                 else if (iNode.LocalName.Equals(ElementNames.TYPE))
                 {
@@ -145,7 +144,7 @@ namespace  Aspose.Finance.Ofx.BillerDelivery
                 {
                     // The value and the flag are set together, so a false that was present in the
                     // input still round-trips as an element.
-                    this.detailAvailable = BooleanText.getBoolean(iNode.InnerText);
+                    this.detailAvailable = BooleanText.ConvertStringToBoolean(iNode.InnerText);
                     this.detailAvailableSpecified = true;
                 }
                 else if (iNode.LocalName.Equals(ElementNames.BILLDETAILTABLE))
@@ -454,11 +453,11 @@ namespace  Aspose.Finance.Ofx.BillerDelivery
             }
             if (invoice != null)
             {
-                invoice.WriteInvoice(writer, ElementNames.INVOICE);
+                invoice.WriteXml(writer, ElementNames.INVOICE);
             }
             // This is always written, even when it was never set or read, so an input without
             // NOTIFYDESIRED comes back out with an explicit false.
-            writer.WriteElementString(ElementNames.NOTIFYDESIRED, BooleanText.getBoolean(notifyDesired));
+            writer.WriteElementString(ElementNames.NOTIFYDESIRED, BooleanText.ConvertBooleanToString(notifyDesired));
             if (typeSpecified)
             {
                 // The member name is written, which is the same form Enum.Parse accepts on read,
@@ -471,14 +470,14 @@ namespace  Aspose.Finance.Ofx.BillerDelivery
             {
                 foreach (BillStatus status in billStatuses)
                 {
-                    status.WriteBillStatus(writer, ElementNames.BILLSTATUS);
+                    status.WriteXml(writer, ElementNames.BILLSTATUS);
                 }
             }
             if (billPaymentStatuses != null && billPaymentStatuses.Count > 0)
             {
                 foreach (BillPaymentStatus paymentStatus in billPaymentStatuses)
                 {
-                    paymentStatus.WriteBillPaymentStatus(writer, ElementNames.BILLPAYMENTSTATUS);
+                    paymentStatus.WriteXml(writer, ElementNames.BILLPAYMENTSTATUS);
                 }
             }
             if (statementImage != null)
@@ -487,11 +486,11 @@ namespace  Aspose.Finance.Ofx.BillerDelivery
             }
             if (detailAvailableSpecified)
             {
-                writer.WriteElementString(ElementNames.DETAILAVAILABLE, BooleanText.getBoolean(detailAvailable));
+                writer.WriteElementString(ElementNames.DETAILAVAILABLE, BooleanText.ConvertBooleanToString(detailAvailable));
             }
             if (billDetailTable != null)
             {
-                billDetailTable.WriteBillDetailTable(writer, ElementNames.BILLDETAILTABLE);
+                billDetailTable.WriteXml(writer, ElementNames.BILLDETAILTABLE);
             }
             writer.WriteEndElement(); //nodeName
         }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Aspose.Finance.Ofx;
-using Aspose.Finance.Ofx.SecondaryDomain;
 using System.Xml;
 
 namespace  Aspose.Finance.Ofx.BillerDelivery
@@ -94,14 +93,14 @@ namespace  Aspose.Finance.Ofx.BillerDelivery
             {
                 foreach (BillStatusCounts type in billStatusCounts)
                 {
-                    type.WriteBillStatusCounts(writer, ElementNames.BILLSTATUSCOUNTS);
+                    type.WriteXml(writer, ElementNames.BILLSTATUSCOUNTS);
                 }
             }
             if (billPaymentStatusCounts != null && billPaymentStatusCounts.Count > 0)
             {
                 foreach (BillPaymentStatusCounts type in billPaymentStatusCounts)
                 {
-                    type.WriteBillPaymentStatusCounts(writer, ElementNames.BILLPAYMENTSTATUSCOUNTS);
+                    type.WriteXml(writer, ElementNames.BILLPAYMENTSTATUSCOUNTS);
                 }
             }
             writer.WriteEndElement(); //nodeName

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Aspose.Finance.Ofx;
-using Aspose.Finance.Ofx.SecondaryDomain;
 using System.Xml;
 
 namespace  Aspose.Finance.Ofx.BillerDelivery
@@ -108,7 +107,7 @@ namespace  Aspose.Finance.Ofx.BillerDelivery
             {
                 foreach (BillDetailTable type in billDetailTables)
                 {
-                    type.WriteBillDetailTable(writer, ElementNames.BILLDETAILTABLE);
+                    type.WriteXml(writer, ElementNames.BILLDETAILTABLE);
                 }
             }
             writer.WriteEndElement(); //nodeName

@@ -1,6 +1,5 @@
 using System;
 using Aspose.Finance.Ofx;
-using Aspose.Finance.Ofx.SecondaryDomain;
 using System.Xml;
 
 namespace  Aspose.Finance.Ofx.BillerDelivery
@@ -67,10 +66,10 @@ namespace  Aspose.Finance.Ofx.BillerDelivery
         internal void SerializeTo(XmlTextWriter writer, string nodeName)
         {
             writer.WriteStartElement(nodeName);
-            WriteAbstractTransactionRequest(writer);
+            WriteTransactionRequestElements(writer);
             if (presentDetailExtension != null)
             {
-                presentDetailExtension.WriteOfxExtensionType(writer, ElementNames.OFXEXTENSIONTYPE);
+                presentDetailExtension.WriteXml(writer, ElementNames.OFXEXTENSIONTYPE);
             }
             if (presentDetailRequest != null)
             {

@@ -1,6 +1,5 @@
 using System;
 using Aspose.Finance.Ofx;
-using Aspose.Finance.Ofx.SecondaryDomain;
 using System.Xml;
 
 namespace  Aspose.Finance.Ofx.BillerDelivery
@@ -100,7 +99,7 @@ namespace  Aspose.Finance.Ofx.BillerDelivery
             writer.WriteStartElement(nodeName);
             // The base fields must come first so that they precede the user and group ids inside
             // the element.
-            WriteAbstractTransactionRequest(writer);
+            WriteTransactionRequestElements(writer);
             // An empty user id is still written, because only null suppresses the element.
             if (userId != null)
             {
@@ -112,7 +111,7 @@ namespace  Aspose.Finance.Ofx.BillerDelivery
             }
             if (groupAccountInfoExtension != null)
             {
-                groupAccountInfoExtension.WriteOfxExtensionType(writer, ElementNames.OFXEXTENSIONTYPE);
+                groupAccountInfoExtension.WriteXml(writer, ElementNames.OFXEXTENSIONTYPE);
             }
             if (presentmentAccountInfoRequest != null)
             {

@@ -1,7 +1,6 @@
 namespace Aspose.Finance.Ofx.BillerDelivery
 {
 	using Aspose.Finance.Ofx;
-	using Aspose.Finance.Ofx.Appendix.OfxVariablesAppendix;
 	using System.Collections.Generic;
 	using System;
 	using System.Xml;
@@ -135,17 +134,17 @@ namespace Aspose.Finance.Ofx.BillerDelivery
 				else if (child.LocalName.Equals("NOTIFYWILLING"))
 				{
 					// Notify willing 
-					this.mNotifyWilling = BooleanText.Boolean(child.InnerText);
+					this.mNotifyWilling = BooleanText.ConvertStringToBoolean(child.InnerText);
 				}
 				else if (child.LocalName.Equals("INCDETAIL"))
 				{
 					// Include detail 
-					this.mIncludeDetail = BooleanText.Boolean(child.InnerText);
+					this.mIncludeDetail = BooleanText.ConvertStringToBoolean(child.InnerText);
 				}
 				else if (child.LocalName.Equals("INCBILSTAT"))
 				{
 					// Include bill status 
-					this.mIncludeBillStatus = BooleanText.Boolean(child.InnerText);
+					this.mIncludeBillStatus = BooleanText.ConvertStringToBoolean(child.InnerText);
 					// Marks the flag as present so WriteRequest emits it again, even when its
 					// value is false.
 					this.isIncludeBillStatusSpecified = true;
@@ -153,25 +152,25 @@ namespace Aspose.Finance.Ofx.BillerDelivery
 				else if (child.LocalName.Equals("INCBPSTAT"))
 				{
 					// Include bill payment status 
-					this.mIncludeBillPaymentStatus = BooleanText.Boolean(child.InnerText);
+					this.mIncludeBillPaymentStatus = BooleanText.ConvertStringToBoolean(child.InnerText);
 					this.isIncludeBillPaymentStatusSpecified = true;
 				}
 				else if (child.LocalName.Equals("INCSTSHISTORY"))
 				{
 					// Include status history 
-					this.mIncludeStatusHistory = BooleanText.Boolean(child.InnerText);
+					this.mIncludeStatusHistory = BooleanText.ConvertStringToBoolean(child.InnerText);
 					this.isIncludeStatusHistorySpecified = true;
 				}
 				else if (child.LocalName.Equals("INCCOUNTS"))
 				{
 					// Include counts 
-					this.mIncludeCounts = BooleanText.Boolean(child.InnerText);
+					this.mIncludeCounts = BooleanText.ConvertStringToBoolean(child.InnerText);
 					this.isIncludeCountsSpecified = true;
 				}
 				else if (child.LocalName.Equals("INCSUM"))
 				{
 					// Include summary 
-					this.mIncludeSummary = BooleanText.Boolean(child.InnerText);
+					this.mIncludeSummary = BooleanText.ConvertStringToBoolean(child.InnerText);
 					// Reading INCSUM records it as specified, so a parsed false survives a round
 					// trip instead of being lost.
 					this.isIncludeSummarySpecified = true;
@@ -458,29 +457,29 @@ namespace Aspose.Finance.Ofx.BillerDelivery
 				}
 			}
 			// Always written, even when false, unlike the Include flags that follow.
-			xWriter.WriteElementString("NOTIFYWILLING", BooleanText.Boolean(this.mNotifyWilling));
-			xWriter.WriteElementString("INCDETAIL", BooleanText.Boolean(this.mIncludeDetail));
+			xWriter.WriteElementString("NOTIFYWILLING", BooleanText.ConvertBooleanToString(this.mNotifyWilling));
+			xWriter.WriteElementString("INCDETAIL", BooleanText.ConvertBooleanToString(this.mIncludeDetail));
 			// Each optional flag is emitted only if it was set, keeping unset flags out of the
 			// message.
 			if ((this.isIncludeBillStatusSpecified == true))
 			{
-				xWriter.WriteElementString("INCBILSTAT", BooleanText.Boolean(this.mIncludeBillStatus));
+				xWriter.WriteElementString("INCBILSTAT", BooleanText.ConvertBooleanToString(this.mIncludeBillStatus));
 			}
 			if ((this.isIncludeBillPaymentStatusSpecified == true))
 			{
-				xWriter.WriteElementString("INCBPSTAT", BooleanText.Boolean(this.mIncludeBillPaymentStatus));
+				xWriter.WriteElementString("INCBPSTAT", BooleanText.ConvertBooleanToString(this.mIncludeBillPaymentStatus));
 			}
 			if ((this.isIncludeStatusHistorySpecified == true))
 			{
-				xWriter.WriteElementString("INCSTSHISTORY", BooleanText.Boolean(this.mIncludeStatusHistory));
+				xWriter.WriteElementString("INCSTSHISTORY", BooleanText.ConvertBooleanToString(this.mIncludeStatusHistory));
 			}
 			if ((this.isIncludeCountsSpecified == true))
 			{
-				xWriter.WriteElementString("INCCOUNTS", BooleanText.Boolean(this.mIncludeCounts));
+				xWriter.WriteElementString("INCCOUNTS", BooleanText.ConvertBooleanToString(this.mIncludeCounts));
 			}
 			if ((this.isIncludeSummarySpecified == true))
 			{
-				xWriter.WriteElementString("INCSUM", BooleanText.Boolean(this.mIncludeSummary));
+				xWriter.WriteElementString("INCSUM", BooleanText.ConvertBooleanToString(this.mIncludeSummary));
 			}
 			xWriter.WriteEndElement();
 		}

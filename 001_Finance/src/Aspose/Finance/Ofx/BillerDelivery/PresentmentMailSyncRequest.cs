@@ -1,7 +1,6 @@
 namespace Aspose.Finance.Ofx.BillerDelivery
 {
 	using Aspose.Finance.Ofx;
-	using Aspose.Finance.Ofx.Appendix.OfxVariablesAppendix;
 	using System.Collections.Generic;
 	using System;
 	using System.Xml;
@@ -46,12 +45,12 @@ namespace Aspose.Finance.Ofx.BillerDelivery
 				if (child.LocalName.Equals("INCIMAGES"))
 				{
 					// Include Images 
-					this.mIncludeImages = BooleanText.Boolean(child.InnerText);
+					this.mIncludeImages = BooleanText.ConvertStringToBoolean(child.InnerText);
 				}
 				else if (child.LocalName.Equals("USEHTML"))
 				{
 					// Use HTML 
-					this.mUseHtml = BooleanText.Boolean(child.InnerText);
+					this.mUseHtml = BooleanText.ConvertStringToBoolean(child.InnerText);
 				}
 				else if (child.LocalName.Equals("PRESACCTFROM"))
 				{
@@ -150,9 +149,9 @@ namespace Aspose.Finance.Ofx.BillerDelivery
 		internal void WriteSyncRequest(XmlTextWriter xWriter, string name)
 		{
 			xWriter.WriteStartElement(name);
-			this.WriteSyncData(xWriter);
-			xWriter.WriteElementString("INCIMAGES", BooleanText.Boolean(this.mIncludeImages));
-			xWriter.WriteElementString("USEHTML", BooleanText.Boolean(this.mUseHtml));
+			this.WriteSyncRequestElements(xWriter);
+			xWriter.WriteElementString("INCIMAGES", BooleanText.ConvertBooleanToString(this.mIncludeImages));
+			xWriter.WriteElementString("USEHTML", BooleanText.ConvertBooleanToString(this.mUseHtml));
 			if ((this.mPresentmentAccountFrom != null))
 			{
 				this.mPresentmentAccountFrom.WriteAccountXml(xWriter, "PRESACCTFROM");

@@ -1,7 +1,6 @@
 namespace Aspose.Finance.Ofx.BillerDelivery
 {
 	using Aspose.Finance.Ofx;
-	using Aspose.Finance.Ofx.Appendix.OfxVariablesAppendix;
 	using System.Collections.Generic;
 	using System;
 	using System.Xml;
@@ -105,7 +104,7 @@ namespace Aspose.Finance.Ofx.BillerDelivery
 		internal void WriteSyncResponse(XmlTextWriter xWriter, string name)
 		{
 			xWriter.WriteStartElement(name);
-			this.WriteSyncData(xWriter);
+			this.WriteSyncResponseElements(xWriter);
 			if ((this.mPresentmentAccountFrom != null))
 			{
 				this.mPresentmentAccountFrom.WriteAccountXml(xWriter, "PRESACCTFROM");

@@ -1,7 +1,6 @@
 namespace Aspose.Finance.Ofx.BillerDelivery
 {
 	using Aspose.Finance.Ofx;
-	using Aspose.Finance.Ofx.Appendix.OfxVariablesAppendix;
 	using System;
 	using System.Xml;
 	
@@ -81,7 +80,7 @@ namespace Aspose.Finance.Ofx.BillerDelivery
 		internal void WriteTransactionResponse(XmlTextWriter xWriter, string name)
 		{
 			xWriter.WriteStartElement(name);
-			this.WriteTransaction(xWriter);
+			this.WriteTransactionResponseElements(xWriter);
 			if ((this.mOfxExtension != null))
 			{
 				this.mOfxExtension.WriteXml(xWriter, "PARTOFXEXT");

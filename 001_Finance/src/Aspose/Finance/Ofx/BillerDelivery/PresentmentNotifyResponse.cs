@@ -1,7 +1,6 @@
 namespace Aspose.Finance.Ofx.BillerDelivery
 {
 	using Aspose.Finance.Ofx;
-	using Aspose.Finance.Ofx.Appendix.OfxVariablesAppendix;
 	using System;
 	using System.Xml;
 	

@@ -57,7 +57,7 @@ namespace Aspose.Finance.Ofx.BillerDirectory
 				else if (childNode.LocalName.Equals(ElementNames.fmp(-2021688845)))
 					this.consumerPostalCode = childNode.InnerText;
 				else if (childNode.LocalName.Equals(ElementNames.fmp(-2021701383)))
-					this.includeImages = BooleanText.nfv(childNode.InnerText);
+					this.includeImages = BooleanText.ConvertStringToBoolean(childNode.InnerText);
 			}
 		} 
 
@@ -162,7 +162,7 @@ namespace Aspose.Finance.Ofx.BillerDirectory
                 xmlTextWriter.WriteElementString(ElementNames.fmp(-2021689292), this.standardIndustryCode);
             if (this.consumerPostalCode != null)
                 xmlTextWriter.WriteElementString(ElementNames.fmp(-2021688845), this.consumerPostalCode);
-            xmlTextWriter.WriteElementString(ElementNames.fmp(-2021701383), BooleanText.dul(this.includeImages));
+            xmlTextWriter.WriteElementString(ElementNames.fmp(-2021701383), BooleanText.ConvertBooleanToString(this.includeImages));
             xmlTextWriter.WriteEndElement();
         }
     }

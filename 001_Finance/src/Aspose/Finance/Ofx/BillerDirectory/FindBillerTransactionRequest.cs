@@ -47,9 +47,9 @@ namespace Aspose.Finance.Ofx.BillerDirectory
 	    internal  void WriteRequestXml(XmlTextWriter xmlTextWriter, string localName)
 	    {			
 		    xmlTextWriter.WriteStartElement(localName);
-		    this.hla(xmlTextWriter);
+		    this.WriteTransactionRequestElements(xmlTextWriter);
 		    if (this.ofxExtension != null)
-                this.ofxExtension.jzg(xmlTextWriter, ElementNames.fmp(-2021701609));
+                this.ofxExtension.WriteXml(xmlTextWriter, ElementNames.fmp(-2021701609));
             if (this.findBillerRequest != null)
                 this.findBillerRequest.WriteXml(xmlTextWriter, ElementNames.fmp(-2021689064));
 		    xmlTextWriter.WriteEndElement();		

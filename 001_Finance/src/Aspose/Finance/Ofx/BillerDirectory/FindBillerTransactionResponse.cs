@@ -46,9 +46,9 @@ namespace Aspose.Finance.Ofx.BillerDirectory
 	    internal  void WriteResponseXml(XmlTextWriter xmlTextWriter, string localName)
 	    {			
 		    xmlTextWriter.WriteStartElement(localName);
-		    this.hle(xmlTextWriter);
+		    this.WriteTransactionResponseElements(xmlTextWriter);
 		    if (this.ofxExtension != null)
-                this.ofxExtension.jzg(xmlTextWriter, ElementNames.fmp(-2021701609));
+                this.ofxExtension.WriteXml(xmlTextWriter, ElementNames.fmp(-2021701609));
             if (this.findBillerResponse != null)
                 this.findBillerResponse.WriteXml(xmlTextWriter, ElementNames.fmp(-2021689043));
 		    xmlTextWriter.WriteEndElement();		

@@ -97,7 +97,7 @@ namespace Aspose.Finance.Ofx.CreditCard
 				{
 					// The auto-pay flag is a plain bool, so a separate marker records whether the
 					// element was present; without it a missing flag could not be told from false.
-					this.autoPay = BooleanText.nfv(childNode.InnerText);
+					this.autoPay = BooleanText.ConvertStringToBoolean(childNode.InnerText);
 					this.autoPaySpecified = true;
 				}
 				else if (childNode.LocalName.Equals(ElementNames.fmp(-2021694301)))
@@ -318,19 +318,19 @@ namespace Aspose.Finance.Ofx.CreditCard
                 xmlTextWriter.WriteElementString(ElementNames.fmp(-2021700940), this.postEndDate);
             // Absent on read means absent on write; a read false is written back as false.
             if (this.autoPaySpecified)
-                xmlTextWriter.WriteElementString(ElementNames.fmp(-2021694315), BooleanText.dul(this.autoPay));
+                xmlTextWriter.WriteElementString(ElementNames.fmp(-2021694315), BooleanText.ConvertBooleanToString(this.autoPay));
             if (this.lastPmtInfo != null)
-                this.lastPmtInfo.jqj(xmlTextWriter, ElementNames.fmp(-2021694301));
+                this.lastPmtInfo.WriteXml(xmlTextWriter, ElementNames.fmp(-2021694301));
             if (this.rewardInfo != null)
                 this.rewardInfo.WriteContent(xmlTextWriter, ElementNames.fmp(-2021694283));
             if (this.marketingInformation != null)
                 xmlTextWriter.WriteElementString(ElementNames.fmp(-2021700901), this.marketingInformation);
             if (this.imageData != null)
-                this.imageData.itz(xmlTextWriter, ElementNames.fmp(-2021700888));
+                this.imageData.WriteToXml(xmlTextWriter, ElementNames.fmp(-2021700888));
             if (this.currency != null)
-                this.currency.irl(xmlTextWriter, ElementNames.fmp(-2021701445));
+                this.currency.WriteCurrency(xmlTextWriter, ElementNames.fmp(-2021701445));
             if (this.originCurrency != null)
-                this.originCurrency.irl(xmlTextWriter, ElementNames.fmp(-2021700872));
+                this.originCurrency.WriteCurrency(xmlTextWriter, ElementNames.fmp(-2021700872));
             xmlTextWriter.WriteEndElement();
         }
     }

@@ -31,7 +31,7 @@ namespace Aspose.Finance.Ofx.CreditCard
 					this.endDate = childNode.InnerText;
 				else if (childNode.LocalName.Equals(ElementNames.fmp(-2021690126)))
 				{
-					this.includeStatementImage = BooleanText.nfv(childNode.InnerText);
+					this.includeStatementImage = BooleanText.ConvertStringToBoolean(childNode.InnerText);
 					this.includeStatementImageSpecified = true;
 				}
 			}
@@ -65,13 +65,13 @@ namespace Aspose.Finance.Ofx.CreditCard
         {
             xmlTextWriter.WriteStartElement(localName);
             if (this.creditCardAccountFrom != null)
-                this.creditCardAccountFrom.iqj(xmlTextWriter, ElementNames.fmp(-2021701411));
+                this.creditCardAccountFrom.WriteAccount(xmlTextWriter, ElementNames.fmp(-2021701411));
             if (this.startDate != null)
                 xmlTextWriter.WriteElementString(ElementNames.fmp(-2021690152), this.startDate);
             if (this.endDate != null)
                 xmlTextWriter.WriteElementString(ElementNames.fmp(-2021690138), this.endDate);
             if (this.includeStatementImageSpecified)
-                xmlTextWriter.WriteElementString(ElementNames.fmp(-2021690126), BooleanText.dul(this.includeStatementImage));
+                xmlTextWriter.WriteElementString(ElementNames.fmp(-2021690126), BooleanText.ConvertBooleanToString(this.includeStatementImage));
             xmlTextWriter.WriteEndElement();
         }
     }

@@ -66,7 +66,7 @@ namespace Aspose.Finance.Ofx.CreditCard
             // member gives a null name here.
             xmlTextWriter.WriteElementString(ElementNames.fmp(-2021701061), Enum.GetName(typeof(CurrencyEnum), this.currency));
             if (this.creditCardAccount != null)
-                this.creditCardAccount.iqj(xmlTextWriter, ElementNames.fmp(-2021701411));
+                this.creditCardAccount.WriteAccount(xmlTextWriter, ElementNames.fmp(-2021701411));
             if (this.creditCardClosings != null && this.creditCardClosings.Count > 0)
             {
                 foreach (CreditCardClosing creditCardClosing in this.creditCardClosings)

@@ -75,13 +75,13 @@ namespace Aspose.Finance.Ofx.CreditCard
             // order matches the aggregate layout, so a reader that expects it depends on it.
             oWriter.WriteStartElement(tagName);
 
-            WriteBase(oWriter);
+            WriteTransactionRequestElements(oWriter);
 
             if (m_ofxExtension != null)
             {
                 // At most one extension is written back, even if the parsed message carried
                 // several.
-                m_ofxExtension.write(oWriter, "OFXEXTENSION");
+                m_ofxExtension.WriteXml(oWriter, "OFXEXTENSION");
             }
 
             if (m_creditCardStatementEndRequest != null)

@@ -91,11 +91,11 @@ namespace Aspose.Finance.Ofx.CreditCard
 
             // Written before the extension and the body so the output follows the schema order:
             // TRNUID, STATUS, CLTCOOKIE, TAN, OFXEXTENSION, CCSTMTENDRS.
-            WriteBase(oWriter);
+            WriteTransactionResponseElements(oWriter);
 
             if (m_ofxExtension != null)
             {
-                m_ofxExtension.write(oWriter, "OFXEXTENSION");
+                m_ofxExtension.WriteXml(oWriter, "OFXEXTENSION");
             }
 
             if (m_creditCardStatementEndResponse != null)

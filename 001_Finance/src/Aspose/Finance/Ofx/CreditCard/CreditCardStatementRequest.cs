@@ -80,14 +80,14 @@ namespace Aspose.Finance.Ofx.CreditCard
                 }
                 else if ((child.LocalName.Equals("INCLUDEPENDING")))
                 {
-                    m_bIncludePending = BooleanText.ParseBoolean(innerText);
+                    m_bIncludePending = BooleanText.ConvertStringToBoolean(innerText);
                     // The flag is set even when the parsed value is false, so the element is
                     // written back after a round trip.
                     m_bIsIncludePendingValid = true;
                 }
                 else if ((child.LocalName.Equals("INCLUDETRANSIMAGE")))
                 {
-                    m_bIncludeTransactionImage = BooleanText.ParseBoolean(innerText);
+                    m_bIncludeTransactionImage = BooleanText.ConvertStringToBoolean(innerText);
                     m_bIsIncludeTransactionImageValid = true;
                 }
             }
@@ -145,12 +145,12 @@ namespace Aspose.Finance.Ofx.CreditCard
             // account produces no CCACCTFROM element.
             if (m_creditCardAccountFrom != null)
             {
-                m_creditCardAccountFrom.write(oWriter, "CCACCTFROM");
+                m_creditCardAccountFrom.WriteAccount(oWriter, "CCACCTFROM");
             }
 
             if (m_incTransaction != null)
             {
-                m_incTransaction.write(oWriter, "INCTRAN");
+                m_incTransaction.WriteToXml(oWriter, "INCTRAN");
             }
 
             // Written only when the value was parsed or assigned; the bare default false is never
@@ -158,13 +158,13 @@ namespace Aspose.Finance.Ofx.CreditCard
             if (m_bIsIncludePendingValid)
             {
                 oWriter.WriteElementString("INCLUDEPENDING",
-                    BooleanText.PrintBoolean(m_bIncludePending));
+                    BooleanText.ConvertBooleanToString(m_bIncludePending));
             }
 
             if (m_bIsIncludeTransactionImageValid)
             {
                 oWriter.WriteElementString("INCLUDETRANSIMAGE",
-                    BooleanText.PrintBoolean(m_bIncludeTransactionImage));
+                    BooleanText.ConvertBooleanToString(m_bIncludeTransactionImage));
             }
 
             oWriter.WriteEndElement();

@@ -234,12 +234,12 @@ namespace Aspose.Finance.Ofx.CreditCard
 
             if (m_creditCardAccountFrom != null)
             {
-                m_creditCardAccountFrom.write(oWriter, "CCACCTFROM");
+                m_creditCardAccountFrom.WriteAccount(oWriter, "CCACCTFROM");
             }
 
             if (m_bankTransactionList != null)
             {
-                m_bankTransactionList.write(oWriter, "BANKTRANLIST");
+                m_bankTransactionList.WriteTransactionList(oWriter, "BANKTRANLIST");
             }
 
             if (m_pendingTransactionList != null)
@@ -251,12 +251,12 @@ namespace Aspose.Finance.Ofx.CreditCard
 
             if (m_ledgerBalance != null)
             {
-                m_ledgerBalance.write(oWriter, "BALAMT");
+                m_ledgerBalance.WriteXml(oWriter, "BALAMT");
             }
 
             if (m_availableBalance != null)
             {
-                m_availableBalance.write(oWriter, "AVAILBALAMT");
+                m_availableBalance.WriteAvailableBalance(oWriter, "AVAILBALAMT");
             }
 
             if (m_cashAdvanceBalanceAmount != null)
@@ -291,7 +291,7 @@ namespace Aspose.Finance.Ofx.CreditCard
                 oWriter.WriteStartElement("BALLIST");
                 foreach (Balance bal in m_balanceList)
                 {
-                    bal.write(oWriter, "BAL");
+                    bal.WriteBalance(oWriter, "BAL");
                 }
                 oWriter.WriteEndElement();
             }

@@ -77,11 +77,11 @@ namespace Aspose.Finance.Ofx.CreditCard
 
             // The base fields must be written before the extension and the body to keep the
             // element order the aggregate expects.
-            WriteBase(oWriter);
+            WriteTransactionRequestElements(oWriter);
 
             if (m_ofxExtension != null)
             {
-                m_ofxExtension.write(oWriter, "OFXEXTENSION");
+                m_ofxExtension.WriteXml(oWriter, "OFXEXTENSION");
             }
 
             if (m_creditCardStatementRequest != null)

@@ -84,11 +84,11 @@ namespace Aspose.Finance.Ofx.CreditCard
 
             // The order is the base fields, then the extension, then the body, matching the schema
             // sequence shown above.
-            WriteBase(oWriter);
+            WriteTransactionResponseElements(oWriter);
 
             if (m_ofxExtension != null)
             {
-                m_ofxExtension.write(oWriter, "OFXEXTENSION");
+                m_ofxExtension.WriteXml(oWriter, "OFXEXTENSION");
             }
 
             if (m_creditCardStatementResponse != null)

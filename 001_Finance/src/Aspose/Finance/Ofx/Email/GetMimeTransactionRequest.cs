@@ -86,11 +86,11 @@ namespace Aspose.Finance.Ofx.Email
 
             // Base fields come first so the output keeps the schema order: TRNUID, CLTCOOKIE, TAN,
             // PARAMFROM, OFXEXTENSION, GETMIMERQ.
-            WriteBase(oWriter);
+            WriteTransactionRequestElements(oWriter);
 
             if (m_ofxExtension != null)
             {
-                m_ofxExtension.write(oWriter, "OFXEXTENSION");
+                m_ofxExtension.WriteXml(oWriter, "OFXEXTENSION");
             }
 
             if (m_getMimeRequest != null)

@@ -41,11 +41,11 @@ namespace Aspose.Finance.Ofx.Email
 		internal void WriteGetMimeTransaction( XmlTextWriter xmlWriter, string tag )
 		{
 			xmlWriter.WriteStartElement( tag );
-			WriteTransactionResponseFields( xmlWriter );
+			WriteTransactionResponseElements( xmlWriter );
 			// A null member writes no element, so a default-constructed instance produces just the
 			// wrapper with its base fields.
 			if ( ofxExtension != null ) {
-				ofxExtension.WriteElement( xmlWriter, ElementNames.Get( -2021701609 ) );
+				ofxExtension.WriteXml( xmlWriter, ElementNames.Get( -2021701609 ) );
 			}
 			if ( getMimeResponse != null ) {
 				getMimeResponse.WriteToXml( xmlWriter, ElementNames.Get( -2021693970 ) );

@@ -40,7 +40,7 @@ namespace Aspose.Finance.Ofx.Email
                 .WriteStartElement( tag );
 		    // When no mail is set, an empty wrapper element is still written.
 		    if ( mail != null ) {
-                mail.WriteElement( xmlWriter, ElementNames.Get( -2021701396 ) );
+                mail.WriteXml( xmlWriter, ElementNames.Get( -2021701396 ) );
 		    }
             xmlWriter
                 .WriteEndElement();

@@ -20,9 +20,9 @@ namespace Aspose.Finance.Ofx.Email
 			// property rather than the field, so the list is created on the first transaction.
 			foreach( XmlNode curNode in xmlNode.ChildNodes ) {
 				if ( curNode.LocalName.Equals( ElementNames.Get( -2021701383 ) ) )
-					includeImages = BooleanText.Parse( curNode.InnerText );
+					includeImages = BooleanText.ConvertStringToBoolean( curNode.InnerText );
 				else if ( curNode.LocalName.Equals( ElementNames.Get( -2021701623 ) ) )
-					useHtml = BooleanText.Parse( curNode.InnerText );
+					useHtml = BooleanText.ConvertStringToBoolean( curNode.InnerText );
 				else if ( curNode.LocalName.Equals( ElementNames.Get( -2021701609 ) ) )
 					ofxExtension = new OfxExtensionType( curNode );
 				else if ( curNode.LocalName.Equals( ElementNames.Get( -2021693954 ) ) )
@@ -69,11 +69,11 @@ namespace Aspose.Finance.Ofx.Email
 		internal void WriteMailSyncRequest( XmlTextWriter xmlWriter, string tag )
 		{
 			xmlWriter.WriteStartElement( tag );
-			WriteSyncRequestFields( xmlWriter );
-			xmlWriter.WriteElementString( ElementNames.Get( -2021701383 ) , BooleanText.ToText( includeImages ) );
-			xmlWriter.WriteElementString( ElementNames.Get( -2021701623 ) , BooleanText.ToText( useHtml ) );
+			WriteSyncRequestElements( xmlWriter );
+			xmlWriter.WriteElementString( ElementNames.Get( -2021701383 ) , BooleanText.ConvertBooleanToString( includeImages ) );
+			xmlWriter.WriteElementString( ElementNames.Get( -2021701623 ) , BooleanText.ConvertBooleanToString( useHtml ) );
 			if ( ofxExtension != null ) {
-				ofxExtension.WriteElement( xmlWriter, ElementNames.Get( -2021701609 ) );
+				ofxExtension.WriteXml( xmlWriter, ElementNames.Get( -2021701609 ) );
 			}
 			// An empty or null list writes no transaction elements. Transactions are written in
 			// list order.

@@ -51,9 +51,9 @@ namespace Aspose.Finance.Ofx.Email
 		internal void WriteMailSyncResponse( XmlTextWriter xmlWriter , string tag )
 		{
 			xmlWriter.WriteStartElement( tag );
-			WriteSyncResponseFields( xmlWriter );
+			WriteSyncResponseElements( xmlWriter );
 			if ( ofxExtension != null ) {
-				ofxExtension.WriteElement( xmlWriter, ElementNames.Get( -2021701609 ) );
+				ofxExtension.WriteXml( xmlWriter, ElementNames.Get( -2021701609 ) );
 			}
 			if ( mailTransactionResponses != null && mailTransactionResponses.Count > 0 ) {
 				foreach ( MailTransactionResponse curNode in mailTransactionResponses ) {

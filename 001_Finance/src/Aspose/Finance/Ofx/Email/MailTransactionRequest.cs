@@ -57,9 +57,9 @@ namespace Aspose.Finance.Ofx.Email
         {
 		    xmlWriter
                 .WriteStartElement( tag );
-		    WriteTransactionRequestFields( xmlWriter );
+		    WriteTransactionRequestElements( xmlWriter );
 		    if ( ofxExtension != null ) {
-                ofxExtension.WriteElement( xmlWriter, ElementNames.Get( -2021701609 ) );
+                ofxExtension.WriteXml( xmlWriter, ElementNames.Get( -2021701609 ) );
 		    }
 		    if ( mailRequest != null ) {
                 mailRequest.WriteMailRequest( xmlWriter, ElementNames.Get( -2021694178 ) );

@@ -57,9 +57,9 @@ namespace Aspose.Finance.Ofx.Email
         {
 		    xmlWriter
                 .WriteStartElement( tag );
-		    WriteTransactionResponseFields( xmlWriter );
+		    WriteTransactionResponseElements( xmlWriter );
 		    if ( ofxExtension != null ) {
-                ofxExtension.WriteElement( xmlWriter, ElementNames.Get( -2021701609 ) );
+                ofxExtension.WriteXml( xmlWriter, ElementNames.Get( -2021701609 ) );
 		    }
 		    if ( mailResponse != null ) {
                 mailResponse.WriteMailResponse( xmlWriter, ElementNames.Get( -2021694163 ) );

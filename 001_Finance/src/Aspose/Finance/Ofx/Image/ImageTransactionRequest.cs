@@ -57,9 +57,9 @@ namespace Aspose.Finance.Ofx.Image
         {
 		    xmlWriter
                 .WriteStartElement( tag );
-		    WriteTransactionRequestFields( xmlWriter );
+		    WriteTransactionRequestElements( xmlWriter );
 		    if ( ofxExtension != null ) {
-                ofxExtension.WriteElement( xmlWriter, ElementNames.Get( -2021701609 ) );
+                ofxExtension.WriteXml( xmlWriter, ElementNames.Get( -2021701609 ) );
 		    }
 		    if ( imageRequest != null ) {
                 imageRequest.WriteImageRequest( xmlWriter, ElementNames.Get( -2021693544 ) );

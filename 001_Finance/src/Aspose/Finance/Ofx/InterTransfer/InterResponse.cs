@@ -1,4 +1,3 @@
-using Aspose.Finance.Common;
 using System.Xml;
 
 namespace Aspose.Finance.Ofx.InterTransfer

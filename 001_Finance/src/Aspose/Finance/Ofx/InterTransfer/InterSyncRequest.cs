@@ -95,7 +95,7 @@ namespace Aspose.Finance.Ofx.InterTransfer
 
             // The base sync fields are written before the account, so they come first inside the
             // element.
-            this.WriteChildXml(pWriter);
+            this.WriteSyncRequestElements(pWriter);
 
             // Only the three known account types get an element. Any other AbstractAccount
             // subclass is skipped without error.
@@ -103,18 +103,18 @@ namespace Aspose.Finance.Ofx.InterTransfer
             { 
                 if(this.m_account_from is BankAccount)
                 {
-                    (this.m_account_from as BankAccount).WriteXML(pWriter, ElementNames.BANKACCTFROM);
+                    (this.m_account_from as BankAccount).WriteAccount(pWriter, ElementNames.BANKACCTFROM);
                 }
                 else if(this.m_account_from is CreditCardAccount)
                 {
-                    (this.m_account_from as CreditCardAccount).WriteXML(pWriter, ElementNames.CCACCTFROM);
+                    (this.m_account_from as CreditCardAccount).WriteAccount(pWriter, ElementNames.CCACCTFROM);
                 }
                 else if(this.m_account_from is LoanAccount)
                 {
-                    (this.m_account_from as LoanAccount).WriteXML(pWriter, ElementNames.LOANACCTFROM);
+                    (this.m_account_from as LoanAccount).WriteLoanAccountElement(pWriter, ElementNames.LOANACCTFROM);
                 }
             }
-            if (this.m_ofx_extension != null) { this.m_ofx_extension.WriteXML(pWriter, ElementNames.OFXEXTENSION); }
+            if (this.m_ofx_extension != null) { this.m_ofx_extension.WriteXml(pWriter, ElementNames.OFXEXTENSION); }
             // An empty or null list writes no INTERTRN elements at all.
             if (this.m_inter_transaction_requests != null && this.m_inter_transaction_requests.Count > 0)
             {

@@ -91,7 +91,7 @@ namespace Aspose.Finance.Ofx.InterTransfer
             pWriter.WriteStartElement(pTagName);
 
             // The base sync fields are written before the account, extension and responses.
-            this.WriteChildXml(pWriter);
+            this.WriteSyncResponseElements(pWriter);
 
             // Only BankAccount, CreditCardAccount and LoanAccount are written. Any other subclass
             // produces no account element.
@@ -99,18 +99,18 @@ namespace Aspose.Finance.Ofx.InterTransfer
             { 
                 if(this.m_account_from is BankAccount)
                 {
-                    (this.m_account_from as BankAccount).WriteXML(pWriter, ElementNames.BANKACCTFROM);
+                    (this.m_account_from as BankAccount).WriteAccount(pWriter, ElementNames.BANKACCTFROM);
                 }
                 else if(this.m_account_from is CreditCardAccount)
                 {
-                    (this.m_account_from as CreditCardAccount).WriteXML(pWriter, ElementNames.CCACCTFROM);
+                    (this.m_account_from as CreditCardAccount).WriteAccount(pWriter, ElementNames.CCACCTFROM);
                 }
                 else if(this.m_account_from is LoanAccount)
                 {
-                    (this.m_account_from as LoanAccount).WriteXML(pWriter, ElementNames.LOANACCTFROM);
+                    (this.m_account_from as LoanAccount).WriteLoanAccountElement(pWriter, ElementNames.LOANACCTFROM);
                 }
             }
-            if (this.m_ofx_extension != null) { this.m_ofx_extension.WriteXML(pWriter, ElementNames.OFXEXTENSION); }
+            if (this.m_ofx_extension != null) { this.m_ofx_extension.WriteXml(pWriter, ElementNames.OFXEXTENSION); }
             // A null or empty list writes no INTERTRNRS elements.
             if (this.m_inter_transaction_responses != null && this.m_inter_transaction_responses.Count > 0)
             {

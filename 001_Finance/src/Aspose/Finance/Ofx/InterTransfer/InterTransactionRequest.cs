@@ -67,8 +67,8 @@ namespace Aspose.Finance.Ofx.InterTransfer
             pWriter.WriteStartElement(pTagName);
 
             // The base transaction fields are written first, then the extension, then the request.
-            this.WriteChildXml(pWriter);
-            if (this.m_OfxExtension != null) { this.m_OfxExtension.WriteXML(pWriter, ElementNames.OFXEXTENSION); }
+            this.WriteTransactionRequestElements(pWriter);
+            if (this.m_OfxExtension != null) { this.m_OfxExtension.WriteXml(pWriter, ElementNames.OFXEXTENSION); }
             // Each concrete request type is written under its own tag. A request of any other
             // AbstractInterRequest subclass is left out without error.
             if (this.m_Request != null)

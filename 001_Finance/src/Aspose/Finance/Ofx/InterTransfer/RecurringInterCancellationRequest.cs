@@ -34,7 +34,7 @@ namespace Aspose.Finance.Ofx.InterTransfer
                 }
                 else if (node.LocalName.Equals(ElementNames.CANCELPENDING))
                 {
-                    this.m_cancel_pending = BooleanText.ToBool(node.InnerText);
+                    this.m_cancel_pending = BooleanText.ConvertStringToBoolean(node.InnerText);
                 }
             }
         }
@@ -63,7 +63,7 @@ namespace Aspose.Finance.Ofx.InterTransfer
             if (this.m_recurring_server_id != null) { pWriter.WriteElementString(ElementNames.RECURRINGSERVERID, this.m_recurring_server_id); }
             // CANCELPENDING is always written, because a bool has no "absent" state. A value that
             // was never set goes out as false.
-            pWriter.WriteElementString(ElementNames.CANCELPENDING, BooleanText.ToString(this.m_cancel_pending));
+            pWriter.WriteElementString(ElementNames.CANCELPENDING, BooleanText.ConvertBooleanToString(this.m_cancel_pending));
 
             pWriter.WriteEndElement();
         }        

@@ -26,7 +26,7 @@ namespace Aspose.Finance.Ofx.InterTransfer
             {
                 if (node.LocalName.Equals(ElementNames.CANCELPENDING))
                 {
-                    this.m_cancel_pending = BooleanText.ToBool(node.InnerText);
+                    this.m_cancel_pending = BooleanText.ConvertStringToBoolean(node.InnerText);
                 }
             }
         }
@@ -46,7 +46,7 @@ namespace Aspose.Finance.Ofx.InterTransfer
 
             // The recurring id is written before CANCELPENDING, giving a fixed child order.
             this.WriteRecurringId(pWriter);
-            pWriter.WriteElementString(ElementNames.CANCELPENDING, BooleanText.ToString(this.m_cancel_pending));
+            pWriter.WriteElementString(ElementNames.CANCELPENDING, BooleanText.ConvertBooleanToString(this.m_cancel_pending));
 
             pWriter.WriteEndElement();
         }                

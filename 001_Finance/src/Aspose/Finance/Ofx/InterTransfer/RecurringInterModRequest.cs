@@ -45,7 +45,7 @@ namespace Aspose.Finance.Ofx.InterTransfer
                 }
                 else if (node.LocalName.Equals(ElementNames.MODIFYPENDING))
                 {
-                    this.m_modify_pending = BooleanText.ToBool(node.InnerText);
+                    this.m_modify_pending = BooleanText.ConvertStringToBoolean(node.InnerText);
                 }
             }
         }
@@ -95,7 +95,7 @@ namespace Aspose.Finance.Ofx.InterTransfer
 
             // MODIFYPENDING is always written, after the optional parts. An unset value goes out
             // as false.
-            pWriter.WriteElementString(ElementNames.MODIFYPENDING, BooleanText.ToString(this.m_modify_pending));
+            pWriter.WriteElementString(ElementNames.MODIFYPENDING, BooleanText.ConvertBooleanToString(this.m_modify_pending));
             pWriter.WriteEndElement();
         }        
     }    

@@ -36,7 +36,7 @@ namespace Aspose.Finance.Ofx.InterTransfer
                 }
                 else if (node.LocalName.Equals(ElementNames.MODIFYPENDING))
                 {
-                    this.m_modify_pending = BooleanText.ToBool(node.InnerText);
+                    this.m_modify_pending = BooleanText.ConvertStringToBoolean(node.InnerText);
                 }
             }
         }
@@ -77,7 +77,7 @@ namespace Aspose.Finance.Ofx.InterTransfer
             if (this.m_inter_response != null) { this.m_inter_response.WriteElement(pWriter, ElementNames.INTERRS); }
 
             // MODIFYPENDING is always written, last, and is false unless it was set.
-            pWriter.WriteElementString(ElementNames.MODIFYPENDING, BooleanText.ToString(this.m_modify_pending));
+            pWriter.WriteElementString(ElementNames.MODIFYPENDING, BooleanText.ConvertBooleanToString(this.m_modify_pending));
             pWriter.WriteEndElement();
         }         
     }

@@ -92,7 +92,7 @@ namespace Aspose.Finance.Ofx.InterTransfer
             pWriter.WriteStartElement(pTagName);
 
             // The base sync fields are written before the account, the extension and the items.
-            this.WriteChildXml(pWriter);
+            this.WriteSyncRequestElements(pWriter);
 
             // Only the three known account types are written. Any other subclass writes no account
             // element.
@@ -100,18 +100,18 @@ namespace Aspose.Finance.Ofx.InterTransfer
             { 
                 if(this.m_account_from is BankAccount)
                 {
-                    (this.m_account_from as BankAccount).WriteXML(pWriter, ElementNames.BANKACCTFROM);
+                    (this.m_account_from as BankAccount).WriteAccount(pWriter, ElementNames.BANKACCTFROM);
                 }
                 else if(this.m_account_from is CreditCardAccount)
                 {
-                    (this.m_account_from as CreditCardAccount).WriteXML(pWriter, ElementNames.CCACCTFROM);
+                    (this.m_account_from as CreditCardAccount).WriteAccount(pWriter, ElementNames.CCACCTFROM);
                 }
                 else if(this.m_account_from is LoanAccount)
                 {
-                    (this.m_account_from as LoanAccount).WriteXML(pWriter, ElementNames.LOANACCTFROM);
+                    (this.m_account_from as LoanAccount).WriteLoanAccountElement(pWriter, ElementNames.LOANACCTFROM);
                 }
             }
-            if (this.m_ofx_extension != null) { this.m_ofx_extension.WriteXML(pWriter, ElementNames.OFXEXTENSION); }
+            if (this.m_ofx_extension != null) { this.m_ofx_extension.WriteXml(pWriter, ElementNames.OFXEXTENSION); }
             // A null or empty list writes no RECURRINGINTERTRN elements.
             if (this.m_recurring_inter_transaction_requests != null && this.m_recurring_inter_transaction_requests.Count > 0)
             {

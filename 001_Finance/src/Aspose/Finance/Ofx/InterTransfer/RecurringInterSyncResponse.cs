@@ -91,25 +91,25 @@ namespace Aspose.Finance.Ofx.InterTransfer
             pWriter.WriteStartElement(pTagName);
 
             // The base sync fields come first inside the element.
-            this.WriteChildXml(pWriter);
+            this.WriteSyncResponseElements(pWriter);
 
             // An account of a type other than the three handled here is left out without error.
             if (this.m_account_from != null)
             { 
                 if(this.m_account_from is BankAccount)
                 {
-                    (this.m_account_from as BankAccount).WriteXML(pWriter, ElementNames.BANKACCTFROM);
+                    (this.m_account_from as BankAccount).WriteAccount(pWriter, ElementNames.BANKACCTFROM);
                 }
                 else if(this.m_account_from is CreditCardAccount)
                 {
-                    (this.m_account_from as CreditCardAccount).WriteXML(pWriter, ElementNames.CCACCTFROM);
+                    (this.m_account_from as CreditCardAccount).WriteAccount(pWriter, ElementNames.CCACCTFROM);
                 }
                 else if(this.m_account_from is LoanAccount)
                 {
-                    (this.m_account_from as LoanAccount).WriteXML(pWriter, ElementNames.LOANACCTFROM);
+                    (this.m_account_from as LoanAccount).WriteLoanAccountElement(pWriter, ElementNames.LOANACCTFROM);
                 }
             }
-            if (this.m_ofx_extension != null) { this.m_ofx_extension.WriteXML(pWriter, ElementNames.OFXEXTENSION); }
+            if (this.m_ofx_extension != null) { this.m_ofx_extension.WriteXml(pWriter, ElementNames.OFXEXTENSION); }
             // A null or empty list writes no RECURRINGINTERTRNRS elements.
             if (this.m_recurring_inter_transaction_responses != null && this.m_recurring_inter_transaction_responses.Count > 0)
             {

@@ -67,8 +67,8 @@ namespace Aspose.Finance.Ofx.InterTransfer
             pWriter.WriteStartElement(pTagName);
 
             // The base transaction fields come first, then the extension, then the request.
-            this.WriteChildXml(pWriter);
-            if (this.m_OfxExtension != null) { this.m_OfxExtension.WriteXML(pWriter, ElementNames.OFXEXTENSION); }
+            this.WriteTransactionRequestElements(pWriter);
+            if (this.m_OfxExtension != null) { this.m_OfxExtension.WriteXml(pWriter, ElementNames.OFXEXTENSION); }
             // Each known request type is written under its own tag. Any other
             // AbstractRecurringInterRequest subclass is dropped from the output.
             if (this.m_Request != null)

@@ -67,8 +67,8 @@ namespace Aspose.Finance.Ofx.InterTransfer
             pWriter.WriteStartElement(pTagName);
 
             // The base transaction fields come first, then the extension, then the response.
-            this.WriteChildXml(pWriter);
-            if (this.m_OfxExtension != null) { this.m_OfxExtension.WriteXML(pWriter, ElementNames.OFXEXTENSION); }
+            this.WriteTransactionResponseElements(pWriter);
+            if (this.m_OfxExtension != null) { this.m_OfxExtension.WriteXml(pWriter, ElementNames.OFXEXTENSION); }
             // Only the three known response types are written. Any other subclass is left out
             // without error.
             if (this.m_Response != null)

@@ -277,7 +277,7 @@ namespace Aspose.Finance.Ofx.Investment
                 // The account is written under a different element name from the one the
                 // constructor reads into this field. A round trip therefore depends on what both
                 // names are.
-                this.iNVACCTFROM.jpf(w, ElementNameTable.fmp(-2021714275));
+                this.iNVACCTFROM.WriteXml(w, ElementNameTable.fmp(-2021714275));
             }
             if (this.aVGCOSTBASIS != null)
             {

@@ -131,7 +131,7 @@ namespace Aspose.Finance.Ofx.Investment
             if (this.Memo != null)
                 stream.WriteElementString("MEMO", this.Memo);
             if (this.Currency != null)
-                this.Currency.WriteXml(stream, "CURRENCY");
+                this.Currency.WriteCurrency(stream, "CURRENCY");
             // This tests the flag rather than the value, so a default-valued source is left out
             // unless it was read or assigned.
             if (this.m_Investment401kSourceSpecified)

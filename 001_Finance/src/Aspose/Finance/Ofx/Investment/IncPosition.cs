@@ -26,7 +26,7 @@ namespace Aspose.Finance.Ofx.Investment
                 if (val.LocalName.Equals("DTASOF"))
                     this.m_DateAsOf = val.InnerText;
                 else if (val.LocalName.Equals("INCLUDE"))
-                    this.m_Include = BoolConverter.ToBoolean(val.InnerText);
+                    this.m_Include = BooleanText.ConvertStringToBoolean(val.InnerText);
             }
         }
 
@@ -61,7 +61,7 @@ namespace Aspose.Finance.Ofx.Investment
             if (this.m_DateAsOf != null)
                 stream.WriteElementString("DTASOF", this.m_DateAsOf);
             // INCLUDE is always written, so a missing input element comes back out as false.
-            stream.WriteElementString("INCLUDE", BoolConverter.ToText(this.m_Include));
+            stream.WriteElementString("INCLUDE", BooleanText.ConvertBooleanToString(this.m_Include));
 
             stream.WriteEndElement();
         }

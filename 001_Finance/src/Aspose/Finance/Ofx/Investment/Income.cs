@@ -39,7 +39,7 @@ namespace Aspose.Finance.Ofx.Investment
                 {
                     // The flag separates an explicit false from an element that is absent, and
                     // only a TAXEXEMPT that was present gets written.
-                    this.m_TaxExempt = BoolConverter.ToBoolean(val.InnerText);
+                    this.m_TaxExempt = BooleanText.ConvertStringToBoolean(val.InnerText);
                     this.m_TaxExemptSpecified = true;
                 }
                 else if (val.LocalName.Equals("WITHHOLDING"))
@@ -118,13 +118,13 @@ namespace Aspose.Finance.Ofx.Investment
             stream.WriteElementString("SUBACCTSEC", Enum.GetName(typeof(SubAccountEnum), this.SubAccountSecurity));
             stream.WriteElementString("SUBACCTFUND", Enum.GetName(typeof(SubAccountEnum), this.SubAccountFund));
             if (this.m_TaxExemptSpecified)
-                stream.WriteElementString("TAXEXEMPT", BoolConverter.ToText(this.m_TaxExempt));
+                stream.WriteElementString("TAXEXEMPT", BooleanText.ConvertBooleanToString(this.m_TaxExempt));
             if (this.Withholding != null)
                 stream.WriteElementString("WITHHOLDING", this.Withholding);
             if (this.Currency != null)
-                this.Currency.WriteXml(stream, "CURRENCY");
+                this.Currency.WriteCurrency(stream, "CURRENCY");
             if (this.OriginCurrency != null)
-                this.OriginCurrency.WriteXml(stream, "ORIGCURRENCY");
+                this.OriginCurrency.WriteCurrency(stream, "ORIGCURRENCY");
             if (this.m_Investment401kSourceSpecified)
                 stream.WriteElementString("INV401KSOURCE", Enum.GetName(typeof(Investment401kSourceEnum), this.m_Investment401kSource));
 

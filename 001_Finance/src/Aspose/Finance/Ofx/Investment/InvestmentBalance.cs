@@ -125,7 +125,7 @@ namespace Aspose.Finance.Ofx.Investment
             {
                 stream.WriteStartElement("BALLIST");
                 foreach (Balance item in this.m_Balance)
-                    item.WriteXml(stream, "BAL");
+                    item.WriteBalance(stream, "BAL");
                 stream.WriteEndElement();
             }
 

@@ -137,7 +137,7 @@ namespace Aspose.Finance.Ofx.Investment
     			}
     			else if(nd.LocalName.Equals(ElementNameTable.fmp(-2021691804)))
     			{
-	  			priorYearContribution = BoolConverter.nfv(nd.InnerText);
+	  			priorYearContribution = BooleanText.ConvertStringToBoolean(nd.InnerText);
 	  			// Marks PRIORYEARCONTRIB as present, so a parsed false is still written back.
 	  			bPriorYearContribution = true;
     			}
@@ -357,9 +357,9 @@ namespace Aspose.Finance.Ofx.Investment
 			if(total != null)
 			writer.WriteElementString(ElementNameTable.fmp(-2021694676), total);
 			
-			if(currency != null) currency.irl(writer, ElementNameTable.fmp(-2021701445));
+			if(currency != null) currency.WriteCurrency(writer, ElementNameTable.fmp(-2021701445));
 			
-			if(originCurrency != null) originCurrency.irl(writer, ElementNameTable.fmp(-2021700872));
+			if(originCurrency != null) originCurrency.WriteCurrency(writer, ElementNameTable.fmp(-2021700872));
 			
 			// Both sub-account elements are always written, falling back to the enum default when
 			// nothing was read.
@@ -387,7 +387,7 @@ namespace Aspose.Finance.Ofx.Investment
 			// Gated by the flag rather than the value, so an explicitly set false is still
 			// written.
 			if(bPriorYearContribution)
-			writer.WriteElementString(ElementNameTable.fmp(-2021691804), BoolConverter.dul(priorYearContribution));
+			writer.WriteElementString(ElementNameTable.fmp(-2021691804), BooleanText.ConvertBooleanToString(priorYearContribution));
 			
 			writer.WriteEndElement(); 
 		}

@@ -71,7 +71,7 @@ namespace Aspose.Finance.Ofx.Investment
 			if(fITransactionId != null)
 			writer.WriteElementString(ElementNameTable.fmp(-2021701143), fITransactionId);
 			
-			if(imageData != null) imageData.itz(writer, ElementNameTable.fmp(-2021700888));
+			if(imageData != null) imageData.WriteToXml(writer, ElementNameTable.fmp(-2021700888));
 			
 			writer.WriteEndElement(); 
 		}

@@ -161,9 +161,9 @@ namespace Aspose.Finance.Ofx.Investment
 			
 			// The currency elements come after the sub-accounts here. Changing the order changes
 			// the output layout.
-			if(currency != null) currency.irl(writer, ElementNameTable.fmp(-2021701445));
+			if(currency != null) currency.WriteCurrency(writer, ElementNameTable.fmp(-2021701445));
 			
-			if(originCurrency != null) originCurrency.irl(writer, ElementNameTable.fmp(-2021700872));
+			if(originCurrency != null) originCurrency.WriteCurrency(writer, ElementNameTable.fmp(-2021700872));
 			
 			// Written only when the flag is set, by parsing or by the setter.
 			if(bInvestment401kSource)

@@ -65,9 +65,9 @@ namespace Aspose.Finance.Ofx.Investment
 			// yields just the enclosing element.
 			writer.WriteStartElement(elementName);
 			
-			if(investmentAccountFrom != null) investmentAccountFrom.jpf(writer, ElementNameTable.fmp(-2021691779));
+			if(investmentAccountFrom != null) investmentAccountFrom.WriteXml(writer, ElementNameTable.fmp(-2021691779));
 			
-			if(mail != null) mail.jyx(writer, ElementNameTable.fmp(-2021701396));
+			if(mail != null) mail.WriteXml(writer, ElementNameTable.fmp(-2021701396));
 			
 			writer.WriteEndElement(); 
 		}

@@ -42,11 +42,11 @@ namespace Aspose.Finance.Ofx.Investment
 			{
     			if(nd.LocalName.Equals(ElementNameTable.fmp(-2021701383)))
     			{
-	  			includeImages = BoolConverter.nfv(nd.InnerText); 
+	  			includeImages = BooleanText.ConvertStringToBoolean(nd.InnerText); 
     			}
     			else if(nd.LocalName.Equals(ElementNameTable.fmp(-2021701623)))
     			{
-	  			useHtml = BoolConverter.nfv(nd.InnerText); 
+	  			useHtml = BooleanText.ConvertStringToBoolean(nd.InnerText); 
     			}
     			else if(nd.LocalName.Equals(ElementNameTable.fmp(-2021691779)))
     			{
@@ -124,16 +124,16 @@ namespace Aspose.Finance.Ofx.Investment
 			writer.WriteStartElement(elementName);
 			
 			// The base class writes its shared sync children before the fields of this class.
-			hks(writer);
+			WriteSyncRequestElements(writer);
 			
 			// INCIMAGE and USEHTML are always written, since a bool has no unset state here.
-			writer.WriteElementString(ElementNameTable.fmp(-2021701383), BoolConverter.dul(includeImages));
+			writer.WriteElementString(ElementNameTable.fmp(-2021701383), BooleanText.ConvertBooleanToString(includeImages));
 			
-			writer.WriteElementString(ElementNameTable.fmp(-2021701623), BoolConverter.dul(useHtml));
+			writer.WriteElementString(ElementNameTable.fmp(-2021701623), BooleanText.ConvertBooleanToString(useHtml));
 			
-			if(investmentAccountFrom != null) investmentAccountFrom.jpf(writer, ElementNameTable.fmp(-2021691779));
+			if(investmentAccountFrom != null) investmentAccountFrom.WriteXml(writer, ElementNameTable.fmp(-2021691779));
 			
-			if(ofxExtension != null) ofxExtension.jzg(writer, ElementNameTable.fmp(-2021701609));
+			if(ofxExtension != null) ofxExtension.WriteXml(writer, ElementNameTable.fmp(-2021701609));
 			
 			// An empty or null list writes no request elements. The field is read directly so that
 			// no list is created.

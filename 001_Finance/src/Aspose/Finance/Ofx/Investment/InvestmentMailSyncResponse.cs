@@ -88,11 +88,11 @@ namespace Aspose.Finance.Ofx.Investment
 			writer.WriteStartElement(elementName);
 			
 			// The base class writes its shared children first, before the account and extension.
-			hkw(writer);
+			WriteSyncResponseElements(writer);
 			
-			if(investmentAccountFrom != null) investmentAccountFrom.jpf(writer, ElementNameTable.fmp(-2021691779));
+			if(investmentAccountFrom != null) investmentAccountFrom.WriteXml(writer, ElementNameTable.fmp(-2021691779));
 			
-			if(ofxExtension != null) ofxExtension.jzg(writer, ElementNameTable.fmp(-2021701609));
+			if(ofxExtension != null) ofxExtension.WriteXml(writer, ElementNameTable.fmp(-2021701609));
 			
 			// The field is checked directly so that writing never creates a list as a side effect.
 			if(investmentMailTransactionResponses != null && investmentMailTransactionResponses.Count > 0)

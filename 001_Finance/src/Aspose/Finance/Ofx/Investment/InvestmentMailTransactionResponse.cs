@@ -66,9 +66,9 @@ namespace Aspose.Finance.Ofx.Investment
 			
 			// The base class writes its shared children first, ahead of the extension and the mail
 			// response.
-			hle(writer);
+			WriteTransactionResponseElements(writer);
 			
-			if(ofxExtension != null) ofxExtension.jzg(writer, ElementNameTable.fmp(-2021701609));
+			if(ofxExtension != null) ofxExtension.WriteXml(writer, ElementNameTable.fmp(-2021701609));
 			
 			// If no mail response is set, the wrapper is written with only its shared children.
 			if(investmentMailResponse != null) investmentMailResponse.WriteMailResponse(writer, ElementNameTable.fmp(-2021691451));

@@ -238,7 +238,7 @@ namespace Aspose.Finance.Ofx.Investment
 			if(datePriceAsOf != null)
 			writer.WriteElementString(ElementNameTable.fmp(-2021693244), datePriceAsOf);
 			
-			if(currency != null) currency.irl(writer, ElementNameTable.fmp(-2021701445));
+			if(currency != null) currency.WriteCurrency(writer, ElementNameTable.fmp(-2021701445));
 			
 			if(memo != null)
 			writer.WriteElementString(ElementNameTable.fmp(-2021690890), memo);

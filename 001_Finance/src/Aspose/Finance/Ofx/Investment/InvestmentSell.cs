@@ -63,7 +63,7 @@ namespace Aspose.Finance.Ofx.Investment {
 				} else if (child.LocalName.Equals("WITHHOLDING")) { // NOI18N
 					traceWithholding = child.InnerText;
 				} else if (child.LocalName.Equals("TAXEXEMPT")) { // NOI18N
-					traceTaxExempt = BooleanText.ToBool(child.InnerText);
+					traceTaxExempt = BooleanText.ConvertStringToBoolean(child.InnerText);
 					isSetTaxExempt = true;
 				} else if (child.LocalName.Equals("TOTAL")) { // NOI18N
 					traceTotal = child.InnerText;
@@ -236,7 +236,7 @@ namespace Aspose.Finance.Ofx.Investment {
 				writer.WriteElementString("WITHHOLDING", this.traceWithholding); // NOI18N
 			}
 			if (this.isSetTaxExempt) {
-				writer.WriteElementString("TAXEXEMPT", BooleanText.ToString(this.traceTaxExempt)); // NOI18N
+				writer.WriteElementString("TAXEXEMPT", BooleanText.ConvertBooleanToString(this.traceTaxExempt)); // NOI18N
 			}
 			if (this.traceTotal != null) {
 				writer.WriteElementString("TOTAL", this.traceTotal); // NOI18N
@@ -245,10 +245,10 @@ namespace Aspose.Finance.Ofx.Investment {
 				writer.WriteElementString("GAIN", this.traceGain); // NOI18N
 			}
 			if (this.traceCurrency != null) {
-				this.traceCurrency.AppendXmlCurrency(writer, "CURRENCY"); // NOI18N
+				this.traceCurrency.WriteCurrency(writer, "CURRENCY"); // NOI18N
 			}
 			if (this.traceOriginCurrency != null) {
-				this.traceOriginCurrency.AppendXmlCurrency(writer, "ORIGCURRENCY"); // NOI18N
+				this.traceOriginCurrency.WriteCurrency(writer, "ORIGCURRENCY"); // NOI18N
 			}
 			// Both sub-account elements are always written; when never set they carry the enum's
 			// default value (zero).

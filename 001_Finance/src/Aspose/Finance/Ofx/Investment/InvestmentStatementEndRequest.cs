@@ -30,7 +30,7 @@ namespace Aspose.Finance.Ofx.Investment {
 				} else if (child.LocalName.Equals("DTEND")) { // NOI18N
 					traceEndDate = child.InnerText;
 				} else if (child.LocalName.Equals("INCSTMTIMG")) { // NOI18N
-					traceIncludeStatementImage = BooleanText.ToBool(child.InnerText);
+					traceIncludeStatementImage = BooleanText.ConvertStringToBoolean(child.InnerText);
 					isSetIncludeStatementImage = true;
 				}
 			}
@@ -66,7 +66,7 @@ namespace Aspose.Finance.Ofx.Investment {
 		internal void WriteStatementEndRequest(XmlTextWriter writer, string local) {
 			writer.WriteStartElement(local);
 			if (this.traceInvestmentAccountFrom != null) {
-				this.traceInvestmentAccountFrom.AppendXmlInvestmentAccount(writer, "INVACCTFROM"); // NOI18N
+				this.traceInvestmentAccountFrom.WriteXml(writer, "INVACCTFROM"); // NOI18N
 			}
 			if (this.traceStartDate != null) {
 				writer.WriteElementString("DTSTART", this.traceStartDate); // NOI18N
@@ -75,7 +75,7 @@ namespace Aspose.Finance.Ofx.Investment {
 				writer.WriteElementString("DTEND", this.traceEndDate); // NOI18N
 			}
 			if (this.isSetIncludeStatementImage) {
-				writer.WriteElementString("INCSTMTIMG", BooleanText.ToString(this.traceIncludeStatementImage)); // NOI18N
+				writer.WriteElementString("INCSTMTIMG", BooleanText.ConvertBooleanToString(this.traceIncludeStatementImage)); // NOI18N
 			}
 			writer.WriteEndElement();
 		}

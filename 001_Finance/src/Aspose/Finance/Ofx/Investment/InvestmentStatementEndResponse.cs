@@ -54,7 +54,7 @@ namespace Aspose.Finance.Ofx.Investment {
 			// Always written; with no CURDEF read or set it holds the enum's default value (zero).
 			writer.WriteElementString("CURDEF", Enum.GetName(typeof(CurrencyEnum), this.traceCurrency)); // NOI18N
 			if (this.traceInvestmentAccountFrom != null) {
-				this.traceInvestmentAccountFrom.AppendXmlInvestmentAccount(writer, "INVACCTFROM"); // NOI18N
+				this.traceInvestmentAccountFrom.WriteXml(writer, "INVACCTFROM"); // NOI18N
 			}
 			// No closings means no INVCLOSING elements, but the wrapper element is still written.
 			if (this.listInvestmentClosings != null && this.listInvestmentClosings.Count > 0) {

@@ -45,10 +45,10 @@ namespace Aspose.Finance.Ofx.Investment {
 		internal void WriteStatementEndTransactionResponse(XmlTextWriter writer, string local) {
 			writer.WriteStartElement(local);
 			// base model
-			AppendXmlBase(writer);
+			WriteTransactionResponseElements(writer);
 			// end base model
 			if (this.traceOfxExtension != null) {
-				this.traceOfxExtension.AppendXmlOfxExtensionType(writer, "OFXEXTENSION"); // NOI18N
+				this.traceOfxExtension.WriteXml(writer, "OFXEXTENSION"); // NOI18N
 			}
 			if (this.traceInvestmentStatementEndResponse != null) {
 				this.traceInvestmentStatementEndResponse.WriteStatementEndResponse(writer, "INVSTMTENDTRNRS"); // NOI18N

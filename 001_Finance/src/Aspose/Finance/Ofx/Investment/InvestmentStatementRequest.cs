@@ -39,19 +39,19 @@ namespace Aspose.Finance.Ofx.Investment {
 				} else if (child.LocalName.Equals("INCOO")) { // NOI18N
 					// A value read here is kept, but since this flag is always written its absence
 					// on input becomes an explicit false on output.
-					traceIncludeOpenOrder = BooleanText.ToBool(child.InnerText);
+					traceIncludeOpenOrder = BooleanText.ConvertStringToBoolean(child.InnerText);
 				} else if (child.LocalName.Equals("INCPOS")) { // NOI18N
 					traceIncPosition = new IncPosition(child);
 				} else if (child.LocalName.Equals("INCBAL")) { // NOI18N
-					traceIncludeBalance = BooleanText.ToBool(child.InnerText);
+					traceIncludeBalance = BooleanText.ConvertStringToBoolean(child.InnerText);
 				} else if (child.LocalName.Equals("INC401K")) { // NOI18N
-					traceInclude401K = BooleanText.ToBool(child.InnerText);
+					traceInclude401K = BooleanText.ConvertStringToBoolean(child.InnerText);
 					isSetInclude401K = true;
 				} else if (child.LocalName.Equals("INC401KBAL")) { // NOI18N
-					traceInclude401KBalance = BooleanText.ToBool(child.InnerText);
+					traceInclude401KBalance = BooleanText.ConvertStringToBoolean(child.InnerText);
 					isSetInclude401KBalance = true;
 				} else if (child.LocalName.Equals("INCIMAGE")) { // NOI18N
-					traceIncludeTransactionImage = BooleanText.ToBool(child.InnerText);
+					traceIncludeTransactionImage = BooleanText.ConvertStringToBoolean(child.InnerText);
 					isSetIncludeTransactionImage = true;
 				}
 			}
@@ -106,25 +106,25 @@ namespace Aspose.Finance.Ofx.Investment {
 		internal void WriteStatementRequest(XmlTextWriter writer, string local) {
 			writer.WriteStartElement(local);
 			if (this.traceInvestmentAccountFrom != null) {
-				this.traceInvestmentAccountFrom.AppendXmlInvestmentAccount(writer, "INVACCTFROM"); // NOI18N
+				this.traceInvestmentAccountFrom.WriteXml(writer, "INVACCTFROM"); // NOI18N
 			}
 			if (this.traceIncTransaction != null) {
-				this.traceIncTransaction.AppendXmlIncTransaction(writer, "INCTRAN"); // NOI18N
+				this.traceIncTransaction.WriteToXml(writer, "INCTRAN"); // NOI18N
 			}
 			// Always emitted, unlike the optional 401k and image flags below.
-			writer.WriteElementString("INCOO", BooleanText.ToString(this.traceIncludeOpenOrder)); // NOI18N
+			writer.WriteElementString("INCOO", BooleanText.ConvertBooleanToString(this.traceIncludeOpenOrder)); // NOI18N
 			if (this.traceIncPosition != null) {
 				this.traceIncPosition.WriteElement(writer, "INCPOS"); // NOI18N
 			}
-			writer.WriteElementString("INCBAL", BooleanText.ToString(this.traceIncludeBalance)); // NOI18N
+			writer.WriteElementString("INCBAL", BooleanText.ConvertBooleanToString(this.traceIncludeBalance)); // NOI18N
 			if (this.isSetInclude401K) {
-				writer.WriteElementString("INC401K", BooleanText.ToString(this.traceInclude401K)); // NOI18N
+				writer.WriteElementString("INC401K", BooleanText.ConvertBooleanToString(this.traceInclude401K)); // NOI18N
 			}
 			if (this.isSetInclude401KBalance) {
-				writer.WriteElementString("INC401KBAL", BooleanText.ToString(this.traceInclude401KBalance)); // NOI18N
+				writer.WriteElementString("INC401KBAL", BooleanText.ConvertBooleanToString(this.traceInclude401KBalance)); // NOI18N
 			}
 			if (this.isSetIncludeTransactionImage) {
-				writer.WriteElementString("INCIMAGE", BooleanText.ToString(this.traceIncludeTransactionImage)); // NOI18N
+				writer.WriteElementString("INCIMAGE", BooleanText.ConvertBooleanToString(this.traceIncludeTransactionImage)); // NOI18N
 			}
 			writer.WriteEndElement();
 		}

@@ -115,7 +115,7 @@ namespace Aspose.Finance.Ofx.Investment {
 			// Always written; holds USD unless CURDEF was read or the property was assigned.
 			writer.WriteElementString("CURDEF", Enum.GetName(typeof(CurrencyEnum), this.traceCurrency)); // NOI18N
 			if (this.traceInvestmentAccountFrom != null) {
-				this.traceInvestmentAccountFrom.AppendXmlInvestmentAccount(writer, "INVACCTFROM"); // NOI18N
+				this.traceInvestmentAccountFrom.WriteXml(writer, "INVACCTFROM"); // NOI18N
 			}
 			// Each list or balance part is written only when not null, so an absent part stays
 			// absent on output.

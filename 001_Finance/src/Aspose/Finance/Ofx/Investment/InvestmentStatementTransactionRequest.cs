@@ -44,10 +44,10 @@ namespace Aspose.Finance.Ofx.Investment {
 		internal void WriteStatementTransactionRequest(XmlTextWriter writer, string local) {
 			writer.WriteStartElement(local);
 			// base model
-			AppendXmlBase(writer);
+			WriteTransactionRequestElements(writer);
 			// end base model
 			if (this.traceOfxExtension != null) {
-				this.traceOfxExtension.AppendXmlOfxExtensionType(writer, "OFXEXTENSION"); // NOI18N
+				this.traceOfxExtension.WriteXml(writer, "OFXEXTENSION"); // NOI18N
 			}
 			if (this.traceInvestmentStatementRequest != null) {
 				this.traceInvestmentStatementRequest.WriteStatementRequest(writer, "INVSTMTTRNRQ"); // NOI18N

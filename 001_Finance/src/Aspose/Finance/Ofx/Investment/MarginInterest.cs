@@ -97,8 +97,8 @@ namespace Aspose.Finance.Ofx.Investment
             WriteInvestmentTransactionElement(xmlWriter);
             if (total != null) { xmlWriter.WriteElementString("TOTAL", total); }
             xmlWriter.WriteElementString("SUBACCTFUND", Enum.GetName(typeof(SubAccountEnum), subAccountFund));
-            if (currency != null) { currency.Write(xmlWriter, "CURRENCY"); }
-            if (originCurrency != null) { originCurrency.Write(xmlWriter, "ORIGCURRENCY"); }
+            if (currency != null) { currency.WriteCurrency(xmlWriter, "CURRENCY"); }
+            if (originCurrency != null) { originCurrency.WriteCurrency(xmlWriter, "ORIGCURRENCY"); }
             xmlWriter.WriteEndElement(); 
         }
     }

@@ -21,7 +21,7 @@ namespace Aspose.Finance.Ofx.Investment
                 {
                     // Conversion of the flag text is delegated to BoolConverter, and the same
                     // helper turns it back into text on write.
-                    auction = BoolConverter.ConvertToBoolean(node.InnerText);
+                    auction = BooleanText.ConvertStringToBoolean(node.InnerText);
                     continue;
                 }
                 if (node.LocalName.Equals("AUCTIONDT"))
@@ -48,7 +48,7 @@ namespace Aspose.Finance.Ofx.Investment
             WriteOpenOrderElement(xmlWriter);
             // AUCTION is always written because a bool has no absent state, so a missing element
             // comes back as false on write.
-            xmlWriter.WriteElementString("AUCTION", BoolConverter.ConvertToString(auction));
+            xmlWriter.WriteElementString("AUCTION", BooleanText.ConvertBooleanToString(auction));
             if (auctionDate != null) { xmlWriter.WriteElementString("AUCTIONDT", auctionDate); }
             xmlWriter.WriteEndElement();
         }

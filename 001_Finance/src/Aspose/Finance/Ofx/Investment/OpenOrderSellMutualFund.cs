@@ -35,7 +35,7 @@ namespace Aspose.Finance.Ofx.Investment
                 {
                     // A missing SELLALL element leaves the flag false, and false is then written
                     // explicitly.
-                    sellAll = BoolConverter.ConvertToBoolean(node.InnerText);
+                    sellAll = BooleanText.ConvertStringToBoolean(node.InnerText);
                     continue;
                 }
             }
@@ -63,7 +63,7 @@ namespace Aspose.Finance.Ofx.Investment
             WriteOpenOrderElement(xmlWriter);
             xmlWriter.WriteElementString("SELLTYPE", Enum.GetName(typeof(SellTypeEnum), sellType));
             xmlWriter.WriteElementString("UNITTYPE", Enum.GetName(typeof(UnitTypeEnum), unitType));
-            xmlWriter.WriteElementString("SELLALL", BoolConverter.ConvertToString(sellAll));
+            xmlWriter.WriteElementString("SELLALL", BooleanText.ConvertBooleanToString(sellAll));
             xmlWriter.WriteEndElement();
         }
     }

@@ -41,7 +41,7 @@ namespace Aspose.Finance.Ofx.Investment
 				}
 				if (node.LocalName.Equals("SWITCHALL"))
 				{
-					switchAll = BoolConverter.ParseBool(node.InnerText);
+					switchAll = BooleanText.ConvertStringToBoolean(node.InnerText);
 					continue;
 				}
 			}
@@ -74,7 +74,7 @@ namespace Aspose.Finance.Ofx.Investment
 			}
 			writer.WriteElementString("UNITTYPE", Enum.GetName( typeof(UnitTypeEnum), this.unitType));
 			// When SWITCHALL was absent on input, the default false is written out.
-			writer.WriteElementString("SWITCHALL", BoolConverter.FormatBool(switchAll));
+			writer.WriteElementString("SWITCHALL", BooleanText.ConvertBooleanToString(switchAll));
 
 			writer.WriteEndElement();
 		}

@@ -51,13 +51,13 @@ namespace Aspose.Finance.Ofx.Investment
 				}
 				if (node.LocalName.Equals("REINVDIV"))
 				{
-					reinvestDividend =  BoolConverter.ParseBool(node.InnerText);
+					reinvestDividend =  BooleanText.ConvertStringToBoolean(node.InnerText);
 					reinvestDividend_specified = true;
 					continue;
 				}
 				if (node.LocalName.Equals("REINVCG"))
 				{
-					reinvestCapitalGain =  BoolConverter.ParseBool(node.InnerText);
+					reinvestCapitalGain =  BooleanText.ConvertStringToBoolean(node.InnerText);
 					reinvestCapitalGain_specified = true;
 					continue;
 				}
@@ -106,11 +106,11 @@ namespace Aspose.Finance.Ofx.Investment
 			// REINVDIV is written only if it was parsed or set.
 			if (reinvestDividend_specified)
 			{
-				writer.WriteElementString("REINVDIV", BoolConverter.FormatBool(reinvestDividend));
+				writer.WriteElementString("REINVDIV", BooleanText.ConvertBooleanToString(reinvestDividend));
 			}
 			if (reinvestCapitalGain_specified)
 			{
-				writer.WriteElementString("REINVCG", BoolConverter.FormatBool(reinvestCapitalGain));
+				writer.WriteElementString("REINVCG", BooleanText.ConvertBooleanToString(reinvestCapitalGain));
 			}
 
 			writer.WriteEndElement();

@@ -42,7 +42,7 @@ namespace Aspose.Finance.Ofx.Investment
 				}
 				if (node.LocalName.Equals("REINVDIV"))
 				{
-					reinvestDividend =  BoolConverter.ParseBool(node.InnerText);
+					reinvestDividend =  BooleanText.ConvertStringToBoolean(node.InnerText);
 					reinvestDividend_specified = true;
 					continue;
 				}
@@ -87,7 +87,7 @@ namespace Aspose.Finance.Ofx.Investment
 			}
 			if (reinvestDividend_specified)
 			{
-				writer.WriteElementString("REINVDIV", BoolConverter.FormatBool(reinvestDividend));
+				writer.WriteElementString("REINVDIV", BooleanText.ConvertBooleanToString(reinvestDividend));
 			}
 
 			writer.WriteEndElement();

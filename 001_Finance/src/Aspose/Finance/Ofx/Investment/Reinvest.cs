@@ -106,7 +106,7 @@ namespace Aspose.Finance.Ofx.Investment
 				}
 				if (node.LocalName.Equals("TAXEXEMPT"))
 				{
-					taxExempt =  BoolConverter.ParseBool(node.InnerText);
+					taxExempt =  BooleanText.ConvertStringToBoolean(node.InnerText);
 					taxExempt_specified = true;
 					continue;
 				}
@@ -237,15 +237,15 @@ namespace Aspose.Finance.Ofx.Investment
 			// TAXEXEMPT is written only if it was parsed or set.
 			if (taxExempt_specified)
 			{
-				writer.WriteElementString("TAXEXEMPT", BoolConverter.FormatBool(taxExempt));
+				writer.WriteElementString("TAXEXEMPT", BooleanText.ConvertBooleanToString(taxExempt));
 			}
 			if (currency != null)
 			{
-				currency.writeXmlPart(writer, "CURRENCY");
+				currency.WriteCurrency(writer, "CURRENCY");
 			}
 			if (originCurrency != null)
 			{
-				originCurrency.writeXmlPart(writer, "ORIGCURRENCY");
+				originCurrency.WriteCurrency(writer, "ORIGCURRENCY");
 			}
 			// INV401KSOURCE is left out unless it was given, because its default member would
 			// otherwise be emitted.

@@ -128,11 +128,11 @@ namespace Aspose.Finance.Ofx.Investment
 			writer.WriteElementString("SUBACCTFUND", Enum.GetName( typeof(SubAccountEnum), this.subAccountFund));
 			if (currency != null)
 			{
-				currency.writeXmlPart(writer, "CURRENCY");
+				currency.WriteCurrency(writer, "CURRENCY");
 			}
 			if (originCurrency != null)
 			{
-				originCurrency.writeXmlPart(writer, "ORIGCURRENCY");
+				originCurrency.WriteCurrency(writer, "ORIGCURRENCY");
 			}
 			if (investment401kSource_specified)
 			{

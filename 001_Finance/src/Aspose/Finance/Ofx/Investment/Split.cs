@@ -189,11 +189,11 @@ namespace Aspose.Finance.Ofx.Investment
 			}
 			if (currency != null)
 			{
-				currency.writeXmlPart(writer, "CURRENCY");
+				currency.WriteCurrency(writer, "CURRENCY");
 			}
 			if (originCurrency != null)
 			{
-				originCurrency.writeXmlPart(writer, "ORIGCURRENCY");
+				originCurrency.WriteCurrency(writer, "ORIGCURRENCY");
 			}
 			if (fractionalCash != null)
 			{

@@ -98,7 +98,7 @@ namespace Aspose.Finance.Ofx.Loan
             w.WriteStartElement(localName);
             if (this.aCCTFROM != null)
             {
-                this.aCCTFROM.jwc(w, ElementNames.fmp(-2021701002));
+                this.aCCTFROM.WriteLoanAccountElement(w, ElementNames.fmp(-2021701002));
             }
             if (this.sTARTDATE != null)
             {

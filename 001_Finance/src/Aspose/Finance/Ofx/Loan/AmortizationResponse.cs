@@ -71,7 +71,7 @@ namespace Aspose.Finance.Ofx.Loan
       writer.WriteStartElement(nodeName);
       writer.WriteElementString("CURDEF", System.Enum.GetName(typeof(CurrencyEnum), this.currency));
       if (this.loanAccountFrom != null)
-        this.loanAccountFrom.WriteXml(writer, "LOANACCTFROM");
+        this.loanAccountFrom.WriteLoanAccountElement(writer, "LOANACCTFROM");
       if (this.amortizationTransactionList != null)
         this.amortizationTransactionList.WriteAmortizationTransactionList(writer, "AMORTTABLE");
       if (this.marketingInformation != null)

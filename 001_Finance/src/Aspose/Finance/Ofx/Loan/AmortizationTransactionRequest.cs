@@ -45,7 +45,7 @@ namespace Aspose.Finance.Ofx.Loan
     {
       writer.WriteStartElement(nodeName);
       // The common transaction fields are written first, before EXTD and AMORTRQ.
-      this.WriteTransactionSubAggregate(writer);
+      this.WriteTransactionRequestElements(writer);
       if (this.ofxExtension != null)
         this.ofxExtension.WriteXml(writer, "EXTD");
       if (this.amortizationRequest != null)

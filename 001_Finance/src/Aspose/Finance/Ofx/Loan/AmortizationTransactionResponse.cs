@@ -45,7 +45,7 @@ namespace Aspose.Finance.Ofx.Loan
     {
       writer.WriteStartElement(nodeName);
       // The common fields come first, then the optional EXTD and AMORTRS.
-      this.WriteTransactionSubAggregate(writer);
+      this.WriteTransactionResponseElements(writer);
       if (this.ofxExtension != null)
         this.ofxExtension.WriteXml(writer, "EXTD");
       if (this.amortizationResponse != null)

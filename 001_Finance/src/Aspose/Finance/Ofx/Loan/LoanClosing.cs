@@ -92,7 +92,7 @@ namespace Aspose.Finance.Ofx.Loan
         {
           // The value stays null when AUTOPAY is absent, and the writer uses that to leave the
           // element out.
-          this.autoPay = BooleanText.Parse(child.InnerText);
+          this.autoPay = BooleanText.ConvertStringToBoolean(child.InnerText);
         }
         else if (child.LocalName.Equals("LASTPMTINFO"))
           this.lastPmtInfo = new LastPmtInfoType(child);
@@ -271,7 +271,7 @@ namespace Aspose.Finance.Ofx.Loan
       {
         writer.WriteStartElement("BALLIST");
         foreach (Balance item in this.balanceList)
-          item.WriteXml(writer, "BAL");
+          item.WriteBalance(writer, "BAL");
         writer.WriteEndElement();
       }
       if (this.taxYearToDate != null)
@@ -284,17 +284,17 @@ namespace Aspose.Finance.Ofx.Loan
         writer.WriteElementString("PENDDT", this.postEndDate);
       // Null means AUTOPAY was never read or set, so the element is left out.
       if (this.autoPay != null)
-        writer.WriteElementString("AUTOPAY", BooleanText.Format(this.autoPay.Value));
+        writer.WriteElementString("AUTOPAY", BooleanText.ConvertBooleanToString(this.autoPay.Value));
       if (this.lastPmtInfo != null)
         this.lastPmtInfo.WriteXml(writer, "LASTPMTINFO");
       if (this.marketingInformation != null)
         writer.WriteElementString("MKTGINFO", this.marketingInformation);
       if (this.imageData != null)
-        this.imageData.WriteXml(writer, "IMAGEDATA");
+        this.imageData.WriteToXml(writer, "IMAGEDATA");
       if (this.currency != null)
-        this.currency.WriteXml(writer, "CURRENCY");
+        this.currency.WriteCurrency(writer, "CURRENCY");
       if (this.originCurrency != null)
-        this.originCurrency.WriteXml(writer, "ORIGCURRENCY");
+        this.originCurrency.WriteCurrency(writer, "ORIGCURRENCY");
       writer.WriteEndElement();
 
     }

@@ -46,7 +46,7 @@ namespace Aspose.Finance.Ofx.Loan
     {
       writer.WriteStartElement(nodeName);
       if (this.loanAccountFrom != null)
-        this.loanAccountFrom.WriteXml(writer, "LOANACCTFROM");
+        this.loanAccountFrom.WriteLoanAccountElement(writer, "LOANACCTFROM");
       if (this.mail != null)
         this.mail.WriteXml(writer, "MAIL");
       writer.WriteEndElement();

@@ -29,9 +29,9 @@ namespace Aspose.Finance.Ofx.Loan
       foreach (XmlNode child in node.ChildNodes)
       {
         if (child.LocalName.Equals("INCIMG"))
-          this.includeImages = BooleanText.Parse(child.InnerText);
+          this.includeImages = BooleanText.ConvertStringToBoolean(child.InnerText);
         else if (child.LocalName.Equals("USEHTML"))
-          this.useHtml = BooleanText.Parse(child.InnerText);
+          this.useHtml = BooleanText.ConvertStringToBoolean(child.InnerText);
         else if (child.LocalName.Equals("LOANACCTFROM"))
           this.loanAccountFrom = new LoanAccount(child);
         else if (child.LocalName.Equals("EXTD"))
@@ -81,12 +81,12 @@ namespace Aspose.Finance.Ofx.Loan
     internal void WriteLoanMailSyncRequest(XmlTextWriter writer, string nodeName)
     {
       writer.WriteStartElement(nodeName);
-      this.WriteSyncRequest(writer);
+      this.WriteSyncRequestElements(writer);
 
-      writer.WriteElementString("INCIMG", BooleanText.Format(this.includeImages.GetValueOrDefault()));
-      writer.WriteElementString("USEHTML", BooleanText.Format(this.useHtml.GetValueOrDefault()));
+      writer.WriteElementString("INCIMG", BooleanText.ConvertBooleanToString(this.includeImages.GetValueOrDefault()));
+      writer.WriteElementString("USEHTML", BooleanText.ConvertBooleanToString(this.useHtml.GetValueOrDefault()));
       if (this.loanAccountFrom != null)
-        this.loanAccountFrom.WriteXml(writer, "LOANACCTFROM");
+        this.loanAccountFrom.WriteLoanAccountElement(writer, "LOANACCTFROM");
       if (this.ofxExtension != null)
         this.ofxExtension.WriteXml(writer, "EXTD");
       // A null or empty list writes no LOANMAILTRNRQ elements.

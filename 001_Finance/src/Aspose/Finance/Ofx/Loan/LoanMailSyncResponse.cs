@@ -65,10 +65,10 @@ namespace Aspose.Finance.Ofx.Loan
     internal void WriteLoanMailSyncResponse(XmlTextWriter writer, string nodeName)
     {
       writer.WriteStartElement(nodeName);
-      this.WriteSyncResponse(writer);
+      this.WriteSyncResponseElements(writer);
 
       if (this.loanAccountFrom != null)
-        this.loanAccountFrom.WriteXml(writer, "LOANACCTFROM");
+        this.loanAccountFrom.WriteLoanAccountElement(writer, "LOANACCTFROM");
       if (this.ofxExtension != null)
         this.ofxExtension.WriteXml(writer, "EXTD");
       if (this.loanMailTransactionResponses != null && this.loanMailTransactionResponses.Count > 0)

@@ -44,7 +44,7 @@ namespace Aspose.Finance.Ofx.Loan
     {
       writer.WriteStartElement(nodeName);
       // The common transaction fields must be written before EXTD and LOANMAILRQ.
-      this.WriteTransactionSubAggregate(writer);
+      this.WriteTransactionRequestElements(writer);
       if (this.ofxExtension != null)
         this.ofxExtension.WriteXml(writer, "EXTD");
       if (this.loanMailRequest != null)

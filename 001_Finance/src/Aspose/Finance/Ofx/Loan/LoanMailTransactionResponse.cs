@@ -43,7 +43,7 @@ namespace Aspose.Finance.Ofx.Loan
     {
       writer.WriteStartElement(nodeName);
       // The common transaction fields go first, then the optional EXTD and LOANMAILRS.
-      this.WriteTransactionSubAggregate(writer);
+      this.WriteTransactionResponseElements(writer);
 
       if (this.ofxExtension != null)
         this.ofxExtension.WriteXml(writer, "EXTD");

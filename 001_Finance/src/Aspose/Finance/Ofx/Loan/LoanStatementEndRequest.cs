@@ -113,7 +113,7 @@ namespace Aspose.Finance.Ofx.Loan
             // read in.
             if (acctfrom != null)
             {
-                    acctfrom.WriteXml(writer, "ACCTFROM");
+                    acctfrom.WriteLoanAccountElement(writer, "ACCTFROM");
             }
             if (dtstart != null)
             {

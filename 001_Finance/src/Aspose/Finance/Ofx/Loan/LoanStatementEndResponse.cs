@@ -136,7 +136,7 @@ namespace Aspose.Finance.Ofx.Loan
             writer.WriteElementString("CURDEF", Enum.GetName(typeof(CurrencyEnum), curdef));
             if (acctfrom != null)
             {
-                    acctfrom.WriteXml(writer, "ACCTFROM");
+                    acctfrom.WriteLoanAccountElement(writer, "ACCTFROM");
             }
             // Reads the field directly instead of the property, so writing never creates a list as
             // a side effect. A null list and an empty list produce the same output.

@@ -77,7 +77,7 @@ namespace Aspose.Finance.Ofx.Loan
             writer.WriteStartElement(rootelement);
             // The base class writes the shared children inside the element just opened, so this
             // call must come after WriteStartElement.
-            this.WriteTransactionXml(writer);
+            this.WriteTransactionRequestElements(writer);
             if (extensions != null)
             {
                     extensions.WriteXml(writer, "EXTD");

@@ -76,7 +76,7 @@ namespace Aspose.Finance.Ofx.Loan
         {
             writer.WriteStartElement(rootelement);
             // Must come after WriteStartElement so that the base fields nest inside the wrapper.
-            this.WriteTransactionXml(writer);
+            this.WriteTransactionResponseElements(writer);
             if (extensions != null)
             {
                     extensions.WriteXml(writer, "EXTD");

@@ -61,9 +61,9 @@ namespace Aspose.Finance.Ofx.Loan
                     {
                         if (childNode.LocalName.Equals(Convert.ToString("INCIMG")))
                         {
-                            // How the text is turned into a bool is left to BooleanText.Parse. The
+                            // How the text is turned into a bool is left to BooleanText.ConvertStringToBoolean. The
                             // flag is set only after that call returns.
-                            includeinfo=BooleanText.Parse(childNode.InnerText);
+                            includeinfo=BooleanText.ConvertStringToBoolean(childNode.InnerText);
                             includeinfoSpecified = true;
                         }
                     }
@@ -118,17 +118,17 @@ namespace Aspose.Finance.Ofx.Loan
 
             if (acctfrom != null)
             {
-                    acctfrom.WriteXml(writer, "ACCTFROM");
+                    acctfrom.WriteLoanAccountElement(writer, "ACCTFROM");
             }
             if (inctran != null)
             {
-                    inctran.WriteXml(writer, "INCTRAN");
+                    inctran.WriteToXml(writer, "INCTRAN");
             }
             // The flag decides whether INCIMG is written, not the value. An explicit false is
             // written, while a value never set is left out.
             if (includeinfoSpecified)
             {
-                writer.WriteElementString("INCIMG", BooleanText.ToText(includeinfo));
+                writer.WriteElementString("INCIMG", BooleanText.ConvertBooleanToString(includeinfo));
             }
             writer.WriteEndElement();
         }

@@ -193,7 +193,7 @@ namespace Aspose.Finance.Ofx.Loan
             writer.WriteElementString("CURDEF", Enum.GetName(typeof(CurrencyEnum), curdef));
             if (acctfrom != null)
             {
-                    acctfrom.WriteXml(writer, "ACCTFROM");
+                    acctfrom.WriteLoanAccountElement(writer, "ACCTFROM");
             }
             if (loantranlist != null)
             {
@@ -205,7 +205,7 @@ namespace Aspose.Finance.Ofx.Loan
             }
             if (availbal != null)
             {
-                    availbal.WriteXml(writer,"AVAILBAL");
+                    availbal.WriteAvailableBalance(writer,"AVAILBAL");
             }
             // A null marketing text is left out, but an empty string still produces an empty
             // MKTGINFO element.

@@ -684,7 +684,7 @@ namespace Aspose.Finance.Ofx.Loan
                 // and a BankAccount as BANKACCTTO, which is the same mapping the constructor uses.
                 if (acctto is LoanAccount)
                 {
-                        (acctto as LoanAccount).WriteXml(writer, "LOANACCTTO");
+                        (acctto as LoanAccount).WriteLoanAccountElement(writer, "LOANACCTTO");
                 }
                 else
                 {
@@ -692,7 +692,7 @@ namespace Aspose.Finance.Ofx.Loan
                     // element.
                     if (acctto is BankAccount)
                     {
-                            (acctto as BankAccount).WriteXml(writer, "BANKACCTTO");
+                            (acctto as BankAccount).WriteAccount(writer, "BANKACCTTO");
                     }
                 }
             }
@@ -706,16 +706,16 @@ namespace Aspose.Finance.Ofx.Loan
             {
                 foreach (ImageData item in imgdataField)
                 {
-                        item.WriteXml(writer, "IMAGEDATA");
+                        item.WriteToXml(writer, "IMAGEDATA");
                 }
             }
             if (curField != null)
             {
-                    curField.WriteXml(writer, "CURRENCY");
+                    curField.WriteCurrency(writer, "CURRENCY");
             }
             if (origcurrencyField != null)
             {
-                    origcurrencyField.WriteXml(writer, "ORIGCURRENCY");
+                    origcurrencyField.WriteCurrency(writer, "ORIGCURRENCY");
             }
             writer.WriteEndElement();
         }

@@ -75,7 +75,7 @@ namespace Aspose.Finance.Ofx.Loan
         {
             writer.WriteStartElement(rootelement);
             // Must follow WriteStartElement so that the base fields nest inside the wrapper.
-            this.WriteTransactionXml(writer);
+            this.WriteTransactionRequestElements(writer);
             if (extensions != null)
             {
                     extensions.WriteXml(writer, "EXTD");

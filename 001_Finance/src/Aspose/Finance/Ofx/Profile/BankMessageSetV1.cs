@@ -41,11 +41,11 @@ namespace Aspose.Finance.Ofx.Profile
                 }
                 else if (bankMessageSetVersion.LocalName.Equals("CLOSINGAVAIL"))
                 {
-                    closingAvailable = BooleanText.Parse(bankMessageSetVersion.InnerText);
+                    closingAvailable = BooleanText.ConvertStringToBoolean(bankMessageSetVersion.InnerText);
                 }
                 else if (bankMessageSetVersion.LocalName.Equals("PENDINGAVAIL"))
                 {
-                    pendingAvailable = BooleanText.Parse(bankMessageSetVersion.InnerText);
+                    pendingAvailable = BooleanText.ConvertStringToBoolean(bankMessageSetVersion.InnerText);
                     // Records that the tag was present, so a parsed false can be told apart from
                     // an absent tag when writing.
                     hasPendingAvailable = true;
@@ -165,12 +165,12 @@ namespace Aspose.Finance.Ofx.Profile
                 }
             }
             // CLOSINGAVAIL is always written, as false when it was never read or set.
-            writer.WriteElementString("CLOSINGAVAIL", BooleanText.ToText(closingAvailable));
+            writer.WriteElementString("CLOSINGAVAIL", BooleanText.ConvertBooleanToString(closingAvailable));
             // PENDINGAVAIL is written only when it was read from XML or assigned; otherwise it is
             // omitted.
             if (hasPendingAvailable)
             {
-                writer.WriteElementString("PENDINGAVAIL", BooleanText.ToText(pendingAvailable));
+                writer.WriteElementString("PENDINGAVAIL", BooleanText.ConvertBooleanToString(pendingAvailable));
             }
             if (transferProfile != null)
             {

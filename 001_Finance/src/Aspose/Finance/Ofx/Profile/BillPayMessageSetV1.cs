@@ -81,47 +81,47 @@ namespace Aspose.Finance.Ofx.Profile
                 }
                 else if (billPayMessageSetVersion.LocalName.Equals("STATUSVIAMODS"))
                 {
-                    statusViaMods = BooleanText.Parse(billPayMessageSetVersion.InnerText);
+                    statusViaMods = BooleanText.ConvertStringToBoolean(billPayMessageSetVersion.InnerText);
                 }
                 else if (billPayMessageSetVersion.LocalName.Equals("ADDRESSPAYMT"))
                 {
-                    paymentByAddress = BooleanText.Parse(billPayMessageSetVersion.InnerText);
+                    paymentByAddress = BooleanText.ConvertStringToBoolean(billPayMessageSetVersion.InnerText);
                 }
                 else if (billPayMessageSetVersion.LocalName.Equals("XFERPAYMT"))
                 {
-                    paymentByTransfer = BooleanText.Parse(billPayMessageSetVersion.InnerText);
+                    paymentByTransfer = BooleanText.ConvertStringToBoolean(billPayMessageSetVersion.InnerText);
                 }
                 else if (billPayMessageSetVersion.LocalName.Equals("PAYEEIDPAYMT"))
                 {
-                    paymentByPayeeId = BooleanText.Parse(billPayMessageSetVersion.InnerText);
+                    paymentByPayeeId = BooleanText.ConvertStringToBoolean(billPayMessageSetVersion.InnerText);
                 }
                 else if (billPayMessageSetVersion.LocalName.Equals("ADDPAYEE"))
                 {
-                    canAddPayee = BooleanText.Parse(billPayMessageSetVersion.InnerText);
+                    canAddPayee = BooleanText.ConvertStringToBoolean(billPayMessageSetVersion.InnerText);
                 }
                 else if (billPayMessageSetVersion.LocalName.Equals("XPMTSUPT"))
                 {
-                    hasExtendedPayment = BooleanText.Parse(billPayMessageSetVersion.InnerText);
+                    hasExtendedPayment = BooleanText.ConvertStringToBoolean(billPayMessageSetVersion.InnerText);
                 }
                 else if (billPayMessageSetVersion.LocalName.Equals("XPMTMODS"))
                 {
-                    canModificationPayments = BooleanText.Parse(billPayMessageSetVersion.InnerText);
+                    canModificationPayments = BooleanText.ConvertStringToBoolean(billPayMessageSetVersion.InnerText);
                 }
                 else if (billPayMessageSetVersion.LocalName.Equals("XMODMODS"))
                 {
-                    canModificationModels = BooleanText.Parse(billPayMessageSetVersion.InnerText);
+                    canModificationModels = BooleanText.ConvertStringToBoolean(billPayMessageSetVersion.InnerText);
                 }
                 else if (billPayMessageSetVersion.LocalName.Equals("DIFFFIRST"))
                 {
-                    differentFirstPayment = BooleanText.Parse(billPayMessageSetVersion.InnerText);
+                    differentFirstPayment = BooleanText.ConvertStringToBoolean(billPayMessageSetVersion.InnerText);
                 }
                 else if (billPayMessageSetVersion.LocalName.Equals("DIFFLAST"))
                 {
-                    differentLastPayment = BooleanText.Parse(billPayMessageSetVersion.InnerText);
+                    differentLastPayment = BooleanText.ConvertStringToBoolean(billPayMessageSetVersion.InnerText);
                 }
                 else if (billPayMessageSetVersion.LocalName.Equals("BILLPRESCTX"))
                 {
-                    isBillPresentmentContext = BooleanText.Parse(billPayMessageSetVersion.InnerText);
+                    isBillPresentmentContext = BooleanText.ConvertStringToBoolean(billPayMessageSetVersion.InnerText);
                     // Marks BILLPRESCTX as present, so it round-trips even when its value is
                     // false.
                     hasBillPresentmentContext = true;
@@ -392,20 +392,20 @@ namespace Aspose.Finance.Ofx.Profile
             }
             // These ten flags are always written, as false when they were absent from the input,
             // so a round trip adds tags that were not there.
-            writer.WriteElementString("STATUSVIAMODS", BooleanText.ToText(statusViaMods));
-            writer.WriteElementString("ADDRESSPAYMT", BooleanText.ToText(paymentByAddress));
-            writer.WriteElementString("XFERPAYMT", BooleanText.ToText(paymentByTransfer));
-            writer.WriteElementString("PAYEEIDPAYMT", BooleanText.ToText(paymentByPayeeId));
-            writer.WriteElementString("ADDPAYEE", BooleanText.ToText(canAddPayee));
-            writer.WriteElementString("XPMTSUPT", BooleanText.ToText(hasExtendedPayment));
-            writer.WriteElementString("XPMTMODS", BooleanText.ToText(canModificationPayments));
-            writer.WriteElementString("XMODMODS", BooleanText.ToText(canModificationModels));
-            writer.WriteElementString("DIFFFIRST", BooleanText.ToText(differentFirstPayment));
-            writer.WriteElementString("DIFFLAST", BooleanText.ToText(differentLastPayment));
+            writer.WriteElementString("STATUSVIAMODS", BooleanText.ConvertBooleanToString(statusViaMods));
+            writer.WriteElementString("ADDRESSPAYMT", BooleanText.ConvertBooleanToString(paymentByAddress));
+            writer.WriteElementString("XFERPAYMT", BooleanText.ConvertBooleanToString(paymentByTransfer));
+            writer.WriteElementString("PAYEEIDPAYMT", BooleanText.ConvertBooleanToString(paymentByPayeeId));
+            writer.WriteElementString("ADDPAYEE", BooleanText.ConvertBooleanToString(canAddPayee));
+            writer.WriteElementString("XPMTSUPT", BooleanText.ConvertBooleanToString(hasExtendedPayment));
+            writer.WriteElementString("XPMTMODS", BooleanText.ConvertBooleanToString(canModificationPayments));
+            writer.WriteElementString("XMODMODS", BooleanText.ConvertBooleanToString(canModificationModels));
+            writer.WriteElementString("DIFFFIRST", BooleanText.ConvertBooleanToString(differentFirstPayment));
+            writer.WriteElementString("DIFFLAST", BooleanText.ConvertBooleanToString(differentLastPayment));
             // Unlike the other flags, BILLPRESCTX is written only when it was read or assigned.
             if (hasBillPresentmentContext)
             {
-                writer.WriteElementString("BILLPRESCTX", BooleanText.ToText(isBillPresentmentContext));
+                writer.WriteElementString("BILLPRESCTX", BooleanText.ConvertBooleanToString(isBillPresentmentContext));
             }
             writer.WriteEndElement();
         }

@@ -26,7 +26,7 @@ namespace Aspose.Finance.Ofx.Profile
             {
                 if (clientEnrollMessageSet.LocalName.Equals("ACCTREQUIRED"))
                 {
-                    accountRequired = BooleanText.Parse(clientEnrollMessageSet.InnerText);
+                    accountRequired = BooleanText.ConvertStringToBoolean(clientEnrollMessageSet.InnerText);
                 }
             }
         }
@@ -46,7 +46,7 @@ namespace Aspose.Finance.Ofx.Profile
         internal void WriteEnroll(XmlTextWriter writer, String xmlElementName)
         {
             writer.WriteStartElement(xmlElementName);
-            writer.WriteElementString("ACCTREQUIRED", BooleanText.ToText(accountRequired));
+            writer.WriteElementString("ACCTREQUIRED", BooleanText.ConvertBooleanToString(accountRequired));
             writer.WriteEndElement();
         }
     }

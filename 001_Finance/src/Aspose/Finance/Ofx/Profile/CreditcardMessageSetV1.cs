@@ -30,11 +30,11 @@ namespace Aspose.Finance.Ofx.Profile
             {
                 if (creditcardMessageSetVersion.LocalName.Equals("CLOSINGAVAIL"))
                 {
-                    closingAvailable = BooleanText.Parse(creditcardMessageSetVersion.InnerText);
+                    closingAvailable = BooleanText.ConvertStringToBoolean(creditcardMessageSetVersion.InnerText);
                 }
                 else if (creditcardMessageSetVersion.LocalName.Equals("PENDINGAVAIL"))
                 {
-                    pendingAvailable = BooleanText.Parse(creditcardMessageSetVersion.InnerText);
+                    pendingAvailable = BooleanText.ConvertStringToBoolean(creditcardMessageSetVersion.InnerText);
                     // Marks PENDINGAVAIL as present so that a parsed false is still written out.
                     hasPendingAvailable = true;
                 }
@@ -87,10 +87,10 @@ namespace Aspose.Finance.Ofx.Profile
         {
             writer.WriteStartElement(xmlElementName);
             WriteMessageSetCore(writer);
-            writer.WriteElementString("CLOSINGAVAIL", BooleanText.ToText(closingAvailable));
+            writer.WriteElementString("CLOSINGAVAIL", BooleanText.ConvertBooleanToString(closingAvailable));
             if (hasPendingAvailable)
             {
-                writer.WriteElementString("PENDINGAVAIL", BooleanText.ToText(pendingAvailable));
+                writer.WriteElementString("PENDINGAVAIL", BooleanText.ConvertBooleanToString(pendingAvailable));
             }
             if (imageProfile != null)
             {

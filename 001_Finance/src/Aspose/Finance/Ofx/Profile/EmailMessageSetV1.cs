@@ -28,11 +28,11 @@ namespace Aspose.Finance.Ofx.Profile
             {
                 if (emailMessageSetVersion.LocalName.Equals("MAILSUPT"))
                 {
-                    mailSupport = BooleanText.Parse(emailMessageSetVersion.InnerText);
+                    mailSupport = BooleanText.ConvertStringToBoolean(emailMessageSetVersion.InnerText);
                 }
                 else if (emailMessageSetVersion.LocalName.Equals("GETMIMESUPT"))
                 {
-                    getMimeSupport = BooleanText.Parse(emailMessageSetVersion.InnerText);
+                    getMimeSupport = BooleanText.ConvertStringToBoolean(emailMessageSetVersion.InnerText);
                 }
             }
         }
@@ -68,8 +68,8 @@ namespace Aspose.Finance.Ofx.Profile
         {
             writer.WriteStartElement(xmlElementName);
             WriteMessageSetCore(writer);
-            writer.WriteElementString("MAILSUPT", BooleanText.ToText(mailSupport));
-            writer.WriteElementString("GETMIMESUPT", BooleanText.ToText(getMimeSupport));
+            writer.WriteElementString("MAILSUPT", BooleanText.ConvertBooleanToString(mailSupport));
+            writer.WriteElementString("GETMIMESUPT", BooleanText.ConvertBooleanToString(getMimeSupport));
             writer.WriteEndElement();
         }
     }

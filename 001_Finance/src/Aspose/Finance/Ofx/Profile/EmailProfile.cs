@@ -27,11 +27,11 @@ namespace Aspose.Finance.Ofx.Profile
             {
                 if (emailProfileMessageSet.LocalName.Equals("CANEMAIL"))
                 {
-                    canEmail = BooleanText.Parse(emailProfileMessageSet.InnerText);
+                    canEmail = BooleanText.ConvertStringToBoolean(emailProfileMessageSet.InnerText);
                 }
                 else if (emailProfileMessageSet.LocalName.Equals("CANNOTIFY"))
                 {
-                    canNotify = BooleanText.Parse(emailProfileMessageSet.InnerText);
+                    canNotify = BooleanText.ConvertStringToBoolean(emailProfileMessageSet.InnerText);
                 }
             }
         }
@@ -63,8 +63,8 @@ namespace Aspose.Finance.Ofx.Profile
         internal void WriteEmail(XmlTextWriter writer, String xmlElementName)
         {
             writer.WriteStartElement(xmlElementName);
-            writer.WriteElementString("CANEMAIL", BooleanText.ToText(canEmail));
-            writer.WriteElementString("CANNOTIFY", BooleanText.ToText(canNotify));
+            writer.WriteElementString("CANEMAIL", BooleanText.ConvertBooleanToString(canEmail));
+            writer.WriteElementString("CANNOTIFY", BooleanText.ConvertBooleanToString(canNotify));
             writer.WriteEndElement();
         }
     }

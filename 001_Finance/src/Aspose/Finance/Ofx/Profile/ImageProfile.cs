@@ -27,11 +27,11 @@ namespace Aspose.Finance.Ofx.Profile
             {
                 if (imageProfileMessageSet.LocalName.Equals("CLOSINGIMAGEAVAIL"))
                 {
-                    closingImageAvailable = BooleanText.Parse(imageProfileMessageSet.InnerText);
+                    closingImageAvailable = BooleanText.ConvertStringToBoolean(imageProfileMessageSet.InnerText);
                 }
                 else if (imageProfileMessageSet.LocalName.Equals("TRANSIMAGEAVAIL"))
                 {
-                    transactionImageAvailable = BooleanText.Parse(imageProfileMessageSet.InnerText);
+                    transactionImageAvailable = BooleanText.ConvertStringToBoolean(imageProfileMessageSet.InnerText);
                 }
             }
         }
@@ -63,8 +63,8 @@ namespace Aspose.Finance.Ofx.Profile
         internal void WriteImage(XmlTextWriter writer, String xmlElementName)
         {
             writer.WriteStartElement(xmlElementName);
-            writer.WriteElementString("CLOSINGIMAGEAVAIL", BooleanText.ToText(closingImageAvailable));
-            writer.WriteElementString("TRANSIMAGEAVAIL", BooleanText.ToText(transactionImageAvailable));
+            writer.WriteElementString("CLOSINGIMAGEAVAIL", BooleanText.ConvertBooleanToString(closingImageAvailable));
+            writer.WriteElementString("TRANSIMAGEAVAIL", BooleanText.ConvertBooleanToString(transactionImageAvailable));
             writer.WriteEndElement();
         }
     }

@@ -42,7 +42,7 @@ namespace Aspose.Finance.Ofx.Profile
                 {
                     // An absent bpcap leaves this false, and the writer still emits it, so a
                     // missing element comes back as an explicit false.
-                    canBillPay = BooleanText.nfv(childNode.InnerText);
+                    canBillPay = BooleanText.ConvertStringToBoolean(childNode.InnerText);
                 } // Check  tag name
                 else if (childNode.LocalName.Equals("wincl"))
                 {
@@ -162,7 +162,7 @@ namespace Aspose.Finance.Ofx.Profile
             }
 
             // Write element string
-            writer.WriteElementString("bpcap", BooleanText.dul(canBillPay));
+            writer.WriteElementString("bpcap", BooleanText.ConvertBooleanToString(canBillPay));
 
             // Check instance
             if (cancelWindow != null)

@@ -40,36 +40,36 @@ namespace Aspose.Finance.Ofx.Profile
                 {
                     // These four flags and canemail default to false when absent and are always
                     // written back, so absence and false cannot be told apart after a round trip.
-                    transactionDownload = BooleanText.nfv(childNode.InnerText);
+                    transactionDownload = BooleanText.ConvertStringToBoolean(childNode.InnerText);
                 } // Check  tag name
                 else if (childNode.LocalName.Equals("invoolist"))
                 {
-                    openOrderDownload = BooleanText.nfv(childNode.InnerText);
+                    openOrderDownload = BooleanText.ConvertStringToBoolean(childNode.InnerText);
                 } // Check  tag name
                 else if (childNode.LocalName.Equals("invposlist"))
                 {
-                    positionDownload = BooleanText.nfv(childNode.InnerText);
+                    positionDownload = BooleanText.ConvertStringToBoolean(childNode.InnerText);
                 } // Check  tag name
                 else if (childNode.LocalName.Equals("invbal"))
                 {
-                    balanceDownload = BooleanText.nfv(childNode.InnerText);
+                    balanceDownload = BooleanText.ConvertStringToBoolean(childNode.InnerText);
                 } // Check  tag name
                 else if (childNode.LocalName.Equals("canemail"))
                 {
-                    canEmail = BooleanText.nfv(childNode.InnerText);
+                    canEmail = BooleanText.ConvertStringToBoolean(childNode.InnerText);
                 } // Check  tag name
                 else if (childNode.LocalName.Equals("invbal401k"))
                 {
                     // The Set marker records that the element existed, so an explicit false is
                     // written back while an absent one stays absent.
-                    investment401KDownload = BooleanText.nfv(childNode.InnerText);
+                    investment401KDownload = BooleanText.ConvertStringToBoolean(childNode.InnerText);
                     investment401KDownloadSet = true;
                 } // Check  tag name
                 else if (childNode.LocalName.Equals("cannotify"))
                 {
                     // Same presence tracking as invbal401k: cannotify is written only if it was
                     // read or assigned.
-                    closingAvailable = BooleanText.nfv(childNode.InnerText);
+                    closingAvailable = BooleanText.ConvertStringToBoolean(childNode.InnerText);
                     closingAvailableSet = true;
                 } // Check  tag name
                 else if (childNode.LocalName.Equals("imageprofile"))
@@ -225,32 +225,32 @@ namespace Aspose.Finance.Ofx.Profile
             WriteMessageSetCore(writer);
 
             // Write element string
-            writer.WriteElementString("invtranlist", BooleanText.dul(transactionDownload));
+            writer.WriteElementString("invtranlist", BooleanText.ConvertBooleanToString(transactionDownload));
 
             // Write element string
-            writer.WriteElementString("invoolist", BooleanText.dul(openOrderDownload));
+            writer.WriteElementString("invoolist", BooleanText.ConvertBooleanToString(openOrderDownload));
 
             // Write element string
-            writer.WriteElementString("invposlist", BooleanText.dul(positionDownload));
+            writer.WriteElementString("invposlist", BooleanText.ConvertBooleanToString(positionDownload));
 
             // Write element string
-            writer.WriteElementString("invbal", BooleanText.dul(balanceDownload));
+            writer.WriteElementString("invbal", BooleanText.ConvertBooleanToString(balanceDownload));
 
             // Write element string
-            writer.WriteElementString("canemail", BooleanText.dul(canEmail));
+            writer.WriteElementString("canemail", BooleanText.ConvertBooleanToString(canEmail));
 
             // Check instance
             if (investment401KDownloadSet)
             {
                 // Write element string
-                writer.WriteElementString("invbal401k", BooleanText.dul(investment401KDownload));
+                writer.WriteElementString("invbal401k", BooleanText.ConvertBooleanToString(investment401KDownload));
             }
 
             // Check instance
             if (closingAvailableSet)
             {
                 // Write element string
-                writer.WriteElementString("cannotify", BooleanText.dul(closingAvailable));
+                writer.WriteElementString("cannotify", BooleanText.ConvertBooleanToString(closingAvailable));
             }
 
             // Check instance

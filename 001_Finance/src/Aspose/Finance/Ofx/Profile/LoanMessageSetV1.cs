@@ -34,20 +34,20 @@ namespace Aspose.Finance.Ofx.Profile
                 // Check  tag name
                 if (childNode.LocalName.Equals("invtranlist"))
                 {
-                    transactionDownload = BooleanText.nfv(childNode.InnerText);
+                    transactionDownload = BooleanText.ConvertStringToBoolean(childNode.InnerText);
                 } // Check  tag name
                 else if (childNode.LocalName.Equals("cannotify"))
                 {
                     // Absent cannotify yields false and is still emitted on write.
-                    closingAvailable = BooleanText.nfv(childNode.InnerText);
+                    closingAvailable = BooleanText.ConvertStringToBoolean(childNode.InnerText);
                 } // Check  tag name
                 else if (childNode.LocalName.Equals("loanamortsched"))
                 {
-                    amortizationAvailable = BooleanText.nfv(childNode.InnerText);
+                    amortizationAvailable = BooleanText.ConvertStringToBoolean(childNode.InnerText);
                 } // Check  tag name
                 else if (childNode.LocalName.Equals("canemail"))
                 {
-                    canEmail = BooleanText.nfv(childNode.InnerText);
+                    canEmail = BooleanText.ConvertStringToBoolean(childNode.InnerText);
                 } // Check  tag name
                 else if (childNode.LocalName.Equals("imageprofile"))
                 {
@@ -149,16 +149,16 @@ namespace Aspose.Finance.Ofx.Profile
             WriteMessageSetCore(writer);
 
             // Write element string
-            writer.WriteElementString("invtranlist", BooleanText.dul(transactionDownload));
+            writer.WriteElementString("invtranlist", BooleanText.ConvertBooleanToString(transactionDownload));
 
             // Write element string
-            writer.WriteElementString("cannotify", BooleanText.dul(closingAvailable));
+            writer.WriteElementString("cannotify", BooleanText.ConvertBooleanToString(closingAvailable));
 
             // Write element string
-            writer.WriteElementString("loanamortsched", BooleanText.dul(amortizationAvailable));
+            writer.WriteElementString("loanamortsched", BooleanText.ConvertBooleanToString(amortizationAvailable));
 
             // Write element string
-            writer.WriteElementString("canemail", BooleanText.dul(canEmail));
+            writer.WriteElementString("canemail", BooleanText.ConvertBooleanToString(canEmail));
 
             // Check instance
             if (imageProfile != null)

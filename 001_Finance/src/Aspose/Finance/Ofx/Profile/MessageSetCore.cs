@@ -56,7 +56,7 @@ namespace Aspose.Finance.Ofx.Profile
                 else if (childNode.LocalName.Equals("msgsetcoretransec"))
                 {
                     // A missing flag stays false and is written back as false.
-                    transportSecurity = BooleanText.nfv(childNode.InnerText);
+                    transportSecurity = BooleanText.ConvertStringToBoolean(childNode.InnerText);
                 } // Check  tag name
                 else if (childNode.LocalName.Equals("msgsetcoresignonrealm"))
                 {
@@ -76,14 +76,14 @@ namespace Aspose.Finance.Ofx.Profile
                 } // Check  tag name
                 else if (childNode.LocalName.Equals("msgsetcorerefreshsuppt"))
                 {
-                    refreshSupport = BooleanText.nfv(childNode.InnerText);
+                    refreshSupport = BooleanText.ConvertStringToBoolean(childNode.InnerText);
                     // Marks presence so an explicit false round-trips while an absent element
                     // stays absent.
                     refreshSupportSet = true;
                 } // Check  tag name
                 else if (childNode.LocalName.Equals("msgsetcorerecoverfile"))
                 {
-                    recoverFileError = BooleanText.nfv(childNode.InnerText);
+                    recoverFileError = BooleanText.ConvertStringToBoolean(childNode.InnerText);
                 } // Check  tag name
                 else if (childNode.LocalName.Equals("msgsetcoreprovidername"))
                 {
@@ -311,7 +311,7 @@ namespace Aspose.Finance.Ofx.Profile
             writer.WriteElementString("msgsetcoreofxsec", Enum.GetName(typeof(SecurityEnum), ofxSecurity));
 
             // Write element string
-            writer.WriteElementString("msgsetcoretransec", BooleanText.dul(transportSecurity));
+            writer.WriteElementString("msgsetcoretransec", BooleanText.ConvertBooleanToString(transportSecurity));
 
             // Check instance
             if (signonRealm != null)
@@ -338,11 +338,11 @@ namespace Aspose.Finance.Ofx.Profile
             if (refreshSupportSet)
             {
                 // Write element string
-                writer.WriteElementString("msgsetcorerefreshsuppt", BooleanText.dul(refreshSupport));
+                writer.WriteElementString("msgsetcorerefreshsuppt", BooleanText.ConvertBooleanToString(refreshSupport));
             }
 
             // Write element string
-            writer.WriteElementString("msgsetcorerecoverfile", BooleanText.dul(recoverFileError));
+            writer.WriteElementString("msgsetcorerecoverfile", BooleanText.ConvertBooleanToString(recoverFileError));
 
             // Check instance
             if (serviceProviderName != null)
@@ -355,7 +355,7 @@ namespace Aspose.Finance.Ofx.Profile
             if (ofxExtension != null)
             {
                 // Write element string
-                ofxExtension.jzg(writer, "msgsetcoreofxextns");
+                ofxExtension.WriteXml(writer, "msgsetcoreofxextns");
             }
 
             // Write end tag

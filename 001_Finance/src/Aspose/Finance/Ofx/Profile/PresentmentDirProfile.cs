@@ -36,7 +36,7 @@ namespace Aspose.Finance.Ofx.Profile
                 } // Check  tag name
                 else if (childNode.LocalName.Equals("imagesuppt"))
                 {
-                    canSupportImages = BooleanText.nfv(childNode.InnerText);
+                    canSupportImages = BooleanText.ConvertStringToBoolean(childNode.InnerText);
                 } // Check  tag name
                 else if (childNode.LocalName.Equals("prcnendtm"))
                 {
@@ -121,7 +121,7 @@ namespace Aspose.Finance.Ofx.Profile
             }
 
             // Write element string
-            writer.WriteElementString("imagesuppt", BooleanText.dul(canSupportImages));
+            writer.WriteElementString("imagesuppt", BooleanText.ConvertBooleanToString(canSupportImages));
 
             // Check instance
             if (pEnd != null)

@@ -35,7 +35,7 @@ namespace Aspose.Finance.Ofx.Profile
                 // Check  tag name
                 if (childNode.LocalName.Equals("cansupptgrouping"))
                 {
-                    canSupportGroupId = BooleanText.nfv(childNode.InnerText);
+                    canSupportGroupId = BooleanText.ConvertStringToBoolean(childNode.InnerText);
                 } // Check  tag name
                 else if (childNode.LocalName.Equals("prcndaysoff"))
                 {
@@ -45,7 +45,7 @@ namespace Aspose.Finance.Ofx.Profile
                 } // Check  tag name
                 else if (childNode.LocalName.Equals("imagesuppt"))
                 {
-                    canSupportImages = BooleanText.nfv(childNode.InnerText);
+                    canSupportImages = BooleanText.ConvertStringToBoolean(childNode.InnerText);
                 } // Check  tag name
                 else if (childNode.LocalName.Equals("prcnendtm"))
                 {
@@ -53,7 +53,7 @@ namespace Aspose.Finance.Ofx.Profile
                 } // Check  tag name
                 else if (childNode.LocalName.Equals("canupdnameaddr"))
                 {
-                    canUpdatePresentmentNameAddress = BooleanText.nfv(childNode.InnerText);
+                    canUpdatePresentmentNameAddress = BooleanText.ConvertStringToBoolean(childNode.InnerText);
                 }
             }
         }
@@ -154,7 +154,7 @@ namespace Aspose.Finance.Ofx.Profile
             writer.WriteStartElement(name);
 
             // Write element string
-            writer.WriteElementString("cansupptgrouping", BooleanText.dul(canSupportGroupId));
+            writer.WriteElementString("cansupptgrouping", BooleanText.ConvertBooleanToString(canSupportGroupId));
 
             // Check instance
             if (pOffs != null && pOffs.Count > 0)
@@ -168,7 +168,7 @@ namespace Aspose.Finance.Ofx.Profile
             }
 
             // Write element string
-            writer.WriteElementString("imagesuppt", BooleanText.dul(canSupportImages));
+            writer.WriteElementString("imagesuppt", BooleanText.ConvertBooleanToString(canSupportImages));
 
             // Check instance
             if (pEnd != null)
@@ -178,7 +178,7 @@ namespace Aspose.Finance.Ofx.Profile
             }
 
             // Write element string
-            writer.WriteElementString("canupdnameaddr", BooleanText.dul(canUpdatePresentmentNameAddress));
+            writer.WriteElementString("canupdnameaddr", BooleanText.ConvertBooleanToString(canUpdatePresentmentNameAddress));
 
             // Write end tag
             writer.WriteEndElement();

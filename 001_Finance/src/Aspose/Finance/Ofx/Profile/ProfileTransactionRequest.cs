@@ -74,7 +74,7 @@ namespace Aspose.Finance.Ofx.Profile
 
 			// The common transaction fields must come first, ahead of OFXEXTENSION and PROFRQ, so
 			// that order is kept here.
-			base.WriteXmlCommonStuff(writer);
+			base.WriteTransactionRequestElements(writer);
 			if(this.ofxExtension != null)
 			{
 				this.ofxExtension.WriteXml(writer, "OFXEXTENSION");

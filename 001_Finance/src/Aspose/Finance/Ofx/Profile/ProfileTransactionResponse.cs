@@ -75,7 +75,7 @@ namespace Aspose.Finance.Ofx.Profile
 			
 			// The common fields are written before the extension and PROFRS, matching the read
 			// side.
-			base.WriteXmlCommonStuff(writer);
+			base.WriteTransactionResponseElements(writer);
 			if(this.ofxExtension != null)
 			{
 				this.ofxExtension.WriteXml(writer, "OFXEXTENSION");

@@ -28,7 +28,7 @@ namespace Aspose.Finance.Ofx.Profile
 				{
 					// If SECLISTRQDNLD is absent the flag stays false, and it is written back out
 					// as false.
-					this.securityListRequestDownload = BooleanText.GetBoolean(child.InnerText);
+					this.securityListRequestDownload = BooleanText.ConvertStringToBoolean(child.InnerText);
 				}
 			}
 		}
@@ -58,7 +58,7 @@ namespace Aspose.Finance.Ofx.Profile
 			// The shared core comes before SECLISTRQDNLD; moving it would change the element
 			// order.
 			base.WriteMessageSetCore(writer);
-			writer.WriteElementString("SECLISTRQDNLD", BooleanText.GetBooleanString(this.securityListRequestDownload));
+			writer.WriteElementString("SECLISTRQDNLD", BooleanText.ConvertBooleanToString(this.securityListRequestDownload));
 			
 			writer.WriteEndElement();
 		}

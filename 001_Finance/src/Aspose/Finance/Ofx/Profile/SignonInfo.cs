@@ -67,23 +67,23 @@ namespace Aspose.Finance.Ofx.Profile
 				}
 				else if(child.LocalName.Equals("CASESEN"))
 				{
-					this.caseSensitive = BooleanText.GetBoolean(child.InnerText);
+					this.caseSensitive = BooleanText.ConvertStringToBoolean(child.InnerText);
 				}
 				else if(child.LocalName.Equals("SPECIAL"))
 				{
-					this.special = BooleanText.GetBoolean(child.InnerText);
+					this.special = BooleanText.ConvertStringToBoolean(child.InnerText);
 				}
 				else if(child.LocalName.Equals("SPACES"))
 				{
-					this.spaces = BooleanText.GetBoolean(child.InnerText);
+					this.spaces = BooleanText.ConvertStringToBoolean(child.InnerText);
 				}
 				else if(child.LocalName.Equals("PINCH"))
 				{
-					this.pinch = BooleanText.GetBoolean(child.InnerText);
+					this.pinch = BooleanText.ConvertStringToBoolean(child.InnerText);
 				}
 				else if(child.LocalName.Equals("CHGPINFIRST"))
 				{
-					this.changePinFirst = BooleanText.GetBoolean(child.InnerText);
+					this.changePinFirst = BooleanText.ConvertStringToBoolean(child.InnerText);
 				}
 				else if(child.LocalName.Equals("USERCRED1LABEL"))
 				{
@@ -97,12 +97,12 @@ namespace Aspose.Finance.Ofx.Profile
 				{
 					// Each optional boolean has a paired Specified flag so that "absent" can be
 					// told apart from "false" when writing back.
-					this.clientuidRequire = BooleanText.GetBoolean(child.InnerText);
+					this.clientuidRequire = BooleanText.ConvertStringToBoolean(child.InnerText);
 					this.clientuidRequireSpecified = true;
 				}
 				else if(child.LocalName.Equals("AUTHTOKENFIRST"))
 				{
-					this.authTokenFirst = BooleanText.GetBoolean(child.InnerText);
+					this.authTokenFirst = BooleanText.ConvertStringToBoolean(child.InnerText);
 					this.authTokenFirstSpecified = true;
 				}
 				else if(child.LocalName.Equals("AUTHTOKENLABEL"))
@@ -115,17 +115,17 @@ namespace Aspose.Finance.Ofx.Profile
 				}
 				else if(child.LocalName.Equals("MFACHALLENGESUPT"))
 				{
-					this.mfachallengeSupport = BooleanText.GetBoolean(child.InnerText);
+					this.mfachallengeSupport = BooleanText.ConvertStringToBoolean(child.InnerText);
 					this.mfachallengeSupportSpecified = true;
 				}
 				else if(child.LocalName.Equals("MFACHALLENGEFIRST"))
 				{
-					this.mfachallengeFirst = BooleanText.GetBoolean(child.InnerText);
+					this.mfachallengeFirst = BooleanText.ConvertStringToBoolean(child.InnerText);
 					this.mfachallengeFirstSpecified = true;
 				}
 				else if(child.LocalName.Equals("ACCESSTOKENREQ"))
 				{
-					this.accessTokenRequire = BooleanText.GetBoolean(child.InnerText);
+					this.accessTokenRequire = BooleanText.ConvertStringToBoolean(child.InnerText);
 					this.accessTokenRequireSpecified = true;
 				}
 			}
@@ -415,11 +415,11 @@ namespace Aspose.Finance.Ofx.Profile
 			// CHARTYPE and the five booleans below are always written; if never set they go out as
 			// the enum default and false.
 			writer.WriteElementString("CHARTYPE", Enum.GetName(typeof(CharTypeEnum), this.charType));
-			writer.WriteElementString("CASESEN", BooleanText.GetBooleanString(this.caseSensitive));
-			writer.WriteElementString("SPECIAL", BooleanText.GetBooleanString(this.special));
-			writer.WriteElementString("SPACES", BooleanText.GetBooleanString(this.spaces));
-			writer.WriteElementString("PINCH", BooleanText.GetBooleanString(this.pinch));
-			writer.WriteElementString("CHGPINFIRST", BooleanText.GetBooleanString(this.changePinFirst));
+			writer.WriteElementString("CASESEN", BooleanText.ConvertBooleanToString(this.caseSensitive));
+			writer.WriteElementString("SPECIAL", BooleanText.ConvertBooleanToString(this.special));
+			writer.WriteElementString("SPACES", BooleanText.ConvertBooleanToString(this.spaces));
+			writer.WriteElementString("PINCH", BooleanText.ConvertBooleanToString(this.pinch));
+			writer.WriteElementString("CHGPINFIRST", BooleanText.ConvertBooleanToString(this.changePinFirst));
 			if(this.userCredential1Label != null)
 			{
 				writer.WriteElementString("USERCRED1LABEL", this.userCredential1Label);
@@ -432,11 +432,11 @@ namespace Aspose.Finance.Ofx.Profile
 			// property; a default false is otherwise omitted.
 			if(this.clientuidRequireSpecified)
 			{
-				writer.WriteElementString("CLIENTUIDREQ", BooleanText.GetBooleanString(this.clientuidRequire));
+				writer.WriteElementString("CLIENTUIDREQ", BooleanText.ConvertBooleanToString(this.clientuidRequire));
 			}
 			if(this.authTokenFirstSpecified)
 			{
-				writer.WriteElementString("AUTHTOKENFIRST", BooleanText.GetBooleanString(this.authTokenFirst));
+				writer.WriteElementString("AUTHTOKENFIRST", BooleanText.ConvertBooleanToString(this.authTokenFirst));
 			}
 			if(this.authTokenLabel != null)
 			{
@@ -448,15 +448,15 @@ namespace Aspose.Finance.Ofx.Profile
 			}
 			if(this.mfachallengeSupportSpecified)
 			{
-				writer.WriteElementString("MFACHALLENGESUPT", BooleanText.GetBooleanString(this.mfachallengeSupport));
+				writer.WriteElementString("MFACHALLENGESUPT", BooleanText.ConvertBooleanToString(this.mfachallengeSupport));
 			}
 			if(this.mfachallengeFirstSpecified)
 			{
-				writer.WriteElementString("MFACHALLENGEFIRST", BooleanText.GetBooleanString(this.mfachallengeFirst));
+				writer.WriteElementString("MFACHALLENGEFIRST", BooleanText.ConvertBooleanToString(this.mfachallengeFirst));
 			}
 			if(this.accessTokenRequireSpecified)
 			{
-				writer.WriteElementString("ACCESSTOKENREQ", BooleanText.GetBooleanString(this.accessTokenRequire));
+				writer.WriteElementString("ACCESSTOKENREQ", BooleanText.ConvertBooleanToString(this.accessTokenRequire));
 			}
 			
 			writer.WriteEndElement();

@@ -44,15 +44,15 @@ namespace Aspose.Finance.Ofx.Profile
 				else if(child.LocalName.Equals("CHGUSERINFO"))
 				{
 					// An absent flag stays false and is still written as false.
-					this.changeUserInfo = BooleanText.GetBoolean(child.InnerText);
+					this.changeUserInfo = BooleanText.ConvertStringToBoolean(child.InnerText);
 				}
 				else if(child.LocalName.Equals("AVAILACCTS"))
 				{
-					this.availableAccountStatus = BooleanText.GetBoolean(child.InnerText);
+					this.availableAccountStatus = BooleanText.ConvertStringToBoolean(child.InnerText);
 				}
 				else if(child.LocalName.Equals("CLIENTACTREQ"))
 				{
-					this.clientActivationRequest = BooleanText.GetBoolean(child.InnerText);
+					this.clientActivationRequest = BooleanText.ConvertStringToBoolean(child.InnerText);
 				}
 			}
 		}
@@ -164,9 +164,9 @@ namespace Aspose.Finance.Ofx.Profile
 			{
 				this.otherEnroll.WriteOtherEnroll(writer, "OTHERENROLL");
 			}
-			writer.WriteElementString("CHGUSERINFO", BooleanText.GetBooleanString(this.changeUserInfo));
-			writer.WriteElementString("AVAILACCTS", BooleanText.GetBooleanString(this.availableAccountStatus));
-			writer.WriteElementString("CLIENTACTREQ", BooleanText.GetBooleanString(this.clientActivationRequest));
+			writer.WriteElementString("CHGUSERINFO", BooleanText.ConvertBooleanToString(this.changeUserInfo));
+			writer.WriteElementString("AVAILACCTS", BooleanText.ConvertBooleanToString(this.availableAccountStatus));
+			writer.WriteElementString("CLIENTACTREQ", BooleanText.ConvertBooleanToString(this.clientActivationRequest));
 			
 			writer.WriteEndElement();
 		}

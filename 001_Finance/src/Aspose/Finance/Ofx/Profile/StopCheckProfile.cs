@@ -40,11 +40,11 @@ namespace Aspose.Finance.Ofx.Profile
 				}
 				else if(child.LocalName.Equals("CANUSERANGE"))
 				{
-					this.canUseRange = BooleanText.GetBoolean(child.InnerText);
+					this.canUseRange = BooleanText.ConvertStringToBoolean(child.InnerText);
 				}
 				else if(child.LocalName.Equals("CANUSEDESC"))
 				{
-					this.canUseDescription = BooleanText.GetBoolean(child.InnerText);
+					this.canUseDescription = BooleanText.ConvertStringToBoolean(child.InnerText);
 				}
 				else if(child.LocalName.Equals("STPCHKFEE"))
 				{
@@ -150,8 +150,8 @@ namespace Aspose.Finance.Ofx.Profile
 				writer.WriteElementString("PROCENDTM", this.processingEndTime);
 			}
 			// Both flags are always written, as false when never set.
-			writer.WriteElementString("CANUSERANGE", BooleanText.GetBooleanString(this.canUseRange));
-			writer.WriteElementString("CANUSEDESC", BooleanText.GetBooleanString(this.canUseDescription));
+			writer.WriteElementString("CANUSERANGE", BooleanText.ConvertBooleanToString(this.canUseRange));
+			writer.WriteElementString("CANUSEDESC", BooleanText.ConvertBooleanToString(this.canUseDescription));
 			// The fee is kept as raw text and is not parsed or formatted.
 			if(this.stopCheckFee != null)
 			{

@@ -28,7 +28,7 @@ namespace Aspose.Finance.Ofx.Profile
 			{
 				if(child.LocalName.Equals("TAX1098DOWNLOAD"))
 				{
-					this.tax1098Download = BooleanText.GetBoolean(child.InnerText);
+					this.tax1098Download = BooleanText.ConvertStringToBoolean(child.InnerText);
 				}
 				else if(child.LocalName.Equals("TAXYEARSUPPORTED"))
 				{
@@ -82,7 +82,7 @@ namespace Aspose.Finance.Ofx.Profile
 			base.WriteMessageSetCore(writer);
 			// The download flag is always written; the year list is written only if it has
 			// entries, one element each.
-			writer.WriteElementString("TAX1098DOWNLOAD", BooleanText.GetBooleanString(this.tax1098Download));
+			writer.WriteElementString("TAX1098DOWNLOAD", BooleanText.ConvertBooleanToString(this.tax1098Download));
 			if(this.taxYearSupporteds != null && this.taxYearSupporteds.Count > 0)
 			{
 				foreach(string tmp in this.taxYearSupporteds)

@@ -29,11 +29,11 @@ namespace Aspose.Finance.Ofx.Profile
 			{
 				if(child.LocalName.Equals("TAX1099DOWNLOAD"))
 				{
-					this.tax1099Download = BooleanText.GetBoolean(child.InnerText);
+					this.tax1099Download = BooleanText.ConvertStringToBoolean(child.InnerText);
 				}
 				else if(child.LocalName.Equals("EXTENDED1099B"))
 				{
-					this.extended1099B = BooleanText.GetBoolean(child.InnerText);
+					this.extended1099B = BooleanText.ConvertStringToBoolean(child.InnerText);
 				}
 				else if(child.LocalName.Equals("TAXYEARSUPPORTED"))
 				{
@@ -99,8 +99,8 @@ namespace Aspose.Finance.Ofx.Profile
 			
 			// The shared core comes before the two always-written flags and the optional years.
 			base.WriteMessageSetCore(writer);
-			writer.WriteElementString("TAX1099DOWNLOAD", BooleanText.GetBooleanString(this.tax1099Download));
-			writer.WriteElementString("EXTENDED1099B", BooleanText.GetBooleanString(this.extended1099B));
+			writer.WriteElementString("TAX1099DOWNLOAD", BooleanText.ConvertBooleanToString(this.tax1099Download));
+			writer.WriteElementString("EXTENDED1099B", BooleanText.ConvertBooleanToString(this.extended1099B));
 			if(this.taxYearSupporteds != null && this.taxYearSupporteds.Count > 0)
 			{
 				foreach(string tmp in this.taxYearSupporteds)

@@ -34,7 +34,7 @@ namespace Aspose.Finance.Ofx.Profile
             {
                 if (childNode.LocalName.Equals(ElementNames.TaxW2Download))
                 {
-                    this.m_TaxW2Download = BooleanText.ConvertToBool(childNode.InnerText);
+                    this.m_TaxW2Download = BooleanText.ConvertStringToBoolean(childNode.InnerText);
                 }
                 else if (childNode.LocalName.Equals(ElementNames.TaxYearSupported))
                 {
@@ -88,7 +88,7 @@ namespace Aspose.Finance.Ofx.Profile
         {
             writer.WriteStartElement(nodeName);
             WriteMessageSetCore(writer);
-            writer.WriteElementString(ElementNames.TaxW2Download, BooleanText.ConvertToString(m_TaxW2Download));
+            writer.WriteElementString(ElementNames.TaxW2Download, BooleanText.ConvertBooleanToString(m_TaxW2Download));
             // An empty list writes no year elements at all, so reading the result back gives the
             // same empty list.
             if (m_TaxYearSupporteds != null && m_TaxYearSupporteds.Count > 0)

@@ -60,35 +60,35 @@ namespace Aspose.Finance.Ofx.Profile
                 }
                 else if (childNode.LocalName.Equals(ElementNames.CanScheduled))
                 {
-                    this.m_CanScheduled = BooleanText.ConvertToBool(childNode.InnerText);
+                    this.m_CanScheduled = BooleanText.ConvertStringToBoolean(childNode.InnerText);
                 }
                 else if (childNode.LocalName.Equals(ElementNames.CanRecurring))
                 {
-                    this.m_CanRecurring = BooleanText.ConvertToBool(childNode.InnerText);
+                    this.m_CanRecurring = BooleanText.ConvertStringToBoolean(childNode.InnerText);
                 }
                 else if (childNode.LocalName.Equals(ElementNames.CanLoan))
                 {
-                    this.m_CanLoan = BooleanText.ConvertToBool(childNode.InnerText);
+                    this.m_CanLoan = BooleanText.ConvertStringToBoolean(childNode.InnerText);
                     // Marks the value as present so it is written back even when it is false.
                     this.m_CanLoanSetted = true;
                 }
                 else if (childNode.LocalName.Equals(ElementNames.CanScheduledLoan))
                 {
-                    this.m_CanScheduledLoan = BooleanText.ConvertToBool(childNode.InnerText);
+                    this.m_CanScheduledLoan = BooleanText.ConvertStringToBoolean(childNode.InnerText);
                     this.m_CanScheduledLoanSetted = true;
                 }
                 else if (childNode.LocalName.Equals(ElementNames.CanRecurringLoan))
                 {
-                    this.m_CanRecurringLoan = BooleanText.ConvertToBool(childNode.InnerText);
+                    this.m_CanRecurringLoan = BooleanText.ConvertStringToBoolean(childNode.InnerText);
                     this.m_CanRecurringLoanSetted = true;
                 }
                 else if (childNode.LocalName.Equals(ElementNames.CanModTransfers))
                 {
-                    this.m_CanModificationTransfers = BooleanText.ConvertToBool(childNode.InnerText);
+                    this.m_CanModificationTransfers = BooleanText.ConvertStringToBoolean(childNode.InnerText);
                 }
                 else if (childNode.LocalName.Equals(ElementNames.CanModModels))
                 {
-                    this.m_CanModificationModels = BooleanText.ConvertToBool(childNode.InnerText);
+                    this.m_CanModificationModels = BooleanText.ConvertStringToBoolean(childNode.InnerText);
                 }
                 else if (childNode.LocalName.Equals(ElementNames.ModelWindow))
                 {
@@ -317,24 +317,24 @@ namespace Aspose.Finance.Ofx.Profile
             }
             // These two flags and the two modification flags have no presence tracking and are
             // always written, defaulting to false.
-            writer.WriteElementString(ElementNames.CanScheduled, BooleanText.ConvertToString(m_CanScheduled));
-            writer.WriteElementString(ElementNames.CanRecurring, BooleanText.ConvertToString(m_CanRecurring));
+            writer.WriteElementString(ElementNames.CanScheduled, BooleanText.ConvertBooleanToString(m_CanScheduled));
+            writer.WriteElementString(ElementNames.CanRecurring, BooleanText.ConvertBooleanToString(m_CanRecurring));
             // Loan flags are written only when they were read or assigned, keeping absent elements
             // absent on a round trip.
             if (m_CanLoanSetted)
             {
-                writer.WriteElementString(ElementNames.CanLoan, BooleanText.ConvertToString(m_CanLoan));
+                writer.WriteElementString(ElementNames.CanLoan, BooleanText.ConvertBooleanToString(m_CanLoan));
             }
             if (m_CanScheduledLoanSetted)
             {
-                writer.WriteElementString(ElementNames.CanScheduledLoan, BooleanText.ConvertToString(m_CanScheduledLoan));
+                writer.WriteElementString(ElementNames.CanScheduledLoan, BooleanText.ConvertBooleanToString(m_CanScheduledLoan));
             }
             if (m_CanRecurringLoanSetted)
             {
-                writer.WriteElementString(ElementNames.CanRecurringLoan, BooleanText.ConvertToString(m_CanRecurringLoan));
+                writer.WriteElementString(ElementNames.CanRecurringLoan, BooleanText.ConvertBooleanToString(m_CanRecurringLoan));
             }
-            writer.WriteElementString(ElementNames.CanModTransfers, BooleanText.ConvertToString(m_CanModificationTransfers));
-            writer.WriteElementString(ElementNames.CanModModels, BooleanText.ConvertToString(m_CanModificationModels));
+            writer.WriteElementString(ElementNames.CanModTransfers, BooleanText.ConvertBooleanToString(m_CanModificationTransfers));
+            writer.WriteElementString(ElementNames.CanModModels, BooleanText.ConvertBooleanToString(m_CanModificationModels));
             // Text fields are written only when non-null; an empty string still produces an empty
             // element.
             if (m_ModelWindow != null)

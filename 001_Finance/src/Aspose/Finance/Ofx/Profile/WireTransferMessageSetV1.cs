@@ -47,7 +47,7 @@ namespace Aspose.Finance.Ofx.Profile
                 }
                 else if (childNode.LocalName.Equals(ElementNames.CanScheduled))
                 {
-                    this.m_CanScheduled = BooleanText.ConvertToBool(childNode.InnerText);
+                    this.m_CanScheduled = BooleanText.ConvertStringToBoolean(childNode.InnerText);
                 }
                 else if (childNode.LocalName.Equals(ElementNames.DomesticTransferFee))
                 {
@@ -158,7 +158,7 @@ namespace Aspose.Finance.Ofx.Profile
                 writer.WriteElementString(ElementNames.ProcessingEndTime, m_ProcessingEndTime);
             }            
             // CanScheduled has no presence flag, so it is always written, as false when unset.
-            writer.WriteElementString(ElementNames.CanScheduled, BooleanText.ConvertToString(m_CanScheduled));          
+            writer.WriteElementString(ElementNames.CanScheduled, BooleanText.ConvertBooleanToString(m_CanScheduled));          
             // Fees stay as raw text and are written only when non-null, with no number formatting
             // applied.
             if (m_DomesticTransferFee != null)

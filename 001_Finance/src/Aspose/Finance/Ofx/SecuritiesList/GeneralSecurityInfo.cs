@@ -246,7 +246,7 @@ namespace Aspose.Finance.Ofx.SecuritiesList
             }
             if (m_Currency != null)
             {
-                m_Currency.Write(writer, ElementNames.CurrencyCurrency);
+                m_Currency.WriteCurrency(writer, ElementNames.CurrencyCurrency);
             }
             if (m_Memo != null)
             {

@@ -69,10 +69,10 @@ namespace Aspose.Finance.Ofx.SecuritiesList
         internal void WriteTransaction(XmlTextWriter writer, String tag)
         {
             writer.WriteStartElement(tag);
-            base.SerializeToStream(writer);
+            base.WriteTransactionRequestElements(writer);
             if (ofxExtension != null)
             {
-                ofxExtension.SerializeToStream(writer, "OFX");
+                ofxExtension.WriteXml(writer, "OFX");
             }
             if (securityListRequest != null)
             {

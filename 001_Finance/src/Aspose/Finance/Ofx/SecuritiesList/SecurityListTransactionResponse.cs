@@ -66,10 +66,10 @@ namespace Aspose.Finance.Ofx.SecuritiesList
         internal void WriteTransactionReply(XmlTextWriter writer, String tag)
         {
             writer.WriteStartElement(tag);
-            base.SerializeToStream(writer);
+            base.WriteTransactionResponseElements(writer);
             if (ofxExtension != null)
             {
-                ofxExtension.SerializeToStream(writer, "OFX");
+                ofxExtension.WriteXml(writer, "OFX");
             }
             if (securityListResponse != null)
             {

@@ -71,10 +71,10 @@ namespace Aspose.Finance.Ofx.Signon
         internal void WriteChallengeTransaction(XmlTextWriter writer, String tag)
         {
             writer.WriteStartElement(tag);
-            base.SerializeToStream(writer);
+            base.WriteTransactionRequestElements(writer);
             if (ofxExtension != null)
             {
-                ofxExtension.SerializeToStream(writer, "OFX");
+                ofxExtension.WriteXml(writer, "OFX");
             }
             if (challengeRequest != null)
             {

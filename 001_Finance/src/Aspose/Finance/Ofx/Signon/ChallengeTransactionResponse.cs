@@ -70,10 +70,10 @@ namespace Aspose.Finance.Ofx.Signon
         internal void WriteChallengeReply(XmlTextWriter writer, String tag)
         {
             writer.WriteStartElement(tag);
-            base.SerializeToStream(writer);
+            base.WriteTransactionResponseElements(writer);
             if (ofxExtension != null)
             {
-                ofxExtension.SerializeToStream(writer, "OFX");
+                ofxExtension.WriteXml(writer, "OFX");
             }
             if (challengeResponse != null)
             {

@@ -68,10 +68,10 @@ namespace Aspose.Finance.Ofx.Signon
         internal void WriteMfaTransaction(XmlTextWriter writer, String tag)
         {
             writer.WriteStartElement(tag);
-            base.SerializeToStream(writer);
+            base.WriteTransactionRequestElements(writer);
             if (ofxExtension != null)
             {
-                ofxExtension.SerializeToStream(writer, "OFX");
+                ofxExtension.WriteXml(writer, "OFX");
             }
             if (mFAChallengeRequest != null)
             {

@@ -44,10 +44,10 @@ namespace Aspose.Finance.Ofx.Signon
 	    	textWriter.WriteStartElement(nodeName);
 	    	// The base fields go first so they come before the body elements in the written
 	    	// output.
-	    	base.WriteChildren(textWriter);
+	    	base.WriteTransactionResponseElements(textWriter);
 
 		    if(this.ofxExtension != null) {
-				this.ofxExtension.Write(textWriter, "OFXEXT");
+				this.ofxExtension.WriteXml(textWriter, "OFXEXT");
 			}
 		    if(this.mFAChallengeResponse != null) {
 				// The challenge list is written under the name MFACHALLENGERS, which is the same

@@ -44,10 +44,10 @@ namespace Aspose.Finance.Ofx.Signon
 	    	textWriter.WriteStartElement(nodeName);
 	    	// Base fields come first, then OFXEXT, then the body. Keep this order if the output
 	    	// must match the element order the constructor reads.
-	    	base.WriteChildren(textWriter);
+	    	base.WriteTransactionRequestElements(textWriter);
 
 		    if(this.ofxExtension != null) {
-				this.ofxExtension.Write(textWriter, "OFXEXT");
+				this.ofxExtension.WriteXml(textWriter, "OFXEXT");
 			}
 		    if(this.pinChangeRequest != null) {
 				this.pinChangeRequest.WriteTo(textWriter, "PINCHRQ");

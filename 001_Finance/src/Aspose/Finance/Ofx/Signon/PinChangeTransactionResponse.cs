@@ -42,10 +42,10 @@ namespace Aspose.Finance.Ofx.Signon
         {
 	    	textWriter.WriteStartElement(nodeName);
 	    	// The common response fields are written before the extension and the body.
-	    	base.WriteChildren(textWriter);
+	    	base.WriteTransactionResponseElements(textWriter);
 
 		    if(this.ofxExtension != null) {
-				this.ofxExtension.Write(textWriter, "OFXEXT");
+				this.ofxExtension.WriteXml(textWriter, "OFXEXT");
 			}
 		    if(this.pinChangeResponse != null) {
 				this.pinChangeResponse.WriteTo(textWriter, "PINCHRS");

@@ -45,7 +45,7 @@ namespace Aspose.Finance.Ofx.Signon
 				{
 				    // Reading GENUSERKEY sets the flag that makes WriteTo emit the element. This
 				    // keeps an explicit false separate from an absent element.
-				    this.generateUserKey = BooleanText.Parse(child.InnerText);
+				    this.generateUserKey = BooleanText.ConvertStringToBoolean(child.InnerText);
 				    this.generateUserKeyReturned = true;
 				}
 				else if (child.LocalName.Equals("LANGUAGE"))
@@ -316,7 +316,7 @@ namespace Aspose.Finance.Ofx.Signon
 			// GENUSERKEY is written only when it was explicitly set or read.
 			if (this.generateUserKeyReturned)
 			{
-				textWriter.WriteElementString("GENUSERKEY", BooleanText.Format(this.generateUserKey));
+				textWriter.WriteElementString("GENUSERKEY", BooleanText.ConvertBooleanToString(this.generateUserKey));
 			}
 			
 			// LANGUAGE is always written. If the enum holds a value with no name, GetName returns
@@ -384,7 +384,7 @@ namespace Aspose.Finance.Ofx.Signon
 
             if (this.ofxExtension != null)
             {
-                this.ofxExtension.Write(textWriter, "OFXEXT");
+                this.ofxExtension.WriteXml(textWriter, "OFXEXT");
             }
 
             textWriter.WriteEndElement();

@@ -161,7 +161,7 @@ namespace Aspose.Finance.Ofx.Signon
 				textWriter.WriteElementString("ACCESSKEY", this.accessKey);
 			}
 		    if(this.ofxExtension != null) {
-				this.ofxExtension.Write(textWriter, "OFXEXT");
+				this.ofxExtension.WriteXml(textWriter, "OFXEXT");
 			}
 
 			textWriter.WriteEndElement();

@@ -19,7 +19,7 @@ namespace Aspose.Finance.Ofx.Signup
 				if(child.LocalName.Equals("OFXEXT")) {
 				    this.ofxExtension = new Aspose.Finance.Ofx.OfxExtensionType(child);
 				} else if(child.LocalName.Equals("ACCTINFORQ")) {
-				    this.accountInfoRequest = new Aspose.Finance.Ofx.Signup.AccountInfoRequest(child);
+				    this.accountInfoRequest = new Aspose.Finance.Ofx.AccountInfoRequest(child);
 				}
 			}
 
@@ -44,13 +44,13 @@ namespace Aspose.Finance.Ofx.Signup
         {
 	    	textWriter.WriteStartElement(nodeName);
 	    	// Base fields come first, then OFXEXT, then ACCTINFORQ.
-	    	base.WriteChildren(textWriter);
+	    	base.WriteTransactionRequestElements(textWriter);
 
 		    if(this.ofxExtension != null) {
-				this.ofxExtension.Write(textWriter, "OFXEXT");
+				this.ofxExtension.WriteXml(textWriter, "OFXEXT");
 			}
 		    if(this.accountInfoRequest != null) {
-				this.accountInfoRequest.Write(textWriter, "ACCTINFORQ");
+				this.accountInfoRequest.WriteAccountInfoRequest(textWriter, "ACCTINFORQ");
 			}
 
 			textWriter.WriteEndElement();

@@ -18,7 +18,7 @@ namespace Aspose.Finance.Ofx.Signup
 				if(child.LocalName.Equals("OFXEXT")) {
 				    this.ofxExtension = new Aspose.Finance.Ofx.OfxExtensionType(child);
 				} else if(child.LocalName.Equals("ACCTINFORS")) {
-				    this.accountInfoResponse = new Aspose.Finance.Ofx.Signup.AccountInfoResponse(child);
+				    this.accountInfoResponse = new Aspose.Finance.Ofx.AccountInfoResponse(child);
 				}
 			}
 
@@ -43,13 +43,13 @@ namespace Aspose.Finance.Ofx.Signup
         {
 	    	textWriter.WriteStartElement(nodeName);
 	    	// Base fields come first, then OFXEXT, then ACCTINFORS.
-	    	base.WriteChildren(textWriter);
+	    	base.WriteTransactionResponseElements(textWriter);
 
 		    if(this.ofxExtension != null) {
-				this.ofxExtension.Write(textWriter, "OFXEXT");
+				this.ofxExtension.WriteXml(textWriter, "OFXEXT");
 			}
 		    if(this.accountInfoResponse != null) {
-				this.accountInfoResponse.Write(textWriter, "ACCTINFORS");
+				this.accountInfoResponse.WriteAccountInfoResponse(textWriter, "ACCTINFORS");
 			}
 
 			textWriter.WriteEndElement();

@@ -51,10 +51,10 @@ namespace Aspose.Finance.Ofx.Signup
 		internal void WriteTo(XmlTextWriter textWriter, string nodeName)
         {
 	    	textWriter.WriteStartElement(nodeName);
-	    	base.WriteChildren(textWriter);
+	    	base.WriteSyncRequestElements(textWriter);
 
 		    if(this.ofxExtension != null) {
-				this.ofxExtension.Write(textWriter, "OFXEXT");
+				this.ofxExtension.WriteXml(textWriter, "OFXEXT");
 			}
 		    // Uses the field so that writing never allocates the list. A null or empty list writes
 		    // no ACCTREQ.

@@ -70,12 +70,12 @@ namespace Aspose.Finance.Ofx.Signup
 			// The base class attributes must be written right after the start element and before
 			// any child element, because an XML writer cannot add attributes once child content
 			// has started.
-			WriteAttributes(xmlWriter);
+			WriteTransactionRequestElements(xmlWriter);
 			// The OfxExtension is written before the payload, and null parts are skipped, so a
 			// wrapper with nothing set produces an empty element.
 			if (this.OfxExtension != null)
 			{
-				this.OfxExtension.Save(xmlWriter, "OfxExtension");
+				this.OfxExtension.WriteXml(xmlWriter, "OfxExtension");
 			}
 			if (this.AccountRequest != null)
 			{
@@ -150,10 +150,10 @@ namespace Aspose.Finance.Ofx.Signup
 			xmlWriter.WriteStartElement(element_name);
 			// Attributes have to be written before any child element, since none can be added
 			// after child content begins.
-			WriteAttributes(xmlWriter);
+			WriteTransactionResponseElements(xmlWriter);
 			if (this.OfxExtension != null)
 			{
-				this.OfxExtension.Save(xmlWriter, "OfxExtension");
+				this.OfxExtension.WriteXml(xmlWriter, "OfxExtension");
 			}
 			if (this.AccountResponse != null)
 			{
@@ -782,10 +782,10 @@ namespace Aspose.Finance.Ofx.Signup
 			xmlWriter.WriteStartElement(element_name);
 			// Attributes must come before the extension and the transactions, because the writer
 			// rejects attributes once child content has been written.
-			WriteAttributes(xmlWriter);
+			WriteSyncRequestElements(xmlWriter);
 			if (this.OfxExtension != null)
 			{
-				this.OfxExtension.Save(xmlWriter, "OfxExtension");
+				this.OfxExtension.WriteXml(xmlWriter, "OfxExtension");
 			}
 			// This reads the field rather than the property, so saving never allocates a list. A
 			// null or empty list writes no transaction elements at all.
@@ -872,10 +872,10 @@ namespace Aspose.Finance.Ofx.Signup
 		internal void WriteChangeUserInfoSyncResponse(XmlTextWriter xmlWriter, string element_name)
 		{
 			xmlWriter.WriteStartElement(element_name);
-			WriteAttributes(xmlWriter);
+			WriteSyncResponseElements(xmlWriter);
 			if (this.OfxExtension != null)
 			{
-				this.OfxExtension.Save(xmlWriter, "OfxExtension");
+				this.OfxExtension.WriteXml(xmlWriter, "OfxExtension");
 			}
 			// This reads the field directly so that saving does not create an empty list. When
 			// there are no responses, only the wrapper element and its extension are written.
@@ -953,10 +953,10 @@ namespace Aspose.Finance.Ofx.Signup
 		{
 			xmlWriter.WriteStartElement(element_name);
 			// Attributes must be written before any child element.
-			WriteAttributes(xmlWriter);
+			WriteTransactionRequestElements(xmlWriter);
 			if (this.OfxExtension != null)
 			{
-				this.OfxExtension.Save(xmlWriter, "OfxExtension");
+				this.OfxExtension.WriteXml(xmlWriter, "OfxExtension");
 			}
 			if (this.ChangeUserInfoRequest != null)
 			{
@@ -1028,10 +1028,10 @@ namespace Aspose.Finance.Ofx.Signup
 		{
 			xmlWriter.WriteStartElement(element_name);
 			// Attributes must be written before any child element.
-			WriteAttributes(xmlWriter);
+			WriteTransactionResponseElements(xmlWriter);
 			if (this.OfxExtension != null)
 			{
-				this.OfxExtension.Save(xmlWriter, "OfxExtension");
+				this.OfxExtension.WriteXml(xmlWriter, "OfxExtension");
 			}
 			if (this.ChangeUserInfoResponse != null)
 			{
@@ -1404,15 +1404,15 @@ namespace Aspose.Finance.Ofx.Signup
 			{
 				if (this.AccountFrom is BankAccount)
 				{
-					(this.AccountFrom as BankAccount).Save(xmlWriter, "BankAcctInfo");
+					(this.AccountFrom as BankAccount).WriteAccount(xmlWriter, "BankAcctInfo");
 				}
 				else if (this.AccountFrom is CreditCardAccount)
 				{
-					(this.AccountFrom as CreditCardAccount).Save(xmlWriter, "CCAcctInfo");
+					(this.AccountFrom as CreditCardAccount).WriteAccount(xmlWriter, "CCAcctInfo");
 				}
 				else if (this.AccountFrom is InvestmentAccount)
 				{
-					(this.AccountFrom as InvestmentAccount).Save(xmlWriter, "InvestAcctInfo");
+					(this.AccountFrom as InvestmentAccount).WriteXml(xmlWriter, "InvestAcctInfo");
 				}
 				else if (this.AccountFrom is PresentmentAccount)
 				{
@@ -1576,10 +1576,10 @@ namespace Aspose.Finance.Ofx.Signup
 		{
 			xmlWriter.WriteStartElement(element_name);
 			// Attributes must be written before the extension and the request.
-			WriteAttributes(xmlWriter);
+			WriteTransactionRequestElements(xmlWriter);
 			if (this.OfxExtension != null)
 			{
-				this.OfxExtension.Save(xmlWriter, "OfxExtension");
+				this.OfxExtension.WriteXml(xmlWriter, "OfxExtension");
 			}
 			if (this.EnrollRequest != null)
 			{
@@ -1651,10 +1651,10 @@ namespace Aspose.Finance.Ofx.Signup
 		{
 			xmlWriter.WriteStartElement(element_name);
 			// Attributes must be written before any child element.
-			WriteAttributes(xmlWriter);
+			WriteTransactionResponseElements(xmlWriter);
 			if (this.OfxExtension != null)
 			{
-				this.OfxExtension.Save(xmlWriter, "OfxExtension");
+				this.OfxExtension.WriteXml(xmlWriter, "OfxExtension");
 			}
 			if (this.EnrollResponse != null)
 			{
@@ -1734,15 +1734,15 @@ namespace Aspose.Finance.Ofx.Signup
 				// other subclass writes an empty element.
 				if (this.AccountTo is BankAccount)
 				{
-					(this.AccountTo as BankAccount).Save(xmlWriter, "BankAcctTo");
+					(this.AccountTo as BankAccount).WriteAccount(xmlWriter, "BankAcctTo");
 				}
 				else if (this.AccountTo is CreditCardAccount)
 				{
-					(this.AccountTo as CreditCardAccount).Save(xmlWriter, "CCAcctTo");
+					(this.AccountTo as CreditCardAccount).WriteAccount(xmlWriter, "CCAcctTo");
 				}
 				else if (this.AccountTo is InvestmentAccount)
 				{
-					(this.AccountTo as InvestmentAccount).Save(xmlWriter, "InvestAcctTo");
+					(this.AccountTo as InvestmentAccount).WriteXml(xmlWriter, "InvestAcctTo");
 				}
 				else if (this.AccountTo is PresentmentAccount)
 				{

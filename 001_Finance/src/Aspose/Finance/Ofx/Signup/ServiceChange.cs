@@ -130,11 +130,11 @@ namespace Aspose.Finance.Ofx.Signup
                 // the first matching check decides the tag.
                 if (this.accountFrom is BankAccount)
                 {
-                    (this.accountFrom as BankAccount).WriteXml(writer, Response.TAG_BANKACCOUNT_FROM);
+                    (this.accountFrom as BankAccount).WriteAccount(writer, Response.TAG_BANKACCOUNT_FROM);
                 }
                 else if (this.accountFrom is CreditCardAccount)
                 {
-                    (this.accountFrom as CreditCardAccount).WriteXml(writer, Response.TAG_CREDITCARDACCOUNT_FROM);
+                    (this.accountFrom as CreditCardAccount).WriteAccount(writer, Response.TAG_CREDITCARDACCOUNT_FROM);
                 }
                 else if (this.accountFrom is InvestmentAccount)
                 {
@@ -154,11 +154,11 @@ namespace Aspose.Finance.Ofx.Signup
                 #region AccountTo
                 if (this.accountTo is BankAccount)
                 {
-                    (this.accountTo as BankAccount).WriteXml(writer, Response.TAG_BANKACCOUNT_TO);
+                    (this.accountTo as BankAccount).WriteAccount(writer, Response.TAG_BANKACCOUNT_TO);
                 }
                 else if (this.accountTo is CreditCardAccount)
                 {
-                    (this.accountTo as CreditCardAccount).WriteXml(writer, Response.TAG_CREDITCARDACCOUNT_TO);
+                    (this.accountTo as CreditCardAccount).WriteAccount(writer, Response.TAG_CREDITCARDACCOUNT_TO);
                 }
                 else if (this.accountTo is InvestmentAccount)
                 {

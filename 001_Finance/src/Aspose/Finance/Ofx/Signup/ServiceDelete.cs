@@ -92,11 +92,11 @@ namespace Aspose.Finance.Ofx.Signup
                 // raises no error.
                 if (this.accountFrom is BankAccount)
                 {
-                    (this.accountFrom as BankAccount).WriteXml(writer, Response.TAG_BANKACCOUNT_FROM);
+                    (this.accountFrom as BankAccount).WriteAccount(writer, Response.TAG_BANKACCOUNT_FROM);
                 }
                 else if (this.accountFrom is CreditCardAccount)
                 {
-                    (this.accountFrom as CreditCardAccount).WriteXml(writer, Response.TAG_CREDITCARDACCOUNT_FROM);
+                    (this.accountFrom as CreditCardAccount).WriteAccount(writer, Response.TAG_CREDITCARDACCOUNT_FROM);
                 }
                 else if (this.accountFrom is InvestmentAccount)
                 {

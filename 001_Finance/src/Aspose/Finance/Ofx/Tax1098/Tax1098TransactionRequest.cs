@@ -47,7 +47,7 @@ namespace Aspose.Finance.Ofx.Tax1098
             xmlWriter.WriteStartElement(element);
             // The base fields are written inside the wrapper before the request body, so they come
             // first among its children.
-            WriteXmlBase(xmlWriter);
+            WriteTransactionRequestElements(xmlWriter);
                 
             if (_tax1098Request != null)
             {

@@ -46,7 +46,7 @@ namespace Aspose.Finance.Ofx.Tax1098
         {
             xmlWriter.WriteStartElement(element);
             // The base fields are written before the response body inside the same element.
-            WriteXmlBase(xmlWriter);
+            WriteTransactionResponseElements(xmlWriter);
                 
             if (_tax1098Response != null)
             {

@@ -48,13 +48,13 @@ namespace Aspose.Finance.Ofx.Tax1099
                 {
                     // The flag is set even when the parsed value is false, so an explicit N
                     // round-trips as N instead of being dropped.
-                    this.isVoid = BooleanText.ParseBoolean(node.InnerText);
+                    this.isVoid = BooleanText.ConvertStringToBoolean(node.InnerText);
                     this.voidSpecified = true;
                 }
 
                 else if (node.LocalName.Equals(ElementNames.GetString(-2021707395)))
                 {
-                    this.corrected = BooleanText.ParseBoolean(node.InnerText);
+                    this.corrected = BooleanText.ConvertStringToBoolean(node.InnerText);
                     this.correctedSpecified = true;
                 }
 
@@ -120,11 +120,11 @@ namespace Aspose.Finance.Ofx.Tax1099
             }
             if (voidSpecified)
             {
-                writer.WriteElementString(ElementNames.GetString(-2021707408), BooleanText.WriteBoolean(this.isVoid));
+                writer.WriteElementString(ElementNames.GetString(-2021707408), BooleanText.ConvertBooleanToString(this.isVoid));
             }
             if (correctedSpecified)
             {
-                writer.WriteElementString(ElementNames.GetString(-2021707395), BooleanText.WriteBoolean(this.corrected));
+                writer.WriteElementString(ElementNames.GetString(-2021707395), BooleanText.ConvertBooleanToString(this.corrected));
             }
         }
     }

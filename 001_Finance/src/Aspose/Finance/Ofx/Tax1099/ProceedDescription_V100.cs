@@ -70,7 +70,7 @@ namespace Aspose.Finance.Ofx.Tax1099
 
                 else if (node.LocalName.Equals(ElementNames.GetString(-2021704926)))
                 {
-                    this.variousDate = BooleanText.ParseBoolean(node.InnerText);
+                    this.variousDate = BooleanText.ConvertStringToBoolean(node.InnerText);
                     this.variousDateSpecified = true;
                 }
 
@@ -116,7 +116,7 @@ namespace Aspose.Finance.Ofx.Tax1099
                 else if (node.LocalName.Equals(ElementNames.GetString(-2021710705)))
                 {
                     // The flag marks the element as present even when the value read is false.
-                    this.washSale = BooleanText.ParseBoolean(node.InnerText);
+                    this.washSale = BooleanText.ConvertStringToBoolean(node.InnerText);
                     this.washSaleSpecified = true;
                 }
 
@@ -132,25 +132,25 @@ namespace Aspose.Finance.Ofx.Tax1099
 
                 else if (node.LocalName.Equals(ElementNames.GetString(-2021710648)))
                 {
-                    this.noncoveredSecurity = BooleanText.ParseBoolean(node.InnerText);
+                    this.noncoveredSecurity = BooleanText.ConvertStringToBoolean(node.InnerText);
                     this.noncoveredSecuritySpecified = true;
                 }
 
                 else if (node.LocalName.Equals(ElementNames.GetString(-2021710621)))
                 {
-                    this.lossNotAllowed = BooleanText.ParseBoolean(node.InnerText);
+                    this.lossNotAllowed = BooleanText.ConvertStringToBoolean(node.InnerText);
                     this.lossNotAllowedSpecified = true;
                 }
 
                 else if (node.LocalName.Equals(ElementNames.GetString(-2021710602)))
                 {
-                    this.basisNotShown = BooleanText.ParseBoolean(node.InnerText);
+                    this.basisNotShown = BooleanText.ConvertStringToBoolean(node.InnerText);
                     this.basisNotShownSpecified = true;
                 }
 
                 else if (node.LocalName.Equals(ElementNames.GetString(-2021710838)))
                 {
-                    this.form1099BNotReceived = BooleanText.ParseBoolean(node.InnerText);
+                    this.form1099BNotReceived = BooleanText.ConvertStringToBoolean(node.InnerText);
                     this.form1099BNotReceivedSpecified = true;
                 }
 
@@ -420,7 +420,7 @@ namespace Aspose.Finance.Ofx.Tax1099
             }
             if (this.variousDateSpecified)
             {
-                writer.WriteElementString(ElementNames.GetString(-2021704926), BooleanText.WriteBoolean(this.variousDate));
+                writer.WriteElementString(ElementNames.GetString(-2021704926), BooleanText.ConvertBooleanToString(this.variousDate));
             }
             if (this.saleDate != null)
             {
@@ -454,7 +454,7 @@ namespace Aspose.Finance.Ofx.Tax1099
             }
             if (this.washSaleSpecified)
             {
-                writer.WriteElementString(ElementNames.GetString(-2021710705), BooleanText.WriteBoolean(this.washSale));
+                writer.WriteElementString(ElementNames.GetString(-2021710705), BooleanText.ConvertBooleanToString(this.washSale));
             }
             if (this.federalTaxWithheld != null)
             {
@@ -466,19 +466,19 @@ namespace Aspose.Finance.Ofx.Tax1099
             }
             if (this.noncoveredSecuritySpecified)
             {
-                writer.WriteElementString(ElementNames.GetString(-2021710648), BooleanText.WriteBoolean(this.noncoveredSecurity));
+                writer.WriteElementString(ElementNames.GetString(-2021710648), BooleanText.ConvertBooleanToString(this.noncoveredSecurity));
             }
             if (this.lossNotAllowedSpecified)
             {
-                writer.WriteElementString(ElementNames.GetString(-2021710621), BooleanText.WriteBoolean(this.lossNotAllowed));
+                writer.WriteElementString(ElementNames.GetString(-2021710621), BooleanText.ConvertBooleanToString(this.lossNotAllowed));
             }
             if (this.basisNotShownSpecified)
             {
-                writer.WriteElementString(ElementNames.GetString(-2021710602), BooleanText.WriteBoolean(this.basisNotShown));
+                writer.WriteElementString(ElementNames.GetString(-2021710602), BooleanText.ConvertBooleanToString(this.basisNotShown));
             }
             if (this.form1099BNotReceivedSpecified)
             {
-                writer.WriteElementString(ElementNames.GetString(-2021710838), BooleanText.WriteBoolean(this.form1099BNotReceived));
+                writer.WriteElementString(ElementNames.GetString(-2021710838), BooleanText.ConvertBooleanToString(this.form1099BNotReceived));
             }
             if (this.stateCode != null)
             {

@@ -42,12 +42,12 @@ namespace Aspose.Finance.Ofx.Tax1099
 					// The Specified flag is set once the element is present, even when its text
 					// turns into false. This keeps an explicit false through a read followed by a
 					// write.
-					this.gross = BooleanText.nfv(child.InnerText);
+					this.gross = BooleanText.ConvertStringToBoolean(child.InnerText);
 					this.grossSpecified = true;
 				}
 				else if (child.LocalName.Equals(ElementNames.fmp(-2021710340)))
 				{
-					this.grossLess = BooleanText.nfv(child.InnerText);
+					this.grossLess = BooleanText.ConvertStringToBoolean(child.InnerText);
 					this.grossLessSpecified = true;
 				}
 			}
@@ -112,11 +112,11 @@ namespace Aspose.Finance.Ofx.Tax1099
 			}
 			if (this.grossSpecified)
 			{
-				writer.WriteElementString(ElementNames.fmp(-2021710351), BooleanText.dul(this.gross));
+				writer.WriteElementString(ElementNames.fmp(-2021710351), BooleanText.ConvertBooleanToString(this.gross));
 			}
 			if (this.grossLessSpecified)
 			{
-				writer.WriteElementString(ElementNames.fmp(-2021710340), BooleanText.dul(this.grossLess));
+				writer.WriteElementString(ElementNames.fmp(-2021710340), BooleanText.ConvertBooleanToString(this.grossLess));
 			}
 			writer.WriteEndElement();
 		}
@@ -249,7 +249,7 @@ namespace Aspose.Finance.Ofx.Tax1099
 				{
 					// Same rule as StocksBonds: being present sets the Specified flag, so an
 					// explicit false is written back out.
-					this.tinNotification = BooleanText.nfv(child.InnerText);
+					this.tinNotification = BooleanText.ConvertStringToBoolean(child.InnerText);
 					this.tinNotificationSpecified = true;
 				}
 			}
@@ -552,7 +552,7 @@ namespace Aspose.Finance.Ofx.Tax1099
 			}
 			if (this.tinNotificationSpecified)
 			{
-				writer.WriteElementString(ElementNames.fmp(-2021710108), BooleanText.dul(this.tinNotification));
+				writer.WriteElementString(ElementNames.fmp(-2021710108), BooleanText.ConvertBooleanToString(this.tinNotification));
 			}
 			writer.WriteEndElement();
 		}
@@ -733,14 +733,14 @@ namespace Aspose.Finance.Ofx.Tax1099
 				}
 				else if (child.LocalName.Equals(ElementNames.fmp(-2021710108)))
 				{
-					this.tinNotification = BooleanText.nfv(child.InnerText);
+					this.tinNotification = BooleanText.ConvertStringToBoolean(child.InnerText);
 					this.tinNotificationSpecified = true;
 				}
 				else if (child.LocalName.Equals(ElementNames.fmp(-2021709837)))
 				{
 					// This element is kept apart from the TIN flag. Each bool has its own
 					// Specified flag, so either one can be written without the other.
-					this.foreignAccountTaxCompliance = BooleanText.nfv(child.InnerText);
+					this.foreignAccountTaxCompliance = BooleanText.ConvertStringToBoolean(child.InnerText);
 					this.foreignAccountTaxComplianceSpecified = true;
 				}
 			}
@@ -1172,13 +1172,13 @@ namespace Aspose.Finance.Ofx.Tax1099
 			}
 			if (this.tinNotificationSpecified)
 			{
-				writer.WriteElementString(ElementNames.fmp(-2021710108), BooleanText.dul(this.tinNotification));
+				writer.WriteElementString(ElementNames.fmp(-2021710108), BooleanText.ConvertBooleanToString(this.tinNotification));
 			}
 			// This is written only if the element was read or the property was set. A default
 			// false is never written.
 			if (this.foreignAccountTaxComplianceSpecified)
 			{
-				writer.WriteElementString(ElementNames.fmp(-2021709837), BooleanText.dul(this.foreignAccountTaxCompliance));
+				writer.WriteElementString(ElementNames.fmp(-2021709837), BooleanText.ConvertBooleanToString(this.foreignAccountTaxCompliance));
 			}
 			writer.WriteEndElement();
 		}
@@ -1353,12 +1353,12 @@ namespace Aspose.Finance.Ofx.Tax1099
 				}
 				else if (child.LocalName.Equals(ElementNames.fmp(-2021710108)))
 				{
-					this.tinNotification = BooleanText.nfv(child.InnerText);
+					this.tinNotification = BooleanText.ConvertStringToBoolean(child.InnerText);
 					this.tinNotificationSpecified = true;
 				}
 				else if (child.LocalName.Equals(ElementNames.fmp(-2021709837)))
 				{
-					this.foreignAccountTaxCompliance = BooleanText.nfv(child.InnerText);
+					this.foreignAccountTaxCompliance = BooleanText.ConvertStringToBoolean(child.InnerText);
 					this.foreignAccountTaxComplianceSpecified = true;
 				}
 			}
@@ -1770,11 +1770,11 @@ namespace Aspose.Finance.Ofx.Tax1099
 			}
 			if (this.tinNotificationSpecified)
 			{
-				writer.WriteElementString(ElementNames.fmp(-2021710108), BooleanText.dul(this.tinNotification));
+				writer.WriteElementString(ElementNames.fmp(-2021710108), BooleanText.ConvertBooleanToString(this.tinNotification));
 			}
 			if (this.foreignAccountTaxComplianceSpecified)
 			{
-				writer.WriteElementString(ElementNames.fmp(-2021709837), BooleanText.dul(this.foreignAccountTaxCompliance));
+				writer.WriteElementString(ElementNames.fmp(-2021709837), BooleanText.ConvertBooleanToString(this.foreignAccountTaxCompliance));
 			}
 			writer.WriteEndElement();
 		}

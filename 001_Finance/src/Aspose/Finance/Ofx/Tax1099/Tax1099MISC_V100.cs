@@ -139,7 +139,7 @@ namespace Aspose.Finance.Ofx.Tax1099
 					// The Specified flag is set together with the value so that an element read as
 					// false is still written back, rather than dropped as if it had never been
 					// present.
-					this.payer5KSales = BooleanText.Parse(childNode.InnerText);
+					this.payer5KSales = BooleanText.ConvertStringToBoolean(childNode.InnerText);
 					this.payer5KSalesSpecified = true;
 				}
 				else if (childNode.LocalName.Equals("CropInsuranceProceed"))
@@ -204,12 +204,12 @@ namespace Aspose.Finance.Ofx.Tax1099
 				}
 				else if (childNode.LocalName.Equals("TINNotification"))
 				{
-					this.tINNotification = BooleanText.Parse(childNode.InnerText);
+					this.tINNotification = BooleanText.ConvertStringToBoolean(childNode.InnerText);
 					this.tINNotificationSpecified = true;
 				}
 				else if (childNode.LocalName.Equals("ForeignAccountTaxComplianceAct"))
 				{
-					this.foreignAccountTaxComplianceAct = BooleanText.Parse(childNode.InnerText);
+					this.foreignAccountTaxComplianceAct = BooleanText.ConvertStringToBoolean(childNode.InnerText);
 					this.foreignAccountTaxComplianceActSpecified = true;
 				}
 
@@ -633,7 +633,7 @@ namespace Aspose.Finance.Ofx.Tax1099
 			}
 			if (this.payer5KSalesSpecified)
 			{
-				writer.WriteElementString("Payer5KSales", BooleanText.ToString(this.payer5KSales));
+				writer.WriteElementString("Payer5KSales", BooleanText.ConvertBooleanToString(this.payer5KSales));
 			}
 			if (this.cropInsuranceProceed != null)
 			{
@@ -699,11 +699,11 @@ namespace Aspose.Finance.Ofx.Tax1099
 			}
 			if (tINNotificationSpecified)
 			{
-				writer.WriteElementString("TINNotification", BooleanText.ToString(this.tINNotification));
+				writer.WriteElementString("TINNotification", BooleanText.ConvertBooleanToString(this.tINNotification));
 			}
 			if (foreignAccountTaxComplianceActSpecified)
 			{
-				writer.WriteElementString("ForeignAccountTaxComplianceAct", BooleanText.ToString(this.foreignAccountTaxComplianceAct));
+				writer.WriteElementString("ForeignAccountTaxComplianceAct", BooleanText.ConvertBooleanToString(this.foreignAccountTaxComplianceAct));
 			}
 			// Closes the element opened above; every early field branch must stay inside this pair
 			// or the writer's nesting will be unbalanced.

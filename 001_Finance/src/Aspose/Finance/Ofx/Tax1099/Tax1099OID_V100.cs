@@ -159,12 +159,12 @@ namespace Aspose.Finance.Ofx.Tax1099
 				}
 				else if (childNode.LocalName.Equals("TINNotification"))
 				{
-					this.tINNotification = BooleanText.Parse(childNode.InnerText);
+					this.tINNotification = BooleanText.ConvertStringToBoolean(childNode.InnerText);
 					this.tINNotificationSpecified = true;
 				}
 				else if (childNode.LocalName.Equals("ForeignAccountTaxComplianceAct"))
 				{
-					this.foreignAccountTaxComplianceAct = BooleanText.Parse(childNode.InnerText);
+					this.foreignAccountTaxComplianceAct = BooleanText.ConvertStringToBoolean(childNode.InnerText);
 					this.foreignAccountTaxComplianceActSpecified = true;
 				}
 
@@ -538,11 +538,11 @@ namespace Aspose.Finance.Ofx.Tax1099
 			}
 			if (tINNotificationSpecified)
 			{
-				writer.WriteElementString("TINNotification", BooleanText.ToString(this.tINNotification));
+				writer.WriteElementString("TINNotification", BooleanText.ConvertBooleanToString(this.tINNotification));
 			}
 			if (foreignAccountTaxComplianceActSpecified)
 			{
-				writer.WriteElementString("ForeignAccountTaxComplianceAct", BooleanText.ToString(this.foreignAccountTaxComplianceAct));
+				writer.WriteElementString("ForeignAccountTaxComplianceAct", BooleanText.ConvertBooleanToString(this.foreignAccountTaxComplianceAct));
 			}
 			writer.WriteEndElement();
 		}

@@ -98,12 +98,12 @@ namespace Aspose.Finance.Ofx.Tax1099
 				}
 				else if (childNode.LocalName.Equals("TaxableAmountNotDetermined"))
 				{
-					this.taxableAmountNotDetermined = BooleanText.Parse(childNode.InnerText);
+					this.taxableAmountNotDetermined = BooleanText.ConvertStringToBoolean(childNode.InnerText);
 					this.taxableAmountNotDeterminedSpecified = true;
 				}
 				else if (childNode.LocalName.Equals("TotalDistribution"))
 				{
-					this.totalDistribution = BooleanText.Parse(childNode.InnerText);
+					this.totalDistribution = BooleanText.ConvertStringToBoolean(childNode.InnerText);
 					this.totalDistributionSpecified = true;
 				}
 				else if (childNode.LocalName.Equals("CapitalGain"))
@@ -130,7 +130,7 @@ namespace Aspose.Finance.Ofx.Tax1099
 				}
 				else if (childNode.LocalName.Equals("IraSepSimp"))
 				{
-					this.iraSepSimp = BooleanText.Parse(childNode.InnerText);
+					this.iraSepSimp = BooleanText.ConvertStringToBoolean(childNode.InnerText);
 					this.iraSepSimpSpecified = true;
 				}
 				else if (childNode.LocalName.Equals("AnnualContractDistribution"))
@@ -550,11 +550,11 @@ namespace Aspose.Finance.Ofx.Tax1099
 			}
 			if (taxableAmountNotDeterminedSpecified)
 			{
-				writer.WriteElementString("TaxableAmountNotDetermined", BooleanText.ToString(this.taxableAmountNotDetermined));
+				writer.WriteElementString("TaxableAmountNotDetermined", BooleanText.ConvertBooleanToString(this.taxableAmountNotDetermined));
 			}
 			if (totalDistributionSpecified)
 			{
-				writer.WriteElementString("TotalDistribution", BooleanText.ToString(this.totalDistribution));
+				writer.WriteElementString("TotalDistribution", BooleanText.ConvertBooleanToString(this.totalDistribution));
 			}
 			if (this.capitalGain != null)
 			{
@@ -583,7 +583,7 @@ namespace Aspose.Finance.Ofx.Tax1099
 			}
 			if (iraSepSimpSpecified)
 			{
-				writer.WriteElementString("IraSepSimp", BooleanText.ToString(this.iraSepSimp));
+				writer.WriteElementString("IraSepSimp", BooleanText.ConvertBooleanToString(this.iraSepSimp));
 			}
 			if (this.annualContractDistribution != null)
 			{

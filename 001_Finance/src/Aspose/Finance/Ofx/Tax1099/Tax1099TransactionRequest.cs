@@ -50,7 +50,7 @@ namespace Aspose.Finance.Ofx.Tax1099
         internal void WriteXml(XmlTextWriter writer, String name)
         {
             writer.WriteStartElement(name);
-            base.ToXML(writer);
+            base.WriteTransactionRequestElements(writer);
             if (this._tax1099Request != null)
             {
                 this._tax1099Request.WriteRequestElement(writer, ElementNames.Tax1099Request);

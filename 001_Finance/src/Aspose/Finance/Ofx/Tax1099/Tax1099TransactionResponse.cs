@@ -49,7 +49,7 @@ namespace Aspose.Finance.Ofx.Tax1099
         internal void WriteXml(XmlTextWriter writer, String name)
         {
             writer.WriteStartElement(name);
-            base.ToXML(writer);
+            base.WriteTransactionResponseElements(writer);
             if (this._tax1099Response != null)
             {
                 this._tax1099Response.WriteXml(writer, ElementNames.Tax1099Response);

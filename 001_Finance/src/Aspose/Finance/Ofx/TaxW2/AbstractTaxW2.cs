@@ -41,7 +41,7 @@ namespace Aspose.Finance.Ofx.TaxW2
                 }
                 else if (_node.LocalName.Equals(ElementNames.Void))
                 {
-                    this._void = BooleanText.toBooleanOfx(_node.InnerText);
+                    this._void = BooleanText.ConvertStringToBoolean(_node.InnerText);
                     this._voidHasValue = true;
                 }
             }
@@ -80,7 +80,7 @@ namespace Aspose.Finance.Ofx.TaxW2
             }
             if (this._voidHasValue)
             {
-                writer.WriteElementString(ElementNames.Void, BooleanText.toString(this._void));
+                writer.WriteElementString(ElementNames.Void, BooleanText.ConvertBooleanToString(this._void));
             }
         }
         #endregion

@@ -50,7 +50,7 @@ namespace Aspose.Finance.Ofx.TaxW2
         internal void WriteXml(XmlTextWriter writer, String name)
         {
             writer.WriteStartElement(name);
-            base.ToXML(writer);
+            base.WriteTransactionRequestElements(writer);
             if (this._taxW2Request != null)
             {
                 this._taxW2Request.WriteXml(writer, ElementNames.TaxW2Request);

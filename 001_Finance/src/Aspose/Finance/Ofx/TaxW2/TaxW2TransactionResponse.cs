@@ -49,7 +49,7 @@ namespace Aspose.Finance.Ofx.TaxW2
         internal void WriteXml(XmlTextWriter writer, String name)
         {
             writer.WriteStartElement(name);
-            base.ToXML(writer);
+            base.WriteTransactionResponseElements(writer);
             if (this._taxW2Response != null)
             {
                 this._taxW2Response.WriteXml(writer, ElementNames.TaxW2Response);

@@ -134,27 +134,27 @@ namespace Aspose.Finance.Ofx.TaxW2
                 {
                     // The declared flag separates an explicit false from an absent element. Only
                     // declared booleans are written back out.
-                    this._statutory = BooleanText.nfv(nl.InnerText);
+                    this._statutory = BooleanText.ConvertStringToBoolean(nl.InnerText);
                     this._statutorydeclared = true;
                 }
                 else if (nl.LocalName.Equals(ElementNames.fmp(-2021708515)))
                 {
-                    this._checkbox2 = BooleanText.nfv(nl.InnerText);
+                    this._checkbox2 = BooleanText.ConvertStringToBoolean(nl.InnerText);
                     this._checkbox2declared = true;
                 }
                 else if (nl.LocalName.Equals(ElementNames.fmp(-2021708502)))
                 {
-                    this._checkbox3 = BooleanText.nfv(nl.InnerText);
+                    this._checkbox3 = BooleanText.ConvertStringToBoolean(nl.InnerText);
                     this._checkbox3declared = true;
                 }
                 else if (nl.LocalName.Equals(ElementNames.fmp(-2021708484)))
                 {
-                    this._checkbox4 = BooleanText.nfv(nl.InnerText);
+                    this._checkbox4 = BooleanText.ConvertStringToBoolean(nl.InnerText);
                     this._checkbox4declared = true;
                 }
                 else if (nl.LocalName.Equals(ElementNames.fmp(-2021708467)))
                 {
-                    this._checkbox5 = BooleanText.nfv(nl.InnerText);
+                    this._checkbox5 = BooleanText.ConvertStringToBoolean(nl.InnerText);
                     this._checkbox5declared = true;
                 }
                 else if (nl.LocalName.Equals(ElementNames.fmp(-2021708450)))
@@ -531,7 +531,7 @@ namespace Aspose.Finance.Ofx.TaxW2
             // and a default false look the same in memory.
             if (this._statutorydeclared)
             {
-                writer.WriteElementString(ElementNames.fmp(-2021708531), BooleanText.dul(this._statutory));
+                writer.WriteElementString(ElementNames.fmp(-2021708531), BooleanText.ConvertBooleanToString(this._statutory));
             }
             if (this._stateInfo != null && this._stateInfo.Count > 0)
             {

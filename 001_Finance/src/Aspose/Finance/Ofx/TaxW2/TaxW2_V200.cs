@@ -127,22 +127,22 @@ namespace Aspose.Finance.Ofx.TaxW2
                 {
                     // The declared flag separates an explicit false from an absent element, and
                     // the writer relies on it.
-                    this._statutory = BooleanText.nfv(nl.InnerText);
+                    this._statutory = BooleanText.ConvertStringToBoolean(nl.InnerText);
                     this._statutorydeclared = true;
                 }
                 else if (nl.LocalName.Equals(ElementNames.fmp(-2021708418)))
                 {
-                    this._retirementPlan = BooleanText.nfv(nl.InnerText);
+                    this._retirementPlan = BooleanText.ConvertStringToBoolean(nl.InnerText);
                     this._retirementdeclared = true;
                 }
                 else if (nl.LocalName.Equals(ElementNames.fmp(-2021708139)))
                 {
-                    this._thirdSick = BooleanText.nfv(nl.InnerText);
+                    this._thirdSick = BooleanText.ConvertStringToBoolean(nl.InnerText);
                     this._thirdSickdeclared = true;
                 }
                 else if (nl.LocalName.Equals(ElementNames.fmp(-2021708467)))
                 {
-                    this._checkbox4 = BooleanText.nfv(nl.InnerText);
+                    this._checkbox4 = BooleanText.ConvertStringToBoolean(nl.InnerText);
                     this._checkbox4declared = true;
                 }
                 else if (nl.LocalName.Equals(ElementNames.fmp(-2021708450)))
@@ -571,15 +571,15 @@ namespace Aspose.Finance.Ofx.TaxW2
             // absent from the output.
             if (this._statutorydeclared)
             {
-                writer.WriteElementString(ElementNames.fmp(-2021708531), BooleanText.dul(this._statutory));
+                writer.WriteElementString(ElementNames.fmp(-2021708531), BooleanText.ConvertBooleanToString(this._statutory));
             }
             if (this._retirementdeclared)
             {
-                writer.WriteElementString(ElementNames.fmp(-2021708418), BooleanText.dul(this._retirementPlan));
+                writer.WriteElementString(ElementNames.fmp(-2021708418), BooleanText.ConvertBooleanToString(this._retirementPlan));
             }
             if (this._thirdSickdeclared)
             {
-                writer.WriteElementString(ElementNames.fmp(-2021708139), BooleanText.dul(this._thirdSick));
+                writer.WriteElementString(ElementNames.fmp(-2021708139), BooleanText.ConvertBooleanToString(this._thirdSick));
             }
             if (this._stateInfo != null && this._stateInfo.Count > 0)
             {

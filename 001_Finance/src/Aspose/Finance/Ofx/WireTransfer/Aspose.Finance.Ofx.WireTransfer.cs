@@ -188,7 +188,7 @@ namespace Aspose.Finance.Ofx.WireTransfer
 
             if (this.bankAccountFrom != null)
             {
-                this.bankAccountFrom.WriteOfxElement(writer, "BANKACCTFROM");
+                this.bankAccountFrom.WriteAccount(writer, "BANKACCTFROM");
             }
 
             if (this.wireBeneficiary != null)
@@ -443,7 +443,7 @@ namespace Aspose.Finance.Ofx.WireTransfer
 
             if (this.bankAccountFrom != null)
             {
-                this.bankAccountFrom.WriteOfxElement(writer, "BANKACCTFROM");
+                this.bankAccountFrom.WriteAccount(writer, "BANKACCTFROM");
             }
 
             if (this.wireBeneficiary != null)
@@ -582,16 +582,16 @@ namespace Aspose.Finance.Ofx.WireTransfer
 
             // The shared base fields are written right after the start tag, ahead of the account
             // and the transaction list.
-            this.WriteBaseElement(writer);
+            this.WriteSyncRequestElements(writer);
 
             if (this.bankAccountFrom != null)
             {
-                this.bankAccountFrom.WriteOfxElement(writer, "BANKACCTFROM");
+                this.bankAccountFrom.WriteAccount(writer, "BANKACCTFROM");
             }
 
             if (this.ofxExtension != null)
             {
-                this.ofxExtension.WriteOfxElement(writer, "OFXEXTENSION");
+                this.ofxExtension.WriteXml(writer, "OFXEXTENSION");
             }
 
             // Nothing is written for a null or empty list, so an empty sync request holds only the
@@ -693,16 +693,16 @@ namespace Aspose.Finance.Ofx.WireTransfer
 
             // Base fields come first inside the element, before the account, extension and
             // responses.
-            this.WriteBaseElement(writer);
+            this.WriteSyncResponseElements(writer);
 
             if (this.bankAccountFrom != null)
             {
-                this.bankAccountFrom.WriteOfxElement(writer, "BANKACCTFROM");
+                this.bankAccountFrom.WriteAccount(writer, "BANKACCTFROM");
             }
 
             if (this.ofxExtension != null)
             {
-                this.ofxExtension.WriteOfxElement(writer, "OFXEXTENSION");
+                this.ofxExtension.WriteXml(writer, "OFXEXTENSION");
             }
 
             // Responses are written only when the list exists and holds at least one item.
@@ -785,11 +785,11 @@ namespace Aspose.Finance.Ofx.WireTransfer
         {
             writer.WriteStartElement(elementName);
 
-            this.WriteBaseElement(writer);
+            this.WriteTransactionRequestElements(writer);
 
             if (this.ofxExtension != null)
             {
-                this.ofxExtension.WriteOfxElement(writer, "OFXEXTENSION");
+                this.ofxExtension.WriteXml(writer, "OFXEXTENSION");
             }
 
             if (this.request != null)
@@ -876,11 +876,11 @@ namespace Aspose.Finance.Ofx.WireTransfer
         {
             writer.WriteStartElement(elementName);
 
-            this.WriteBaseElement(writer);
+            this.WriteTransactionResponseElements(writer);
 
             if (this.ofxExtension != null)
             {
-                this.ofxExtension.WriteOfxElement(writer, "OFXEXTENSION");
+                this.ofxExtension.WriteXml(writer, "OFXEXTENSION");
             }
 
             if (this.response != null)

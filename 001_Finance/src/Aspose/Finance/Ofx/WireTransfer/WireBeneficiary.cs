@@ -107,7 +107,7 @@ namespace Aspose.Finance.Ofx.WireTransfer
 			}
 			if(this._bankAccount != null)
 			{
-				this._bankAccount.hva(writer, ElementNames.fmp(-2021691347));
+				this._bankAccount.WriteAccount(writer, ElementNames.fmp(-2021691347));
 			}
 			if(this._memo != null)
 			{

@@ -33,8 +33,7 @@ namespace Aspose.Finance.Xbrl.Inline
         /// </summary>
         internal InlineNonnumeric(XmlNode xmlNode) : base(xmlNode)
         {
-            // The node's whole InnerText becomes the value. The Element constructor reads its text
-            // through GetText instead.
+            // The node's whole InnerText becomes the value.
             this.value = xmlNode.InnerText;
             foreach (XmlAttribute attribute in xmlNode.Attributes)
             {
@@ -82,7 +81,7 @@ namespace Aspose.Finance.Xbrl.Inline
 
         internal InlineNonnumeric(Element element) : base(element)
         {
-            this.value = element.GetText();
+            this.value = element.TextContent;
             foreach (Attr attr in element.Attributes)
             {
                 if (attr.LocalName.Equals(ElementNames.GetName(-2021778236)))

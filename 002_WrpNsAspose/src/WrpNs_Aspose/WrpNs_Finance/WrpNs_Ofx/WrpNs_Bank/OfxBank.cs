@@ -2,7 +2,6 @@ using System;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Bank;
-using WrpNs_System;
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Bank
 {
     /// <summary>

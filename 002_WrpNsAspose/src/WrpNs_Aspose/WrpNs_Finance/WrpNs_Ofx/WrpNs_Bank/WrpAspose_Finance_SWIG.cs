@@ -8,7 +8,6 @@ using System.Security.Cryptography.X509Certificates;
 using Aspose.Finance.Ofx;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.ObjectModel;
 
     public static class WrpCs_Abstract_D3C487BA
     {

@@ -2,7 +2,6 @@ using System;
 using Wrapper = System.IntPtr;
 using Exception = System.Exception;
 using WrpCs_BankMailTransactionRequest = WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Bank.WrpCs_BankMailTransactionRequest;
-using WrpCs_OfxExtensionType = WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpCs_OfxExtensionType;
 
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Bank
 {

@@ -1,7 +1,6 @@
 using System;
 using Wrapper = System.IntPtr;
 using Exception = System.Exception;
-using WrpCs_OfxExtensionType = WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpCs_OfxExtensionType;
 using WrpCs_BankMailRequest = WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Bank.WrpCs_BankMailRequest;
 
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Bank

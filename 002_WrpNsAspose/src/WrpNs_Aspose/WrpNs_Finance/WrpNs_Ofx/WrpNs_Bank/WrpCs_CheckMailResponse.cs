@@ -1,7 +1,6 @@
 using System;
 using Wrapper = System.IntPtr;
 using Exception = System.Exception;
-using WrpCs_BankAccount = WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpCs_BankAccount;
 using WrpCs_Mail = WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpCs_Mail;
 
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Bank

@@ -7,7 +7,6 @@ using global::System.Runtime.InteropServices;
 using global::System.Reflection;
 using global::Aspose.WrpGen.Interop;
 using global::Aspose.WrpGen.Generic;
-using global::Aspose.WrpGen.Interop.Expressions;
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Bank
 {
     /// <summary>

@@ -3,13 +3,10 @@ using System.Runtime.InteropServices;
 using Aspose.Finance.Ofx.Bank;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Basic;
 using static System.Runtime.InteropServices.GCHandle;
 using static Aspose.WrpGen.Interop.ExchangeHost;
-using static Aspose.WrpGen.Interop.ExtensibilityMarshaler;
 using static Aspose.WrpGen.Interop.GenericMarshaler;
 using static Aspose.WrpGen.Interop.ProtoObjectMarshaler;
-using static Aspose.WrpGen.Interop.StaticHostMarshaler;
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Bank
 {
 	/// <summary>

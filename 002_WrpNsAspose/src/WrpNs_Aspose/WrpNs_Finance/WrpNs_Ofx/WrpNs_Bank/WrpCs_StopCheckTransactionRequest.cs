@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using Aspose.Finance.Ofx.Bank;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Basic;
 using static System.Runtime.InteropServices.GCHandle;
 using static Aspose.WrpGen.Interop.GenericMarshaler;
 using static Aspose.WrpGen.Interop.ProtoObjectMarshaler;

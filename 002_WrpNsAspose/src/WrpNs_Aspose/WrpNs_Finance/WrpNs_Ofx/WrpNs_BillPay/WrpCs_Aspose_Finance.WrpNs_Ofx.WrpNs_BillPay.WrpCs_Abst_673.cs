@@ -4,7 +4,6 @@ using System;
 using System.Runtime.CompilerServices;
 
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Annotations;
 
 using dt_str = System.String;
 

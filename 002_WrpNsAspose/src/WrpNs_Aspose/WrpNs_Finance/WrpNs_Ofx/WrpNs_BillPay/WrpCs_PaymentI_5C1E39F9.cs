@@ -9,14 +9,10 @@ using INT32=System.Int32;
 using UINT32=System.UInt32;
 using INT64=System.Int64;
 using UINT64=System.UInt64;
-using INT128=Aspose.WrpDummy.System.Int128;
-using UINT128=Aspose.WrpDummy.System.UInt128;
 using NINT=System.Int32;
 using NUINT=System.UInt32;
 using FLT32=System.Single;
 using FLT64=System.Double;
-using FLT128=Aspose.WrpDummy.System.QuadFloat;
-using CLONGDOUBLE=Aspose.WrpDummy.System.QuadFloat;
 using BOOL=System.Int32;
 using AsposeWrpGenNsInterop=Aspose.WrpGen.Interop;
 

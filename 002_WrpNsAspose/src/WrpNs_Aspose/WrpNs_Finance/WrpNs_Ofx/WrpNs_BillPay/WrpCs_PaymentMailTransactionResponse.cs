@@ -3,8 +3,6 @@ using System.Runtime.InteropServices;
 using Aspose.Finance.Ofx;
 using Aspose.Finance.Ofx.BillPay;
 using Aspose.WrpGen.Interop;
-using WrpCts_Aspose.WrpCts_Finance.WrpCts_Ofx;
-using WrpCts_Aspose.WrpCts_Finance.WrpCts_Ofx.WrpCts_BillPay;
 using WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx;
 
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillPay

@@ -1,7 +1,6 @@
 using System;
 using Aspose.Finance.Ofx.BillPay;
 using Aspose.WrpGen.Interop;
-using WrpCts_Aspose.WrpCts_Finance.WrpCts_Ofx.WrpCts_BillPay;
 
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillPay
 {

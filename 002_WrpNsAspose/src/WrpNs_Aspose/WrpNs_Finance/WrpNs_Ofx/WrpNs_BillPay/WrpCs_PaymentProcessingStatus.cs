@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.Finance.Ofx.BillPay;
 using Aspose.WrpGen.Interop;
-using WrpCts_Aspose.WrpCts_Finance.WrpCts_Ofx.WrpCts_BillPay;
 
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillPay
 {

@@ -1,10 +1,6 @@
 using System;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Platform;
-using Aspose.WrpInt.Help;
-using Aspose.WrpInt.Provider;
-using Aspose.WrpInterop;
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillPay
 {
     /// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery;
-using WrpNs_System;
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
 {
     /// <summary>

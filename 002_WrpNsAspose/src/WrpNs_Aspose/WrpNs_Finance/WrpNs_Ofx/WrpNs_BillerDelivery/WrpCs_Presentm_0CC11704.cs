@@ -4,8 +4,6 @@ using Aspose.Finance.Ofx.BillerDelivery;
 using Aspose.Finance.Ofx;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
-using WrpIdName = Aspose.WrpGen.Interop.WrpName.IdName;
-using Aspose.WrpGen.Interop.WrpName;
 
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
 {

@@ -2,7 +2,6 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
 {
     using Aspose.Finance.Ofx.BillerDelivery;
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpGen.Simple;
     using System.Security.Cryptography.X509Certificates;
 
     public static partial class WrpCs_Presentm_20082A35

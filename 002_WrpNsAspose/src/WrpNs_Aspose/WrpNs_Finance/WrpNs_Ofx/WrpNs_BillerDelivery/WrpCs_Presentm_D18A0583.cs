@@ -1,8 +1,5 @@
 using System;
-using System.Drawing.Drawing2D;
-using System.Drawing.Imaging;
 
-using Aspose.PyGC.Interop;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 

@@ -1,9 +1,6 @@
 using System;
-using System.Drawing.Drawing2D;
-using System.Drawing.Imaging;
 using System.Runtime.InteropServices;
 
-using Aspose.PyGC.Interop;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 

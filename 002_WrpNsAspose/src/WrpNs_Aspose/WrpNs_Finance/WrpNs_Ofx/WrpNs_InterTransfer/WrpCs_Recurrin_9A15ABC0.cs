@@ -1,7 +1,6 @@
 using System;
 using Aspose.Finance.Ofx.InterTransfer;
 using Aspose.Finance.Ofx;
-using Aspose.Finance.Ofx.Converter;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
  

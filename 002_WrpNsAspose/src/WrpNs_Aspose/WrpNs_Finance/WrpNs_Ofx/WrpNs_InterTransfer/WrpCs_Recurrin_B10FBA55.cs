@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Aspose.Finance.Ofx.InterTransfer;
 using Aspose.Finance.Ofx;
-using Aspose.Finance.Ofx.Converter;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
  

@@ -1,13 +1,9 @@
 using System;
-using System.StubHelpers;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.IO.Compression;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Structs;
-using Aspose.WrpGen.Interop.InternalRT;
-using Aspose.WrpGen.Interop.Enums;
 
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_InterTransfer
 {

@@ -4,12 +4,8 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Investment
     using System.Collections.Generic;
     using System.Runtime.InteropServices;
 
-    using __standard_types = Aspose.WrpGen.Interop.__standard_types;
-    using __standard_namespaces = Aspose.WrpGen.Interop.__standard_namespaces;
-    using __standard_exceptions = Aspose.WrpGen.Interop.__standard_exceptions;
     using Aspose.WrpGen.Interop;
     
-    using __aspose = Aspose.WrpGen.Interop.__standard_types.T__aspose__struct;
 
             
     /// <summary>

@@ -6,8 +6,6 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Investment {
     using BF = System.Reflection.BindingFlags;
     using Aspose.PyGC;
 
-    using wan = Aspose.WrpCs_10000_Runtime;
-    using bag = Aspose.WrpGen.Interop.RuntimeBag;
     #pragma warning restore 1591
 
     /// <summary>

@@ -2,7 +2,6 @@ using Aspose.Finance.Ofx.Investment;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using System;
-using static Aspose.WrpGen.Interop.UncheckedUnsafe;
 #if NET6_0_OR_GREATER
 using System.Runtime.CompilerServices;
 #endif

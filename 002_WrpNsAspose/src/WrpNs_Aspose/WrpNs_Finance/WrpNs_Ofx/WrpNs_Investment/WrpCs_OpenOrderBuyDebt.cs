@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Utils;
 
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Investment
 {

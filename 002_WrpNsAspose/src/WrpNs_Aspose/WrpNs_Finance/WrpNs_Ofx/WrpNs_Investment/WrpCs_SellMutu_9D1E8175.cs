@@ -2,7 +2,6 @@ using Aspose;
 using Aspose.Finance;
 using Aspose.Finance.Ofx;
 using Aspose.Finance.Ofx.Investment;
-using Aspose.WrpCg.Interop;
 using Aspose.WrpGen.Interop;
 using System;
 

@@ -4,7 +4,6 @@ using Aspose.WrpGen.Interop;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.Error;
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Loan
 {
     public static class WrpCs_Amortiza_0E963E63

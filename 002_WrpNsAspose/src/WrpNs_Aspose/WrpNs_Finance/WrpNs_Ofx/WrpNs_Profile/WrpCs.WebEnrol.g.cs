@@ -3,7 +3,6 @@ using Aspose.Finance.Ofx.Profile;
 using Aspose.WrpGen.Interop;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.Error;
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Profile
 {
     public static class WrpCs_WebEnrol_5A46F4FD

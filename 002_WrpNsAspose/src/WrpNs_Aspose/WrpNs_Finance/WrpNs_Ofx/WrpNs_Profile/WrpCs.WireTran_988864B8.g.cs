@@ -5,7 +5,6 @@ using Aspose.WrpGen.Interop;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.Error;
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Profile
 {
     public static class WrpCs_WireTran_988864B8

@@ -5,7 +5,6 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Profile
 #endif
 	
 	using Aspose.WrpGen.Interop;
-	using v8i;
 
 	using Aspose.WrpGen.Generic;
 

@@ -6,7 +6,6 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Profile
 	using System;
 	
 	using Aspose.WrpGen.Interop;
-	using v8i;
 
 	using Aspose.WrpGen.Generic;
 

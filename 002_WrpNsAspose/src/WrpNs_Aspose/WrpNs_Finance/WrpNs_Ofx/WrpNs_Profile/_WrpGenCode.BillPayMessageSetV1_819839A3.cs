@@ -2,7 +2,6 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Profile
 {
     using Aspose.WrpGen.Generic;
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpGen.Utils;
     using System;
     using System.Collections.Generic;
     using System.Runtime.InteropServices;

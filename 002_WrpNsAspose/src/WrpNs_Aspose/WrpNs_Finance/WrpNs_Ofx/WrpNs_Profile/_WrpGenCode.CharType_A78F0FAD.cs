@@ -1,7 +1,6 @@
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Profile
 {
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpGen.Utils;
     using System;
     using Aspose.Finance;
     using Aspose.Finance.Ofx.Profile;

@@ -4,7 +4,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 using Sys = System;
-using SysRef = Aspose.WrpGen.Interop.ObjRef;
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
 {
 /// <summary>

@@ -1,14 +1,9 @@
 using System;
 using System.Xml.Xsl;
 using Aspose.Finance;
-using Aspose.Finance.Cryptography;
 using Aspose.Finance.Ofx;
-using Aspose.Finance.Ofx.Attributes;
-using Aspose.Finance.Qif;
-using Aspose.Finance.Qfx;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.BuiltIns;
 
 
 using t_file_typeobj = Aspose.Finance.Ofx.Tax1098.StudentAddress;

@@ -1,5 +1,4 @@
 using System;
-using System.Drawing.Imaging;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 

@@ -2,8 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Proxings;
-using Aspose.WrpGen.Interop.Caching;
 using Aspose.Finance.Ofx.Tax1099;
 
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Tax1099

@@ -1,8 +1,6 @@
 using System;
 
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Aspose.WrpGen.TryParse;
-using Aspose.WrpGen.Interop.Aspose.WrpGen.BCtrs;
 using WrpNs_Aspose.WrpNs_Finance.WrpNs_Xbrl.WrpNs_Dom.WrpNs_Html;
 
 

@@ -2,11 +2,6 @@ using System;
 using System.Security.Cryptography.X509Certificates;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
-using WrpNs_System.WrpNs_Text;
-using WrpNs_System.WrpNs_Text.WrpNs_RegularExpressions;
-using WrpNs_System.WrpNs_IO;
-using WrpNs_System.WrpNs_Collections;
-using WrpNs_System.WrpNs_Collections.WrpNs_Generic;
 
 
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Xbrl.WrpNs_Dom.WrpNs_XbrlLinkbase

@@ -1,0 +1,13 @@
+namespace Aspose.Finance.Ofx
+{
+	/// <summary>
+	/// Output format of a document save.
+	/// </summary>
+	public enum SaveFormat
+	{
+		XML,
+		SGML,
+		XLSX,
+		CSV
+	}
+}

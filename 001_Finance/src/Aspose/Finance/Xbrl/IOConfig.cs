@@ -1,0 +1,12 @@
+namespace Aspose.Finance.Xbrl
+{
+    /// <summary>
+    /// Base of the load and save options.
+    /// </summary>
+    public class IOConfig
+    {
+        public IOConfig()
+        {
+        }
+    }
+}

@@ -1,0 +1,156 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Xml.Schema;
+
+namespace Aspose.Finance.Xbrl
+{
+    /// <summary>
+    /// The schema references of an instance or an inline document, each schema once.
+    /// </summary>
+    public class SchemaRefCollection : IEnumerable<SchemaRef>
+    {
+        private readonly List<SchemaRef> items = new List<SchemaRef>();
+        private readonly Dictionary<string, SchemaRef> byPath = new Dictionary<string, SchemaRef>();
+        private readonly object owner;
+
+        internal SchemaRefCollection(object owner)
+        {
+            this.owner = owner;
+        }
+
+        public SchemaRef this[int index]
+        {
+            get { return items[index]; }
+        }
+
+        public int Count
+        {
+            get { return items.Count; }
+        }
+
+        /// <summary>
+        /// Loads the schema at href, relative to the owning document's location (or the current
+        /// folder when it has none), and adds it under the given namespace prefix. Returns its
+        /// index.
+        /// </summary>
+        public int Add(string href, string namespacePrefix)
+        {
+            XbrlInstance instance = owner as XbrlInstance;
+            string basePath = instance != null && instance.XbrlDocument != null ? instance.XbrlDocument.mkw() : null;
+            return Add(href, namespacePrefix, basePath);
+        }
+
+        /// <summary>
+        /// Loads the schema at href, relative to basePath (the path of a file beside it, as a
+        /// document's hrefs are relative to the document), and adds it under the given namespace
+        /// prefix; a schema loaded before from the same place is not loaded again. Returns its
+        /// index.
+        /// </summary>
+        public int Add(string href, string namespacePrefix, string basePath)
+        {
+            string path = XbrlConstants.ResolveUri(basePath, href, "");
+            SchemaRef schemaRef;
+            if (!byPath.TryGetValue(path, out schemaRef))
+            {
+                schemaRef = new SchemaRef();
+                schemaRef.Href = href;
+                schemaRef.mjd(this);
+                schemaRef.mjd(owner as XbrlInstance);
+                new SchemaLoader(basePath, schemaRef, path).awp();
+                XmlSchemaSet schemaSet = new XmlSchemaSet();
+                foreach (XmlSchema schema in SchemaSetBuilder.dzt(schemaRef))
+                {
+                    schemaSet.Add(schema);
+                }
+                schemaSet.Compile();
+                InstanceLoader.RegisterSchemaObjects(schemaSet, schemaRef);
+                schemaRef.mjd(schemaSet);
+                mjm(schemaRef);
+            }
+            schemaRef.NamespacePrefix = namespacePrefix;
+            return items.IndexOf(schemaRef);
+        }
+
+        internal void Clear()
+        {
+            items.Clear();
+            byPath.Clear();
+        }
+
+        /// <summary>
+        /// The loaded schema references by the path they were loaded from.
+        /// </summary>
+        internal Dictionary<string, SchemaRef> mjm()
+        {
+            return byPath;
+        }
+
+        /// <summary>
+        /// Adds the reference unless it is already in the collection.
+        /// </summary>
+        internal void mjm(SchemaRef schemaRef)
+        {
+            if (items.Contains(schemaRef))
+            {
+                return;
+            }
+            items.Add(schemaRef);
+            if (schemaRef.GetPath() != null && !byPath.ContainsKey(schemaRef.GetPath()))
+            {
+                byPath.Add(schemaRef.GetPath(), schemaRef);
+            }
+        }
+
+        /// <summary>
+        /// The concept with this namespace and name in any of the schemas; null when none.
+        /// </summary>
+        internal Concept FindConcept(string namespaceUri, string name)
+        {
+            foreach (SchemaRef schemaRef in items)
+            {
+                Concept concept = schemaRef.FindConcept(delegate (Concept c) { return c.Name == name && c.NamespaceUri == namespaceUri; });
+                if (concept != null)
+                {
+                    return concept;
+                }
+            }
+            return null;
+        }
+
+        internal RoleType FindRoleType(string uri)
+        {
+            foreach (SchemaRef schemaRef in items)
+            {
+                RoleType roleType = schemaRef.GetRoleTypeByURI(uri);
+                if (roleType != null)
+                {
+                    return roleType;
+                }
+            }
+            return null;
+        }
+
+        internal ArcroleType GetArcroleType(string uri)
+        {
+            foreach (SchemaRef schemaRef in items)
+            {
+                ArcroleType arcroleType = schemaRef.GetArcroleTypeByURI(uri);
+                if (arcroleType != null)
+                {
+                    return arcroleType;
+                }
+            }
+            return null;
+        }
+
+        public IEnumerator<SchemaRef> GetEnumerator()
+        {
+            return items.GetEnumerator();
+        }
+
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+}

@@ -1,0 +1,153 @@
+using System;
+using System.IO;
+using System.Xml;
+
+namespace Aspose.Finance.Xbrl
+{
+    /// <summary>
+    /// An XBRL document: the instances it holds, loaded from a file or stream or built in code, and
+    /// saved as XBRL.
+    /// </summary>
+    public class XbrlDocument
+    {
+        private readonly XbrlInstanceCollection instances;
+        private string baseUri;
+
+        public XbrlDocument()
+        {
+            instances = new XbrlInstanceCollection(this);
+        }
+
+        public XbrlDocument(string path) : this(path, null)
+        {
+        }
+
+        public XbrlDocument(Stream stream) : this(stream, null)
+        {
+        }
+
+        /// <summary>
+        /// Loads the instance of the file; schemas and linkbases it refers to by relative location
+        /// are found next to it.
+        /// </summary>
+        public XbrlDocument(string path, LoadOptions options) : this()
+        {
+            baseUri = Path.GetFullPath(path);
+            using (Stream stream = File.OpenRead(path))
+            {
+                Load(stream);
+            }
+        }
+
+        /// <summary>
+        /// Loads the instance of the stream; relative locations are taken from the current folder.
+        /// </summary>
+        public XbrlDocument(Stream stream, LoadOptions options) : this()
+        {
+            Load(stream);
+        }
+
+        /// <summary>
+        /// Throws XbrlException (InvalidData) when the input is not well-formed XML.
+        /// </summary>
+        private void Load(Stream stream)
+        {
+            XmlDocument document = new XmlDocument();
+            try
+            {
+                document.Load(stream);
+            }
+            catch (XmlException e)
+            {
+                throw new XbrlException(XbrlExceptionType.InvalidData, e.Message, e);
+            }
+            XbrlInstance instance = instances[instances.Add()];
+            new InstanceLoader(this, document.DocumentElement, instance).LoadAll();
+        }
+
+        public XbrlInstanceCollection XbrlInstances
+        {
+            get { return instances; }
+        }
+
+        /// <summary>
+        /// The full path of the loaded file; null for a document built in code or read from a
+        /// stream.
+        /// </summary>
+        internal string mkw()
+        {
+            return baseUri;
+        }
+
+        public void Save(string path)
+        {
+            Save(path, new SaveOptions());
+        }
+
+        /// <summary>
+        /// Saves to the file; copies of the loaded schemas and linkbases go into the file's folder
+        /// when the options ask for them, and the saved instance refers to those copies.
+        /// </summary>
+        public void Save(string path, SaveOptions options)
+        {
+            using (FileStream stream = new FileStream(path, FileMode.Create, FileAccess.Write))
+            {
+                Save(stream, options);
+            }
+        }
+
+        /// <summary>
+        /// Saves to the stream; taxonomy copies are made only when it is a file stream. Formats
+        /// other than XBRL have no writer here and throw NotSupportedException.
+        /// </summary>
+        public void Save(Stream stream, SaveOptions options)
+        {
+            if (options.SaveFormat != SaveFormat.XBRL)
+            {
+                throw new NotSupportedException(options.SaveFormat.ToString());
+            }
+            FileStream file = stream as FileStream;
+            if (file != null)
+            {
+                SaveTaxonomyCopies(Path.GetDirectoryName(Path.GetFullPath(file.Name)) + Path.DirectorySeparatorChar, options);
+            }
+            new XbrlWriter(this, stream).WriteDocument();
+        }
+
+        private void SaveTaxonomyCopies(string directory, SaveOptions options)
+        {
+            foreach (XbrlInstance instance in instances)
+            {
+                if (options.SaveSchemasToDesticationFolder)
+                {
+                    foreach (SchemaRef schemaRef in instance.SchemaRefs)
+                    {
+                        TaxonomyFile file = schemaRef.GetTaxonomyFile();
+                        if (file != null && !file.HasNoFileName())
+                        {
+                            file.Save(directory);
+                            schemaRef.SetRelativeHref(Path.GetFileName(file.GetFileName()));
+                        }
+                    }
+                }
+                if (options.SaveLinkbasesToDesticationFolder)
+                {
+                    foreach (LinkbaseRefCollection collection in instance.GetAllLinkbaseRefCollections())
+                    {
+                        foreach (LinkbaseRef linkbaseRef in collection)
+                        {
+                            TaxonomyFile file = new TaxonomyFile();
+                            file.SetFileName(linkbaseRef.GetSourcePath());
+                            file.SetDocument(linkbaseRef.GetSourceDocument());
+                            if (file.GetDocument() != null && !file.HasNoFileName())
+                            {
+                                file.Save(directory);
+                                linkbaseRef.SetRelativeHref(Path.GetFileName(file.GetFileName()));
+                            }
+                        }
+                    }
+                }
+            }
+        }
+    }
+}

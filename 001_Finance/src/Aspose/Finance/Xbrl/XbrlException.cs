@@ -1,0 +1,34 @@
+using System;
+
+namespace Aspose.Finance.Xbrl
+{
+    /// <summary>
+    /// The kinds of XBRL errors.
+    /// </summary>
+    public enum XbrlExceptionType
+    {
+        InvalidData
+    }
+
+    /// <summary>
+    /// Thrown when an XBRL document cannot be read.
+    /// </summary>
+    public class XbrlException : Exception
+    {
+        private XbrlExceptionType code;
+
+        internal XbrlException(XbrlExceptionType code, string message, Exception innerException)
+            : base(message, innerException)
+        {
+            this.code = code;
+        }
+
+        /// <summary>
+        /// Gets the kind of the error.
+        /// </summary>
+        public XbrlExceptionType Code
+        {
+            get { return code; }
+        }
+    }
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// The map object that owns a FieldBinding. Only its name is known: no code of the first commit
+/// reads a member of it, so it has none.
+/// </summary>
+internal sealed class InlineMapObject
+{
+}

@@ -1,0 +1,8 @@
+using System;
+
+/// <summary>
+/// Marks members of ValueKey; nothing reads it.
+/// </summary>
+internal sealed class MarkerAttribute : Attribute
+{
+}
