@@ -49,7 +49,7 @@ internal sealed class ContextValidator : ValidatorBase
 		if (string.IsNullOrEmpty(context.Id))
 		{
 			string message = ElementNames.fmp(-2021742679) + context.Id + ElementNames.fmp(-2021742666);
-			avw(new ContextValidationError(ValidationErrorCode.ContextNoId, message, context));
+			AddError(new ContextValidationError(ValidationErrorCode.ContextNoId, message, context));
 		}
 	}
 
@@ -59,12 +59,12 @@ internal sealed class ContextValidator : ValidatorBase
 		{
 			if (string.IsNullOrEmpty(context.Entity.Identifier))
 			{
-				avw(new ContextValidationError(ValidationErrorCode.ContextEntityNoIdentifier, ElementNames.fmp(-2021742650), context));
+				AddError(new ContextValidationError(ValidationErrorCode.ContextEntityNoIdentifier, ElementNames.fmp(-2021742650), context));
 			}
 		}
 		else
 		{
-			avw(new ContextValidationError(ValidationErrorCode.ContextNoEntity, ElementNames.fmp(-2021742842), context));
+			AddError(new ContextValidationError(ValidationErrorCode.ContextNoEntity, ElementNames.fmp(-2021742842), context));
 		}
 	}
 
@@ -81,21 +81,21 @@ internal sealed class ContextValidator : ValidatorBase
 			if (context.Period.PeriodStartDate == DateTime.MinValue)
 			{
 				string message = ElementNames.fmp(-2021742679) + context.Id + ElementNames.fmp(-2021742767);
-				avw(new ContextValidationError(ValidationErrorCode.ContextPeriodNoStartTime, message, context));
+				AddError(new ContextValidationError(ValidationErrorCode.ContextPeriodNoStartTime, message, context));
 				return;
 			}
 
 			if (context.Period.PeriodEndDate == DateTime.MinValue)
 			{
 				string message = ElementNames.fmp(-2021742679) + context.Id + ElementNames.fmp(-2021744506);
-				avw(new ContextValidationError(ValidationErrorCode.ContextPeriodNoEndTime, message, context));
+				AddError(new ContextValidationError(ValidationErrorCode.ContextPeriodNoEndTime, message, context));
 				return;
 			}
 
 			if (context.Period.PeriodEndDate < context.Period.PeriodStartDate)
 			{
 				string message = ElementNames.fmp(-2021742679) + context.Id + ElementNames.fmp(-2021744451);
-				avw(new ContextValidationError(ValidationErrorCode.ContextPeriodStartAfterEnd, message, context));
+				AddError(new ContextValidationError(ValidationErrorCode.ContextPeriodStartAfterEnd, message, context));
 				return;
 			}
 		}
@@ -104,7 +104,7 @@ internal sealed class ContextValidator : ValidatorBase
 			if (context.Period.InstantDate == DateTime.MinValue)
 			{
 				string message = ElementNames.fmp(-2021742679) + context.Id + ElementNames.fmp(-2021744386);
-				avw(new ContextValidationError(ValidationErrorCode.ContextInstantNoTime, message, context));
+				AddError(new ContextValidationError(ValidationErrorCode.ContextInstantNoTime, message, context));
 			}
 		}
 	}
@@ -127,7 +127,7 @@ internal sealed class ContextValidator : ValidatorBase
 					if (node.ChildNodes.Count == 0)
 					{
 						string message = ElementNames.fmp(-2021742679) + context.Id + ElementNames.fmp(-2021744586);
-						avw(new ContextValidationError(ValidationErrorCode.ContextScenarioEmpty, message, context));
+						AddError(new ContextValidationError(ValidationErrorCode.ContextScenarioEmpty, message, context));
 					}
 					else
 					{
@@ -152,16 +152,16 @@ internal sealed class ContextValidator : ValidatorBase
 		if (node.NamespaceURI.Equals(XbrlConstants.XbrlInstanceNamespace))
 		{
 			string message = ElementNames.fmp(-2021742679) + context.Id + ElementNames.fmp(-2021744556) + node.Name + ElementNames.fmp(-2021697783);
-			avw(new ContextValidationError(ValidationErrorCode.ContextScenarioXbrlNamespace, message, context));
+			AddError(new ContextValidationError(ValidationErrorCode.ContextScenarioXbrlNamespace, message, context));
 		}
 
 		Concept concept = avw(node.LocalName);
 		// A matching concept without a substitution group is allowed; only concepts that belong to
 		// a group are rejected.
-		if (concept != null && concept.SubstitutionGroup != SubstitutionGroup.None)
+		if (concept != null && concept.SubstitutionGroup != ElementSubstitutionGroup.Unknown)
 		{
 			string message = ElementNames.fmp(-2021742679) + context.Id + ElementNames.fmp(-2021744252) + node.Name + ElementNames.fmp(-2021744216);
-			avw(new ContextValidationError(ValidationErrorCode.ContextScenarioXbrlSubstitutionGroup, message, context));
+			AddError(new ContextValidationError(ValidationErrorCode.ContextScenarioXbrlSubstitutionGroup, message, context));
 		}
 
 		foreach (XmlNode childNode in node.ChildNodes)
@@ -184,7 +184,7 @@ internal sealed class ContextValidator : ValidatorBase
 				if (node.ChildNodes.Count == 0)
 				{
 					string message = ElementNames.fmp(-2021742679) + context.Id + ElementNames.fmp(-2021744138);
-					avw(new ContextValidationError(ValidationErrorCode.ContextSegmentEmpty, message, context));
+					AddError(new ContextValidationError(ValidationErrorCode.ContextSegmentEmpty, message, context));
 				}
 				else
 				{
@@ -206,14 +206,14 @@ internal sealed class ContextValidator : ValidatorBase
 		if (node.NamespaceURI.Equals(XbrlConstants.XbrlInstanceNamespace))
 		{
 			string message = ElementNames.fmp(-2021742679) + context.Id + ElementNames.fmp(-2021744363) + node.Name + ElementNames.fmp(-2021697783);
-			avw(new ContextValidationError(ValidationErrorCode.ContextSegmentXbrlNamespace, message, context));
+			AddError(new ContextValidationError(ValidationErrorCode.ContextSegmentXbrlNamespace, message, context));
 		}
 
 		Concept concept = avw(node.LocalName);
-		if (concept != null && concept.SubstitutionGroup != SubstitutionGroup.None)
+		if (concept != null && concept.SubstitutionGroup != ElementSubstitutionGroup.Unknown)
 		{
 			string message = ElementNames.fmp(-2021742679) + context.Id + ElementNames.fmp(-2021744318) + node.Name + ElementNames.fmp(-2021744216);
-			avw(new ContextValidationError(ValidationErrorCode.ContextSegmentXbrlSubstitutionGroup, message, context));
+			AddError(new ContextValidationError(ValidationErrorCode.ContextSegmentXbrlSubstitutionGroup, message, context));
 		}
 
 		foreach (XmlNode childNode in node.ChildNodes)
@@ -236,7 +236,7 @@ internal sealed class ContextValidator : ValidatorBase
 				if (element.ChildElements.Length == 0)
 				{
 					string message = ElementNames.fmp(-2021742679) + context.Id + ElementNames.fmp(-2021744586);
-					avw(new ContextValidationError(ValidationErrorCode.ContextScenarioEmpty, message, context));
+					AddError(new ContextValidationError(ValidationErrorCode.ContextScenarioEmpty, message, context));
 				}
 				else
 				{
@@ -254,14 +254,14 @@ internal sealed class ContextValidator : ValidatorBase
 		if (element.NamespaceURI.Equals(XbrlConstants.XbrlInstanceNamespace))
 		{
 			string message = ElementNames.fmp(-2021742679) + context.Id + ElementNames.fmp(-2021744556) + element.NodeName + ElementNames.fmp(-2021697783);
-			avw(new ContextValidationError(ValidationErrorCode.ContextScenarioXbrlNamespace, message, context));
+			AddError(new ContextValidationError(ValidationErrorCode.ContextScenarioXbrlNamespace, message, context));
 		}
 
 		Concept concept = avw(element.LocalName);
-		if (concept != null && concept.SubstitutionGroup != SubstitutionGroup.None)
+		if (concept != null && concept.SubstitutionGroup != ElementSubstitutionGroup.Unknown)
 		{
 			string message = ElementNames.fmp(-2021742679) + context.Id + ElementNames.fmp(-2021744252) + element.NodeName + ElementNames.fmp(-2021744216);
-			avw(new ContextValidationError(ValidationErrorCode.ContextScenarioXbrlSubstitutionGroup, message, context));
+			AddError(new ContextValidationError(ValidationErrorCode.ContextScenarioXbrlSubstitutionGroup, message, context));
 		}
 
 		foreach (Element childElement in element.ChildElements)
@@ -280,7 +280,7 @@ internal sealed class ContextValidator : ValidatorBase
 				if (element.ChildElements.Length == 0)
 				{
 					string message = ElementNames.fmp(-2021742679) + context.Id + ElementNames.fmp(-2021744138);
-					avw(new ContextValidationError(ValidationErrorCode.ContextSegmentEmpty, message, context));
+					AddError(new ContextValidationError(ValidationErrorCode.ContextSegmentEmpty, message, context));
 				}
 				else
 				{
@@ -298,14 +298,14 @@ internal sealed class ContextValidator : ValidatorBase
 		if (element.NamespaceURI.Equals(XbrlConstants.XbrlInstanceNamespace))
 		{
 			string message = ElementNames.fmp(-2021742679) + context.Id + ElementNames.fmp(-2021744363) + element.NodeName + ElementNames.fmp(-2021697783);
-			avw(new ContextValidationError(ValidationErrorCode.ContextSegmentXbrlNamespace, message, context));
+			AddError(new ContextValidationError(ValidationErrorCode.ContextSegmentXbrlNamespace, message, context));
 		}
 
 		Concept concept = avw(element.LocalName);
-		if (concept != null && concept.SubstitutionGroup != SubstitutionGroup.None)
+		if (concept != null && concept.SubstitutionGroup != ElementSubstitutionGroup.Unknown)
 		{
 			string message = ElementNames.fmp(-2021742679) + context.Id + ElementNames.fmp(-2021744318) + element.NodeName + ElementNames.fmp(-2021744216);
-			avw(new ContextValidationError(ValidationErrorCode.ContextSegmentXbrlSubstitutionGroup, message, context));
+			AddError(new ContextValidationError(ValidationErrorCode.ContextSegmentXbrlSubstitutionGroup, message, context));
 		}
 
 		foreach (Element childElement in element.ChildElements)

@@ -51,7 +51,7 @@ internal sealed class InlineXbrlLoader
     /// A context or unit id that matches nothing is cleared, so stored ids always refer to existing
     /// objects.
     /// </summary>
-    private void ResolveFactReferences()
+    internal void ResolveFactReferences()
     {
         foreach (InlineFact fact in _document.Facts)
         {
@@ -59,37 +59,46 @@ internal sealed class InlineXbrlLoader
             {
                 InlineNonfraction inlineFact = fact as InlineNonfraction;
 
-                if (!string.IsNullOrEmpty(inlineFact.obq()))
+                if (!string.IsNullOrEmpty(inlineFact.GetContextRefId()))
                 {
-                    inlineFact.ContextRef = _document.GetContextById(inlineFact.obq());
+                    Context context = _document.GetContextById(inlineFact.GetContextRefId());
 
-                    if (inlineFact.ContextRef == null)
+                    // The setter needs an object, so an id that matches nothing is cleared instead.
+                    if (context == null)
                     {
-                        inlineFact.mcp((string)null);
+                        inlineFact.SetContextRefId(null);
+                    }
+                    else
+                    {
+                        inlineFact.ContextRef = context;
                     }
                 }
 
-                if (!string.IsNullOrEmpty(inlineFact.mco()))
+                if (!string.IsNullOrEmpty(inlineFact.GetUnitRefId()))
                 {
-                    inlineFact.UnitRef = _document.GetUnitById(inlineFact.mco());
+                    Unit unit = _document.GetUnitById(inlineFact.GetUnitRefId());
 
-                    if (inlineFact.UnitRef == null)
+                    if (unit == null)
                     {
-                        inlineFact.mco((string)null);
+                        inlineFact.SetUnitRefId(null);
+                    }
+                    else
+                    {
+                        inlineFact.UnitRef = unit;
                     }
                 }
 
                 if (inlineFact.Name != null && !string.IsNullOrEmpty(inlineFact.Name.LocalName))
                 {
-                    inlineFact.mco(_document.GetConceptByName(inlineFact.Name.LocalName));
+                    inlineFact.SetSchemaConcept(_document.GetConceptByName(inlineFact.Name.LocalName));
 
                     if (inlineFact.SchemaConcept != null)
                     {
-                        SchemaRef schemaRef = inlineFact.SchemaConcept.lxo();
+                        SchemaRef schemaRef = inlineFact.SchemaConcept.GetSchemaRef();
 
                         if (schemaRef != null)
                         {
-                            inlineFact.mco(schemaRef.mjd(inlineFact.SchemaConcept.oaz()));
+                            inlineFact.SetSchemaConcept(schemaRef.GetConceptByName(inlineFact.SchemaConcept.Name));
                         }
                     }
                 }
@@ -98,37 +107,45 @@ internal sealed class InlineXbrlLoader
             {
                 InlineFraction inlineFact = fact as InlineFraction;
 
-                if (!string.IsNullOrEmpty(inlineFact.mbu()))
+                if (!string.IsNullOrEmpty(inlineFact.GetContextRefId()))
                 {
-                    inlineFact.ContextRef = _document.GetContextById(inlineFact.mbu());
+                    Context context = _document.GetContextById(inlineFact.GetContextRefId());
 
-                    if (inlineFact.ContextRef == null)
+                    if (context == null)
                     {
-                        inlineFact.mbu((string)null);
+                        inlineFact.SetContextRefId(null);
+                    }
+                    else
+                    {
+                        inlineFact.ContextRef = context;
                     }
                 }
 
-                if (!string.IsNullOrEmpty(inlineFact.mbt()))
+                if (!string.IsNullOrEmpty(inlineFact.GetUnitRefId()))
                 {
-                    inlineFact.UnitRef = _document.GetUnitById(inlineFact.mbt());
+                    Unit unit = _document.GetUnitById(inlineFact.GetUnitRefId());
 
-                    if (inlineFact.UnitRef == null)
+                    if (unit == null)
                     {
-                        inlineFact.mbt((string)null);
+                        inlineFact.SetUnitRefId(null);
+                    }
+                    else
+                    {
+                        inlineFact.UnitRef = unit;
                     }
                 }
 
                 if (inlineFact.Name != null && !string.IsNullOrEmpty(inlineFact.Name.LocalName))
                 {
-                    inlineFact.mbt(_document.GetConceptByName(inlineFact.Name.LocalName));
+                    inlineFact.SetSchemaConcept(_document.GetConceptByName(inlineFact.Name.LocalName));
 
                     if (inlineFact.SchemaConcept != null)
                     {
-                        SchemaRef schemaRef = inlineFact.SchemaConcept.lxo();
+                        SchemaRef schemaRef = inlineFact.SchemaConcept.GetSchemaRef();
 
                         if (schemaRef != null)
                         {
-                            inlineFact.mbt(schemaRef.mjd(inlineFact.SchemaConcept.oaz()));
+                            inlineFact.SetSchemaConcept(schemaRef.GetConceptByName(inlineFact.SchemaConcept.Name));
                         }
                     }
                 }
@@ -137,27 +154,31 @@ internal sealed class InlineXbrlLoader
             {
                 InlineNonnumeric inlineFact = fact as InlineNonnumeric;
 
-                if (!string.IsNullOrEmpty(inlineFact.mdb()))
+                if (!string.IsNullOrEmpty(inlineFact.GetContextRefId()))
                 {
-                    inlineFact.ContextRef = _document.GetContextById(inlineFact.mdb());
+                    Context context = _document.GetContextById(inlineFact.GetContextRefId());
 
-                    if (inlineFact.ContextRef == null)
+                    if (context == null)
                     {
-                        inlineFact.mdb((string)null);
+                        inlineFact.SetContextRefId(null);
+                    }
+                    else
+                    {
+                        inlineFact.ContextRef = context;
                     }
                 }
 
                 if (inlineFact.Name != null && !string.IsNullOrEmpty(inlineFact.Name.LocalName))
                 {
-                    inlineFact.mdb(_document.GetConceptByName(inlineFact.Name.LocalName));
+                    inlineFact.SetSchemaConcept(_document.GetConceptByName(inlineFact.Name.LocalName));
 
                     if (inlineFact.SchemaConcept != null)
                     {
-                        SchemaRef schemaRef = inlineFact.SchemaConcept.lxo();
+                        SchemaRef schemaRef = inlineFact.SchemaConcept.GetSchemaRef();
 
                         if (schemaRef != null)
                         {
-                            inlineFact.mdb(schemaRef.mjd(inlineFact.SchemaConcept.oaz()));
+                            inlineFact.SetSchemaConcept(schemaRef.GetConceptByName(inlineFact.SchemaConcept.Name));
                         }
                     }
                 }

@@ -288,21 +288,21 @@ internal sealed class InlineXbrlWriter
 
 
 
-		if (!string.IsNullOrEmpty(item.obq())) 
+		if (!string.IsNullOrEmpty(item.GetContextRefId())) 
 
 		{
 
-			writer.WriteAttributeString(ElementNames.fmp(-2021778236), item.obq());
+			writer.WriteAttributeString(ElementNames.fmp(-2021778236), item.GetContextRefId());
 
 		}
 
 
 
-		if (!string.IsNullOrEmpty(item.mco())) 
+		if (!string.IsNullOrEmpty(item.GetUnitRefId())) 
 
 		{
 
-			writer.WriteAttributeString(ElementNames.fmp(-2021778217), item.mco());
+			writer.WriteAttributeString(ElementNames.fmp(-2021778217), item.GetUnitRefId());
 
 		}
 
@@ -310,7 +310,7 @@ internal sealed class InlineXbrlWriter
 
 		// The flag decides whether a precision attribute is written at all; the infinite case
 		// writes a fixed token instead of the number.
-		if (item.obo())
+		if (item.HasPrecision())
 
 		{
 
@@ -334,7 +334,7 @@ internal sealed class InlineXbrlWriter
 
 
 
-		if (item.mcp())
+		if (item.HasDecimals())
 
 		{
 
@@ -454,21 +454,21 @@ internal sealed class InlineXbrlWriter
 
 
 
-		if (!string.IsNullOrEmpty(item.mbu())) 
+		if (!string.IsNullOrEmpty(item.GetContextRefId())) 
 
 		{
 
-			writer.WriteAttributeString(ElementNames.fmp(-2021778236), item.mbu());
+			writer.WriteAttributeString(ElementNames.fmp(-2021778236), item.GetContextRefId());
 
 		}
 
 
 
-		if (!string.IsNullOrEmpty(item.mbt())) 
+		if (!string.IsNullOrEmpty(item.GetUnitRefId())) 
 
 		{
 
-			writer.WriteAttributeString(ElementNames.fmp(-2021778217), item.mbt());
+			writer.WriteAttributeString(ElementNames.fmp(-2021778217), item.GetUnitRefId());
 
 		}
 
@@ -548,11 +548,11 @@ internal sealed class InlineXbrlWriter
 
 
 
-		if (!string.IsNullOrEmpty(item.mdb())) 
+		if (!string.IsNullOrEmpty(item.GetContextRefId())) 
 
 		{
 
-			writer.WriteAttributeString(ElementNames.fmp(-2021778236), item.mdb());
+			writer.WriteAttributeString(ElementNames.fmp(-2021778236), item.GetContextRefId());
 
 		}
 
@@ -859,13 +859,13 @@ internal sealed class InlineXbrlWriter
 
 
 
-		// The value from mjx is used before Href when it is set; when both are empty the attribute
+		// The relative href is used before Href when it is set; when both are empty the attribute
 		// is still written, with an empty value.
-		if (!string.IsNullOrEmpty(link.mjx()))
+		if (!string.IsNullOrEmpty(link.GetRelativeHref()))
 
 		{
 
-			writer.WriteAttributeString(ElementNames.fmp(-2021751685), null, link.mjx());
+			writer.WriteAttributeString(ElementNames.fmp(-2021751685), null, link.GetRelativeHref());
 
 		}
 
@@ -1030,7 +1030,7 @@ internal sealed class InlineXbrlWriter
 		{
 
 			// The scenario is written as raw XML and is not checked or escaped by the writer.
-			writer.WriteRaw(context.Scenario.lyg().OuterXml);
+			writer.WriteRaw(((System.Xml.XmlNode)context.Scenario.lyg()).OuterXml);
 
 		}
 
@@ -1089,7 +1089,7 @@ internal sealed class InlineXbrlWriter
 
 		{
 
-			writer.WriteRaw(entity.lxz().OuterXml);
+			writer.WriteRaw(((System.Xml.XmlNode)entity.lxz()).OuterXml);
 
 		}
 
@@ -1196,9 +1196,9 @@ internal sealed class InlineXbrlWriter
 
 
 
-		// Multiply units write their measures directly; divide units nest the numerator and
+		// A list of measures is written directly; divide units nest the numerator and
 		// denominator measures in separate child elements.
-		if (unit.Type == UnitType.Multiply)
+		if (unit.Type == UnitType.Measures)
 
 		{
 

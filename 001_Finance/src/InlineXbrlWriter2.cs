@@ -155,19 +155,19 @@ internal sealed class InlineXbrlWriter2
             element.Attributes.lzp(new Attr(ElementNames.fmp(-2021667461), fact.Name.ToString()));
         }
 
-        if (!string.IsNullOrEmpty(fact.obq()))
+        if (!string.IsNullOrEmpty(fact.GetContextRefId()))
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021778236), fact.obq()));
+            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021778236), fact.GetContextRefId()));
         }
 
-        if (!string.IsNullOrEmpty(fact.mco()))
+        if (!string.IsNullOrEmpty(fact.GetUnitRefId()))
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021778217), fact.mco()));
+            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021778217), fact.GetUnitRefId()));
         }
 
         // Precision is written only when the fact says it has one. Infinite precision writes a
         // fixed token instead of a number.
-        if (fact.obo())
+        if (fact.HasPrecision())
         {
             if (fact.InfinitePrecision)
             {
@@ -181,7 +181,7 @@ internal sealed class InlineXbrlWriter2
 
         // Decimals follows the same rule: infinite decimals writes the fixed token, and otherwise
         // the number is written in invariant culture.
-        if (fact.mcp())
+        if (fact.HasDecimals())
         {
             if (fact.InfiniteDecimals)
             {
@@ -244,14 +244,14 @@ internal sealed class InlineXbrlWriter2
             element.Attributes.lzp(new Attr(ElementNames.fmp(-2021667461), fact.Name.ToString()));
         }
 
-        if (!string.IsNullOrEmpty(fact.mbu()))
+        if (!string.IsNullOrEmpty(fact.GetContextRefId()))
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021778236), fact.mbu()));
+            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021778236), fact.GetContextRefId()));
         }
 
-        if (!string.IsNullOrEmpty(fact.mbt()))
+        if (!string.IsNullOrEmpty(fact.GetUnitRefId()))
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021778217), fact.mbt()));
+            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021778217), fact.GetUnitRefId()));
         }
 
         if (fact.Order > 0)
@@ -290,9 +290,9 @@ internal sealed class InlineXbrlWriter2
             element.Attributes.lzp(new Attr(ElementNames.fmp(-2021667461), fact.Name.ToString()));
         }
 
-        if (!string.IsNullOrEmpty(fact.mdb()))
+        if (!string.IsNullOrEmpty(fact.GetContextRefId()))
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021778236), fact.mdb()));
+            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021778236), fact.GetContextRefId()));
         }
 
         if (fact.Format != null)
@@ -442,16 +442,16 @@ internal sealed class InlineXbrlWriter2
     }
 
     /// <summary>
-    /// The type attribute is always written. Href is always written too: the value from mjx is used
+    /// The type attribute is always written. Href is always written too: the relative href is used
     /// when it is non-empty, then Href, and if both are empty an empty string is written.
     /// </summary>
     private void AppendSimpleLinkAttributes(Element element, SimpleLink link)
     {
         element.Attributes.lzp(new Attr(xlinkPrefix, ElementNames.fmp(-2021679710), ElementNames.fmp(-2021777977), XbrlConstants.ToAttribute));
 
-        if (!string.IsNullOrEmpty(link.mjx()))
+        if (!string.IsNullOrEmpty(link.GetRelativeHref()))
         {
-            element.Attributes.lzp(new Attr(xlinkPrefix, ElementNames.fmp(-2021777966), link.mjx(), XbrlConstants.ToAttribute));
+            element.Attributes.lzp(new Attr(xlinkPrefix, ElementNames.fmp(-2021777966), link.GetRelativeHref(), XbrlConstants.ToAttribute));
         }
         else if (string.IsNullOrEmpty(link.Href))
         {
@@ -584,28 +584,28 @@ internal sealed class InlineXbrlWriter2
                         // member concept are set. Otherwise it is skipped without output.
                         if (member.DimensionConcept != null && member.ExplicitMemberConcept != null)
                         {
-                            Element explicitMember = inlineDocument.CreateXbrlInstanceElement(ElementNames.fmp(-2021670226), instance.mlo()[XbrlConstants.XlinkNamespaceUri]);
+                            Element explicitMember = inlineDocument.CreateXbrlInstanceElement(ElementNames.fmp(-2021670226), instance.GetPrefixesNamespacesMapping()[XbrlConstants.XlinkNamespaceUri]);
                             scenarioElement.AppendChild(explicitMember);
 
                             Concept dimension = member.DimensionConcept;
-                            string dimensionPrefix = instance.mlo()[dimension.NamespaceUri];
+                            string dimensionPrefix = instance.GetPrefixesNamespacesMapping()[dimension.NamespaceUri];
                             // The dimension is written as "prefix" + separator + "local name",
                             // using the prefix the current instance declares for the concept's
                             // namespace.
                             explicitMember.SetAttribute(ElementNames.fmp(-2021670203), dimensionPrefix + ElementNames.fmp(-2021670234) + dimension.Name);
 
                             Concept memberConcept = member.ExplicitMemberConcept;
-                            string memberPrefix = instance.mlo()[memberConcept.NamespaceUri];
+                            string memberPrefix = instance.GetPrefixesNamespacesMapping()[memberConcept.NamespaceUri];
                             explicitMember.TextContent = memberPrefix + ElementNames.fmp(-2021670234) + memberConcept.Name;
                         }
                     }
                     else if (member.DimensionConcept != null && member.TypedMemberElement != null)
                     {
-                        Element typedMember = inlineDocument.CreateXbrlInstanceElement(ElementNames.fmp(-2021670187), instance.mlo()[XbrlConstants.XlinkNamespaceUri]);
+                        Element typedMember = inlineDocument.CreateXbrlInstanceElement(ElementNames.fmp(-2021670187), instance.GetPrefixesNamespacesMapping()[XbrlConstants.XlinkNamespaceUri]);
                         scenarioElement.AppendChild(typedMember);
 
                         Concept typedDimension = member.DimensionConcept;
-                        string typedPrefix = instance.mlo()[typedDimension.NamespaceUri];
+                        string typedPrefix = instance.GetPrefixesNamespacesMapping()[typedDimension.NamespaceUri];
                         typedMember.Attributes.lzp(new Attr(ElementNames.fmp(-2021670203), typedPrefix + ElementNames.fmp(-2021670234) + typedDimension.Name));
 
                         typedMember.AppendChild(member.TypedMemberElement);
@@ -657,9 +657,9 @@ internal sealed class InlineXbrlWriter2
             element.Attributes.lzp(new Attr(ElementNames.fmp(-2021707940), unit.Id));
         }
 
-        // Multiply lists each measure directly. Divide nests the numerator and denominator
+        // A list of measures is written directly. Divide nests the numerator and denominator
         // measures under a divide element. Any other unit type writes the id only.
-        if (unit.Type == UnitType.Multiply)
+        if (unit.Type == UnitType.Measures)
         {
             foreach (QualifiedName measureName in unit.MeasureQualifiedNames)
             {
@@ -736,8 +736,8 @@ internal sealed class InlineXbrlWriter2
         foreach (XbrlInstance instance in document.XbrlInstances)
         {
             // Called on each instance before its namespaces and content are read.
-            instance.odm();
-            CopyNamespaces(instance.mln(), inlineDocument.meo());
+            instance.AddRequiredNamespaces();
+            CopyNamespaces(instance.GetNamespacePrefixes(), inlineDocument.meo());
             inlineDocument.Contexts.AddRange(instance.Contexts);
             inlineDocument.Units.AddRange(instance.Units);
             inlineDocument.RoleReferences.AddRange(instance.RoleReferences);

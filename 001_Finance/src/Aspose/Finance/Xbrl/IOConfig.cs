@@ -5,6 +5,8 @@ namespace Aspose.Finance.Xbrl
     /// </summary>
     public class IOConfig
     {
+        internal DocumentContext options;
+
         public IOConfig()
         {
         }

@@ -11,6 +11,13 @@ namespace Aspose.Finance.Xbrl
         private List<Fact> facts;
 
         /// <summary>
+        /// A tuple named by its caller, for example from an inline tuple.
+        /// </summary>
+        internal Tuple()
+        {
+        }
+
+        /// <summary>
         /// A tuple of the concept, named with the prefix the concept's schema gives its namespace.
         /// </summary>
         public Tuple(Concept concept)

@@ -35,11 +35,21 @@ namespace Aspose.Finance.Xbrl
         /// otherwise its measure children make a list of measures. Measure prefixes are resolved
         /// as QualifiedName resolves them, with the instance's namespace declarations as fallback.
         /// </summary>
-        internal Unit(XmlNode node, XbrlInstance instance)
+        internal Unit(XmlNode node, XbrlInstance instance) : this(node, instance.GetNamespacePrefixes())
+        {
+        }
+
+        /// <summary>
+        /// A unit of an inline document, whose declarations are the fallback.
+        /// </summary>
+        internal Unit(XmlNode node, Inline.InlineXbrlDocument document) : this(node, document.meo())
+        {
+        }
+
+        private Unit(XmlNode node, Dictionary<string, string> namespaces)
         {
             id = XbrlConstants.GetAttributeValue(node, ElementNames.fmp(-2021707940));
             type = UnitType.Measures;
-            Dictionary<string, string> namespaces = instance.GetNamespacePrefixes();
             foreach (XmlNode child in node.ChildNodes)
             {
                 if (child.LocalName.Equals(ElementNames.fmp(-2021778157)))

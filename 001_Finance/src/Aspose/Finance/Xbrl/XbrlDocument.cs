@@ -10,6 +10,7 @@ namespace Aspose.Finance.Xbrl
     /// </summary>
     public class XbrlDocument
     {
+        internal DocumentContext context;
         private readonly XbrlInstanceCollection instances;
         private string baseUri;
 
@@ -97,11 +98,17 @@ namespace Aspose.Finance.Xbrl
         }
 
         /// <summary>
-        /// Saves to the stream; taxonomy copies are made only when it is a file stream. Formats
-        /// other than XBRL have no writer here and throw NotSupportedException.
+        /// Saves to the stream; taxonomy copies are made only when it is a file stream. IXBRL writes
+        /// all instances as one Inline XBRL page; the other formats have no writer here and throw
+        /// NotSupportedException.
         /// </summary>
         public void Save(Stream stream, SaveOptions options)
         {
+            if (options.SaveFormat == SaveFormat.IXBRL)
+            {
+                new InlineXbrlWriter2(this, stream).WriteDocument();
+                return;
+            }
             if (options.SaveFormat != SaveFormat.XBRL)
             {
                 throw new NotSupportedException(options.SaveFormat.ToString());

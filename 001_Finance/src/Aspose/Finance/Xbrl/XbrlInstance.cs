@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Aspose.Finance.Xbrl.Dom;
+using Aspose.Finance.Xbrl.Validator;
 
 namespace Aspose.Finance.Xbrl
 {
@@ -22,6 +23,7 @@ namespace Aspose.Finance.Xbrl
         private List<ArcroleReference> arcroleReferences;
         private string schemaLocation;
         private Document elementOwner;
+        private List<ValidationError> validationErrors;
 
         internal XbrlInstance(XbrlDocument document)
         {
@@ -161,6 +163,60 @@ namespace Aspose.Finance.Xbrl
         {
             get { return schemaLocation; }
             set { schemaLocation = value; }
+        }
+
+        /// <summary>
+        /// The errors found by the last Validate.
+        /// </summary>
+        public List<ValidationError> ValidationErrors
+        {
+            get
+            {
+                if (validationErrors == null)
+                {
+                    validationErrors = new List<ValidationError>();
+                }
+                return validationErrors;
+            }
+        }
+
+        /// <summary>
+        /// Checks each context and each label arc of the instance's linkbases; the errors found
+        /// replace those of the previous run.
+        /// </summary>
+        public void Validate()
+        {
+            validationErrors = new List<ValidationError>();
+            foreach (Context context in Contexts)
+            {
+                new ContextValidator(this, context).Validate();
+            }
+            foreach (LinkbaseRefCollection collection in GetAllLinkbaseRefCollections())
+            {
+                foreach (LinkbaseRef linkbaseRef in collection)
+                {
+                    LabelLinkbaseRef labelLinkbaseRef = linkbaseRef as LabelLinkbaseRef;
+                    if (labelLinkbaseRef == null)
+                    {
+                        continue;
+                    }
+                    foreach (LabelLink labelLink in labelLinkbaseRef.Links)
+                    {
+                        foreach (LabelArc labelArc in labelLink.LabelArcs)
+                        {
+                            new LabelArcValidator(this, labelArc).ValidateLabelArc();
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Whether the last Validate found no error.
+        /// </summary>
+        public bool IsValid()
+        {
+            return ValidationErrors.Count == 0;
         }
 
         /// <summary>

@@ -145,21 +145,21 @@ arg_0AsList.Remove(((StatementTransactionRequest)GenericMarshaler.ToObjInstance(
         // raised as an exception; the NoCheck variants leave that check to the caller.
         if (index < 0 || index >= arg_0AsList.Count)
         {          
-          return (int)EnIndexerResult_C112A25E.EnIndexOutOfRange;
+          return (int)2;
         }
 
         *argOut_0 = GenericMarshaler.FromObjInstance(arg_0AsList[index]).ToPointer();
-        return (int)EnIndexerResult_C112A25E.EnIndexOp;
+        return (int)0;
       }
       catch (PyInterruptContextException)
       {
-        return (int)EnIndexerResult_C112A25E.EnException;
+        return (int)3;
       }
       catch (Exception e)
       {
         ExchangeHost.ReportException(e);
       }
-      return (int)EnIndexerResult_C112A25E.EnException;
+      return (int)3;
     }
 
     public unsafe static IntPtr SqGetItemNoCheck(IntPtr listPtr, int index)
@@ -193,21 +193,21 @@ arg_0AsList.Remove(((StatementTransactionRequest)GenericMarshaler.ToObjInstance(
         GCHandle h = GCHandle.FromIntPtr(listPtr); arg_0AsList = (IList<StatementTransactionRequest>)h.Target;
         if (index < 0 || index >= arg_0AsList.Count)
         {          
-          return (int)EnIndexerResult_C112A25E.EnIndexOutOfRange;
+          return (int)2;
         }
 
         arg_0AsList[index] = ((StatementTransactionRequest)GenericMarshaler.ToObjInstance(arg_0));
-        return (int)EnIndexerResult_C112A25E.EnIndexOp;
+        return (int)0;
       }
       catch (PyInterruptContextException)
       {
-        return (int)EnIndexerResult_C112A25E.EnException;
+        return (int)3;
       }
       catch (Exception e)
       {
         ExchangeHost.ReportException(e);
       }
-      return (int)EnIndexerResult_C112A25E.EnException;
+      return (int)3;
     }
 
     public unsafe static void SqSetItemNoChek(IntPtr listPtr, int index, IntPtr arg_0)
@@ -277,22 +277,22 @@ arg_0AsList.Remove(((StatementTransactionRequest)GenericMarshaler.ToObjInstance(
 
           if (index < 0 || index >= arg_0AsList.Count)
           {
-            return (int)EnIndexerResult_C112A25E.EnIndexOutOfRange;
+            return (int)2;
           }
 
           arg_0AsList.RemoveAt(index);
-          return (int)EnIndexerResult_C112A25E.EnIndexOp;
+          return (int)0;
         }
         catch (PyInterruptContextException)
         {
-          return (int)EnIndexerResult_C112A25E.EnException;
+          return (int)3;
         }
         catch (Exception e)
         {
           ExchangeHost.ReportException(e);
         }
 
-        return (int)EnIndexerResult_C112A25E.EnException;
+        return (int)3;
     }
 
     public unsafe static int Pop(IntPtr listPtr, int hasIndex, int index, void** argOut_0)
@@ -324,7 +324,7 @@ arg_0AsList.Remove(((StatementTransactionRequest)GenericMarshaler.ToObjInstance(
 
           if (index < 0 || index >= arg_0AsList.Count)
           {
-            return (int)EnIndexerResult_C112A25E.EnIndexOutOfRange;
+            return (int)2;
           }
 
           // The item is read before RemoveAt so it can still be handed back once removed.
@@ -332,18 +332,18 @@ arg_0AsList.Remove(((StatementTransactionRequest)GenericMarshaler.ToObjInstance(
           arg_0AsList.RemoveAt(index);
 
           *argOut_0 = GenericMarshaler.FromObjInstance(arg_0res).ToPointer();
-          return (int)EnIndexerResult_C112A25E.EnIndexOp;
+          return (int)0;
         }
         catch (PyInterruptContextException)
         {
-          return (int)EnIndexerResult_C112A25E.EnException;
+          return (int)3;
         }
         catch (Exception e)
         {
           ExchangeHost.ReportException(e);
         }
 
-        return (int)EnIndexerResult_C112A25E.EnException;
+        return (int)3;
     }
 
     static void TryEnsureCapacity(List<StatementTransactionRequest> list, int incCapacity)
@@ -422,7 +422,7 @@ arg_0AsList.Remove(((StatementTransactionRequest)GenericMarshaler.ToObjInstance(
       try
       {
         List<StatementTransactionRequest> list = (List<StatementTransactionRequest>)GCHandle.FromIntPtr(listPtr).Target;
-        object obj = srcPtr->Kind == VariantBaseKind.PyObject ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+        object obj = srcPtr->Kind == VariantKind.Obj ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
         // Self-concatenation (x += x) is turned into a repeat by 2, because enumerating the list
         // while appending to it would throw once the list changes; the result is the same doubled
         // list.
@@ -501,7 +501,7 @@ arg_0AsList.Remove(((StatementTransactionRequest)GenericMarshaler.ToObjInstance(
       try
       {
         GCHandle h = GCHandle.FromIntPtr(listPtr); List<StatementTransactionRequest> list = (List<StatementTransactionRequest>)h.Target;
-        object v = srcPtr->Kind == VariantBaseKind.PyObject ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+        object v = srcPtr->Kind == VariantKind.Obj ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
         if (list == v)
         {
           // called only in extended slicing assignment: cfuncs.py:list_ass_slice 
@@ -737,11 +737,11 @@ arg_0AsList.Remove(((StatementTransactionRequest)GenericMarshaler.ToObjInstance(
 
     internal static unsafe List<StatementTransactionRequest> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
     {
-      if (arg->Kind == VariantBaseKind.PyObject)
+      if (arg->Kind == VariantKind.Obj)
         return (List<StatementTransactionRequest>)GenericMarshaler.ToObjInstance(arg->Value);
-      if (arg->Kind == VariantBaseKind.PyList)
+      if (arg->Kind == VariantKind.List)
         return HlpList_C112A25E.CreateListFromPyList(arg->Value, origin);
-      if (arg->Kind == VariantBaseKind.PySequence)
+      if (arg->Kind == VariantKind.Sequence)
         return HlpList_C112A25E.CreateListFromPySequence(arg->Value, origin);
       else
         throw new NotSupportedException();

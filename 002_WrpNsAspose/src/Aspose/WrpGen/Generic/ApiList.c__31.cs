@@ -398,7 +398,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<Aspose.Finance.Ofx.BillerDelivery.BillStatusCounts>)GCHandle.FromIntPtr(listPtr).Target;
                 // Opaque arguments wrap the real object in an ISiApiStruct and must be unwrapped.
                 // Other kinds hold the object directly in the handle target.
-                object objArg_0 = srcPtr->Kind != VariantKind.Opaque ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                object objArg_0 = srcPtr->Kind != VariantKind.Struct ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 
                 // Concatenating a list onto itself is handled as doubling. Enumerating the list
                 // while adding to it would throw, because the list changes during enumeration.
@@ -482,7 +482,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var src_ = GCHandle.FromIntPtr(listPtr);
                 var lst = (List<Aspose.Finance.Ofx.BillerDelivery.BillStatusCounts>)src_.Target;
-                var val = srcPtr->Kind != VariantKind.Opaque ? GCHandle.FromIntPtr((srcPtr->Value)).Target : ((ISiApiStruct)GCHandle.FromIntPtr((srcPtr->Value)).Target).Target;
+                var val = srcPtr->Kind != VariantKind.Struct ? GCHandle.FromIntPtr((srcPtr->Value)).Target : ((ISiApiStruct)GCHandle.FromIntPtr((srcPtr->Value)).Target).Target;
                 // Assigning a list to a slice of itself is handled without enumerating it, because
                 // enumerating the list while writing to it would throw.
                 if (object.ReferenceEquals(lst, val))
@@ -729,7 +729,7 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe List<Aspose.Finance.Ofx.BillerDelivery.BillStatusCounts> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == VariantKind.Opaque)
+            if (arg->Kind == VariantKind.Obj)
             {
                 // An opaque argument already holds a list of this type and is returned as is,
                 // without copying.

@@ -715,11 +715,11 @@ namespace Aspose.WrpGen.Generic
                 return (List<ChangeUserInfoSyncResponse>)GenericMarshaler.ToObjInstance((*arg).Value);
             }
 
-            if ((*arg).Kind == VariantArgKind.MiscPyTypeInstanceRef) {
+            if ((*arg).Kind == VariantKind.List) {
                 return HlpList_74B0E445.CreateListFromPyList((*arg).Value, origin);
             }
 
-            if ((*arg).Kind == VariantArgKind.MiscPyTypeSequenceRef) {
+            if ((*arg).Kind == VariantKind.Sequence) {
                 return HlpList_74B0E445.CreateListFromPySequence((*arg).Value, origin);
             }
 

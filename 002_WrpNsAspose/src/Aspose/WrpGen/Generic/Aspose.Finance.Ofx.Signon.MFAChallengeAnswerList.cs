@@ -668,15 +668,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe List<MFAChallengeAnswer> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == (int)WrpKind.Native)
+            if ((*arg).Kind == (int)VariantKind.Obj)
             {
                 return (List<MFAChallengeAnswer>)GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            else if ((*arg).Kind == (int)WrpKind.PyList)
+            else if ((*arg).Kind == (int)VariantKind.List)
             {
                 return HlpList_402F2BAD.CreateListFromPyList((*arg).Value, origin);
             }
-            else if ((*arg).Kind == (int)WrpKind.PySequence)
+            else if ((*arg).Kind == (int)VariantKind.Sequence)
             {
                 return HlpList_402F2BAD.CreateListFromPySequence((*arg).Value, origin);
             }

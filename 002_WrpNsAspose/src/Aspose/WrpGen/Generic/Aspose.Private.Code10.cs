@@ -383,7 +383,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<AmortizationTransactionResponse>)handle.Target;
-                object srcObj = srcPtr->Kind == ValueKind.MetaObj
+                object srcObj = srcPtr->Kind == VariantKind.Obj
                     ? GCHandle.FromIntPtr(srcPtr->Value).Target
                     : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // When the source is this same list, enumerating it while appending would fail on
@@ -463,7 +463,7 @@ namespace Aspose.WrpGen.Generic
             {
                 handle = GCHandle.FromIntPtr(listPtr);
                 list = (List<AmortizationTransactionResponse>)handle.Target;
-                srcObj = srcPtr->Kind == ValueKind.MetaObj
+                srcObj = srcPtr->Kind == VariantKind.Obj
                     ? GCHandle.FromIntPtr(srcPtr->Value).Target
                     : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // Assigning a list to a slice of itself is handled apart from other sources, so
@@ -683,15 +683,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe List<AmortizationTransactionResponse> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == ValueKind.MetaObj)
+            if (arg->Kind == VariantKind.Obj)
             {
                 return (List<AmortizationTransactionResponse>)GenericMarshaler.ToObjInstance(arg->Value);
             }
-            if (arg->Kind == ValueKind.PyList)
+            if (arg->Kind == VariantKind.List)
             {
                 return HlpList_676D9C1C.CreateListFromPyList(arg->Value, origin);
             }
-            if (arg->Kind == ValueKind.PySequence)
+            if (arg->Kind == VariantKind.Sequence)
             {
                 return HlpList_676D9C1C.CreateListFromPySequence(arg->Value, origin);
             }

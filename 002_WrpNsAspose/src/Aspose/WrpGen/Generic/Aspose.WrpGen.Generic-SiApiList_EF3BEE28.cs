@@ -113,19 +113,19 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<Aspose.Finance.Xbrl.ReferenceLink>)listGch.Target;
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)PyRuntimeErrorKind.IndexError;
+                    return (int)2;
                 }
                 *argOut_0 = GenericMarshaler.FromObjInstance(list[index]).ToPointer();
-                return (int)PyRuntimeErrorKind.OK;
+                return (int)0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)PyRuntimeErrorKind.Interrupted;
+                return (int)3;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)PyRuntimeErrorKind.ExceptionInternal;
+                return (int)3;
             }
         }
 
@@ -157,19 +157,19 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<Aspose.Finance.Xbrl.ReferenceLink>)listGch.Target;
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)PyRuntimeErrorKind.IndexError;
+                    return (int)2;
                 }
                 list[index] = (Aspose.Finance.Xbrl.ReferenceLink) GenericMarshaler.ToObjInstance(arg_0);
-                return (int)PyRuntimeErrorKind.OK;
+                return (int)0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)PyRuntimeErrorKind.Interrupted;
+                return (int)3;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)PyRuntimeErrorKind.ExceptionInternal;
+                return (int)3;
             }
         }
 
@@ -227,19 +227,19 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<Aspose.Finance.Xbrl.ReferenceLink>)listGch.Target;
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)PyRuntimeErrorKind.IndexError;
+                    return (int)2;
                 }
                 list.RemoveAt(index);
-                return (int)PyRuntimeErrorKind.OK;
+                return (int)0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)PyRuntimeErrorKind.Interrupted;
+                return (int)3;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)PyRuntimeErrorKind.ExceptionInternal;
+                return (int)3;
             }
         }
 
@@ -251,7 +251,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<Aspose.Finance.Xbrl.ReferenceLink>)listGch.Target;
                 if (list.Count == 0)
                 {
-                    return (int)PyRuntimeErrorKind.KeyError;
+                    return (int)1;
                 }
                 if (hasIndex == 0)
                 {
@@ -264,22 +264,22 @@ namespace Aspose.WrpGen.Generic
 
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)PyRuntimeErrorKind.IndexError;
+                    return (int)2;
                 }
                 var result = list[index];
                 list.RemoveAt(index);
 
                 *argOut_0 = GenericMarshaler.FromObjInstance(result).ToPointer();
-                return (int)PyRuntimeErrorKind.OK;
+                return (int)0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)PyRuntimeErrorKind.Interrupted;
+                return (int)3;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)PyRuntimeErrorKind.ExceptionInternal;
+                return (int)3;
             }
         }
 
@@ -370,7 +370,7 @@ namespace Aspose.WrpGen.Generic
                     enumerator = enumerable.GetEnumerator();
                     if (enumerator == null)
                     {
-                        return (int)PyRuntimeErrorKind.OK;
+                        return (int)0;
                     }
                 }
                 else
@@ -378,7 +378,7 @@ namespace Aspose.WrpGen.Generic
                     enumerator = src as IEnumerator<Aspose.Finance.Xbrl.ReferenceLink>;
                     if (enumerator == null)
                     {
-                        return (int)PyRuntimeErrorKind.OK;
+                        return (int)0;
                     }
                 }
                 TryEnsureCapacity(list, list.Count + GetLengthOf(src));
@@ -456,7 +456,7 @@ namespace Aspose.WrpGen.Generic
 
                 if (enumerator == null)
                 {
-                    return (int)PyRuntimeErrorKind.OK;
+                    return (int)0;
                 }
                 {
                     int localIndex = 0;

@@ -400,7 +400,7 @@ namespace Aspose.WrpGen.Generic
 				var realPtr = (List<GetMimeTransactionRequest>)th.Target;
 				// An Object variant holds a handle to the instance itself, while any other kind
 				// holds a struct wrapper whose Target is the real value.
-				object srcReal = srcPtr->Kind == VariantArg.TypeKind.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+				object srcReal = srcPtr->Kind == VariantKind.Obj ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 				// Appending a list to itself while enumerating it would fail once the list
 				// changes, so x += x is done as a doubling instead.
 				if (object.ReferenceEquals(realPtr, srcReal))
@@ -479,7 +479,7 @@ namespace Aspose.WrpGen.Generic
 			{
 				var th = GCHandle.FromIntPtr(listPtr);
 				var realPtr = (List<GetMimeTransactionRequest>)th.Target;
-				object srcReal = srcPtr->Kind == VariantArg.TypeKind.Object
+				object srcReal = srcPtr->Kind == VariantKind.Obj
 					? GCHandle.FromIntPtr(srcPtr->Value).Target
 					: ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 				if (object.ReferenceEquals(realPtr, srcReal))
@@ -710,9 +710,9 @@ namespace Aspose.WrpGen.Generic
 		
 		internal unsafe static List<GetMimeTransactionRequest> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
 		{
-			if (arg->Kind == VariantArg.TypeKind.Object) return (List<GetMimeTransactionRequest>)GenericMarshaler.ToObjInstance(arg->Value);
-			if (arg->Kind == VariantArg.TypeKind.List) return HlpList_A416495C.CreateListFromPyList(arg->Value, origin);
-			if (arg->Kind == VariantArg.TypeKind.Sequence) return HlpList_A416495C.CreateListFromPySequence(arg->Value, origin);
+			if (arg->Kind == VariantKind.Obj) return (List<GetMimeTransactionRequest>)GenericMarshaler.ToObjInstance(arg->Value);
+			if (arg->Kind == VariantKind.List) return HlpList_A416495C.CreateListFromPyList(arg->Value, origin);
+			if (arg->Kind == VariantKind.Sequence) return HlpList_A416495C.CreateListFromPySequence(arg->Value, origin);
 			// Only object, list and sequence variants can become a list; any other kind throws.
 			throw new NotImplementedException();
 		}

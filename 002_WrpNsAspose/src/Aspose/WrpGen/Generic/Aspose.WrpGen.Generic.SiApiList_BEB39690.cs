@@ -25,7 +25,7 @@ namespace Aspose.WrpGen.Generic
             }
             catch (global::System.Exception ex) // send unexpected exception to ExchangeHost
             {
-                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex, false);
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -44,7 +44,7 @@ namespace Aspose.WrpGen.Generic
             }
             catch (global::System.Exception ex) // send unexpected exception to ExchangeHost
             {
-                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex, false);
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
             }
         }
 
@@ -68,7 +68,7 @@ namespace Aspose.WrpGen.Generic
             }
             catch (global::System.Exception ex) // send unexpected exception to ExchangeHost
             {
-                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex, false);
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -86,7 +86,7 @@ namespace Aspose.WrpGen.Generic
             }
             catch (global::System.Exception ex) // send unexpected exception to ExchangeHost
             {
-                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex, false);
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
             }
         }
 
@@ -106,7 +106,7 @@ namespace Aspose.WrpGen.Generic
             }
             catch (global::System.Exception ex) // send unexpected exception to ExchangeHost
             {
-                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex, false);
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -137,7 +137,7 @@ namespace Aspose.WrpGen.Generic
             }
             catch (global::System.Exception ex) // send unexpected exception to ExchangeHost
             {
-                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex, false);
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 3;
             }
         }
@@ -160,7 +160,7 @@ namespace Aspose.WrpGen.Generic
             }
             catch (global::System.Exception ex) // send unexpected exception to ExchangeHost
             {
-                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex, false);
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return global::System.IntPtr.Zero;
             }
         }
@@ -191,7 +191,7 @@ namespace Aspose.WrpGen.Generic
             }
             catch (global::System.Exception ex) // send unexpected exception to ExchangeHost
             {
-                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex, false);
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 3;
             }
         }
@@ -213,7 +213,7 @@ namespace Aspose.WrpGen.Generic
             }
             catch (global::System.Exception ex) // send unexpected exception to ExchangeHost
             {
-                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex, false);
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
             }
         }
 
@@ -245,7 +245,7 @@ namespace Aspose.WrpGen.Generic
             }
             catch (global::System.Exception ex) // send unexpected exception to ExchangeHost
             {
-                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex, false);
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
             }
         }
 
@@ -274,7 +274,7 @@ namespace Aspose.WrpGen.Generic
             }
             catch (global::System.Exception ex) // send unexpected exception to ExchangeHost
             {
-                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex, false);
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 3;
             }
         }
@@ -321,7 +321,7 @@ namespace Aspose.WrpGen.Generic
             }
             catch (global::System.Exception ex) // send unexpected exception to ExchangeHost
             {
-                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex, false);
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 3;
             }
         }
@@ -351,7 +351,7 @@ namespace Aspose.WrpGen.Generic
             }
             catch (global::System.Exception ex) // send unexpected exception to ExchangeHost
             {
-                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex, false);
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
             }
         }
 
@@ -408,7 +408,7 @@ namespace Aspose.WrpGen.Generic
                 var mSelf = (System.Collections.Generic.List<global::Aspose.Finance.Ofx.Email.MailSyncResponse>)gchSelf.Target;
                 // A GCHandle kind yields the target directly. Any other kind is taken to be a
                 // wrapped struct whose inner Target is the value.
-                object objOther = srcPtr->Kind == global::Aspose.WrpGen.Interop.VariantArgKind.GCHandle ? global::System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                object objOther = srcPtr->Kind == Aspose.WrpGen.Interop.VariantKind.Obj ? global::System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 
                 // Reference comparison: only the very same list instance takes the self path, not
                 // an equal copy.
@@ -449,7 +449,7 @@ namespace Aspose.WrpGen.Generic
             }
             catch (global::System.Exception ex) // send unexpected exception to ExchangeHost
             {
-                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex, false);
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return -1; // Error
             }
             finally
@@ -473,7 +473,7 @@ namespace Aspose.WrpGen.Generic
             }
             catch (global::System.Exception ex) // send unexpected exception to ExchangeHost
             {
-                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex, false);
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
             }
         }
 
@@ -489,7 +489,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var gchSelf = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var mSelf = (System.Collections.Generic.List<global::Aspose.Finance.Ofx.Email.MailSyncResponse>)gchSelf.Target;
-                object objOther = srcPtr->Kind == global::Aspose.WrpGen.Interop.VariantArgKind.GCHandle ? global::System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                object objOther = srcPtr->Kind == Aspose.WrpGen.Interop.VariantKind.Obj ? global::System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 
                 if (mSelf == objOther)
                 {
@@ -548,7 +548,7 @@ namespace Aspose.WrpGen.Generic
             }
             catch (global::System.Exception ex) // send unexpected exception to ExchangeHost
             {
-                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex, false);
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return -1; // Error
             }
             finally
@@ -586,7 +586,7 @@ namespace Aspose.WrpGen.Generic
             }
             catch (global::System.Exception ex) // send unexpected exception to ExchangeHost
             {
-                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex, false);
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
             }
         }
 
@@ -603,7 +603,7 @@ namespace Aspose.WrpGen.Generic
             }
             catch (global::System.Exception ex) // send unexpected exception to ExchangeHost
             {
-                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex, false);
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
             }
         }
 
@@ -625,7 +625,7 @@ namespace Aspose.WrpGen.Generic
             }
             catch (global::System.Exception ex) // send unexpected exception to ExchangeHost
             {
-                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex, false);
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
             }
         }
 
@@ -673,7 +673,7 @@ namespace Aspose.WrpGen.Generic
             }
             catch (global::System.Exception ex) // send unexpected exception to ExchangeHost
             {
-                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex, false);
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -703,7 +703,7 @@ namespace Aspose.WrpGen.Generic
             }
             catch (global::System.Exception ex) // send unexpected exception to ExchangeHost
             {
-                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex, false);
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -716,12 +716,12 @@ namespace Aspose.WrpGen.Generic
         {
             switch (arg->Kind)
             {
-                case global::Aspose.WrpGen.Interop.VariantArgKind.GCHandle:
+                case Aspose.WrpGen.Interop.VariantKind.Obj:
                     var mArgList = (System.Collections.Generic.List<global::Aspose.Finance.Ofx.Email.MailSyncResponse>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg->Value);
                     return mArgList;
-                case global::Aspose.WrpGen.Interop.VariantArgKind.PyList:
+                case Aspose.WrpGen.Interop.VariantKind.List:
                     return global::Aspose.WrpGen.Generic.HlpList_BEB39690.CreateListFromPyList(arg->Value, origin);
-                case global::Aspose.WrpGen.Interop.VariantArgKind.PySequence:
+                case Aspose.WrpGen.Interop.VariantKind.Sequence:
                     return global::Aspose.WrpGen.Generic.HlpList_BEB39690.CreateListFromPySequence(arg->Value, origin);
                 default:
                     throw new System.NotImplementedException();
@@ -762,7 +762,7 @@ namespace Aspose.WrpGen.Generic
             }
             catch (global::System.Exception ex) // send unexpected exception to ExchangeHost
             {
-                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex, false);
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -789,7 +789,7 @@ namespace Aspose.WrpGen.Generic
             }
             catch (global::System.Exception ex) // send unexpected exception to ExchangeHost
             {
-                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex, false);
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -824,7 +824,7 @@ namespace Aspose.WrpGen.Generic
             }
             catch (global::System.Exception ex) // send unexpected exception to ExchangeHost
             {
-                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex, false);
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -845,7 +845,7 @@ namespace Aspose.WrpGen.Generic
             }
             catch (global::System.Exception ex) // send unexpected exception to ExchangeHost
             {
-                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex, false);
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }

@@ -394,7 +394,7 @@ namespace Aspose.WrpGen.Generic
                 global::System.Collections.Generic.List<global::Aspose.Finance.Ofx.Tax1099.ProceedSummary_V100> list = (global::System.Collections.Generic.List<global::Aspose.Finance.Ofx.Tax1099.ProceedSummary_V100>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
                 // The source is either a boxed object handle or a struct wrapper whose Target
                 // holds the value; both arrive as GCHandle pointers.
-                object src = ((*srcPtr).Kind == (int)global::Aspose.WrpGen.Interop.VariantType.Object) ? global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                object src = ((*srcPtr).Kind == (int)Aspose.WrpGen.Interop.VariantKind.Obj) ? global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
                 // Extending a list with itself must snapshot its length first; enumerating the
                 // list while adding to it would throw, so self-concat is done as a doubling repeat
@@ -476,7 +476,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 global::System.Collections.Generic.List<global::Aspose.Finance.Ofx.Tax1099.ProceedSummary_V100> list = (global::System.Collections.Generic.List<global::Aspose.Finance.Ofx.Tax1099.ProceedSummary_V100>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
-                object src = ((*srcPtr).Kind == (int)global::Aspose.WrpGen.Interop.VariantType.Object) ? global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                object src = ((*srcPtr).Kind == (int)Aspose.WrpGen.Interop.VariantKind.Obj) ? global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
                 // Assigning a list to a slice of itself: a negative step is treated as a full
                 // reverse, otherwise items are written back unchanged. The start, length and step
@@ -712,15 +712,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe global::System.Collections.Generic.List<Aspose.Finance.Ofx.Tax1099.ProceedSummary_V100> ToProtoList(global::Aspose.WrpGen.Interop.VariantArg* arg, global::Aspose.WrpGen.Interop.PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == (int)Aspose.WrpGen.Interop.VariantType.Object)
+            if ((*arg).Kind == (int)Aspose.WrpGen.Interop.VariantKind.Obj)
             {
                 return (global::System.Collections.Generic.List<Aspose.Finance.Ofx.Tax1099.ProceedSummary_V100>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            else if ((*arg).Kind == (int)Aspose.WrpGen.Interop.VariantType.List)
+            else if ((*arg).Kind == (int)Aspose.WrpGen.Interop.VariantKind.List)
             {
                 return global::Aspose.WrpGen.Generic.HlpList_E50F2A32.CreateListFromPyList((*arg).Value, origin);
             }
-            else if ((*arg).Kind == (int)Aspose.WrpGen.Interop.VariantType.Sequence)
+            else if ((*arg).Kind == (int)Aspose.WrpGen.Interop.VariantKind.Sequence)
             {
                 return global::Aspose.WrpGen.Generic.HlpList_E50F2A32.CreateListFromPySequence((*arg).Value, origin);
             }

@@ -121,7 +121,7 @@ public static partial class SiApiList_A493F5B2
                 // them before calling.
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)PyExceptionKind.IndexError;
+                    return (int)2;
                 }
 
                 (*argOut_0) = GenericMarshaler.FromObjInstance(list[index]).ToPointer();
@@ -132,7 +132,7 @@ public static partial class SiApiList_A493F5B2
         {
             if (e is not Aspose.WrpGen.Interop.PyInterruptContextException)
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-            return (int)PyExceptionKind.InternalError;
+            return (int)3;
         }
     }
 #pragma warning restore CS0164
@@ -165,7 +165,7 @@ public static partial class SiApiList_A493F5B2
             var list = (List<LoanClosing>)listHandle.Target;
             if (index < 0 || index >= list.Count)
             {
-                return (int)PyExceptionKind.IndexError;
+                return (int)2;
             }
 
             list[index] = (LoanClosing)GenericMarshaler.ToObjInstance(arg_0);
@@ -175,7 +175,7 @@ public static partial class SiApiList_A493F5B2
         {
             if (e is not Aspose.WrpGen.Interop.PyInterruptContextException)
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-            return (int)PyExceptionKind.InternalError;
+            return (int)3;
         }
     }
 
@@ -238,7 +238,7 @@ public static partial class SiApiList_A493F5B2
             var list = (List<LoanClosing>)listHandle.Target;
             if (index < 0 || index >= list.Count)
             {
-                return (int)PyExceptionKind.IndexError;
+                return (int)2;
             }
 
             list.RemoveAt(index);
@@ -248,7 +248,7 @@ public static partial class SiApiList_A493F5B2
         {
             if (e is not Aspose.WrpGen.Interop.PyInterruptContextException)
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-            return (int)PyExceptionKind.InternalError;
+            return (int)3;
         }
     }
 
@@ -268,7 +268,7 @@ public static partial class SiApiList_A493F5B2
                 // empty never reaches the IndexError path.
                 if (list.Count == 0)
                 {
-                    return (int)PyExceptionKind.KeyError;
+                    return (int)1;
                 }
                 // Without an explicit index the last element is taken; a negative index wraps
                 // once, e.g. -1 on 4 items becomes 3.
@@ -276,7 +276,7 @@ public static partial class SiApiList_A493F5B2
                 if (index < 0) { index += list.Count; }
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)PyExceptionKind.IndexError;
+                    return (int)2;
                 }
 
                 // The element is read before RemoveAt because removal shifts later items down into
@@ -292,7 +292,7 @@ public static partial class SiApiList_A493F5B2
         {
             if (e is not Aspose.WrpGen.Interop.PyInterruptContextException)
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-            return (int)PyExceptionKind.InternalError;
+            return (int)3;
         }
     }
 
@@ -392,7 +392,7 @@ public static partial class SiApiList_A493F5B2
 
                 // The source is either a handle to an object directly, or a handle to a struct
                 // wrapper whose inner Target is the real value.
-                var src = (*srcPtr).Kind == CsArgVariantKind.AnyPtr ? (object?)GCHandle.FromIntPtr((*srcPtr).Value).Target
+                var src = (*srcPtr).Kind == VariantKind.Obj ? (object?)GCHandle.FromIntPtr((*srcPtr).Value).Target
                                                                : (object?)((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target!).Target;
                 // Concatenating a list with itself is handled as doubling, since enumerating a
                 // list while adding to it would throw.
@@ -473,7 +473,7 @@ public static partial class SiApiList_A493F5B2
 
             // The listHandle variable is reused to hold the source handle; the list itself was
             // already taken from it.
-            var src = (*srcPtr).Kind == CsArgVariantKind.AnyPtr ? (listHandle = GCHandle.FromIntPtr((*srcPtr).Value)).Target
+            var src = (*srcPtr).Kind == VariantKind.Obj ? (listHandle = GCHandle.FromIntPtr((*srcPtr).Value)).Target
                                                            : ((ISiApiStruct)(listHandle = GCHandle.FromIntPtr((*srcPtr).Value)).Target!).Target;
             // Assigning a list to its own full slice: a negative step reverses it, otherwise every
             // element is written back to itself.
@@ -695,15 +695,15 @@ public static partial class SiApiList_A493F5B2
     /// </summary>
     internal unsafe static List<LoanClosing>? ToProtoList(Aspose.WrpGen.Interop.VariantArg* arg, PyExceptionOrigin origin)
     {
-        if ((*arg).Kind == CsArgVariantKind.AnyPtr)
+        if ((*arg).Kind == VariantKind.Obj)
         {
             return (List<LoanClosing>?)GenericMarshaler.ToObjInstance((*arg).Value);
         }
-        if ((*arg).Kind == CsArgVariantKind.AnyList)
+        if ((*arg).Kind == VariantKind.List)
         {
             return HlpList_A493F5B2.CreateListFromPyList((*arg).Value, origin);
         }
-        if ((*arg).Kind == CsArgVariantKind.Sequence)
+        if ((*arg).Kind == VariantKind.Sequence)
         {
             return HlpList_A493F5B2.CreateListFromPySequence((*arg).Value, origin);
         }

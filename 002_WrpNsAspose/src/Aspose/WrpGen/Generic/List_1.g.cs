@@ -379,7 +379,7 @@ public static class SiApiList_50578F79
         {
             GCHandle pytpHnd = GCHandle.FromIntPtr(listPtr);
             var list = (_py2)pytpHnd.Target;
-            var rhs = (VariantArg.Kinds.PyTypeHandle == (VariantArg.Kinds)srcPtr->Kind) ? 
+            var rhs = (VariantKind.Obj == srcPtr->Kind) ? 
                         GCHandle.FromIntPtr(srcPtr->Value).Target : 
                         ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
             if(ReferenceEquals(list, rhs))
@@ -452,7 +452,7 @@ public static class SiApiList_50578F79
         {
             GCHandle pytpHnd = GCHandle.FromIntPtr(listPtr);
             var list = (_py2)pytpHnd.Target;
-            var rhs = (VariantArg.Kinds.PyTypeHandle == (VariantArg.Kinds)srcPtr->Kind) ? 
+            var rhs = (VariantKind.Obj == srcPtr->Kind) ? 
                         GCHandle.FromIntPtr(srcPtr->Value).Target : 
                         ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
             if(ReferenceEquals(list, rhs))
@@ -664,15 +664,15 @@ public static class SiApiList_50578F79
 
     internal static unsafe _py2 ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
     {
-        switch((VariantArg.Kinds)arg->Kind)
+        switch(arg->Kind)
         {
-        case VariantArg.Kinds.PyTypeHandle:
+        case VariantKind.Obj:
             return (_py2)GenericMarshaler.ToObjInstance(arg->Value);
 
-        case VariantArg.Kinds.PyList:
+        case VariantKind.List:
             return HlpList_50578F79.CreateListFromPyList(arg->Value, origin);
         
-        case VariantArg.Kinds.PyIterableInstance:
+        case VariantKind.Sequence:
             return HlpList_50578F79.CreateListFromPySequence(arg->Value, origin);
         
         default:

@@ -269,7 +269,7 @@ namespace Aspose.WrpGen.Generic
             System.Collections.Generic.IEnumerator<Aspose.Finance.Ofx.Signup.EnrollTransactionRequest> enumerator = null;
             try {
                 List<Aspose.Finance.Ofx.Signup.EnrollTransactionRequest> container = (List<Aspose.Finance.Ofx.Signup.EnrollTransactionRequest>)GCHandle.FromIntPtr(listPtr).Target;
-                Object src = (*srcPtr).Kind == VariantArgKind.Value 
+                Object src = (*srcPtr).Kind == VariantKind.Obj 
                     ? GCHandle.FromIntPtr((*srcPtr).Value).Target 
                     : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
@@ -329,7 +329,7 @@ namespace Aspose.WrpGen.Generic
             try {
                 
                 var container = (List<Aspose.Finance.Ofx.Signup.EnrollTransactionRequest>)GCHandle.FromIntPtr(listPtr).Target;
-                Object src = (*srcPtr).Kind == VariantArgKind.Value 
+                Object src = (*srcPtr).Kind == VariantKind.Obj 
                     ? GCHandle.FromIntPtr((*srcPtr).Value).Target 
                     : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
@@ -493,12 +493,12 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         unsafe internal static System.Collections.Generic.List<Aspose.Finance.Ofx.Signup.EnrollTransactionRequest> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == VariantArgKind.Value)
+            if ((*arg).Kind == VariantKind.Obj)
                 return (System.Collections.Generic.List<Aspose.Finance.Ofx.Signup.EnrollTransactionRequest>)(GenericMarshaler.ToObjInstance((*arg).Value));
 
-            if ((*arg).Kind == VariantArgKind.PyList)
+            if ((*arg).Kind == VariantKind.List)
                 return HlpList_8A7F8DB8.CreateListFromPyList((*arg).Value, origin);
-            else if ((*arg).Kind == VariantArgKind.PySequence)
+            else if ((*arg).Kind == VariantKind.Sequence)
                 return HlpList_8A7F8DB8.CreateListFromPySequence((*arg).Value, origin);
             else 
                 throw new System.NotImplementedException();

@@ -434,7 +434,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<Aspose.Finance.Xbrl.DimensionMember>)GCHandle.FromIntPtr(listPtr).Target;
                 // A stripped wrapper holds the object directly; any other kind is a struct wrapper
                 // whose Target is the real object.
-                var other = (*srcPtr).Kind == WrapperValueTypeId.Asposewrp_PyStrippedWrapped ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                var other = (*srcPtr).Kind == VariantKind.Obj ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // When a list is extended with itself, enumerating it while adding would throw
                 // because the list changes during enumeration, so it is doubled instead.
                 if (list == other)
@@ -513,7 +513,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 list = (List<Aspose.Finance.Xbrl.DimensionMember>)handle.Target;
-                if ((*srcPtr).Kind == WrapperValueTypeId.Asposewrp_PyStrippedWrapped)
+                if ((*srcPtr).Kind == VariantKind.Obj)
                 {
                     handle = GCHandle.FromIntPtr((*srcPtr).Value);
                     other = handle.Target;

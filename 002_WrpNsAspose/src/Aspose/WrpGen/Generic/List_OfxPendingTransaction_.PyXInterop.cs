@@ -397,7 +397,7 @@ namespace Aspose.WrpGen.Generic
                 // Kinds other than InstanceOrAbstractClass carry their handle to an ISiApiStruct
                 // wrapper, so the list object is one level deeper and has to be unwrapped through
                 // its Target.
-                object src = srcPtr->Kind == (int)VariantKind.InstanceOrAbstractClass ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                object src = srcPtr->Kind == (int)VariantKind.Obj ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // Concatenating the list with itself would enumerate the list while adding to it.
                 // That makes List<T> throw InvalidOperationException, so the list is doubled in
                 // place instead.
@@ -485,7 +485,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 List<PendingTransaction> instance = (List<PendingTransaction>)(handle.Target);
-                object src = srcPtr->Kind != (int)VariantKind.InstanceOrAbstractClass ?
+                object src = srcPtr->Kind != (int)VariantKind.Obj ?
                     ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target :
                     GCHandle.FromIntPtr(srcPtr->Value).Target;
 
@@ -732,11 +732,11 @@ namespace Aspose.WrpGen.Generic
             // a new List, and any other kind throws NotSupportedException.
             switch (arg->Kind)
             {
-                case (int)VariantKind.InstanceOrAbstractClass:
+                case (int)VariantKind.Obj:
                     return (List<PendingTransaction>)GenericMarshaler.ToObjInstance(arg->Value);
-                case (int)VariantKind.PySequenceList:
+                case (int)VariantKind.List:
                     return HlpList_3AB63B5B.CreateListFromPyList(arg->Value, origin);
-                case (int)VariantKind.PySequence:
+                case (int)VariantKind.Sequence:
                     return HlpList_3AB63B5B.CreateListFromPySequence(arg->Value, origin);
                 default:
                     throw new System.NotSupportedException();

@@ -34,7 +34,7 @@ namespace Aspose.WrpGen.Generic
            // The native getter fills p and returns a status; p is read only when that status
            // equals ConValues.OK.
            var ret = GetItemField.Value(listId, index, &p);
-           if (ret == ConValues.OK)
+           if (ret == (int)PyGenericOpImpl.Success)
            {
               // The cast throws InvalidCastException if the marshalled instance is not an
               // InvestmentMailSyncResponse, rather than producing null.

@@ -17,7 +17,7 @@ namespace Aspose.WrpGen.Generic
 		/// arg is a GCHandle to the enumerator. Returns 0 with the current item written out, 1 once
 		/// the sequence is done (nothing is written), and 2 on error.
 		/// </summary>
-		public static unsafe Int32 MoveNext(IntPtr arg, Void** argOut_0)
+		public static unsafe Int32 MoveNext(IntPtr arg, void** argOut_0)
 		{
 			try
 			{
@@ -47,7 +47,7 @@ namespace Aspose.WrpGen.Generic
 		/// Returns 1 when the value is usable as this enumerator type, 0 when it is not, and -1 on
 		/// error. Null input counts as a success.
 		/// </summary>
-		public static unsafe Int32 btp_CastTo(VariantArg* arg_0, Void** argOut_1)
+		public static unsafe Int32 btp_CastTo(VariantArg* arg_0, void** argOut_1)
 		{
 			try
 			{
@@ -83,7 +83,7 @@ namespace Aspose.WrpGen.Generic
 		/// Unlike CastTo, the value is read through the not-null accessor, so null input takes the
 		/// not-null path rather than succeeding.
 		/// </summary>
-		public static unsafe Int32 btp_CastAs(VariantArg* arg_0, Void** argOut_1)
+		public static unsafe Int32 btp_CastAs(VariantArg* arg_0, void** argOut_1)
 		{
 			try
 			{
@@ -120,7 +120,7 @@ namespace Aspose.WrpGen.Generic
 		/// <summary>
 		/// Here 1 means the Type object was written out and 0 means failure.
 		/// </summary>
-		public static unsafe Int32 btp_TypeOf(Void** argOut_0)
+		public static unsafe Int32 btp_TypeOf(void** argOut_0)
 		{
 			try
 			{

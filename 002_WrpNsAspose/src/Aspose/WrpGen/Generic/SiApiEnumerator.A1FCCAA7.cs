@@ -17,7 +17,7 @@ namespace Aspose.WrpGen.Generic
 		/// arg must be a GCHandle whose target is this enumerator type, or the cast throws and the
 		/// call returns 2. Returns 0 when an item was written, 1 at the end, 2 on error.
 		/// </summary>
-		public static unsafe Int32 MoveNext(IntPtr arg, Void** argOut_0)
+		public static unsafe Int32 MoveNext(IntPtr arg, void** argOut_0)
 		{
 			try
 			{
@@ -46,7 +46,7 @@ namespace Aspose.WrpGen.Generic
 		/// Returns 1 for a match or a null value (null is passed through), 0 for another type, and
 		/// -1 on error.
 		/// </summary>
-		public static unsafe Int32 btp_CastTo(VariantArg* arg_0, Void** argOut_1)
+		public static unsafe Int32 btp_CastTo(VariantArg* arg_0, void** argOut_1)
 		{
 			try
 			{
@@ -81,7 +81,7 @@ namespace Aspose.WrpGen.Generic
 		/// This call reads the value through the not-null accessor, so it is stricter than CastTo
 		/// about null.
 		/// </summary>
-		public static unsafe Int32 btp_CastAs(VariantArg* arg_0, Void** argOut_1)
+		public static unsafe Int32 btp_CastAs(VariantArg* arg_0, void** argOut_1)
 		{
 			try
 			{
@@ -121,7 +121,7 @@ namespace Aspose.WrpGen.Generic
 		/// <summary>
 		/// The success code is 1 here, while MoveNext uses 0 for success.
 		/// </summary>
-		public static unsafe Int32 btp_TypeOf(Void** argOut_0)
+		public static unsafe Int32 btp_TypeOf(void** argOut_0)
 		{
 			try
 			{

@@ -17,7 +17,7 @@ namespace Aspose.WrpGen.Generic
 		/// Status codes are 0 for an item written to argOut_0, 1 when the sequence is done, and 2
 		/// for an error or interrupt.
 		/// </summary>
-		public static unsafe Int32 MoveNext(IntPtr arg, Void** argOut_0)
+		public static unsafe Int32 MoveNext(IntPtr arg, void** argOut_0)
 		{
 			try
 			{
@@ -46,7 +46,7 @@ namespace Aspose.WrpGen.Generic
 		/// A null input succeeds with code 1 and writes the marshalled null. Any other type that
 		/// does not match gives 0.
 		/// </summary>
-		public static unsafe Int32 btp_CastTo(VariantArg* arg_0, Void** argOut_1)
+		public static unsafe Int32 btp_CastTo(VariantArg* arg_0, void** argOut_1)
 		{
 			try
 			{
@@ -81,7 +81,7 @@ namespace Aspose.WrpGen.Generic
 		/// Input goes through the not-null accessor, unlike CastTo. Returns 1 for a match, 0
 		/// otherwise, -1 on error.
 		/// </summary>
-		public static unsafe Int32 btp_CastAs(VariantArg* arg_0, Void** argOut_1)
+		public static unsafe Int32 btp_CastAs(VariantArg* arg_0, void** argOut_1)
 		{
 			try
 			{
@@ -121,7 +121,7 @@ namespace Aspose.WrpGen.Generic
 		/// <summary>
 		/// Writes the closed generic enumerator Type. Returns 1 on success and 0 on failure.
 		/// </summary>
-		public static unsafe Int32 btp_TypeOf(Void** argOut_0)
+		public static unsafe Int32 btp_TypeOf(void** argOut_0)
 		{
 			try
 			{

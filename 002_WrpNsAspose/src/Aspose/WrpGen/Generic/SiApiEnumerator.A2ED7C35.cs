@@ -16,7 +16,7 @@ namespace Aspose.WrpGen.Generic
 		/// arg must be a GCHandle to this enumerator type. Returns 0 when the current item has been
 		/// written out, 1 at the end with nothing written, and 2 on failure.
 		/// </summary>
-		public static unsafe Int32 MoveNext(IntPtr arg, Void** argOut_0)
+		public static unsafe Int32 MoveNext(IntPtr arg, void** argOut_0)
 		{
 			try
 			{
@@ -46,7 +46,7 @@ namespace Aspose.WrpGen.Generic
 		/// Returns 1 for a null input, with the marshalled null written out, or when the value
 		/// implements this enumerator. Returns 0 for a mismatch and -1 on error.
 		/// </summary>
-		public static unsafe Int32 btp_CastTo(VariantArg* arg_0, Void** argOut_1)
+		public static unsafe Int32 btp_CastTo(VariantArg* arg_0, void** argOut_1)
 		{
 			try
 			{
@@ -80,7 +80,7 @@ namespace Aspose.WrpGen.Generic
 		/// <summary>
 		/// Uses the not-null accessor, so unlike CastTo, null does not count as a success.
 		/// </summary>
-		public static unsafe Int32 btp_CastAs(VariantArg* arg_0, Void** argOut_1)
+		public static unsafe Int32 btp_CastAs(VariantArg* arg_0, void** argOut_1)
 		{
 			try
 			{
@@ -120,7 +120,7 @@ namespace Aspose.WrpGen.Generic
 		/// <summary>
 		/// Here 1 means success, the reverse of MoveNext's convention.
 		/// </summary>
-		public static unsafe Int32 btp_TypeOf(Void** argOut_0)
+		public static unsafe Int32 btp_TypeOf(void** argOut_0)
 		{
 			try
 			{

@@ -17,7 +17,7 @@ namespace Aspose.WrpGen.Generic
 		/// Returns 0 when argOut_0 holds the current item, 1 at the end of the sequence, and 2 on
 		/// error. arg must be a GCHandle to this enumerator type.
 		/// </summary>
-		public static unsafe Int32 MoveNext(IntPtr arg, Void** argOut_0)
+		public static unsafe Int32 MoveNext(IntPtr arg, void** argOut_0)
 		{
 			try
 			{
@@ -45,7 +45,7 @@ namespace Aspose.WrpGen.Generic
 		/// <summary>
 		/// Codes are 1 for a match or a null input, 0 for a mismatch, and -1 on error.
 		/// </summary>
-		public static unsafe Int32 btp_CastTo(VariantArg* arg_0, Void** argOut_1)
+		public static unsafe Int32 btp_CastTo(VariantArg* arg_0, void** argOut_1)
 		{
 			try
 			{
@@ -81,7 +81,7 @@ namespace Aspose.WrpGen.Generic
 		/// Reads the value through the not-null accessor, unlike CastTo, so null does not simply
 		/// succeed.
 		/// </summary>
-		public static unsafe Int32 btp_CastAs(VariantArg* arg_0, Void** argOut_1)
+		public static unsafe Int32 btp_CastAs(VariantArg* arg_0, void** argOut_1)
 		{
 			try
 			{
@@ -121,7 +121,7 @@ namespace Aspose.WrpGen.Generic
 		/// <summary>
 		/// Writes the Type object. Returns 1 on success and 0 on failure.
 		/// </summary>
-		public static unsafe Int32 btp_TypeOf(Void** argOut_0)
+		public static unsafe Int32 btp_TypeOf(void** argOut_0)
 		{
 			try
 			{

@@ -17,7 +17,7 @@ namespace Aspose.WrpGen.Generic
 		/// The handle's target must be this enumerator type. Returns 0 when an item was written, 1
 		/// at the end, and 2 on error.
 		/// </summary>
-		public static unsafe Int32 MoveNext(IntPtr arg, Void** argOut_0)
+		public static unsafe Int32 MoveNext(IntPtr arg, void** argOut_0)
 		{
 			try
 			{
@@ -46,7 +46,7 @@ namespace Aspose.WrpGen.Generic
 		/// Returns 1 for a match or a null input, 0 for another type, and -1 when an exception is
 		/// thrown.
 		/// </summary>
-		public static unsafe Int32 btp_CastTo(VariantArg* arg_0, Void** argOut_1)
+		public static unsafe Int32 btp_CastTo(VariantArg* arg_0, void** argOut_1)
 		{
 			try
 			{
@@ -80,7 +80,7 @@ namespace Aspose.WrpGen.Generic
 		/// <summary>
 		/// Stricter than CastTo, because the value is read through the not-null accessor.
 		/// </summary>
-		public static unsafe Int32 btp_CastAs(VariantArg* arg_0, Void** argOut_1)
+		public static unsafe Int32 btp_CastAs(VariantArg* arg_0, void** argOut_1)
 		{
 			try
 			{
@@ -120,7 +120,7 @@ namespace Aspose.WrpGen.Generic
 		/// <summary>
 		/// Success is 1 and failure is 0 here, the reverse of MoveNext.
 		/// </summary>
-		public static unsafe Int32 btp_TypeOf(Void** argOut_0)
+		public static unsafe Int32 btp_TypeOf(void** argOut_0)
 		{
 			try
 			{

@@ -17,7 +17,7 @@ namespace Aspose.WrpGen.Generic
 		/// Returns 0 after writing the current item, 1 once the sequence is done, and 2 on error.
 		/// arg must be a GCHandle to this enumerator type.
 		/// </summary>
-		public static unsafe Int32 MoveNext(IntPtr arg, Void** argOut_0)
+		public static unsafe Int32 MoveNext(IntPtr arg, void** argOut_0)
 		{
 			try
 			{
@@ -46,7 +46,7 @@ namespace Aspose.WrpGen.Generic
 		/// Returns 1 for a match or a null input, with null passed through as the result, 0 for a
 		/// mismatch, and -1 on error.
 		/// </summary>
-		public static unsafe Int32 btp_CastTo(VariantArg* arg_0, Void** argOut_1)
+		public static unsafe Int32 btp_CastTo(VariantArg* arg_0, void** argOut_1)
 		{
 			try
 			{
@@ -80,7 +80,7 @@ namespace Aspose.WrpGen.Generic
 		/// <summary>
 		/// Reads the value through the not-null accessor, unlike CastTo.
 		/// </summary>
-		public static unsafe Int32 btp_CastAs(VariantArg* arg_0, Void** argOut_1)
+		public static unsafe Int32 btp_CastAs(VariantArg* arg_0, void** argOut_1)
 		{
 			try
 			{
@@ -120,7 +120,7 @@ namespace Aspose.WrpGen.Generic
 		/// <summary>
 		/// Writes the closed generic Type. Returns 1 on success and 0 on failure.
 		/// </summary>
-		public static unsafe Int32 btp_TypeOf(Void** argOut_0)
+		public static unsafe Int32 btp_TypeOf(void** argOut_0)
 		{
 			try
 			{

@@ -17,7 +17,7 @@ namespace Aspose.WrpGen.Generic
 		/// Returns 0 when the current item has been written, 1 at the end with nothing written, and
 		/// 2 on failure. arg must be a GCHandle to this enumerator type.
 		/// </summary>
-		public static unsafe Int32 MoveNext(IntPtr arg, Void** argOut_0)
+		public static unsafe Int32 MoveNext(IntPtr arg, void** argOut_0)
 		{
 			try
 			{
@@ -45,7 +45,7 @@ namespace Aspose.WrpGen.Generic
 		/// <summary>
 		/// Returns 1 for a null input or a match, 0 for a mismatch, and -1 on error.
 		/// </summary>
-		public static unsafe Int32 btp_CastTo(VariantArg* arg_0, Void** argOut_1)
+		public static unsafe Int32 btp_CastTo(VariantArg* arg_0, void** argOut_1)
 		{
 			try
 			{
@@ -81,7 +81,7 @@ namespace Aspose.WrpGen.Generic
 		/// Uses the not-null accessor, so null input does not succeed here the way it does in
 		/// CastTo.
 		/// </summary>
-		public static unsafe Int32 btp_CastAs(VariantArg* arg_0, Void** argOut_1)
+		public static unsafe Int32 btp_CastAs(VariantArg* arg_0, void** argOut_1)
 		{
 			try
 			{
@@ -121,7 +121,7 @@ namespace Aspose.WrpGen.Generic
 		/// <summary>
 		/// Here 1 means success and 0 means failure, unlike MoveNext's codes.
 		/// </summary>
-		public static unsafe Int32 btp_TypeOf(Void** argOut_0)
+		public static unsafe Int32 btp_TypeOf(void** argOut_0)
 		{
 			try
 			{

@@ -50,24 +50,24 @@ namespace Aspose.WrpGen.Generic
 				// Null counts as a successful cast and yields Finished. btp_CastAs treats null as
 				// Failed instead.
 				if (obj == null)
-				{ *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((NETObject) obj).ToPointer(); return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.Finished; };
+				{ *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((NETObject) obj).ToPointer(); return (Int32)Aspose.WrpGen.Interop.CastResult.WithNoConversion; };
 				{
 					System.Collections.Generic.IEnumerator<Aspose.Finance.Xbrl.XbrlInstance> tmp = obj as System.Collections.Generic.IEnumerator<Aspose.Finance.Xbrl.XbrlInstance>;
 					if (tmp != null)
-					{ *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((NETObject) tmp).ToPointer(); return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.Finished; };
+					{ *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((NETObject) tmp).ToPointer(); return (Int32)Aspose.WrpGen.Interop.CastResult.WithNoConversion; };
 				}
 				// Failed means only that the value is not this enumerator type. Exceptions return
 				// NETException.
-				return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.Failed;
+				return (Int32)Aspose.WrpGen.Interop.CastResult.NoCast;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
-				return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.NETException;
+				return (Int32)Aspose.WrpGen.Interop.CastResult.Error;
 			}
 			catch (System.Exception __managedException)
 			{
 				Aspose.WrpGen.Interop.ExchangeHost.ReportException(__managedException);
-				return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.NETException;
+				return (Int32)Aspose.WrpGen.Interop.CastResult.Error;
 			}
 		}
 
@@ -82,18 +82,18 @@ namespace Aspose.WrpGen.Generic
 					// Finished.
 					System.Collections.Generic.IEnumerator<Aspose.Finance.Xbrl.XbrlInstance> tmp = Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<Aspose.Finance.Xbrl.XbrlInstance>;
 					if (tmp != null)
-					{ *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((NETObject) tmp).ToPointer(); return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.Finished; };
+					{ *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((NETObject) tmp).ToPointer(); return (Int32)Aspose.WrpGen.Interop.CastResult.WithNoConversion; };
 				}
-				return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.Failed;
+				return (Int32)Aspose.WrpGen.Interop.CastResult.NoCast;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
-				return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.NETException;
+				return (Int32)Aspose.WrpGen.Interop.CastResult.Error;
 			}
 			catch (System.Exception __managedException)
 			{
 				Aspose.WrpGen.Interop.ExchangeHost.ReportException(__managedException);
-				return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.NETException;
+				return (Int32)Aspose.WrpGen.Interop.CastResult.Error;
 			}
 		}
 
@@ -105,9 +105,9 @@ namespace Aspose.WrpGen.Generic
 				var obj = Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0);
 				// A null value is not an instance of the interface, so it yields False.
 				if (!(obj is System.Collections.Generic.IEnumerator<Aspose.Finance.Xbrl.XbrlInstance>))
-				{ return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.BoolKind.False; };
+				{ return (Int32)Aspose.WrpGen.Interop.CastResult.NoCast; };
 			}
-			return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.BoolKind.True;
+			return (Int32)Aspose.WrpGen.Interop.CastResult.WithNoConversion;
 		}
 
 		/// <summary>Internal function. Not intended to be called by outside managed code.</summary>

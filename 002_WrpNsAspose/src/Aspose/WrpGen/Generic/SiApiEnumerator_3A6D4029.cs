@@ -50,24 +50,24 @@ namespace Aspose.WrpGen.Generic
 				// A null input passes through as a null result with Finished. This differs from
 				// btp_CastAs, where null gives Failed.
 				if (obj == null)
-				{ *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((NETObject) obj).ToPointer(); return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.Finished; };
+				{ *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((NETObject) obj).ToPointer(); return (Int32)Aspose.WrpGen.Interop.CastResult.WithNoConversion; };
 				{
 					System.Collections.Generic.IEnumerator<Aspose.Finance.Ofx.BillerDelivery.PresentmentNotifyTransactionResponse> tmp = obj as System.Collections.Generic.IEnumerator<Aspose.Finance.Ofx.BillerDelivery.PresentmentNotifyTransactionResponse>;
 					if (tmp != null)
-					{ *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((NETObject) tmp).ToPointer(); return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.Finished; };
+					{ *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((NETObject) tmp).ToPointer(); return (Int32)Aspose.WrpGen.Interop.CastResult.WithNoConversion; };
 				}
 				// Reached only when the value is non-null and not this enumerator type. Thrown
 				// errors give NETException instead.
-				return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.Failed;
+				return (Int32)Aspose.WrpGen.Interop.CastResult.NoCast;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
-				return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.NETException;
+				return (Int32)Aspose.WrpGen.Interop.CastResult.Error;
 			}
 			catch (System.Exception __managedException)
 			{
 				Aspose.WrpGen.Interop.ExchangeHost.ReportException(__managedException);
-				return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.NETException;
+				return (Int32)Aspose.WrpGen.Interop.CastResult.Error;
 			}
 		}
 
@@ -82,18 +82,18 @@ namespace Aspose.WrpGen.Generic
 					// Failed.
 					System.Collections.Generic.IEnumerator<Aspose.Finance.Ofx.BillerDelivery.PresentmentNotifyTransactionResponse> tmp = Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<Aspose.Finance.Ofx.BillerDelivery.PresentmentNotifyTransactionResponse>;
 					if (tmp != null)
-					{ *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((NETObject) tmp).ToPointer(); return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.Finished; };
+					{ *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((NETObject) tmp).ToPointer(); return (Int32)Aspose.WrpGen.Interop.CastResult.WithNoConversion; };
 				}
-				return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.Failed;
+				return (Int32)Aspose.WrpGen.Interop.CastResult.NoCast;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
-				return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.NETException;
+				return (Int32)Aspose.WrpGen.Interop.CastResult.Error;
 			}
 			catch (System.Exception __managedException)
 			{
 				Aspose.WrpGen.Interop.ExchangeHost.ReportException(__managedException);
-				return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.NETException;
+				return (Int32)Aspose.WrpGen.Interop.CastResult.Error;
 			}
 		}
 
@@ -105,9 +105,9 @@ namespace Aspose.WrpGen.Generic
 				var obj = Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0);
 				// Null fails the is test and returns False.
 				if (!(obj is System.Collections.Generic.IEnumerator<Aspose.Finance.Ofx.BillerDelivery.PresentmentNotifyTransactionResponse>))
-				{ return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.BoolKind.False; };
+				{ return (Int32)Aspose.WrpGen.Interop.CastResult.NoCast; };
 			}
-			return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.BoolKind.True;
+			return (Int32)Aspose.WrpGen.Interop.CastResult.WithNoConversion;
 		}
 
 		/// <summary>Internal function. Not intended to be called by outside managed code.</summary>

@@ -49,23 +49,23 @@ namespace Aspose.WrpGen.Generic
 				// Null is accepted as a cast result and returns Finished. btp_CastAs returns
 				// Failed for the same input.
 				if (obj == null)
-				{ *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((NETObject) obj).ToPointer(); return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.Finished; };
+				{ *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((NETObject) obj).ToPointer(); return (Int32)Aspose.WrpGen.Interop.CastResult.WithNoConversion; };
 				{
 					System.Collections.Generic.IEnumerator<Aspose.Finance.Ofx.BillPay.PaymentSyncResponse> tmp = obj as System.Collections.Generic.IEnumerator<Aspose.Finance.Ofx.BillPay.PaymentSyncResponse>;
 					if (tmp != null)
-					{ *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((NETObject) tmp).ToPointer(); return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.Finished; };
+					{ *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((NETObject) tmp).ToPointer(); return (Int32)Aspose.WrpGen.Interop.CastResult.WithNoConversion; };
 				}
 				// Failed signals a non-null value of the wrong type. Exceptions use NETException.
-				return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.Failed;
+				return (Int32)Aspose.WrpGen.Interop.CastResult.NoCast;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
-				return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.NETException;
+				return (Int32)Aspose.WrpGen.Interop.CastResult.Error;
 			}
 			catch (System.Exception __managedException)
 			{
 				Aspose.WrpGen.Interop.ExchangeHost.ReportException(__managedException);
-				return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.NETException;
+				return (Int32)Aspose.WrpGen.Interop.CastResult.Error;
 			}
 		}
 
@@ -79,18 +79,18 @@ namespace Aspose.WrpGen.Generic
 					// A null from the marshaler fails the as test, so null reports Failed here.
 					System.Collections.Generic.IEnumerator<Aspose.Finance.Ofx.BillPay.PaymentSyncResponse> tmp = Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<Aspose.Finance.Ofx.BillPay.PaymentSyncResponse>;
 					if (tmp != null)
-					{ *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((NETObject) tmp).ToPointer(); return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.Finished; };
+					{ *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((NETObject) tmp).ToPointer(); return (Int32)Aspose.WrpGen.Interop.CastResult.WithNoConversion; };
 				}
-				return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.Failed;
+				return (Int32)Aspose.WrpGen.Interop.CastResult.NoCast;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
-				return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.NETException;
+				return (Int32)Aspose.WrpGen.Interop.CastResult.Error;
 			}
 			catch (System.Exception __managedException)
 			{
 				Aspose.WrpGen.Interop.ExchangeHost.ReportException(__managedException);
-				return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.NETException;
+				return (Int32)Aspose.WrpGen.Interop.CastResult.Error;
 			}
 		}
 
@@ -102,9 +102,9 @@ namespace Aspose.WrpGen.Generic
 				var obj = Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0);
 				// A null value is not an instance of the interface and so yields False.
 				if (!(obj is System.Collections.Generic.IEnumerator<Aspose.Finance.Ofx.BillPay.PaymentSyncResponse>))
-				{ return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.BoolKind.False; };
+				{ return (Int32)Aspose.WrpGen.Interop.CastResult.NoCast; };
 			}
-			return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.BoolKind.True;
+			return (Int32)Aspose.WrpGen.Interop.CastResult.WithNoConversion;
 		}
 
 		/// <summary>Internal function. Not intended to be called by outside managed code.</summary>

@@ -48,24 +48,24 @@ namespace Aspose.WrpGen.Generic
 				var obj = Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
 				// Null is accepted and returns Finished. btp_CastAs returns Failed for null.
 				if (obj == null)
-				{ *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((NETObject) obj).ToPointer(); return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.Finished; };
+				{ *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((NETObject) obj).ToPointer(); return (Int32)Aspose.WrpGen.Interop.CastResult.WithNoConversion; };
 				{
 					System.Collections.Generic.IEnumerator<Aspose.Finance.Ofx.AbstractStringType> tmp = obj as System.Collections.Generic.IEnumerator<Aspose.Finance.Ofx.AbstractStringType>;
 					if (tmp != null)
-					{ *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((NETObject) tmp).ToPointer(); return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.Finished; };
+					{ *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((NETObject) tmp).ToPointer(); return (Int32)Aspose.WrpGen.Interop.CastResult.WithNoConversion; };
 				}
 				// Failed is returned only for a non-null value of another type. Exceptions map to
 				// NETException.
-				return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.Failed;
+				return (Int32)Aspose.WrpGen.Interop.CastResult.NoCast;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
-				return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.NETException;
+				return (Int32)Aspose.WrpGen.Interop.CastResult.Error;
 			}
 			catch (System.Exception __managedException)
 			{
 				Aspose.WrpGen.Interop.ExchangeHost.ReportException(__managedException);
-				return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.NETException;
+				return (Int32)Aspose.WrpGen.Interop.CastResult.Error;
 			}
 		}
 
@@ -79,18 +79,18 @@ namespace Aspose.WrpGen.Generic
 					// A null from the marshaler fails the as test, so null reports Failed.
 					System.Collections.Generic.IEnumerator<Aspose.Finance.Ofx.AbstractStringType> tmp = Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<Aspose.Finance.Ofx.AbstractStringType>;
 					if (tmp != null)
-					{ *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((NETObject) tmp).ToPointer(); return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.Finished; };
+					{ *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((NETObject) tmp).ToPointer(); return (Int32)Aspose.WrpGen.Interop.CastResult.WithNoConversion; };
 				}
-				return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.Failed;
+				return (Int32)Aspose.WrpGen.Interop.CastResult.NoCast;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
-				return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.NETException;
+				return (Int32)Aspose.WrpGen.Interop.CastResult.Error;
 			}
 			catch (System.Exception __managedException)
 			{
 				Aspose.WrpGen.Interop.ExchangeHost.ReportException(__managedException);
-				return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.NETException;
+				return (Int32)Aspose.WrpGen.Interop.CastResult.Error;
 			}
 		}
 
@@ -102,9 +102,9 @@ namespace Aspose.WrpGen.Generic
 				var obj = Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0);
 				// A null value fails the is test and yields False.
 				if (!(obj is System.Collections.Generic.IEnumerator<Aspose.Finance.Ofx.AbstractStringType>))
-				{ return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.BoolKind.False; };
+				{ return (Int32)Aspose.WrpGen.Interop.CastResult.NoCast; };
 			}
-			return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.BoolKind.True;
+			return (Int32)Aspose.WrpGen.Interop.CastResult.WithNoConversion;
 		}
 
 		/// <summary>Internal function. Not intended to be called by outside managed code.</summary>

@@ -49,24 +49,24 @@ namespace Aspose.WrpGen.Generic
 				// A null input counts as a successful cast and returns Finished. btp_CastAs treats
 				// null as Failed.
 				if (obj == null)
-				{ *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((NETObject) obj).ToPointer(); return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.Finished; };
+				{ *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((NETObject) obj).ToPointer(); return (Int32)Aspose.WrpGen.Interop.CastResult.WithNoConversion; };
 				{
 					System.Collections.Generic.IEnumerator<Aspose.Finance.Ofx.Profile.PresentmentDlvMessageSetV1> tmp = obj as System.Collections.Generic.IEnumerator<Aspose.Finance.Ofx.Profile.PresentmentDlvMessageSetV1>;
 					if (tmp != null)
-					{ *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((NETObject) tmp).ToPointer(); return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.Finished; };
+					{ *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((NETObject) tmp).ToPointer(); return (Int32)Aspose.WrpGen.Interop.CastResult.WithNoConversion; };
 				}
 				// Failed means only a non-null value that is not this enumerator type. Thrown
 				// errors return NETException.
-				return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.Failed;
+				return (Int32)Aspose.WrpGen.Interop.CastResult.NoCast;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
-				return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.NETException;
+				return (Int32)Aspose.WrpGen.Interop.CastResult.Error;
 			}
 			catch (System.Exception __managedException)
 			{
 				Aspose.WrpGen.Interop.ExchangeHost.ReportException(__managedException);
-				return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.NETException;
+				return (Int32)Aspose.WrpGen.Interop.CastResult.Error;
 			}
 		}
 
@@ -81,18 +81,18 @@ namespace Aspose.WrpGen.Generic
 					// Failed.
 					System.Collections.Generic.IEnumerator<Aspose.Finance.Ofx.Profile.PresentmentDlvMessageSetV1> tmp = Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<Aspose.Finance.Ofx.Profile.PresentmentDlvMessageSetV1>;
 					if (tmp != null)
-					{ *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((NETObject) tmp).ToPointer(); return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.Finished; };
+					{ *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((NETObject) tmp).ToPointer(); return (Int32)Aspose.WrpGen.Interop.CastResult.WithNoConversion; };
 				}
-				return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.Failed;
+				return (Int32)Aspose.WrpGen.Interop.CastResult.NoCast;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
-				return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.NETException;
+				return (Int32)Aspose.WrpGen.Interop.CastResult.Error;
 			}
 			catch (System.Exception __managedException)
 			{
 				Aspose.WrpGen.Interop.ExchangeHost.ReportException(__managedException);
-				return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.TryResult.NETException;
+				return (Int32)Aspose.WrpGen.Interop.CastResult.Error;
 			}
 		}
 
@@ -104,9 +104,9 @@ namespace Aspose.WrpGen.Generic
 				var obj = Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0);
 				// Null is not an instance of the interface, so it returns False.
 				if (!(obj is System.Collections.Generic.IEnumerator<Aspose.Finance.Ofx.Profile.PresentmentDlvMessageSetV1>))
-				{ return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.BoolKind.False; };
+				{ return (Int32)Aspose.WrpGen.Interop.CastResult.NoCast; };
 			}
-			return (Int32)Aspose.WrpGen.Interop.GenericMarshaler.BoolKind.True;
+			return (Int32)Aspose.WrpGen.Interop.CastResult.WithNoConversion;
 		}
 
 		/// <summary>Internal function. Not intended to be called by outside managed code.</summary>

@@ -21,26 +21,26 @@ namespace Aspose.WrpGen.Generic
                     *argOut_0 = GenericMarshaler.FromObjInstance(__self.Current).ToPointer();
                     // Ok only when an element was produced; the element is written to argOut_0
                     // before the status is returned.
-                    return (int) ExchangeStatus.Ok;
+                    return (int) 0;
                 }
             }
             catch (PyInterruptContextException)
             {
                 // An interrupt from the host ends iteration as EofError without reporting, so the
                 // host sees the stop and not a fault.
-                return (int) ExchangeStatus.EofError; // it's a part of an enumerator API
+                return (int) 2; // it's a part of an enumerator API
             }
             catch (Exception ex)
             {
                 // Other exceptions are handed to the host first, then iteration still ends with
                 // EofError.
                 ExchangeHost.ReportException(ex);
-                return (int) ExchangeStatus.EofError; // it's a part of an enumerator API
+                return (int) 2; // it's a part of an enumerator API
             }
 
             // Reached only when MoveNext returned false, meaning the sequence is exhausted;
             // argOut_0 is left unwritten.
-            return (int) ExchangeStatus.Failed; // it's a part of an enumerator API
+            return (int) 1; // it's a part of an enumerator API
         }
 
         /* btp_ */

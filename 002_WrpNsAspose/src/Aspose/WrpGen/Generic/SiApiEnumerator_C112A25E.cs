@@ -20,25 +20,25 @@ namespace Aspose.WrpGen.Generic
                 {
                     *argOut_0 = GenericMarshaler.FromObjInstance(__self.Current).ToPointer();
                     // Ok only when an element was produced; argOut_0 holds it marshaled.
-                    return (int) ExchangeStatus.Ok;
+                    return (int) 0;
                 }
             }
             catch (PyInterruptContextException)
             {
                 // A host interrupt stops iteration as EofError without reporting it.
-                return (int) ExchangeStatus.EofError; // it's a part of an enumerator API
+                return (int) 2; // it's a part of an enumerator API
             }
             catch (Exception ex)
             {
                 // Other exceptions are reported to the host, then iteration still ends with
                 // EofError.
                 ExchangeHost.ReportException(ex);
-                return (int) ExchangeStatus.EofError; // it's a part of an enumerator API
+                return (int) 2; // it's a part of an enumerator API
             }
 
             // Reached only when MoveNext returned false, meaning the end of the sequence; argOut_0
             // is not written.
-            return (int) ExchangeStatus.Failed; // it's a part of an enumerator API
+            return (int) 1; // it's a part of an enumerator API
         }
 
         /* btp_ */

@@ -32,12 +32,12 @@ namespace Aspose.WrpGen.Generic
             {
                 // An interrupt from the host context returns the error code without being reported
                 // again.
-                return PyCallHelper.RESULT_I32_CTX_EXCEPTION;
+                return (-1);
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return PyCallHelper.RESULT_I32_CTX_EXCEPTION;
+                return (-1);
             }
         }
         public static void Add(IntPtr listPtr, IntPtr arg_0)
@@ -69,12 +69,12 @@ namespace Aspose.WrpGen.Generic
             }
             catch (PyInterruptContextException)
             {
-                return PyCallHelper.RESULT_I32_CTX_EXCEPTION;
+                return (-1);
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return PyCallHelper.RESULT_I32_CTX_EXCEPTION;
+                return (-1);
             }
         }   
         public static void Clear(IntPtr listPtr)
@@ -102,12 +102,12 @@ namespace Aspose.WrpGen.Generic
             }
             catch (PyInterruptContextException)
             {
-                return PyCallHelper.RESULT_I32_CTX_EXCEPTION;
+                return (-1);
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return PyCallHelper.RESULT_I32_CTX_EXCEPTION;
+                return (-1);
             }
         }
         public unsafe static int SqGetItem(IntPtr listPtr, int index, void** argOut_0)
@@ -120,19 +120,19 @@ namespace Aspose.WrpGen.Generic
                 // not converted, so they give IndexError.
                 if (index < 0 || index >= list.Count)
                 {
-                    return PyCallHelper.RESULT_IndexError;
+                    return 2;
                 }
                 *argOut_0 = GenericMarshaler.FromObjInstance(list[index])!.ToPointer();
-                return PyCallHelper.RESULT_OK;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return PyCallHelper.RESULT_PyException;
+                return 3;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return PyCallHelper.RESULT_PyException;
+                return 3;
             }
         }
         /// <summary>
@@ -165,19 +165,19 @@ namespace Aspose.WrpGen.Generic
                 var list = (BTP_T1)listHandle.Target;
                 if (index < 0 || index >= list.Count)
                 {
-                    return PyCallHelper.RESULT_IndexError;
+                    return 2;
                 }
                 list[index] = (CTP_T1)GenericMarshaler.ToObjInstance(arg_0)!;
-                return PyCallHelper.RESULT_OK;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return PyCallHelper.RESULT_PyException;
+                return 3;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return PyCallHelper.RESULT_PyException;
+                return 3;
             }
         }
         /// <summary>
@@ -238,19 +238,19 @@ namespace Aspose.WrpGen.Generic
                 var list = (BTP_T1)listHandle.Target;
                 if (index < 0 || index >= list.Count)
                 {
-                    return PyCallHelper.RESULT_IndexError;
+                    return 2;
                 }
                 list.RemoveAt(index);
-                return PyCallHelper.RESULT_OK;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return PyCallHelper.RESULT_PyException;
+                return 3;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return PyCallHelper.RESULT_PyException;
+                return 3;
             }
         }
         public unsafe static int Pop(IntPtr listPtr, int hasIndex, int index, void** argOut_0)
@@ -263,7 +263,7 @@ namespace Aspose.WrpGen.Generic
                 // of range.
                 if (list.Count == 0)
                 {
-                    return PyCallHelper.RESULT_PopFormEmptySequence;
+                    return 1;
                 }
                 // With no index given, the last item is popped. A negative index counts from the
                 // end, so -1 on 5 items becomes 4.
@@ -277,22 +277,22 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (index < 0 || index >= list.Count)
                 {
-                    return PyCallHelper.RESULT_IndexError;
+                    return 2;
                 }
                 // The item is read before RemoveAt so that it can still be returned.
                 var item = list[index];
                 list.RemoveAt(index);
                 *argOut_0 = GenericMarshaler.FromObjInstance(item)!.ToPointer();
-                return PyCallHelper.RESULT_OK;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return PyCallHelper.RESULT_PyException;
+                return 3;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return PyCallHelper.RESULT_PyException;
+                return 3;
             }
         }
         /// <summary>
@@ -408,12 +408,12 @@ namespace Aspose.WrpGen.Generic
             }
             catch (PyInterruptContextException)
             {
-                return PyCallHelper.RESULT_I32_CTX_EXCEPTION;
+                return (-1);
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return PyCallHelper.RESULT_I32_CTX_EXCEPTION;
+                return (-1);
             }
             finally
             {
@@ -487,12 +487,12 @@ namespace Aspose.WrpGen.Generic
             }
             catch (PyInterruptContextException)
             {
-                return PyCallHelper.RESULT_I32_CTX_EXCEPTION;
+                return (-1);
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return PyCallHelper.RESULT_I32_CTX_EXCEPTION;
+                return (-1);
             }
             finally
             {
@@ -602,16 +602,16 @@ namespace Aspose.WrpGen.Generic
                 {
                     return list.IndexOf((CTP_T1)GenericMarshaler.ToObjInstance(arg_0)!, start, end - start);
                 }
-                return PyCallHelper.RESULT_I32_NOT_FOUND;
+                return (-1);
             }
             catch (PyInterruptContextException)
             {
-                return PyCallHelper.RESULT_I32_CTX_EXCEPTION;
+                return (-1);
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return PyCallHelper.RESULT_I32_CTX_EXCEPTION;
+                return (-1);
             }
         }
         public static int CountOf(IntPtr listPtr, IntPtr arg_0)
@@ -632,12 +632,12 @@ namespace Aspose.WrpGen.Generic
             }
             catch (PyInterruptContextException)
             {
-                return PyCallHelper.RESULT_I32_CTX_EXCEPTION;
+                return (-1);
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return PyCallHelper.RESULT_I32_CTX_EXCEPTION;
+                return (-1);
             }
         }
         /// <summary>
@@ -646,15 +646,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal unsafe static BTP_T1 ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == VariantArgKind.NotVariant)
+            if (arg->Kind == VariantKind.Obj)
             {
                 return (BTP_T1)GenericMarshaler.ToObjInstance(arg->Value)!;
             }
-            if (arg->Kind == VariantArgKind.PyList)
+            if (arg->Kind == VariantKind.List)
             {
                 return HlpList_837EBCC2.CreateListFromPyList(arg->Value, origin)!;
             }
-            if (arg->Kind == VariantArgKind.PySequence)
+            if (arg->Kind == VariantKind.Sequence)
             {
                 return HlpList_837EBCC2.CreateListFromPySequence(arg->Value, origin)!;
             }
@@ -682,12 +682,12 @@ namespace Aspose.WrpGen.Generic
             }
             catch (PyInterruptContextException)
             {
-                return PyCallHelper.RESULT_I32_CTX_EXCEPTION;
+                return CastResult.Error;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return PyCallHelper.RESULT_I32_CTX_EXCEPTION;
+                return CastResult.Error;
             }
         }
         public unsafe static int btp_CastAs(IntPtr arg_0, void** argOut_1)
@@ -706,12 +706,12 @@ namespace Aspose.WrpGen.Generic
             }
             catch (PyInterruptContextException)
             {
-                return PyCallHelper.RESULT_I32_CTX_EXCEPTION;
+                return CastResult.Error;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return PyCallHelper.RESULT_I32_CTX_EXCEPTION;
+                return CastResult.Error;
             }
         }
         /// <summary>

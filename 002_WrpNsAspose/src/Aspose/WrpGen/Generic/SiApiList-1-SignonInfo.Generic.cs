@@ -258,7 +258,7 @@ public static int SqInplaceConcat(IntPtr listPtr, VariantArg* srcPtr)
         var l = (System.Collections.Generic.List<Aspose.Finance.Ofx.Profile.SignonInfo>)hn.Target;
         // A source of any other kind is unwrapped from its value-type wrapper before use, so a
         // list passed by value is matched by the reference check below.
-        var src = srcPtr->Kind == VariantArgKind.Obj
+        var src = srcPtr->Kind == VariantKind.Obj
                   ? GCHandle.FromIntPtr(srcPtr->Value).Target
                   : (GCHandle.FromIntPtr(srcPtr->Value).Target as Aspose.PyGC.WrpValueTypes.ISiApiStruct).Target;
         // Concatenating the list with itself goes through InplaceRepeat, which copies the original
@@ -323,7 +323,7 @@ public static int MpSetItems(IntPtr listPtr, VariantArg* srcPtr, int start, int 
         var hn = GCHandle.FromIntPtr(listPtr);
         var l = (System.Collections.Generic.List<Aspose.Finance.Ofx.Profile.SignonInfo>)hn.Target;
 
-        System.Object src = srcPtr->Kind != VariantArgKind.Obj
+        System.Object src = srcPtr->Kind != VariantKind.Obj
                             ? (GCHandle.FromIntPtr(srcPtr->Value).Target as Aspose.PyGC.WrpValueTypes.ISiApiStruct).Target
                             : GCHandle.FromIntPtr(srcPtr->Value).Target;
 
@@ -484,19 +484,19 @@ ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
     // into a new list instead.
     switch ((*arg).Kind)
     {
-        case VariantArgKind.Obj:
+        case VariantKind.Obj:
             {
                 return (System.Collections.Generic.List<Aspose.Finance.Ofx.Profile.SignonInfo>)GenericMarshaler.ToObjInstance((*arg).Value);
             }
-        case VariantArgKind.PyList:
+        case VariantKind.List:
             {
                 return HlpList_F00AF8AA.CreateListFromPyList((*arg).Value, origin);
             }
-        case VariantArgKind.PySequence:
+        case VariantKind.Sequence:
             {
                 return HlpList_F00AF8AA.CreateListFromPySequence((*arg).Value, origin);
             }
-        case VariantArgKind.HandlePtr: // unexpected
+        case VariantKind.Py: // unexpected
         default:
             throw new System.NotImplementedException();
     }

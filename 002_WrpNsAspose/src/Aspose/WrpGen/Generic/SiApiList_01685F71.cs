@@ -795,15 +795,15 @@ namespace Aspose.WrpGen.Generic
         {
             // Only wrapped objects, Python lists and Python sequences are accepted. Any other kind
             // throws NotImplementedException.
-            if (arg->Kind == (int)VariantArgKind.WrappedObject)
+            if (arg->Kind == (int)VariantKind.Obj)
             {
                 return ((List<BillStatusModTransactionResponse>)GenericMarshaler.ToObjInstance(arg->Value));
             }
-            else if (arg->Kind == (int)VariantArgKind.PythonList)
+            else if (arg->Kind == (int)VariantKind.List)
             {
                 return HlpList_01685F71.CreateListFromPyList(arg->Value, origin);
             }
-            else if (arg->Kind == (int)VariantArgKind.PythonSequence)
+            else if (arg->Kind == (int)VariantKind.Sequence)
             {
                 return HlpList_01685F71.CreateListFromPySequence(arg->Value, origin);
             }

@@ -28,7 +28,7 @@ var list = GCHandle.FromIntPtr(listPtr); return ((List<Aspose.Finance.Ofx.Biller
 
         public static void Add(IntPtr listPtr, IntPtr arg_0) {
             try {
-GCHandle.FromIntPtr(listPtr).Target.As<List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>>().Add(GenericMarshaler.ToObjInstance(arg_0).As<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>());
+((List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>)GCHandle.FromIntPtr(listPtr).Target).Add(((Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts)GenericMarshaler.ToObjInstance(arg_0)));
             } catch (PyInterruptContextException exObj) {
             } catch (Exception exObj) {
                 ExchangeHost.ReportException(exObj);
@@ -39,7 +39,7 @@ GCHandle.FromIntPtr(listPtr).Target.As<List<Aspose.Finance.Ofx.BillerDelivery.Bi
             try {
 // Gives 1 when an item was removed and 0 when no match was found, judged by the change in Count.
 // Only the first match is removed.
-var list = GCHandle.FromIntPtr(listPtr).Target.As<List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>>(); int prevCount = list.Count; list.Remove(GenericMarshaler.ToObjInstance(arg_0).As<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>()); return list.Count < prevCount ? 1 : 0;
+var list = ((List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>)GCHandle.FromIntPtr(listPtr).Target); int prevCount = list.Count; list.Remove(((Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts)GenericMarshaler.ToObjInstance(arg_0))); return list.Count < prevCount ? 1 : 0;
             } catch (PyInterruptContextException exObj) {
                 return -1;
             } catch (Exception exObj) {
@@ -50,7 +50,7 @@ var list = GCHandle.FromIntPtr(listPtr).Target.As<List<Aspose.Finance.Ofx.Biller
 
         public static void Clear(IntPtr listPtr) {
             try {
-GCHandle.FromIntPtr(listPtr).Target.As<List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>>().Clear();
+((List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>)GCHandle.FromIntPtr(listPtr).Target).Clear();
             } catch (PyInterruptContextException exObj) {
             } catch (Exception exObj) {
                 ExchangeHost.ReportException(exObj);
@@ -59,7 +59,7 @@ GCHandle.FromIntPtr(listPtr).Target.As<List<Aspose.Finance.Ofx.BillerDelivery.Bi
 
         public static int SqContains(IntPtr listPtr, IntPtr arg_0) {
             try {
-var list = GCHandle.FromIntPtr(listPtr); return ((List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>)list.Target).Contains(GenericMarshaler.ToObjInstance(arg_0).As<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>()) ? 1 : 0;
+var list = GCHandle.FromIntPtr(listPtr); return ((List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>)list.Target).Contains(((Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts)GenericMarshaler.ToObjInstance(arg_0))) ? 1 : 0;
             } catch (PyInterruptContextException exObj) {
                 return -1;
             } catch (Exception exObj) {
@@ -104,7 +104,7 @@ var list = GCHandle.FromIntPtr(listPtr); return GenericMarshaler.FromObjInstance
         /// </summary>
         public static int SqSetItem(IntPtr listPtr, int index, IntPtr arg_0) {
             try {
-var list = GCHandle.FromIntPtr(listPtr).Target.As<List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>>(); if (index < 0 || index >= list.Count) { return 2; } list[index] = (GenericMarshaler.ToObjInstance(arg_0).As<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>());
+var list = ((List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>)GCHandle.FromIntPtr(listPtr).Target); if (index < 0 || index >= list.Count) { return 2; } list[index] = (((Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts)GenericMarshaler.ToObjInstance(arg_0)));
             } catch (PyInterruptContextException exObj) {
                 return 3;
             } catch (Exception exObj) {
@@ -119,7 +119,7 @@ var list = GCHandle.FromIntPtr(listPtr).Target.As<List<Aspose.Finance.Ofx.Biller
         /// </summary>
         public static void SqSetItemNoChek(IntPtr listPtr, int index, IntPtr arg_0) {
             try {
-GCHandle.FromIntPtr(listPtr).Target.As<List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>>()[index] = (GenericMarshaler.ToObjInstance(arg_0).As<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>());
+((List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>)GCHandle.FromIntPtr(listPtr).Target)[index] = (((Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts)GenericMarshaler.ToObjInstance(arg_0)));
             } catch (PyInterruptContextException exObj) {
             } catch (Exception exObj) {
                 ExchangeHost.ReportException(exObj);
@@ -130,7 +130,7 @@ GCHandle.FromIntPtr(listPtr).Target.As<List<Aspose.Finance.Ofx.BillerDelivery.Bi
             try {
 // Python insert semantics: a negative index counts from the end, and an out-of-range index clamps
 // to either end instead of failing. For example, -10 with 3 items inserts at 0.
-var list = GCHandle.FromIntPtr(listPtr).Target.As<List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>>(); if (index < 0) index += list.Count; if (index < 0) index = 0; if (index > list.Count) index = list.Count; list.Insert(index, (GenericMarshaler.ToObjInstance(arg_0).As<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>()));
+var list = ((List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>)GCHandle.FromIntPtr(listPtr).Target); if (index < 0) index += list.Count; if (index < 0) index = 0; if (index > list.Count) index = list.Count; list.Insert(index, (((Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts)GenericMarshaler.ToObjInstance(arg_0))));
             } catch (PyInterruptContextException exObj) {
             } catch (Exception exObj) {
                 ExchangeHost.ReportException(exObj);
@@ -141,7 +141,7 @@ var list = GCHandle.FromIntPtr(listPtr).Target.As<List<Aspose.Finance.Ofx.Biller
         /// </summary>
         public static int RemoveAt(IntPtr listPtr, int index) {
             try {
-var list = GCHandle.FromIntPtr(listPtr).Target.As<List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>>(); if (index < 0 || index >= list.Count) { return 2; } list.RemoveAt(index);
+var list = ((List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>)GCHandle.FromIntPtr(listPtr).Target); if (index < 0 || index >= list.Count) { return 2; } list.RemoveAt(index);
             } catch (PyInterruptContextException exObj) {
                 return 3;
             } catch (Exception exObj) {
@@ -176,7 +176,7 @@ List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts> list; Aspose.Fin
 
         public static void EnsureCapacity(IntPtr listPtr, int incCapacity) {
             try {
-var list = GCHandle.FromIntPtr(listPtr).Target.As<List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>>();
+var list = ((List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>)GCHandle.FromIntPtr(listPtr).Target);
                 // incCapacity is how many more items are expected, added on top of the current
                 // Count.
                 TryEnsureCapacity(list, list.Count + incCapacity);
@@ -235,7 +235,7 @@ var list = GCHandle.FromIntPtr(listPtr).Target.As<List<Aspose.Finance.Ofx.Biller
 // Concatenating the list onto itself is turned into a doubling, so the loop never enumerates a
 // list it is adding to. Kind 0 holds the object directly and any other kind wraps it in an
 // ISiApiStruct. A source that is neither an enumerable nor an enumerator returns 0.
-var list = GCHandle.FromIntPtr(listPtr).Target.As<List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>>(); var src = ((*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : GCHandle.FromIntPtr((*srcPtr).Value).Target.As<ISiApiStruct>().Target); if (list == src) { InplaceRepeat(list, 2); return 1; } var interableObj = src as IEnumerable<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>; if (interableObj != null) { enumerator = interableObj.GetEnumerator(); if (enumerator == null) return 0;  } else {  enumerator = src as IEnumerator<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>; if (enumerator == null) return 0; } TryEnsureCapacity(list, list.Count + GetLengthOf(src)); while (enumerator.MoveNext()) { list.Add(enumerator.Current); }
+var list = ((List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>)GCHandle.FromIntPtr(listPtr).Target); var src = ((*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target); if (list == src) { InplaceRepeat(list, 2); return 1; } var interableObj = src as IEnumerable<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>; if (interableObj != null) { enumerator = interableObj.GetEnumerator(); if (enumerator == null) return 0;  } else {  enumerator = src as IEnumerator<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>; if (enumerator == null) return 0; } TryEnsureCapacity(list, list.Count + GetLengthOf(src)); while (enumerator.MoveNext()) { list.Add(enumerator.Current); }
             } catch (PyInterruptContextException exObj) {
                 return -1;
             } catch (Exception exObj) {
@@ -251,7 +251,7 @@ var list = GCHandle.FromIntPtr(listPtr).Target.As<List<Aspose.Finance.Ofx.Biller
 
         public static void SqInplaceRepeat(IntPtr listPtr, int value) {
             try {
-InplaceRepeat(GCHandle.FromIntPtr(listPtr).Target.As<List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>>(), value);
+InplaceRepeat(((List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>)GCHandle.FromIntPtr(listPtr).Target), value);
             } catch (PyInterruptContextException exObj) {
             } catch (Exception exObj) {
                 ExchangeHost.ReportException(exObj);
@@ -270,7 +270,7 @@ InplaceRepeat(GCHandle.FromIntPtr(listPtr).Target.As<List<Aspose.Finance.Ofx.Bil
 // When the list is its own source, a step below zero reverses the whole list and any other step
 // rewrites every element with itself, so no enumerator is read while the same list is being
 // written. Kind 0 holds the object directly and any other kind wraps it in an ISiApiStruct.
-var list = GCHandle.FromIntPtr(listPtr).Target.As<List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>>(); var src = ((*srcPtr).Kind != 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target.As<ISiApiStruct>().Target : GCHandle.FromIntPtr((*srcPtr).Value).Target); if (list == src) { if (step < 0) { list.Reverse(); } else { for (int rpti = 0; rpti < list.Count; rpti++) { list[rpti] = list[rpti]; } } } else { var interableObj = src as IEnumerable<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>; if (interableObj != null) { enumerator = interableObj.GetEnumerator(); if (enumerator == null) return 0;  } else { return 0; } int i2 = 0; int indx = start; for (; i2 < length; i2++) { if (!enumerator.MoveNext()) {  throw new ArgumentException("the length of extended slice not equal to sequence length"); } list[indx] = enumerator.Current; indx += step; } if (enumerator.MoveNext()) { throw new ArgumentException("the length of extended slice not equal to sequence length"); }  }
+var list = ((List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>)GCHandle.FromIntPtr(listPtr).Target); var src = ((*srcPtr).Kind != 0 ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : GCHandle.FromIntPtr((*srcPtr).Value).Target); if (list == src) { if (step < 0) { list.Reverse(); } else { for (int rpti = 0; rpti < list.Count; rpti++) { list[rpti] = list[rpti]; } } } else { var interableObj = src as IEnumerable<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>; if (interableObj != null) { enumerator = interableObj.GetEnumerator(); if (enumerator == null) return 0;  } else { return 0; } int i2 = 0; int indx = start; for (; i2 < length; i2++) { if (!enumerator.MoveNext()) {  throw new ArgumentException("the length of extended slice not equal to sequence length"); } list[indx] = enumerator.Current; indx += step; } if (enumerator.MoveNext()) { throw new ArgumentException("the length of extended slice not equal to sequence length"); }  }
             } catch (PyInterruptContextException exObj) {
                 return -1;
             } catch (Exception exObj) {
@@ -289,7 +289,7 @@ var list = GCHandle.FromIntPtr(listPtr).Target.As<List<Aspose.Finance.Ofx.Biller
 // A step of -1 is handled as one RemoveRange, so start must already be the lowest index of the
 // run. For other steps each RemoveAt shifts later items left by one. Callers must give start and
 // step with that shift in mind.
-var list = GCHandle.FromIntPtr(listPtr).Target.As<List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>>(); if (step == (-1)) { list.RemoveRange(start, length); } else {  int i = 0; int indx = start; for (; i < length; i++) { list.RemoveAt(indx); indx += step; }  }
+var list = ((List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>)GCHandle.FromIntPtr(listPtr).Target); if (step == (-1)) { list.RemoveRange(start, length); } else {  int i = 0; int indx = start; for (; i < length; i++) { list.RemoveAt(indx); indx += step; }  }
             } catch (PyInterruptContextException exObj) {
             } catch (Exception exObj) {
                 ExchangeHost.ReportException(exObj);
@@ -298,7 +298,7 @@ var list = GCHandle.FromIntPtr(listPtr).Target.As<List<Aspose.Finance.Ofx.Biller
 
         public static void Reverse(IntPtr listPtr) {
             try {
-GCHandle.FromIntPtr(listPtr).Target.As<List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>>().Reverse();
+((List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>)GCHandle.FromIntPtr(listPtr).Target).Reverse();
             } catch (PyInterruptContextException exObj) {
             } catch (Exception exObj) {
                 ExchangeHost.ReportException(exObj);
@@ -312,7 +312,7 @@ GCHandle.FromIntPtr(listPtr).Target.As<List<Aspose.Finance.Ofx.BillerDelivery.Bi
         public static void Sort(IntPtr listPtr, int reverse) {
             try {
 // Any reverse value other than 1 sorts in ascending order.
-var list = GCHandle.FromIntPtr(listPtr).Target.As<List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>>(); if (reverse == 1) { list.Sort(btp_mHiToLoSort); } else { list.Sort(); }
+var list = ((List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>)GCHandle.FromIntPtr(listPtr).Target); if (reverse == 1) { list.Sort(btp_mHiToLoSort); } else { list.Sort(); }
             } catch (PyInterruptContextException exObj) {
             } catch (Exception exObj) {
                 ExchangeHost.ReportException(exObj);
@@ -324,7 +324,7 @@ var list = GCHandle.FromIntPtr(listPtr).Target.As<List<Aspose.Finance.Ofx.Biller
 // Python index(x, start, end) semantics: a negative start counts from the end and clamps at 0, and
 // a missing end means Count. A negative end adds Count plus one, so end of -1 with 5 items becomes
 // 5, not 4. An empty range returns -1, the same value as the error path.
-var list = GCHandle.FromIntPtr(listPtr).Target.As<List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>>(); if (start < 0) { start += list.Count; if (start<0) { start = 0; } } if (hasEnd == 0) end = list.Count; if (end < 0) { end += list.Count + 1; } if (end > list.Count) { end = list.Count; } if (start < end) return list.IndexOf(GenericMarshaler.ToObjInstance(arg_0).As<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>(), start, end - start); return -1;
+var list = ((List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>)GCHandle.FromIntPtr(listPtr).Target); if (start < 0) { start += list.Count; if (start<0) { start = 0; } } if (hasEnd == 0) end = list.Count; if (end < 0) { end += list.Count + 1; } if (end > list.Count) { end = list.Count; } if (start < end) return list.IndexOf(((Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts)GenericMarshaler.ToObjInstance(arg_0)), start, end - start); return -1;
             } catch (PyInterruptContextException exObj) {
                 return -1;
             } catch (Exception exObj) {
@@ -335,7 +335,7 @@ var list = GCHandle.FromIntPtr(listPtr).Target.As<List<Aspose.Finance.Ofx.Biller
 
         public static int CountOf(IntPtr listPtr, IntPtr arg_0) {
             try {
-var list = GCHandle.FromIntPtr(listPtr).Target.As<List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>>(); var val = GenericMarshaler.ToObjInstance(arg_0).As<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>(); int result = 0; for (int i = 0; i < list.Count; i++) { if (EqualityComparer<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>.Default.Equals(list[i], val)) result++; } return result;
+var list = ((List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>)GCHandle.FromIntPtr(listPtr).Target); var val = ((Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts)GenericMarshaler.ToObjInstance(arg_0)); int result = 0; for (int i = 0; i < list.Count; i++) { if (EqualityComparer<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>.Default.Equals(list[i], val)) result++; } return result;
             } catch (PyInterruptContextException exObj) {
                 return -1;
             } catch (Exception exObj) {
@@ -350,7 +350,7 @@ var list = GCHandle.FromIntPtr(listPtr).Target.As<List<Aspose.Finance.Ofx.Biller
         /// </summary>
         internal static unsafe List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts> ToProtoList(VariantArg* arg, PyExceptionOrigin origin) {
 			if ((*arg).Kind == 0) {
-				return GenericMarshaler.ToObjInstance((*arg).Value).As<List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>>();
+				return ((List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>)GenericMarshaler.ToObjInstance((*arg).Value));
 			}
 			if ((*arg).Kind == 2) {
 				return HlpList_0229513D.CreateListFromPyList((*arg).Value,origin);

@@ -410,7 +410,7 @@ namespace Aspose.WrpGen.Generic
                 
                 // A source of kind ObjectHandle is read directly from its handle. Any other kind
                 // is taken to hold an ISiApiStruct, and its Target is unwrapped instead.
-                var srcObj = srcPtr->Kind == VariantKind.ObjectHandle ? GCHandle.FromIntPtr(srcPtr->Value).Target : (object)((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                var srcObj = srcPtr->Kind == VariantKind.Obj ? GCHandle.FromIntPtr(srcPtr->Value).Target : (object)((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                  
                 // Concatenating the list onto itself cannot enumerate the list while adding to it,
                 // because a List enumerator throws once the list changes. Doubling through
@@ -496,7 +496,7 @@ namespace Aspose.WrpGen.Generic
                 var listHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<InvestmentMailSyncResponse>)listHandle.Target;
 
-                object srcObj = srcPtr->Kind == VariantKind.ObjectHandle ? GCHandle.FromIntPtr(srcPtr->Value).Target : (object)((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                object srcObj = srcPtr->Kind == VariantKind.Obj ? GCHandle.FromIntPtr(srcPtr->Value).Target : (object)((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 
                 // Assigning the list to a slice of itself needs no copy. A negative step reverses
                 // the list in place, and any other step leaves the items as they are.
@@ -745,15 +745,15 @@ namespace Aspose.WrpGen.Generic
         {
             // Accepts an existing list handle, a host list, or a host sequence. The latter two are
             // copied into a new list, and any other kind throws NotSupportedException.
-            if (arg->Kind == VariantKind.ObjectHandle)
+            if (arg->Kind == VariantKind.Obj)
             {
                 return (List<InvestmentMailSyncResponse>)GenericMarshaler.ToObjInstance(arg->Value);
             }
-            if (arg->Kind == VariantKind.PyListHandle)
+            if (arg->Kind == VariantKind.List)
             {
                 return HlpList_028EC045.CreateListFromPyList(arg->Value, origin);
             }
-            if (arg->Kind == VariantKind.PySequenceHandle)
+            if (arg->Kind == VariantKind.Sequence)
             {
                 return HlpList_028EC045.CreateListFromPySequence(arg->Value, origin);
             }

@@ -492,9 +492,9 @@ namespace Aspose.WrpGen.Generic
 		internal static unsafe List<global::Aspose.Finance.Xbrl.FootnoteLink> ToProtoList(VariantArg* arg, PyExceptionOrigin origin) {
 				// A .NET list is returned as is, with no copy, while Python lists and sequences
 				// are converted into a new List.
-				if ((*arg).Kind == VariantArg.Kinds.External_List) return ((List<global::Aspose.Finance.Xbrl.FootnoteLink>)GenericMarshaler.ToObjInstance((*arg).Value));
-				if ((*arg).Kind == VariantArg.Kinds.Sq_ExactPyList) return HlpList_0676292D.CreateListFromPyList((*arg).Value, origin);
-				if ((*arg).Kind == VariantArg.Kinds.Sq_AnyPySequence) return HlpList_0676292D.CreateListFromPySequence((*arg).Value, origin);
+				if ((*arg).Kind == VariantKind.Obj) return ((List<global::Aspose.Finance.Xbrl.FootnoteLink>)GenericMarshaler.ToObjInstance((*arg).Value));
+				if ((*arg).Kind == VariantKind.List) return HlpList_0676292D.CreateListFromPyList((*arg).Value, origin);
+				if ((*arg).Kind == VariantKind.Sequence) return HlpList_0676292D.CreateListFromPySequence((*arg).Value, origin);
 				throw new NotSupportedException();
 		}
 

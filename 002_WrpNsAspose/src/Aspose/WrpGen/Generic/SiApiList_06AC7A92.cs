@@ -412,7 +412,7 @@ namespace Aspose.WrpGen.Generic
                 // Kind decides how the source is unwrapped. An internal pointer's handle target is
                 // the sequence itself, while any other kind holds an ISiApiStruct wrapper, and its
                 // Target is the sequence.
-                var itemExPtr = ((*srcPtr).Kind == (int)VarKind.Pointer_INTERNALUSE) ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                var itemExPtr = ((*srcPtr).Kind == (int)VariantKind.Obj) ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // Concatenating the list with itself cannot go through the enumerator loop below,
                 // because adding to a List<T> while enumerating it throws
                 // InvalidOperationException. Repeating twice gives the same result, so [a, b]
@@ -488,7 +488,7 @@ namespace Aspose.WrpGen.Generic
             {
                 argPtr = GCHandle.FromIntPtr(listPtr);
                 self = (List<AbstractInvestmentTransactionBase>)argPtr.Target;
-                itemExPtr = ((*srcPtr).Kind == (int)VarKind.Pointer_INTERNALUSE) ?
+                itemExPtr = ((*srcPtr).Kind == (int)VariantKind.Obj) ?
                     GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // The list is being assigned to a slice of itself. A negative step reverses it.
                 // Any other step writes every element back in place, which leaves the contents
@@ -711,15 +711,15 @@ namespace Aspose.WrpGen.Generic
         {
             // Accepts a managed list pointer, a Python list or a Python tuple. Any other kind
             // throws NotImplementedException to the caller.
-            if ((*arg).Kind == (int)WrpGen.Interop.VarKind.Pointer)
+            if ((*arg).Kind == (int)VariantKind.Obj)
             {
                 return (List<AbstractInvestmentTransactionBase>)GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            if ((*arg).Kind == (int)WrpGen.Interop.VarKind.PyList)
+            if ((*arg).Kind == (int)VariantKind.List)
             {
                 return HlpList_06AC7A92.CreateListFromPyList((*arg).Value, origin);
             }
-            else if ((*arg).Kind == (int)VarKind.PyTuple)
+            else if ((*arg).Kind == (int)VariantKind.Sequence)
             {
                 return HlpList_06AC7A92.CreateListFromPySequence((*arg).Value, origin);
             }

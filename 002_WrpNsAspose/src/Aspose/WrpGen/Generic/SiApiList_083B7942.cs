@@ -330,7 +330,7 @@ try
 {
 var gchlist = GCHandle.FromIntPtr(listPtr);
 var list =  (List<global::Aspose.Finance.Ofx.CreditCard.CreditCardStatementEndTransactionRequest>)gchlist.Target;
-var srcObj = ((*srcPtr).Kind==(int)WrpInstanceKind.DotNetObject)?GCHandle.FromIntPtr((*srcPtr).Value).Target:((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+var srcObj = ((*srcPtr).Kind==(int)VariantKind.Obj)?GCHandle.FromIntPtr((*srcPtr).Value).Target:((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 if (object.ReferenceEquals(list, srcObj))
 {
     InplaceRepeat(list, 2);
@@ -397,7 +397,7 @@ try
 {
 var gchlist = GCHandle.FromIntPtr(listPtr);
 var list =  (List<global::Aspose.Finance.Ofx.CreditCard.CreditCardStatementEndTransactionRequest>)gchlist.Target;
-var srcObj = ((*srcPtr).Kind==(int)WrpInstanceKind.DotNetObject)?GCHandle.FromIntPtr((*srcPtr).Value).Target:((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+var srcObj = ((*srcPtr).Kind==(int)VariantKind.Obj)?GCHandle.FromIntPtr((*srcPtr).Value).Target:((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
 if (object.ReferenceEquals(list, srcObj))
 {
@@ -589,11 +589,11 @@ ExchangeHost.ReportException(ex);
 
 internal static unsafe global::System.Collections.Generic.List<global::Aspose.Finance.Ofx.CreditCard.CreditCardStatementEndTransactionRequest> ToProtoList(VariantArg* arg,PyExceptionOrigin origin)
 {
-if ((*arg).Kind == (byte)WrpInstanceKind.DotNetObject)
+if ((*arg).Kind == (byte)VariantKind.Obj)
     return (global::System.Collections.Generic.List<global::Aspose.Finance.Ofx.CreditCard.CreditCardStatementEndTransactionRequest>)GenericMarshaler.ToObjInstance((*arg).Value)!;
-if ((*arg).Kind == (byte)WrpInstanceKind.PyList)
+if ((*arg).Kind == (byte)VariantKind.List)
     return HlpList_083B7942.CreateListFromPyList((*arg).Value,origin);
-if ((*arg).Kind == (byte)WrpInstanceKind.PySequence)
+if ((*arg).Kind == (byte)VariantKind.Sequence)
     return HlpList_083B7942.CreateListFromPySequence((*arg).Value,origin);
 throw new System.NotSupportedException(); 
 }

@@ -387,7 +387,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<StatementEndTransactionResponse>)handle.Target;
                 // The source may arrive either as a direct object handle or as a handle to a
                 // struct wrapper whose Target holds the real object.
-                var rightPart = ((*srcPtr).Kind == VariantType.obj) ? (GCHandle.FromIntPtr((*srcPtr).Value).Target) : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                var rightPart = ((*srcPtr).Kind == VariantKind.Obj) ? (GCHandle.FromIntPtr((*srcPtr).Value).Target) : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 if ((object)list == rightPart)
                 {
                     // repeat two
@@ -469,7 +469,7 @@ namespace Aspose.WrpGen.Generic
                 handle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<StatementEndTransactionResponse>)handle.Target;
                 object src;
-                if ((*srcPtr).Kind != VariantType.obj)
+                if ((*srcPtr).Kind != VariantKind.Obj)
                 {
                     handle = GCHandle.FromIntPtr((*srcPtr).Value);
                     src = ((ISiApiStruct)handle.Target).Target;

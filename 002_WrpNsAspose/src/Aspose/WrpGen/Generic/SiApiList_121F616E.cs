@@ -408,7 +408,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (System.Collections.Generic.List<global::Aspose.Finance.Ofx.BillPay.PayeeSyncRequest>)System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
                 // The source arrives either as a direct handle or as a wrapper whose Target holds
                 // the real object, depending on Kind.
-                var srcObject = srcPtr->Kind == SamKind.KindValue
+                var srcObject = srcPtr->Kind == VariantKind.Obj
                     ? System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target
                     : (object)((ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // Concatenating a list onto itself doubles it in place; enumerating the list while
@@ -498,7 +498,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var list = (System.Collections.Generic.List<global::Aspose.Finance.Ofx.BillPay.PayeeSyncRequest>)System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
                 object srcObject;
-                if (srcPtr->Kind != SamKind.KindValue)
+                if (srcPtr->Kind != VariantKind.Obj)
                 { // is sim-container
                     srcObject = ((ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 }
@@ -753,15 +753,15 @@ namespace Aspose.WrpGen.Generic
         {
             // A direct value must already be this list type; host lists and sequences are
             // converted into a new list instead.
-            if (arg->Kind == SamKind.KindValue)
+            if (arg->Kind == VariantKind.Obj)
             {
                 return (System.Collections.Generic.List<global::Aspose.Finance.Ofx.BillPay.PayeeSyncRequest>)GenericMarshaler.ToObjInstance(arg->Value);
             }
-            if (arg->Kind == SamKind.KindPyList)
+            if (arg->Kind == VariantKind.List)
             {
                 return HlpList_121F616E.CreateListFromPyList(arg->Value, origin);
             }
-            if (arg->Kind == SamKind.KindPySequence)
+            if (arg->Kind == VariantKind.Sequence)
             {
                 return HlpList_121F616E.CreateListFromPySequence(arg->Value, origin);
             }

@@ -363,7 +363,7 @@ namespace Aspose.WrpGen.Generic
 				List<AccountTransactionRequest> list = (List<AccountTransactionRequest>)handle.Target;
 				// A host builtin wraps the object directly; any other kind wraps an ISiApiStruct
 				// whose Target holds the object.
-				object srcobj = (*srcPtr).Kind == VarargInfo.IsPyBuiltin ? GCHandle.FromIntPtr((*srcPtr).Value).Target : (object)((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+				object srcobj = (*srcPtr).Kind == VariantKind.Obj ? GCHandle.FromIntPtr((*srcPtr).Value).Target : (object)((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 				// Appending a list to itself would enumerate it while it grows, so the case is
 				// handled as doubling instead.
 				if ((object)list == srcobj)
@@ -421,7 +421,7 @@ namespace Aspose.WrpGen.Generic
 			{
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
 				List<AccountTransactionRequest> list = (List<AccountTransactionRequest>)handle.Target;
-				var srcobj = (*srcPtr).Kind == VarargInfo.IsPyBuiltin ? GCHandle.FromIntPtr((*srcPtr).Value).Target : (object)((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+				var srcobj = (*srcPtr).Kind == VariantKind.Obj ? GCHandle.FromIntPtr((*srcPtr).Value).Target : (object)((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 				if ((object)list == srcobj)
 				{
 					// When the source is the list itself, a negative step is treated as a reversal
@@ -607,15 +607,15 @@ namespace Aspose.WrpGen.Generic
 		/// </summary>
 		internal unsafe static List<AccountTransactionRequest> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
 		{
-			if ((*arg).Kind == VarargInfo.IsPyBuiltin)
+			if ((*arg).Kind == VariantKind.Obj)
 			{
 				return (List<AccountTransactionRequest>)GenericMarshaler.ToObjInstance((*arg).Value);
 			}
-			if ((*arg).Kind == VarargInfo.IsPyList)
+			if ((*arg).Kind == VariantKind.List)
 			{
 				return HlpList_152973BB.CreateListFromPyList((*arg).Value, origin);
 			}
-			if ((*arg).Kind == VarargInfo.IsPySequence)
+			if ((*arg).Kind == VariantKind.Sequence)
 			{
 				return HlpList_152973BB.CreateListFromPySequence((*arg).Value, origin);
 			}

@@ -38,12 +38,12 @@ namespace Aspose.WrpGen.Generic
             }
             catch (PyInterruptContextException)
             {
-                return InteropConstants.WrpResult_Fail;
+                return (-1);
             }
             catch (Exception exp)
             {
                 ExchangeHost.ReportException(exp);
-                return InteropConstants.WrpResult_Fail;
+                return (-1);
             }
         }
 
@@ -77,16 +77,16 @@ namespace Aspose.WrpGen.Generic
                 int oldLength = list.Count;
 
                 list.Remove((Aspose.Finance.Ofx.Loan.LoanStatementTransactionResponse)GenericMarshaler.ToObjInstance(arg_0));
-                return list.Count < oldLength ? InteropConstants.WrpResult_True : InteropConstants.WrpResult_False;
+                return list.Count < oldLength ? 1 : 0;
             }
             catch (PyInterruptContextException)
             {
-                return InteropConstants.WrpResult_Fail;
+                return (-1);
             }
             catch (Exception exp)
             {
                 ExchangeHost.ReportException(exp);
-                return InteropConstants.WrpResult_Fail;
+                return (-1);
             }
         }
 
@@ -112,16 +112,16 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
-                return ((List<Aspose.Finance.Ofx.Loan.LoanStatementTransactionResponse>)listHandle.Target).Contains((Aspose.Finance.Ofx.Loan.LoanStatementTransactionResponse)GenericMarshaler.ToObjInstance(arg_0)) ? InteropConstants.WrpResult_True : InteropConstants.WrpResult_False;
+                return ((List<Aspose.Finance.Ofx.Loan.LoanStatementTransactionResponse>)listHandle.Target).Contains((Aspose.Finance.Ofx.Loan.LoanStatementTransactionResponse)GenericMarshaler.ToObjInstance(arg_0)) ? 1 : 0;
             }
             catch (PyInterruptContextException)
             {
-                return InteropConstants.WrpResult_Fail;
+                return (-1);
             }
             catch (Exception exp)
             {
                 ExchangeHost.ReportException(exp);
-                return InteropConstants.WrpResult_Fail;
+                return (-1);
             }
         }
 
@@ -138,20 +138,20 @@ namespace Aspose.WrpGen.Generic
                 List<Aspose.Finance.Ofx.Loan.LoanStatementTransactionResponse> list = (List<Aspose.Finance.Ofx.Loan.LoanStatementTransactionResponse>)listHandle.Target;
                 if ((index < 0) || (index >= list.Count))
                 {
-                    return InteropConstants.WrpResult_Error;
+                    return 2;
                 }
 
                 *argOut_0 = GenericMarshaler.FromObjInstance(list[index]).ToPointer();
-                return InteropConstants.WrpResult_OK;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return InteropConstants.WrpResult_Preserve;
+                return 3;
             }
             catch (Exception exp)
             {
                 ExchangeHost.ReportException(exp);
-                return InteropConstants.WrpResult_Preserve;
+                return 3;
             }
         }
 
@@ -186,20 +186,20 @@ namespace Aspose.WrpGen.Generic
                 List<Aspose.Finance.Ofx.Loan.LoanStatementTransactionResponse> list = (List<Aspose.Finance.Ofx.Loan.LoanStatementTransactionResponse>)listHandle.Target;
                 if ((index < 0) || (index >= list.Count))
                 {
-                    return InteropConstants.WrpResult_Error;
+                    return 2;
                 }
 
                 list[index] = (Aspose.Finance.Ofx.Loan.LoanStatementTransactionResponse)GenericMarshaler.ToObjInstance(arg_0);
-                return InteropConstants.WrpResult_OK;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return InteropConstants.WrpResult_Preserve;
+                return 3;
             }
             catch (Exception exp)
             {
                 ExchangeHost.ReportException(exp);
-                return InteropConstants.WrpResult_Preserve;
+                return 3;
             }
         }
 
@@ -270,20 +270,20 @@ namespace Aspose.WrpGen.Generic
                 List<Aspose.Finance.Ofx.Loan.LoanStatementTransactionResponse> list = (List<Aspose.Finance.Ofx.Loan.LoanStatementTransactionResponse>)listHandle.Target;
                 if ((index < 0) || (index >= list.Count))
                 {
-                    return InteropConstants.WrpResult_Error;
+                    return 2;
                 }
 
                 list.RemoveAt(index);
-                return InteropConstants.WrpResult_OK;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return InteropConstants.WrpResult_Preserve;
+                return 3;
             }
             catch (Exception exp)
             {
                 ExchangeHost.ReportException(exp);
-                return InteropConstants.WrpResult_Preserve;
+                return 3;
             }
         }
 
@@ -303,9 +303,9 @@ namespace Aspose.WrpGen.Generic
                 // an index error.
                 if (list.Count == 0)
                 {
-                    return InteropConstants.WrpResult_StopIteration;
+                    return 1;
                 }
-                if (hasIndex == InteropConstants.WrpResult_False)
+                if (hasIndex == 0)
                 {
                     index = list.Count - 1;
                 }
@@ -316,7 +316,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if ((index < 0) || (index >= list.Count))
                 {
-                    return InteropConstants.WrpResult_Error;
+                    return 2;
                 }
 
                 // The item is read before RemoveAt so it can still be marshalled after it leaves
@@ -325,16 +325,16 @@ namespace Aspose.WrpGen.Generic
                 list.RemoveAt(index);
 
                 *argOut_0 = GenericMarshaler.FromObjInstance(item).ToPointer();
-                return InteropConstants.WrpResult_OK;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return InteropConstants.WrpResult_Preserve;
+                return 3;
             }
             catch (Exception exp)
             {
                 ExchangeHost.ReportException(exp);
-                return InteropConstants.WrpResult_Preserve;
+                return 3;
             }
         }
 
@@ -440,7 +440,7 @@ namespace Aspose.WrpGen.Generic
                 if (list == srcObj)
                 {
                     InplaceRepeat(list, 2);
-                    return InteropConstants.WrpResult_True;
+                    return 1;
                 }
 
                 System.Collections.Generic.IEnumerable<Aspose.Finance.Ofx.Loan.LoanStatementTransactionResponse> enumerable = srcObj as System.Collections.Generic.IEnumerable<Aspose.Finance.Ofx.Loan.LoanStatementTransactionResponse>;
@@ -449,7 +449,7 @@ namespace Aspose.WrpGen.Generic
                     srcIt = enumerable.GetEnumerator();
                     if (srcIt == null)
                     {
-                        return InteropConstants.WrpResult_NotImplemented;
+                        return 0;
                     }
                 }
                 else
@@ -459,7 +459,7 @@ namespace Aspose.WrpGen.Generic
                     srcIt = srcObj as System.Collections.Generic.IEnumerator<Aspose.Finance.Ofx.Loan.LoanStatementTransactionResponse>;
                     if (srcIt == null)
                     {
-                        return InteropConstants.WrpResult_NotImplemented;
+                        return 0;
                     }
                 }
 
@@ -471,16 +471,16 @@ namespace Aspose.WrpGen.Generic
                     list.Add(srcIt.Current);
                 }
 
-                return InteropConstants.WrpResult_True;
+                return 1;
             }
             catch (PyInterruptContextException)
             {
-                return InteropConstants.WrpResult_Fail;
+                return (-1);
             }
             catch (Exception exp)
             {
                 ExchangeHost.ReportException(exp);
-                return InteropConstants.WrpResult_Fail;
+                return (-1);
             }
             finally 
             {
@@ -540,18 +540,18 @@ namespace Aspose.WrpGen.Generic
                             list[j] = list[j];
                         }
                     }
-                    return InteropConstants.WrpResult_True;
+                    return 1;
                 }
 
                 System.Collections.Generic.IEnumerable<Aspose.Finance.Ofx.Loan.LoanStatementTransactionResponse> enumerable = srcObj as System.Collections.Generic.IEnumerable<Aspose.Finance.Ofx.Loan.LoanStatementTransactionResponse>;
                 if (enumerable == null)
                 {
-                    return InteropConstants.WrpResult_NotImplemented;
+                    return 0;
                 }
                 srcIt = enumerable.GetEnumerator();
                 if (srcIt == null)
                 {
-                    return InteropConstants.WrpResult_NotImplemented;
+                    return 0;
                 }
 
                 int i = 0;
@@ -571,16 +571,16 @@ namespace Aspose.WrpGen.Generic
                     throw new System.ArgumentException("the length of extended slice not equal to sequence length");
                 }
 
-                return InteropConstants.WrpResult_True;
+                return 1;
             }
             catch (PyInterruptContextException)
             {
-                return InteropConstants.WrpResult_Fail;
+                return (-1);
             }
             catch (Exception exp)
             {
                 ExchangeHost.ReportException(exp);
-                return InteropConstants.WrpResult_Fail;
+                return (-1);
             }
             finally 
             {
@@ -658,7 +658,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
 
                 List<Aspose.Finance.Ofx.Loan.LoanStatementTransactionResponse> list = (List<Aspose.Finance.Ofx.Loan.LoanStatementTransactionResponse>)listHandle.Target;
-                if (reverse == InteropConstants.WrpResult_True)
+                if (reverse == 1)
                 {
                     list.Sort(btp_mHiToLoSort);
                 }
@@ -696,7 +696,7 @@ namespace Aspose.WrpGen.Generic
                         start = 0;
                     }
                 }
-                if (hasEnd == InteropConstants.WrpResult_False)
+                if (hasEnd == 0)
                 {
                     end = list.Count;
                 }
@@ -795,27 +795,27 @@ namespace Aspose.WrpGen.Generic
                 if (srcObj == null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(srcObj).ToPointer();
-                    return WrpGen.Interop.InteropConstants.WrpResult_True;
+                    return CastResult.WithNoConversion;
                 }
                 resultObj = srcObj as List<Aspose.Finance.Ofx.Loan.LoanStatementTransactionResponse>;
                 if (resultObj != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(resultObj).ToPointer();
-                    return WrpGen.Interop.InteropConstants.WrpResult_True;
+                    return CastResult.WithNoConversion;
                 }
                 else
                 {
-                    return WrpGen.Interop.InteropConstants.WrpResult_False;
+                    return CastResult.NoCast;
                 }
             }
             catch (WrpGen.Interop.PyInterruptContextException)
             {
-                return WrpGen.Interop.InteropConstants.WrpResult_Fail;
+                return CastResult.Error;
             }
             catch (Exception exp)
             {
                 WrpGen.Interop.ExchangeHost.ReportException(exp);
-                return WrpGen.Interop.InteropConstants.WrpResult_Fail;
+                return CastResult.Error;
             }
         }
 
@@ -828,18 +828,18 @@ namespace Aspose.WrpGen.Generic
                 if (resultObj != null)
                 {
                     *argOut_1 = WrpGen.Interop.GenericMarshaler.FromObjInstance(resultObj).ToPointer();
-                    return WrpGen.Interop.InteropConstants.WrpResult_True;
+                    return CastResult.WithNoConversion;
                 }
-                return WrpGen.Interop.InteropConstants.WrpResult_False;
+                return CastResult.NoCast;
             }
             catch (WrpGen.Interop.PyInterruptContextException)
             {
-                return WrpGen.Interop.InteropConstants.WrpResult_Fail;
+                return CastResult.Error;
             }
             catch (Exception exp)
             {
                 WrpGen.Interop.ExchangeHost.ReportException(exp);
-                return WrpGen.Interop.InteropConstants.WrpResult_Fail;
+                return CastResult.Error;
             }
         }
 
@@ -851,11 +851,11 @@ namespace Aspose.WrpGen.Generic
             Object obj = WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
             if ((obj as List<Aspose.Finance.Ofx.Loan.LoanStatementTransactionResponse>) == null)
             {
-                return WrpGen.Interop.InteropConstants.WrpResult_False;
+                return CastResult.NoCast;
             }
             else
             {
-                return WrpGen.Interop.InteropConstants.WrpResult_True;
+                return CastResult.WithNoConversion;
             }
         }
 
@@ -869,16 +869,16 @@ namespace Aspose.WrpGen.Generic
             {
                 Object obj = WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
                 *argOut_1 = WrpGen.Interop.GenericMarshaler.FromObjInstance((List<Aspose.Finance.Ofx.Loan.LoanStatementTransactionResponse>)obj).ToPointer();
-                return WrpGen.Interop.InteropConstants.WrpResult_True;
+                return CastResult.WithNoConversion;
             }
             catch (WrpGen.Interop.PyInterruptContextException)
             {
-                return WrpGen.Interop.InteropConstants.WrpResult_False;
+                return CastResult.NoCast;
             }
             catch (Exception exp)
             {
                 WrpGen.Interop.ExchangeHost.ReportException(exp);
-                return WrpGen.Interop.InteropConstants.WrpResult_False;
+                return CastResult.NoCast;
             }
         }
 
@@ -887,16 +887,16 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 *argOut_0 = WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(List<Aspose.Finance.Ofx.Loan.LoanStatementTransactionResponse>)).ToPointer();
-                return WrpGen.Interop.InteropConstants.WrpResult_True;
+                return CastResult.WithNoConversion;
             }
             catch (WrpGen.Interop.PyInterruptContextException)
             {
-                return WrpGen.Interop.InteropConstants.WrpResult_False;
+                return CastResult.NoCast;
             }
             catch (Exception exp)
             {
                 WrpGen.Interop.ExchangeHost.ReportException(exp);
-                return WrpGen.Interop.InteropConstants.WrpResult_False;
+                return CastResult.NoCast;
             }
         }
 

@@ -300,7 +300,7 @@ public static unsafe class SiApiList_1791DC4B {
             object src;
             // Sources that are not plain objects arrive wrapped, and the list sits behind the
             // wrapper's Target.
-            if ((*srcPtr).Kind != VariantArg.Types.Kind.Object) {
+            if ((*srcPtr).Kind != VariantKind.Obj) {
                 targetHandle = GCHandle.FromIntPtr((*srcPtr).Value);
                 src = ((ISiApiStruct)targetHandle.Target).Target;
             } else {
@@ -362,7 +362,7 @@ public static unsafe class SiApiList_1791DC4B {
             var targetHandle = GCHandle.FromIntPtr(listPtr);
             var targetList = (List<global::Aspose.Finance.Xbrl.ReferenceArc>)targetHandle.Target;
             object src;
-            if ((*srcPtr).Kind != VariantArg.Types.Kind.Object) {
+            if ((*srcPtr).Kind != VariantKind.Obj) {
                 targetHandle = GCHandle.FromIntPtr((*srcPtr).Value);
                 src = ((ISiApiStruct)targetHandle.Target).Target;
             } else {

@@ -415,7 +415,7 @@ var list = GCHandle.FromIntPtr(listPtr);
                 List<global::Aspose.Finance.Xbrl.LabelLink> listObj = (global::System.Collections.Generic.List<global::Aspose.Finance.Xbrl.LabelLink>)(list.Target);
                 // An Object kind holds a handle to the value itself. Any other kind holds a handle
                 // to an ISiApiStruct wrapper, whose Target is the value.
-                object obj = ((*srcPtr).Kind == VariantArg.ValueKind.Object ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target);
+                object obj = ((*srcPtr).Kind == VariantKind.Obj ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target);
                 // Adding to a List while enumerating that same List throws, so appending the list
                 // to itself is done by doubling it in place. For example, 3 items become 6 in
                 // their original order.
@@ -495,7 +495,7 @@ var list = GCHandle.FromIntPtr(listPtr);
             {
                 System.Runtime.InteropServices.GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 var listObj = (global::System.Collections.Generic.List<global::Aspose.Finance.Xbrl.LabelLink>)(handle.Target);
-                object obj = ((*srcPtr).Kind == VariantArg.ValueKind.Object ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target);
+                object obj = ((*srcPtr).Kind == VariantKind.Obj ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target);
                 // When the source is this same list, a negative step reverses it. Otherwise each
                 // item is written back to its own slot.
                 if (((object)(listObj)) == ((object)(obj)))

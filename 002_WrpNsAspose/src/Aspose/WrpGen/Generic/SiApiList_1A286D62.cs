@@ -435,7 +435,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 List<InterSyncRequest> list = (List<InterSyncRequest>)handle.Target;
-                object src = srcPtr->Kind == ReferenceKind.Struct
+                object src = srcPtr->Kind == VariantKind.Obj
                                      ? GCHandle.FromIntPtr(srcPtr->Value).Target
                                      : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 
@@ -524,7 +524,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 List<InterSyncRequest> list = (List<InterSyncRequest>)handle.Target;
-                object src = srcPtr->Kind != ReferenceKind.Struct
+                object src = srcPtr->Kind != VariantKind.Obj
                                  ? ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target
                                  : GCHandle.FromIntPtr(srcPtr->Value).Target;
 
@@ -776,15 +776,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal unsafe static List<InterSyncRequest> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == ReferenceKind.Struct)
+            if (arg->Kind == VariantKind.Obj)
             {
                 return (List<InterSyncRequest>)GenericMarshaler.ToObjInstance(arg->Value);
             }
-            if (arg->Kind == ReferenceKind.StrongRef)
+            if (arg->Kind == VariantKind.List)
             {
                 return HlpList_1A286D62.CreateListFromPyList(arg->Value, origin);
             }
-            if (arg->Kind == ReferenceKind.ImmutableRef)
+            if (arg->Kind == VariantKind.Sequence)
             {
                 return HlpList_1A286D62.CreateListFromPySequence(arg->Value, origin);
             }

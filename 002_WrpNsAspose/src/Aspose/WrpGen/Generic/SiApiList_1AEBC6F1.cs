@@ -298,7 +298,7 @@ namespace Aspose.WrpGen.Generic
       {
         GCHandle h = GCHandle.FromIntPtr(listPtr);
         var l = (List<global::Aspose.Finance.Ofx.Loan.LoanMailSyncResponse>)h.Target;
-        object obj = (*srcPtr).Kind == (int)ArgKind.BinaryObject ?
+        object obj = (*srcPtr).Kind == (int)VariantKind.Obj ?
                      GCHandle.FromIntPtr((*srcPtr).Value).Target :
                      ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
         // Adding a list to itself would change it while it is being enumerated, which List<T>
@@ -347,7 +347,7 @@ namespace Aspose.WrpGen.Generic
       {
         GCHandle h = GCHandle.FromIntPtr(listPtr);
         var l = (List<global::Aspose.Finance.Ofx.Loan.LoanMailSyncResponse>)h.Target;
-        var obj = (*srcPtr).Kind != (int)ArgKind.BinaryObject ?
+        var obj = (*srcPtr).Kind != (int)VariantKind.Obj ?
                   ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target :
                   GCHandle.FromIntPtr((*srcPtr).Value).Target;
         // When the source is this same list, the slice must cover the whole list, so reversing or
@@ -532,15 +532,15 @@ namespace Aspose.WrpGen.Generic
     /// </summary>
     internal static unsafe List<global::Aspose.Finance.Ofx.Loan.LoanMailSyncResponse> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
     {
-      if ((*arg).Kind == (int)ArgKind.BinaryObject)
+      if ((*arg).Kind == (int)VariantKind.Obj)
       {
         return (List<global::Aspose.Finance.Ofx.Loan.LoanMailSyncResponse>)GenericMarshaler.ToObjInstance((*arg).Value);
       }
-      if ((*arg).Kind == (int)ArgKind.PythonList)
+      if ((*arg).Kind == (int)VariantKind.List)
       {
         return HlpList_1AEBC6F1.CreateListFromPyList((*arg).Value, origin);
       }
-      if ((*arg).Kind == (int)ArgKind.PythonSeq)
+      if ((*arg).Kind == (int)VariantKind.Sequence)
       {
         return HlpList_1AEBC6F1.CreateListFromPySequence((*arg).Value, origin);
       }

@@ -127,20 +127,20 @@ namespace Aspose.WrpGen.Generic
                 // wrapped, and any outside that range give LookupError.
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)ApiErrorCode.LookupError;
+                    return (int)2;
                 }
 
                 *argOut_0 = FromObjInstance(list[index]).ToPointer();
-                return (int)ApiErrorCode.Ok;
+                return (int)0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)ApiErrorCode.UnknownError;
+                return (int)3;
             }
             catch (Exception e)
             {
                 ReportException(e);
-                return (int)ApiErrorCode.UnknownError;
+                return (int)3;
             }
         }
 
@@ -176,20 +176,20 @@ namespace Aspose.WrpGen.Generic
 
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)ApiErrorCode.LookupError;
+                    return (int)2;
                 }
 
                 list[index] = (_v1)ToObjInstance(arg_0);
-                return (int)ApiErrorCode.Ok;
+                return (int)0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)ApiErrorCode.UnknownError;
+                return (int)3;
             }
             catch (Exception e)
             {
                 ReportException(e);
-                return (int)ApiErrorCode.UnknownError;
+                return (int)3;
             }
         }
 
@@ -258,19 +258,19 @@ namespace Aspose.WrpGen.Generic
 
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)ApiErrorCode.LookupError;
+                    return (int)2;
                 }
                 list.RemoveAt(index);
-                return (int)ApiErrorCode.Ok;
+                return (int)0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)ApiErrorCode.UnknownError;
+                return (int)3;
             }
             catch (Exception e)
             {
                 ReportException(e);
-                return (int)ApiErrorCode.UnknownError;
+                return (int)3;
             }
         }
 
@@ -285,7 +285,7 @@ namespace Aspose.WrpGen.Generic
                 // out of range.
                 if (list.Count == 0)
                 {
-                    return (int)ApiErrorCode.IndexError;
+                    return (int)1;
                 }
 
                 // Without an index the last item is taken; a negative index counts back from the
@@ -300,23 +300,23 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)ApiErrorCode.LookupError;
+                    return (int)2;
                 }
                 // The value is read before RemoveAt because afterwards that index holds the next
                 // item.
                 var value = list[index];
                 list.RemoveAt(index);
                 *argOut_0 = FromObjInstance(value).ToPointer();
-                return (int)ApiErrorCode.Ok;
+                return (int)0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)ApiErrorCode.UnknownError;
+                return (int)3;
             }
             catch (Exception e)
             {
                 ReportException(e);
-                return (int)ApiErrorCode.UnknownError;
+                return (int)3;
             }
         }
 
@@ -406,7 +406,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<_v1>)thisHandle.Target;
 
 
-                object otherObj = ((*srcPtr).Kind == VariantArg.ObjKind.ByValue)
+                object otherObj = ((*srcPtr).Kind == VariantKind.Obj)
                     ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                     : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
@@ -484,7 +484,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle thisHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<_v1>)thisHandle.Target;
 
-                object otherObj = ((*srcPtr).Kind == VariantArg.ObjKind.ByValue)
+                object otherObj = ((*srcPtr).Kind == VariantKind.Obj)
                     ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                     : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
@@ -724,15 +724,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe List<_v1> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == VariantArg.ObjKind.ByValue)
+            if ((*arg).Kind == VariantKind.Obj)
             {
                 return (List<_v1>)GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            else if ((*arg).Kind == VariantArg.ObjKind.ProtoList)
+            else if ((*arg).Kind == VariantKind.List)
             {
                 return HlpList_1BDB2673.CreateListFromPyList((*arg).Value, origin);
             }
-            else if ((*arg).Kind == VariantArg.ObjKind.ProtoSequence)
+            else if ((*arg).Kind == VariantKind.Sequence)
             {
                 return HlpList_1BDB2673.CreateListFromPySequence((*arg).Value, origin);
             }
@@ -748,14 +748,14 @@ namespace Aspose.WrpGen.Generic
                 if (obj == null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
-                    return (int)ValueTypeConversion.StrictMatch;
+                    return (int)CastResult.WithNoConversion;
                 }
                 if (obj is List<_v1> srcInstance)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(srcInstance).ToPointer();
-                    return (int)ValueTypeConversion.StrictMatch;
+                    return (int)CastResult.WithNoConversion;
                 }
-                return (int)ValueTypeConversion.NotMatch;
+                return (int)CastResult.NoCast;
             }
             catch (PyInterruptContextException)
             {
@@ -778,9 +778,9 @@ namespace Aspose.WrpGen.Generic
                 if (obj is List<_v1> srcInstance)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(srcInstance).ToPointer();
-                    return (int)ValueTypeConversion.StrictMatch;
+                    return (int)CastResult.WithNoConversion;
                 }
-                return (int)ValueTypeConversion.NotMatch;
+                return (int)CastResult.NoCast;
             }
             catch (PyInterruptContextException)
             {
@@ -809,16 +809,16 @@ namespace Aspose.WrpGen.Generic
                 // The cast throws for any other type, and that failure is reported as NotMatch.
                 var targetInstance = (List<_v1>)ToObjInstance(arg_0);
                 *argOut_1 = FromObjInstance(targetInstance).ToPointer();
-                return (int)ValueTypeConversion.StrictMatch;
+                return (int)CastResult.WithNoConversion;
             }
             catch (PyInterruptContextException)
             {
-                return (int)ValueTypeConversion.NotMatch;
+                return (int)CastResult.NoCast;
             }
             catch (Exception e)
             {
                 ReportException(e);
-                return (int)ValueTypeConversion.NotMatch;
+                return (int)CastResult.NoCast;
             }
         }
 
@@ -827,16 +827,16 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 *argOut_0 = FromObjInstance(typeof(List<_v1>)).ToPointer();
-                return (int)ValueTypeConversion.StrictMatch;
+                return (int)CastResult.WithNoConversion;
             }
             catch (PyInterruptContextException)
             {
-                return (int)ValueTypeConversion.NotMatch;
+                return (int)CastResult.NoCast;
             }
             catch (Exception e)
             {
                 ReportException(e);
-                return (int)ValueTypeConversion.NotMatch;
+                return (int)CastResult.NoCast;
             }
         }
 

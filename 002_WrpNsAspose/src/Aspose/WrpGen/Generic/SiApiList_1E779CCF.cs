@@ -416,7 +416,7 @@ namespace Aspose.WrpGen.Generic
 				var protoList = (List<AccountInfo>)listH.Target;
 				// A plain variant holds the object directly in its handle, while the other kinds
 				// wrap it in an ISiApiStruct whose Target is the real object.
-				var srcH = ((*srcPtr).Kind == (int)VariantKind.Variant) ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+				var srcH = ((*srcPtr).Kind == (int)VariantKind.Obj) ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
 				// Extending a list with itself while enumerating it would throw because the
 				// collection was modified, so self-concatenation is done as doubling instead.
@@ -492,7 +492,7 @@ namespace Aspose.WrpGen.Generic
 			try {
 				var listH = GCHandle.FromIntPtr(listPtr);
 				var protoList = (List<AccountInfo>)listH.Target;
-				var srcH = ((*srcPtr).Kind == (int)VariantKind.Variant) ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+				var srcH = ((*srcPtr).Kind == (int)VariantKind.Obj) ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
 				// Assigning a list to a slice of itself: a negative step is handled as a full
 				// reverse, and a positive step leaves the items as they are. This assumes the
@@ -704,11 +704,11 @@ namespace Aspose.WrpGen.Generic
 		/// </summary>
 		internal static unsafe List<AccountInfo> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
 		{
-			if ((*arg).Kind == (int)VariantKind.Variant)
+			if ((*arg).Kind == (int)VariantKind.Obj)
 				return (List<AccountInfo>)GenericMarshaler.ToObjInstance((*arg).Value);
-			else if ((*arg).Kind == (int)VariantKind.PyList)
+			else if ((*arg).Kind == (int)VariantKind.List)
 				return HlpList_1E779CCF.CreateListFromPyList((*arg).Value, origin);
-			else if ((*arg).Kind == (int)VariantKind.PySequence)
+			else if ((*arg).Kind == (int)VariantKind.Sequence)
 				return HlpList_1E779CCF.CreateListFromPySequence((*arg).Value, origin);
 			else
 				throw new NotImplementedException();

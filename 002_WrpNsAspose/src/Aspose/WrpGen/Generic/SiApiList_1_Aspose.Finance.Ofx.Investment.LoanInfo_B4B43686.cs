@@ -402,7 +402,7 @@ using System.Collections.Generic;
       {
         var gchList = GCHandle.FromIntPtr(listPtr);
         var listObj = (List<Aspose.Finance.Ofx.Investment.LoanInfo>)gchList.Target;
-        var listSrcObj = (srcPtr->Kind == Runtime.VariantArgKind.NetObjHandle ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target);
+        var listSrcObj = (srcPtr->Kind == VariantKind.Obj ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target);
         // Concatenating a list onto itself is done as a twofold repeat, because enumerating the
         // list while Add grows it would make List<T>'s enumerator throw on its version check.
         if(listObj == listSrcObj)
@@ -484,7 +484,7 @@ using System.Collections.Generic;
         var gchList = GCHandle.FromIntPtr(listPtr);
         var listObj = (List<Aspose.Finance.Ofx.Investment.LoanInfo>)gchList.Target;
         object listSrcObj;
-        if(srcPtr->Kind != Runtime.VariantArgKind.NetObjHandle)
+        if(srcPtr->Kind != VariantKind.Obj)
         {
           gchList = GCHandle.FromIntPtr(srcPtr->Value);
           listSrcObj = ((ISiApiStruct)gchList.Target).Target;
@@ -718,15 +718,15 @@ using System.Collections.Generic;
     /// </summary>
     internal static unsafe System.Collections.Generic.List<Aspose.Finance.Ofx.Investment.LoanInfo> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
     {
-      if (arg->Kind == Runtime.VariantArgKind.NetObjHandle)
+      if (arg->Kind == VariantKind.Obj)
       {
         return (List<Aspose.Finance.Ofx.Investment.LoanInfo>)GenericMarshaler.ToObjInstance(arg->Value);
       }
-      if (arg->Kind == Runtime.VariantArgKind.PyNativeObjList)
+      if (arg->Kind == VariantKind.List)
       {
         return HlpList_B4B43686.CreateListFromPyList(arg->Value, origin);
       }
-      if (arg->Kind == Runtime.VariantArgKind.PyNativeObjSequence)
+      if (arg->Kind == VariantKind.Sequence)
       {
         return HlpList_B4B43686.CreateListFromPySequence(arg->Value, origin);
       }

@@ -338,7 +338,7 @@ namespace Aspose.WrpGen.Generic
                 List<Aspose.Finance.Ofx.BillerDelivery.PresentmentMailTransactionResponse> self = (List<Aspose.Finance.Ofx.BillerDelivery.PresentmentMailTransactionResponse>)slfHandle.Target;
                 // A source of object kind is the handle target itself. Any other kind is a struct
                 // wrapper whose Target holds the actual value.
-                object src = (*srcPtr).Kind == (int)VarKind.Object ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                object src = (*srcPtr).Kind == (int)VariantKind.Obj ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // Concatenating a list onto itself is handled as doubling it, because enumerating
                 // the list while adding to it would make List<T> throw InvalidOperationException
                 // on the next MoveNext.
@@ -411,7 +411,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle slfHandle = GCHandle.FromIntPtr(listPtr);
                 List<Aspose.Finance.Ofx.BillerDelivery.PresentmentMailTransactionResponse> self = (List<Aspose.Finance.Ofx.BillerDelivery.PresentmentMailTransactionResponse>)slfHandle.Target;
-                object src = (*srcPtr).Kind == (int)VarKind.Object ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                object src = (*srcPtr).Kind == (int)VariantKind.Obj ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 if (ReferenceEquals(self, src))
                 {
                     // When the slice source is the list itself, a negative step is applied as a
@@ -601,11 +601,11 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal unsafe static List<Aspose.Finance.Ofx.BillerDelivery.PresentmentMailTransactionResponse> ToProtoList(VariantArg* arg, PyExceptionOrigin origin) 
         {
-            if ((*arg).Kind == (int)VarKind.Object)
+            if ((*arg).Kind == (int)VariantKind.Obj)
                 return (List<Aspose.Finance.Ofx.BillerDelivery.PresentmentMailTransactionResponse>)GenericMarshaler.ToObjInstance((*arg).Value);
-            else if ((*arg).Kind == (int)VarKind.List)
+            else if ((*arg).Kind == (int)VariantKind.List)
                 return HlpList_20082A35.CreateListFromPyList((*arg).Value, origin);
-            else if ((*arg).Kind == (int)VarKind.Sequence)
+            else if ((*arg).Kind == (int)VariantKind.Sequence)
                 return HlpList_20082A35.CreateListFromPySequence((*arg).Value, origin);
             else
                 throw new NotSupportedException("unsupported argument kind");

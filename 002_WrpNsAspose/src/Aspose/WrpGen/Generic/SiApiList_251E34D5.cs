@@ -435,7 +435,7 @@ namespace Aspose.WrpGen.Generic
 				global::System.Collections.Generic.List<global::Aspose.Finance.Ofx.Loan.AmortizationTransactionRequest> dest = (global::System.Collections.Generic.List<global::Aspose.Finance.Ofx.Loan.AmortizationTransactionRequest>)handle.Target;
 
 				Object srcObj;
-				srcObj = (srcPtr->Kind == VariantArg.KIND_OBJECT) ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+				srcObj = (srcPtr->Kind == VariantKind.Obj) ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 
 				// Concatenating a list onto itself must not enumerate the list while adding to it,
 				// because List<T> throws when it is changed during enumeration. InplaceRepeat with
@@ -522,7 +522,7 @@ namespace Aspose.WrpGen.Generic
 				global::System.Collections.Generic.List<global::Aspose.Finance.Ofx.Loan.AmortizationTransactionRequest> arg_0 = (global::System.Collections.Generic.List<global::Aspose.Finance.Ofx.Loan.AmortizationTransactionRequest>)handle.Target;
 
 				Object arg_1;
-				arg_1 = (srcPtr->Kind != VariantArg.KIND_OBJECT) ? ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : GCHandle.FromIntPtr(srcPtr->Value).Target;
+				arg_1 = (srcPtr->Kind != VariantKind.Obj) ? ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : GCHandle.FromIntPtr(srcPtr->Value).Target;
 
 				if (object.ReferenceEquals(arg_0, arg_1))
 				{ 
@@ -768,11 +768,11 @@ namespace Aspose.WrpGen.Generic
 		{
 			// Python lists and iterators are copied into a new List<T>, while a wrapped .NET
 			// object is used as it is. Any other kind throws NotImplementedException.
-			if (arg->Kind == VariantArg.KIND_OBJECT)
+			if (arg->Kind == VariantKind.Obj)
 			{ return (global::System.Collections.Generic.List<global::Aspose.Finance.Ofx.Loan.AmortizationTransactionRequest>)GenericMarshaler.ToObjInstance(arg->Value); }
-			if (arg->Kind == VariantArg.KIND_PY_LIST)
+			if (arg->Kind == VariantKind.List)
 			{ return HlpList_251E34D5.CreateListFromPyList(arg->Value, origin); }
-			if (arg->Kind == VariantArg.KIND_PY_ITERATOR)
+			if (arg->Kind == VariantKind.Sequence)
 			{ return HlpList_251E34D5.CreateListFromPySequence(arg->Value, origin); }
 
 			throw new NotImplementedException();	

@@ -537,15 +537,15 @@ namespace Aspose.WrpGen.Generic {
 		unsafe internal static List<PaymentInstrument> ToProtoList(VariantArg* arg, PyExceptionOrigin origin) {
 
 			// native object class variant
-			if((*arg).Kind == VariantArgKind.Native) {
+			if((*arg).Kind == VariantKind.Obj) {
 				return (List<PaymentInstrument>)GenericMarshaler.ToObjInstance((*arg).Value);
 			}
 
-			if((*arg).Kind == VariantArgKind.List) {
+			if((*arg).Kind == VariantKind.List) {
 				return HlpList_25E7C400.CreateListFromPyList((*arg).Value, origin);
 			}
 
-			if((*arg).Kind == VariantArgKind.Sequence) {
+			if((*arg).Kind == VariantKind.Sequence) {
 				return HlpList_25E7C400.CreateListFromPySequence((*arg).Value, origin);
 			}
 			

@@ -421,7 +421,7 @@ namespace Aspose.WrpGen.Generic
 				var list = (List<global::Aspose.Finance.Ofx.Image.ImageTransactionRequest> )listGch.Target;
 				// A class-kind handle targets the source object itself; any other kind holds an
 				// ISiApiStruct wrapper whose Target is the actual value.
-				var srcObj = srcPtr->Kind == TypeKindFlags.TKF_CLASS ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+				var srcObj = srcPtr->Kind == VariantKind.Obj ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 
 				// Concatenating the list onto itself goes through InplaceRepeat, because adding to
 				// a List while enumerating it makes the enumerator throw
@@ -508,7 +508,7 @@ namespace Aspose.WrpGen.Generic
 			{
 				var listGch = GCHandle.FromIntPtr(listPtr);
 				var list = (List<global::Aspose.Finance.Ofx.Image.ImageTransactionRequest> )listGch.Target;
-				var srcObj = srcPtr->Kind == TypeKindFlags.TKF_CLASS ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+				var srcObj = srcPtr->Kind == VariantKind.Obj ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 				
 				// Assigning the list to a slice of itself is handled here without enumerating it:
 				// a negative step reverses the whole list, and any other step leaves each element
@@ -755,17 +755,17 @@ namespace Aspose.WrpGen.Generic
 		{
             // A wrapped .NET list is returned as is. A host list or sequence is copied into a new
             // List.
-            if (arg->Kind == TypeKindFlags.TKF_CLASS)
+            if (arg->Kind == VariantKind.Obj)
             {
                 return (List<global::Aspose.Finance.Ofx.Image.ImageTransactionRequest> )GenericMarshaler.ToObjInstance(arg->Value);
             }
 
-            if (arg->Kind == TypeKindFlags.TKF_LIST)
+            if (arg->Kind == VariantKind.List)
             {
                 return HlpList_2A9260AA.CreateListFromPyList(arg->Value, origin);
             }
 
-            if (arg->Kind == TypeKindFlags.TKF_OBJECT)
+            if (arg->Kind == VariantKind.Sequence)
             {
                 return HlpList_2A9260AA.CreateListFromPySequence(arg->Value, origin);
             }

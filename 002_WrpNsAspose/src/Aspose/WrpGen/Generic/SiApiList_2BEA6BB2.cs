@@ -444,7 +444,7 @@ namespace Aspose.WrpGen.Generic
 
                 // A non-GcHandle value must wrap an ISiApiStruct, and its inner Target is the real
                 // source.
-                object srcObj = (*srcPtr).Kind == WrpValueType.GcHandle
+                object srcObj = (*srcPtr).Kind == VariantKind.Obj
                     ? System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target
                     : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target
                 ;
@@ -539,7 +539,7 @@ namespace Aspose.WrpGen.Generic
                 var gh = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var targetList = ((list_T)gh.Target);
 
-                object srcObj = (*srcPtr).Kind != WrpValueType.GcHandle
+                object srcObj = (*srcPtr).Kind != VariantKind.Obj
                     ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target
                     : System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target
                 ;
@@ -794,15 +794,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static list_T ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == WrpValueType.GcHandle)
+            if ((*arg).Kind == VariantKind.Obj)
             {
                 return (list_T)GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            else if ((*arg).Kind == WrpValueType.PyProto)
+            else if ((*arg).Kind == VariantKind.List)
             {
                 return HlpList_2BEA6BB2.CreateListFromPyList((*arg).Value, origin);
             }
-            else if ((*arg).Kind == WrpValueType.PyNativeSeq)
+            else if ((*arg).Kind == VariantKind.Sequence)
             {
                 return HlpList_2BEA6BB2.CreateListFromPySequence((*arg).Value, origin);
             }

@@ -16,12 +16,12 @@ namespace Aspose.WrpGen.Generic
 				var obj = GenericMarshaler.ToVarInstance(arg_0);
 				if (obj == null)
 				{
-					*argOut_1 = obj.FromObjInstance().ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
 					return 1; // None
 				}
 				if (obj is System.Collections.Generic.List<Aspose.Finance.Xbrl.SchemaRef> ret0)
 				{
-					*argOut_1 = ret0.FromObjInstance().ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(ret0).ToPointer();
 					return 1; // succ
 				}
 				return 0; // failed
@@ -44,10 +44,10 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				var obj = arg_0.ToNotNullInstance();
+				var obj = GenericMarshaler.ToNotNullInstance(arg_0);
 				if (obj is System.Collections.Generic.List<Aspose.Finance.Xbrl.SchemaRef> ret0)
 				{
-					*argOut_1 = ret0.FromObjInstance().ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(ret0).ToPointer();
 					return 1; // succ
 				}
 				return 0; // failed
@@ -69,7 +69,7 @@ namespace Aspose.WrpGen.Generic
 		/// </summary>
 		public static Int32 btp_IsAssignable(IntPtr arg_0)
 		{
-			var obj = arg_0.ToNotNullInstance();
+			var obj = GenericMarshaler.ToNotNullInstance(arg_0);
 			if (!(obj is System.Collections.Generic.List<Aspose.Finance.Xbrl.SchemaRef>))
 				return 0; // failed
 			return 1; // succ
@@ -83,7 +83,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				*argOut_1 = ((System.Collections.Generic.List<Aspose.Finance.Xbrl.SchemaRef>)arg_0.ToObjInstance()).FromObjInstance().ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((System.Collections.Generic.List<Aspose.Finance.Xbrl.SchemaRef>)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1; // succ
 			}
 			catch (PyInterruptContextException)
@@ -105,7 +105,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				*argOut_0 = typeof(System.Collections.Generic.List<Aspose.Finance.Xbrl.SchemaRef>).FromObjInstance().ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(System.Collections.Generic.List<Aspose.Finance.Xbrl.SchemaRef>)).ToPointer();
 				return 1; // succ
 			}
 			catch (PyInterruptContextException)

@@ -35,7 +35,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				var list = GCHandle.FromIntPtr(listPtr);
-				((System.Collections.Generic.List<Aspose.Finance.Xbrl.SchemaRef>)list.Target).Add((Aspose.Finance.Xbrl.SchemaRef)arg_0.ToObjInstance());
+				((System.Collections.Generic.List<Aspose.Finance.Xbrl.SchemaRef>)list.Target).Add((Aspose.Finance.Xbrl.SchemaRef)GenericMarshaler.ToObjInstance(arg_0));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -57,7 +57,7 @@ namespace Aspose.WrpGen.Generic
 			{
 				var list = (System.Collections.Generic.List<Aspose.Finance.Xbrl.SchemaRef>)GCHandle.FromIntPtr(listPtr).Target;
 				var s = list.Count;
-				list.Remove((Aspose.Finance.Xbrl.SchemaRef)arg_0.ToObjInstance());
+				list.Remove((Aspose.Finance.Xbrl.SchemaRef)GenericMarshaler.ToObjInstance(arg_0));
 				// List.Remove reports its result as a bool; comparing counts gives the same answer
 				// as an int status.
 				return list.Count < s ? 1 : 0;
@@ -96,7 +96,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				var list = GCHandle.FromIntPtr(listPtr);
-				return ((System.Collections.Generic.List<Aspose.Finance.Xbrl.SchemaRef>)list.Target).Contains((Aspose.Finance.Xbrl.SchemaRef)arg_0.ToObjInstance()) ? 1 : 0;
+				return ((System.Collections.Generic.List<Aspose.Finance.Xbrl.SchemaRef>)list.Target).Contains((Aspose.Finance.Xbrl.SchemaRef)GenericMarshaler.ToObjInstance(arg_0)) ? 1 : 0;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -123,7 +123,7 @@ namespace Aspose.WrpGen.Generic
 				{
 					return 2; // nameof(IndexError)
 				}
-				*argOut_0 = list[index].FromObjInstance().ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(list[index]).ToPointer();
 				return 0; // succ
 			}
 			catch (PyInterruptContextException)
@@ -147,7 +147,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				var arrObj = GCHandle.FromIntPtr(listPtr).Target as System.Collections.Generic.List<Aspose.Finance.Xbrl.SchemaRef>;
-				return arrObj[index].FromObjInstance();
+				return GenericMarshaler.FromObjInstance(arrObj[index]);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -174,7 +174,7 @@ namespace Aspose.WrpGen.Generic
 				{
 					return 2; // nameof(IndexError)
 				}
-				list[index] = (Aspose.Finance.Xbrl.SchemaRef)arg_0.ToObjInstance();
+				list[index] = (Aspose.Finance.Xbrl.SchemaRef)GenericMarshaler.ToObjInstance(arg_0);
 				return 0; // succ
 			}
 			catch (PyInterruptContextException)
@@ -198,7 +198,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				var list = GCHandle.FromIntPtr(listPtr).Target as System.Collections.Generic.List<Aspose.Finance.Xbrl.SchemaRef>;
-				list[index] = (Aspose.Finance.Xbrl.SchemaRef)arg_0.ToObjInstance();
+				list[index] = (Aspose.Finance.Xbrl.SchemaRef)GenericMarshaler.ToObjInstance(arg_0);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -220,7 +220,7 @@ namespace Aspose.WrpGen.Generic
 				if (index < 0) index += list.Count;
 				if (index < 0) index = 0;
 				if (index > list.Count) index = list.Count;
-				list.Insert(index, (Aspose.Finance.Xbrl.SchemaRef)arg_0.ToObjInstance());
+				list.Insert(index, (Aspose.Finance.Xbrl.SchemaRef)GenericMarshaler.ToObjInstance(arg_0));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -288,7 +288,7 @@ namespace Aspose.WrpGen.Generic
 				// Read before removing, because RemoveAt shifts later elements into this slot.
 				var val = list[index];
 				list.RemoveAt(index);
-				*argOut_0 = val.FromObjInstance().ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(val).ToPointer();
 				return 0; // succ
 			}
 			catch (PyInterruptContextException)
@@ -650,7 +650,7 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (start < end)
 				{
-					return list.IndexOf((Aspose.Finance.Xbrl.SchemaRef)arg_0.ToObjInstance(), start, end - start);
+					return list.IndexOf((Aspose.Finance.Xbrl.SchemaRef)GenericMarshaler.ToObjInstance(arg_0), start, end - start);
 				}
 				return -1;
 			}
@@ -674,7 +674,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				var list = GCHandle.FromIntPtr(listPtr).Target as System.Collections.Generic.List<Aspose.Finance.Xbrl.SchemaRef>;
-				var item = (Aspose.Finance.Xbrl.SchemaRef)arg_0.ToObjInstance();
+				var item = (Aspose.Finance.Xbrl.SchemaRef)GenericMarshaler.ToObjInstance(arg_0);
 				var cnt = 0;
 				for (int i = 0; i < list.Count; i++)
 				{

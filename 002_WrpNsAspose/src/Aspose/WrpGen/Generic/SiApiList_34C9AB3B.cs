@@ -298,26 +298,26 @@ namespace Aspose.WrpGen.Generic
                 var protoList = (List<Aspose.Finance.Ofx.TaxW2.LocalInfo>)GCHandle.FromIntPtr(listPtr).Target;
                 // A basic variant's handle targets the object directly. Any other kind wraps an
                 // ISiApiStruct whose Target is the real object.
-                var srcObj = (*srcPtr).Kind == VariantArg.KindBasic
+                var srcObj = (*srcPtr).Kind == VariantKind.Obj
                     ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                     : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
                 if (srcObj == protoList) {
                     InplaceRepeat(protoList, 2);
-                    return ExchangeHost.EXCHANGE_VARIANT_CHANGED;
+                    return 1;
                 }
 
                 // get enumerator
                 if (srcObj is IEnumerable<Aspose.Finance.Ofx.TaxW2.LocalInfo> src) {
                     if ((srcIter = src.GetEnumerator()) == null) {
-                        return ExchangeHost.EXCHANGE_VARIANT_NOT_CHANGED;
+                        return 0;
                     }
                 } else {
                     // A source that is neither an IEnumerable nor an IEnumerator leaves the list
                     // untouched and reports no change. It is not an error.
                     srcIter = srcObj as IEnumerator<Aspose.Finance.Ofx.TaxW2.LocalInfo>;
                     if (srcIter == null) {
-                        return ExchangeHost.EXCHANGE_VARIANT_NOT_CHANGED;
+                        return 0;
                     }
                 }
 
@@ -328,13 +328,13 @@ namespace Aspose.WrpGen.Generic
                 while (srcIter.MoveNext()) {
                     protoList.Add(srcIter.Current);
                 }
-                return ExchangeHost.EXCHANGE_VARIANT_CHANGED;
+                return 1;
             } catch (PyInterruptContextException) {
                 /*ignore, return*/
-                return ExchangeHost.EXCHANGE_VARIANT_THOW_PYEXCEPTION;
+                return (-1);
             } catch (Exception e) {
                 ExchangeHost.ReportException(e);
-                return ExchangeHost.EXCHANGE_VARIANT_THOW_PYEXCEPTION;
+                return (-1);
             } finally {
                 // The enumerator is disposed on every path, including early returns and
                 // exceptions.
@@ -373,7 +373,7 @@ namespace Aspose.WrpGen.Generic
             {
                 try {
                     var protoList = (List<Aspose.Finance.Ofx.TaxW2.LocalInfo>)GCHandle.FromIntPtr(listPtr).Target;
-                    var srcObj = ((*srcPtr).Kind == VariantArg.KindBasic
+                    var srcObj = ((*srcPtr).Kind == VariantKind.Obj
                         ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                         : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target
                     );
@@ -394,10 +394,10 @@ namespace Aspose.WrpGen.Generic
                     } else {
                         if (srcObj is IEnumerable<Aspose.Finance.Ofx.TaxW2.LocalInfo> src) {
                             if ((srcIter = src.GetEnumerator()) == null) {
-                                return ExchangeHost.EXCHANGE_VARIANT_NOT_CHANGED;
+                                return 0;
                             }
                         } else {
-                            return ExchangeHost.EXCHANGE_VARIANT_NOT_CHANGED;
+                            return 0;
                         }
 
                         int count = 0;
@@ -415,13 +415,13 @@ namespace Aspose.WrpGen.Generic
                             throw new ArgumentException("the length of extended slice not equal to sequence length");
                         }
                     }
-                    return ExchangeHost.EXCHANGE_VARIANT_CHANGED;
+                    return 1;
                 } catch (PyInterruptContextException) {
                     /*ignore, return*/
-                    return ExchangeHost.EXCHANGE_VARIANT_THOW_PYEXCEPTION;
+                    return (-1);
                 } catch (Exception e) {
                     ExchangeHost.ReportException(e);
-                    return ExchangeHost.EXCHANGE_VARIANT_THOW_PYEXCEPTION;
+                    return (-1);
                 } finally {
                     srcIter?.Dispose();
                 }
@@ -582,11 +582,11 @@ namespace Aspose.WrpGen.Generic
         /// Any other kind throws NotSupportedException.
         /// </summary>
         internal static List<Aspose.Finance.Ofx.TaxW2.LocalInfo> ToProtoList(VariantArg* arg, PyExceptionOrigin origin) {
-            if ((*arg).Kind == VariantArg.KindBasic) {
+            if ((*arg).Kind == VariantKind.Obj) {
                 return (List<Aspose.Finance.Ofx.TaxW2.LocalInfo>)GenericMarshaler.ToObjInstance((*arg).Value);
-            } else if ((*arg).Kind == VariantArg.KindList) {
+            } else if ((*arg).Kind == VariantKind.List) {
                 return HlpList_34C9AB3B.CreateListFromPyList((*arg).Value, origin);
-            } else if ((*arg).Kind == VariantArg.KindSequence) {
+            } else if ((*arg).Kind == VariantKind.Sequence) {
                 return HlpList_34C9AB3B.CreateListFromPySequence((*arg).Value, origin);
             }
             throw new NotSupportedException();
@@ -604,18 +604,18 @@ namespace Aspose.WrpGen.Generic
                 var obj = GenericMarshaler.ToVarInstance(arg_0);
                 if (obj == null) {
                     *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
-                    return ExchangeHost.EXCHANGE_VARIANT_CHANGED;
+                    return CastResult.WithNoConversion;
                 } else if (obj is List<Aspose.Finance.Ofx.TaxW2.LocalInfo> protoList) {
                     *argOut_1 = GenericMarshaler.FromObjInstance(protoList).ToPointer();
-                    return ExchangeHost.EXCHANGE_VARIANT_CHANGED;
+                    return CastResult.WithNoConversion;
                 }
-                return ExchangeHost.EXCHANGE_VARIANT_NOT_CHANGED;
+                return CastResult.NoCast;
             } catch (PyInterruptContextException) {
                 /*ignore, return*/
-                return ExchangeHost.EXCHANGE_VARIANT_THOW_PYEXCEPTION;
+                return CastResult.Error;
             } catch (Exception e) {
                 ExchangeHost.ReportException(e);
-                return ExchangeHost.EXCHANGE_VARIANT_THOW_PYEXCEPTION;
+                return CastResult.Error;
             }
         }
 
@@ -623,15 +623,15 @@ namespace Aspose.WrpGen.Generic
             try {
                 if (GenericMarshaler.ToNotNullInstance(arg_0) is List<Aspose.Finance.Ofx.TaxW2.LocalInfo> protoList) {
                     *argOut_1 = GenericMarshaler.FromObjInstance(protoList).ToPointer();
-                    return ExchangeHost.EXCHANGE_VARIANT_CHANGED;
+                    return CastResult.WithNoConversion;
                 }
-                return ExchangeHost.EXCHANGE_VARIANT_NOT_CHANGED;
+                return CastResult.NoCast;
             } catch (PyInterruptContextException) {
                 /*ignore, return*/
-                return ExchangeHost.EXCHANGE_VARIANT_THOW_PYEXCEPTION;
+                return CastResult.Error;
             } catch (Exception e) {
                 ExchangeHost.ReportException(e);
-                return ExchangeHost.EXCHANGE_VARIANT_THOW_PYEXCEPTION;
+                return CastResult.Error;
             }
         }
 
@@ -652,13 +652,13 @@ namespace Aspose.WrpGen.Generic
             try {
                 var obj = (List<Aspose.Finance.Ofx.TaxW2.LocalInfo>)GenericMarshaler.ToObjInstance(arg_0);
                 *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
-                return ExchangeHost.EXCHANGE_VARIANT_CHANGED;
+                return CastResult.WithNoConversion;
             } catch (PyInterruptContextException) {
                 /*ignore, return*/
-                return ExchangeHost.EXCHANGE_VARIANT_NOT_CHANGED;
+                return CastResult.NoCast;
             } catch (Exception e) {
                 ExchangeHost.ReportException(e);
-                return ExchangeHost.EXCHANGE_VARIANT_NOT_CHANGED;
+                return CastResult.NoCast;
             }
         }
 
@@ -666,12 +666,12 @@ namespace Aspose.WrpGen.Generic
             try {
                 var typ = typeof(List<Aspose.Finance.Ofx.TaxW2.LocalInfo>);
                 *argOut_0 = GenericMarshaler.FromObjInstance(typ).ToPointer();
-                return ExchangeHost.EXCHANGE_VARIANT_CHANGED;
+                return CastResult.WithNoConversion;
             } catch (PyInterruptContextException) {
-                return ExchangeHost.EXCHANGE_VARIANT_NOT_CHANGED;
+                return CastResult.NoCast;
             } catch (Exception e) {
                 ExchangeHost.ReportException(e);
-                return ExchangeHost.EXCHANGE_VARIANT_NOT_CHANGED;
+                return CastResult.NoCast;
             }
         }
         #endregion

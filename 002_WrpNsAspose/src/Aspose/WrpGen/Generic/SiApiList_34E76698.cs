@@ -90,14 +90,14 @@ namespace Aspose.WrpGen.Generic
 			try {
 				var list = (system_collections_generic.List<aspose_finance_ofx_billerdelivery.ColumnDefinition>)GCHandle.FromIntPtr(listPtr).Target;
 				if (index < 0 || index >= list.Count)
-					return interop.SiApiErrorStatusCode.IndexOutOfRange;
+					return 2;
 				*argOut_0 = interop.GenericMarshaler.FromObjInstance(list[index]).ToPointer();
-				return interop.SiApiErrorStatusCode.Ok;
+				return 0;
 			} catch (interop.PyInterruptContextException) {
-				return interop.SiApiErrorStatusCode.InternalApiError;
+				return 3;
 			} catch (system.Exception e) {
 				interop.ExchangeHost.ReportException(e);
-				return interop.SiApiErrorStatusCode.InternalApiError;
+				return 3;
 			}
 		}
 		
@@ -123,14 +123,14 @@ namespace Aspose.WrpGen.Generic
 			try {
 				var list = (system_collections_generic.List<aspose_finance_ofx_billerdelivery.ColumnDefinition>)GCHandle.FromIntPtr(listPtr).Target;
 				if (index < 0 || index >= list.Count)
-					return interop.SiApiErrorStatusCode.IndexOutOfRange;
+					return 2;
 				list[index] = (aspose_finance_ofx_billerdelivery.ColumnDefinition)interop.GenericMarshaler.ToObjInstance(arg_0);
-				return interop.SiApiErrorStatusCode.Ok;
+				return 0;
 			} catch (interop.PyInterruptContextException) {
-				return interop.SiApiErrorStatusCode.InternalApiError;
+				return 3;
 			} catch (system.Exception e) {
 				interop.ExchangeHost.ReportException(e);
-				return interop.SiApiErrorStatusCode.InternalApiError;
+				return 3;
 			}
 		}
 		
@@ -178,14 +178,14 @@ namespace Aspose.WrpGen.Generic
 			try {
 				var list = (system_collections_generic.List<aspose_finance_ofx_billerdelivery.ColumnDefinition>)GCHandle.FromIntPtr(listPtr).Target;
 				if (index < 0 || index >= list.Count)
-					return interop.SiApiErrorStatusCode.IndexOutOfRange;
+					return 2;
 				list.RemoveAt (index);
-				return interop.SiApiErrorStatusCode.Ok;
+				return 0;
 			} catch (interop.PyInterruptContextException) {
-				return interop.SiApiErrorStatusCode.InternalApiError;
+				return 3;
 			} catch (system.Exception e) {
 				interop.ExchangeHost.ReportException(e);
-				return interop.SiApiErrorStatusCode.InternalApiError;
+				return 3;
 			}
 		}
 		
@@ -205,17 +205,17 @@ namespace Aspose.WrpGen.Generic
 				if (index < 0)
 					index += list.Count;
 				if (index < 0 || index >= list.Count)
-					return interop.SiApiErrorStatusCode.IndexOutOfRange;
+					return 2;
 				
 				var result = list[index];
 				list.RemoveAt (index);
 				*argOut_0 = interop.GenericMarshaler.FromObjInstance(result).ToPointer();
-				return interop.SiApiErrorStatusCode.Ok;
+				return 0;
 			} catch (interop.PyInterruptContextException) {
-				return interop.SiApiErrorStatusCode.InternalApiError;
+				return 3;
 			} catch (system.Exception e) {
 				interop.ExchangeHost.ReportException(e);
-				return interop.SiApiErrorStatusCode.InternalApiError;
+				return 3;
 			}
 		}
 		
@@ -297,7 +297,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try {
 				var list = (system_collections_generic.List<aspose_finance_ofx_billerdelivery.ColumnDefinition>)GCHandle.FromIntPtr(listPtr).Target;
-				var obj = (*srcPtr).Kind == interop.SiVarTypeKind.Native
+				var obj = (*srcPtr).Kind == interop.VariantKind.Obj
 					? GCHandle.FromIntPtr((*srcPtr).Value).Target
 					: ((varvals.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 				
@@ -364,7 +364,7 @@ namespace Aspose.WrpGen.Generic
 			system_collections_generic.IEnumerator<aspose_finance_ofx_billerdelivery.ColumnDefinition> enum_ = null;
 			try {
 				var list = (system_collections_generic.List<aspose_finance_ofx_billerdelivery.ColumnDefinition>)GCHandle.FromIntPtr(listPtr).Target;
-				var obj = (*srcPtr).Kind == interop.SiVarTypeKind.Native
+				var obj = (*srcPtr).Kind == interop.VariantKind.Obj
 					? GCHandle.FromIntPtr((*srcPtr).Value).Target
 					: ((varvals.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 				if (list == obj)
@@ -533,11 +533,11 @@ namespace Aspose.WrpGen.Generic
 		/// </summary>
 		internal unsafe static system_collections_generic.List<aspose_finance_ofx_billerdelivery.ColumnDefinition> ToProtoList(interop.VariantArg* arg, interop.PyExceptionOrigin origin)
 		{
-			if ((*arg).Kind == interop.SiVarTypeKind.Native)
+			if ((*arg).Kind == interop.VariantKind.Obj)
 				return (system_collections_generic.List<aspose_finance_ofx_billerdelivery.ColumnDefinition>)interop.GenericMarshaler.ToObjInstance((*arg).Value);
-			if ((*arg).Kind == interop.SiVarTypeKind.PyListObject)
+			if ((*arg).Kind == interop.VariantKind.List)
 				return HlpList_34E76698.CreateListFromPyList((*arg).Value, origin);
-			if ((*arg).Kind == interop.SiVarTypeKind.PySequenceObject)
+			if ((*arg).Kind == interop.VariantKind.Sequence)
 				return HlpList_34E76698.CreateListFromPySequence((*arg).Value, origin);
 			throw new NotSupportedException();
 		}

@@ -111,18 +111,18 @@ public static class SiApiList_38A4E8AC
             // Out-of-range indices come back as IndexError and are never passed to the list
             // indexer; negative indices are not adjusted here.
             if (index < 0 || index >= lst.Count)
-                return (int)SiRetCode.IndexError;
+                return (int)2;
             *argOut_0 = (int)lst[index];
-            return (int)SiRetCode.Success;
+            return (int)0;
         }
         catch (PyInterruptContextException)
         {
-            return (int)SiRetCode.Error;
+            return (int)3;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (int)SiRetCode.Error;
+            return (int)3;
         }
     }
 
@@ -155,18 +155,18 @@ public static class SiApiList_38A4E8AC
             var handle = GCHandle.FromIntPtr(listPtr);
             List<DaysEnum> lst = (List<DaysEnum>)handle.Target;
             if (index < 0 || index >= lst.Count)
-                return (int)SiRetCode.IndexError;
+                return (int)2;
             lst[index] = (DaysEnum)arg_0;
-            return (int)SiRetCode.Success;
+            return (int)0;
         }
         catch (PyInterruptContextException)
         {
-            return (int)SiRetCode.Error;
+            return (int)3;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (int)SiRetCode.Error;
+            return (int)3;
         }
     }
 
@@ -219,18 +219,18 @@ public static class SiApiList_38A4E8AC
             var handle = GCHandle.FromIntPtr(listPtr);
             List<DaysEnum> lst = (List<DaysEnum>)handle.Target;
             if (index < 0 || index >= lst.Count)  
-                return (int) SiRetCode.IndexError;  
+                return (int) 2;  
             lst.RemoveAt(index);  
-            return (int) SiRetCode.Success;  
+            return (int) 0;  
         }
         catch (PyInterruptContextException)
         {
-            return (int) SiRetCode.Error;  
+            return (int) 3;  
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (int) SiRetCode.Error;  
+            return (int) 3;  
         }
     }
 
@@ -242,7 +242,7 @@ public static class SiApiList_38A4E8AC
             List<DaysEnum> lst = (List<DaysEnum>)handle.Target;
             // Popping from an empty list is reported with its own code, ahead of any index checks.
             if (lst.Count == 0)
-                return (int)SiRetCode.EmptyListError;
+                return (int)1;
             // With no index given, the last element is popped.
             if (hasIndex == 0)
                 index = lst.Count - 1;
@@ -251,21 +251,21 @@ public static class SiApiList_38A4E8AC
             if (index < 0)
                 index += lst.Count;
             if (index < 0 || index >= lst.Count)
-                return (int)SiRetCode.IndexError;
+                return (int)2;
             // The value is read before RemoveAt, because removal moves later items into that slot.
             var value = lst[index];
             lst.RemoveAt(index);
             *argOut_0 = (int)value;
-            return (int)SiRetCode.Success;
+            return (int)0;
         }
         catch (PyInterruptContextException)
         {
-            return (int)SiRetCode.Error;
+            return (int)3;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (int)SiRetCode.Error;
+            return (int)3;
         }
     }
 

@@ -114,18 +114,18 @@ namespace Aspose.WrpGen.Generic
                 // Negative indices are not wrapped here and return Index; any wrapping is left to
                 // the caller.
                 if (index < 0 || index >= list.Count)
-                    return ((int)Aspose.WrpGen.Interop.ErrorCodes.Index);
+                    return ((int)2);
                 *argOut_0 = GenericMarshaler.FromObjInstance(list[index]).ToPointer();
-                return ((int)Aspose.WrpGen.Interop.ErrorCodes.None);
+                return ((int)0);
             }
             catch(PyInterruptContextException)
             {
-                return ((int)Aspose.WrpGen.Interop.ErrorCodes.Unknown);
+                return ((int)3);
             }
             catch(Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return ((int)Aspose.WrpGen.Interop.ErrorCodes.Unknown);
+                return ((int)3);
             }
             finally
             {
@@ -161,18 +161,18 @@ namespace Aspose.WrpGen.Generic
                 List<BankMailTransactionResponse> list;
                 {GCHandle l0;l0 = GCHandle.FromIntPtr(listPtr);list=(List<BankMailTransactionResponse>)l0.Target;}
                 if (index < 0 || index >= list.Count)
-                    return ((int)Aspose.WrpGen.Interop.ErrorCodes.Index);
+                    return ((int)2);
                 list[index] =  (BankMailTransactionResponse)GenericMarshaler.ToObjInstance(arg_0);
-                return ((int)Aspose.WrpGen.Interop.ErrorCodes.None);
+                return ((int)0);
             }
             catch(PyInterruptContextException)
             {
-                return ((int)Aspose.WrpGen.Interop.ErrorCodes.Unknown);
+                return ((int)3);
             }
             catch(Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return ((int)Aspose.WrpGen.Interop.ErrorCodes.Unknown);
+                return ((int)3);
             }
             finally
             {
@@ -229,18 +229,18 @@ namespace Aspose.WrpGen.Generic
                 List<BankMailTransactionResponse> list;
                 {GCHandle l0;l0 = GCHandle.FromIntPtr(listPtr);list=(List<BankMailTransactionResponse>)l0.Target;}
                 if (index < 0 || index >= list.Count)
-                    return ((int)Aspose.WrpGen.Interop.ErrorCodes.Index);
+                    return ((int)2);
                 list.RemoveAt(index);
-                return ((int)Aspose.WrpGen.Interop.ErrorCodes.None);
+                return ((int)0);
             }
             catch(PyInterruptContextException)
             {
-                return ((int)Aspose.WrpGen.Interop.ErrorCodes.Unknown);
+                return ((int)3);
             }
             catch(Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return ((int)Aspose.WrpGen.Interop.ErrorCodes.Unknown);
+                return ((int)3);
             }
             finally
             {
@@ -254,7 +254,7 @@ namespace Aspose.WrpGen.Generic
                 List<BankMailTransactionResponse> list;
                 {GCHandle l0;l0 = GCHandle.FromIntPtr(listPtr);list=(List<BankMailTransactionResponse>)l0.Target;}
                 if (list.Count == 0)
-                    return ((int)Aspose.WrpGen.Interop.ErrorCodes.HandleIndex);
+                    return ((int)1);
                 // With no index given, the last item is popped; e.g. Count 5 gives index 4.
                 if (hasIndex == 0)
                     index = list.Count - 1;
@@ -263,22 +263,22 @@ namespace Aspose.WrpGen.Generic
                 if (index < 0)
                     index += list.Count;
                 if (index < 0 || index >= list.Count)
-                    return ((int)Aspose.WrpGen.Interop.ErrorCodes.Index);
+                    return ((int)2);
                 // The item is read before RemoveAt so that it can still be marshalled out after it
                 // has left the list.
                 var item = list[index];
                 list.RemoveAt(index);
                 *argOut_0 = GenericMarshaler.FromObjInstance(item).ToPointer();
-                return ((int)Aspose.WrpGen.Interop.ErrorCodes.None);
+                return ((int)0);
             }
             catch(PyInterruptContextException)
             {
-                return ((int)Aspose.WrpGen.Interop.ErrorCodes.Unknown);
+                return ((int)3);
             }
             catch(Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return ((int)Aspose.WrpGen.Interop.ErrorCodes.Unknown);
+                return ((int)3);
             }
             finally
             {
@@ -357,7 +357,7 @@ namespace Aspose.WrpGen.Generic
                 List<BankMailTransactionResponse> list;
                 {GCHandle l0;l0 = GCHandle.FromIntPtr(listPtr);list=(List<BankMailTransactionResponse>)l0.Target;}
                 object? srcObj;
-                if (srcPtr->Kind == ((int)Aspose.WrpGen.Interop.SiApiKinds.KnownValue))
+                if (srcPtr->Kind == ((int)VariantKind.Obj))
                     srcObj = GCHandle.FromIntPtr(srcPtr->Value).Target;
                 else
                     srcObj = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
@@ -427,7 +427,7 @@ namespace Aspose.WrpGen.Generic
                 List<BankMailTransactionResponse> list;
                 {GCHandle l0;l0 = GCHandle.FromIntPtr(listPtr);list=(List<BankMailTransactionResponse>)l0.Target;}
                 object? srcObj;
-                if (srcPtr->Kind == ((int)Aspose.WrpGen.Interop.SiApiKinds.KnownValue))
+                if (srcPtr->Kind == ((int)VariantKind.Obj))
                     srcObj = GCHandle.FromIntPtr(srcPtr->Value).Target;
                 else
                     srcObj = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
@@ -641,11 +641,11 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe List<BankMailTransactionResponse>? ToProtoList(Aspose.WrpGen.Interop.VariantArg* arg, Aspose.WrpGen.Interop.PyExceptionOrigin origin)
         {
-            if(arg->Kind == ((int)Aspose.WrpGen.Interop.SiApiKinds.KnownValue))
+            if(arg->Kind == ((int)VariantKind.Obj))
                 return (List<BankMailTransactionResponse>?)GenericMarshaler.ToObjInstance(arg->Value);
-            if(arg->Kind == ((int)Aspose.WrpGen.Interop.SiApiKinds.PyList))
+            if(arg->Kind == ((int)VariantKind.List))
                 return HlpList_394ED209.CreateListFromPyList(arg->Value, origin);
-            if(arg->Kind == ((int)Aspose.WrpGen.Interop.SiApiKinds.PySequence))
+            if(arg->Kind == ((int)VariantKind.Sequence))
                 return HlpList_394ED209.CreateListFromPySequence(arg->Value, origin);
             throw new NotImplementedException();
         }

@@ -609,8 +609,8 @@ namespace Aspose.WrpGen.Generic
     internal unsafe static List_3D774938 ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
     {
       if (arg->Kind == 0) { return (List_3D774938)GenericMarshaler.ToObjInstance(arg->Value); }
-      else if (arg->Kind == PyVarBoxKind.CPY_PyList) { return HlpList_3D774938.CreateListFromPyList(arg->Value, origin); }
-      else if (arg->Kind == PyVarBoxKind.CPY_PySequence) { return HlpList_3D774938.CreateListFromPySequence(arg->Value, origin); }
+      else if (arg->Kind == VariantKind.List) { return HlpList_3D774938.CreateListFromPyList(arg->Value, origin); }
+      else if (arg->Kind == VariantKind.Sequence) { return HlpList_3D774938.CreateListFromPySequence(arg->Value, origin); }
       else { throw new NotSupportedException(); }
     }
 

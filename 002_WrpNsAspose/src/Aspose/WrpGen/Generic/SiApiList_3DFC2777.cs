@@ -436,7 +436,7 @@ namespace Aspose.WrpGen.Generic
                 var localList = (List<Aspose.Finance.Ofx.CreditCard.CreditCardStatementTransactionResponse>)handleList.Target;
                 // A GCHandle variant holds the object directly. Any other kind is treated as a
                 // handle to an ISiApiStruct, and that struct's Target is used.
-                var srcObj = (*srcPtr).Kind == Aspose.WrpGen.Interop.VariantKind.vkGCHandle ? System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(((Aspose.WrpGen.Interop.VariantArg*)srcPtr)->Value).Target).Target;
+                var srcObj = (*srcPtr).Kind == VariantKind.Obj ? System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(((Aspose.WrpGen.Interop.VariantArg*)srcPtr)->Value).Target).Target;
                 // Extending a list with itself while enumerating it would change the list under
                 // its own enumerator. Doubling it through InplaceRepeat gives the same result
                 // without enumerating.
@@ -521,7 +521,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var handleList = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var localList = (List<Aspose.Finance.Ofx.CreditCard.CreditCardStatementTransactionResponse>)handleList.Target;
-                var srcObj = ((*srcPtr).Kind == Aspose.WrpGen.Interop.VariantKind.vkGCHandle ? System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(((Aspose.WrpGen.Interop.VariantArg*)srcPtr)->Value).Target).Target);
+                var srcObj = ((*srcPtr).Kind == VariantKind.Obj ? System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(((Aspose.WrpGen.Interop.VariantArg*)srcPtr)->Value).Target).Target);
                 // When the source is this same list, it is not enumerated while being written to.
                 // A negative step reverses the list; otherwise each item is assigned back to its
                 // own slot.
@@ -760,15 +760,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe List<Aspose.Finance.Ofx.CreditCard.CreditCardStatementTransactionResponse> ToProtoList(Aspose.WrpGen.Interop.VariantArg* arg, Aspose.WrpGen.Interop.PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == Aspose.WrpGen.Interop.VariantKind.vkGCHandle)
+            if ((*arg).Kind == VariantKind.Obj)
             {
                 return (List<Aspose.Finance.Ofx.CreditCard.CreditCardStatementTransactionResponse>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            else if ((*arg).Kind == Aspose.WrpGen.Interop.VariantKind.vkPyListBor)
+            else if ((*arg).Kind == VariantKind.List)
             {
                 return CreateListFromPyList((*arg).Value, origin);
             }
-            else if ((*arg).Kind == Aspose.WrpGen.Interop.VariantKind.vkPySeqBor)
+            else if ((*arg).Kind == VariantKind.Sequence)
             {
                 return CreateListFromPySequence((*arg).Value, origin);
             }

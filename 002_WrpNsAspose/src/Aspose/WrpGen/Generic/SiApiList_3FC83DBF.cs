@@ -801,11 +801,11 @@ namespace Aspose.WrpGen.Generic
             {
                 list = (SClrObject)GenericMarshaler.ToObjInstance((arg)->Value);
             }
-            else if ((arg)->Kind == VarKind.List)
+            else if ((arg)->Kind == VariantKind.List)
             {
                 list = HlpList_3FC83DBF.CreateListFromPyList((arg)->Value, origin);
             }
-            else if ((arg)->Kind == VarKind.Sequence)
+            else if ((arg)->Kind == VariantKind.Sequence)
             {
                 list = HlpList_3FC83DBF.CreateListFromPySequence((arg)->Value, origin);
             }

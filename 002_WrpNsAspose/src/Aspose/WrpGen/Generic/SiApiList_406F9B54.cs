@@ -359,7 +359,7 @@ namespace Aspose.WrpGen.Generic
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<ContributionAmt>)handle.Target;
                 
-                object o = (*srcPtr).Kind == ObjectKind.PyObject
+                object o = (*srcPtr).Kind == VariantKind.Obj
                     ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                     : ((WrValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 
@@ -435,7 +435,7 @@ namespace Aspose.WrpGen.Generic
                 var h = GCHandle.FromIntPtr(listPtr);
                 var list = (List<ContributionAmt>) h.Target;
                 
-                object o = (*srcPtr).Kind == ObjectKind.PyObject
+                object o = (*srcPtr).Kind == VariantKind.Obj
                                 ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                                 : ((WrValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
@@ -651,12 +651,12 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe List<ContributionAmt> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == ObjectKind.PyObject)
+            if ((*arg).Kind == VariantKind.Obj)
             {
                 return (List<ContributionAmt>)GenericMarshaler.ToObjInstance((*arg).Value);
             }
             
-            if ((*arg).Kind == ObjectKind.PyList)
+            if ((*arg).Kind == VariantKind.List)
             {
                 return HlpList_406F9B54.CreateListFromPyList(
                                                         (*arg).Value,
@@ -664,7 +664,7 @@ namespace Aspose.WrpGen.Generic
                                                         );
             }
 
-            if ((*arg).Kind == ObjectKind.PyEnumerable)
+            if ((*arg).Kind == VariantKind.Sequence)
             {
                 return HlpList_406F9B54.CreateListFromPySequence(
                                                             (*arg).Value,

@@ -430,7 +430,7 @@ namespace Aspose.WrpGen.Generic
 				{
 					System.Collections.Generic.List<Aspose.Finance.Ofx.Bank.StopCheckSyncRequest > me__ = (System.Collections.Generic.List<Aspose.Finance.Ofx.Bank.StopCheckSyncRequest >)handle.Target;
 					object src =
-					(*srcPtr).Kind == ArgKind.SiApiGhc ?
+					(*srcPtr).Kind == VariantKind.Obj ?
 						GCHandle.FromIntPtr((*srcPtr).Value).Target :
 						((ISiApiStruct)((GCHandle.FromIntPtr((*srcPtr).Value).Target))).Target;
 					// Concatenating the list onto itself is done as a repeat by two, because
@@ -517,7 +517,7 @@ namespace Aspose.WrpGen.Generic
 				{
 					System.Collections.Generic.List<Aspose.Finance.Ofx.Bank.StopCheckSyncRequest > me__ = (System.Collections.Generic.List<Aspose.Finance.Ofx.Bank.StopCheckSyncRequest >)handle.Target;
 					object src =
-					(*srcPtr).Kind == ArgKind.SiApiGhc ?
+					(*srcPtr).Kind == VariantKind.Obj ?
 						GCHandle.FromIntPtr((*srcPtr).Value).Target :
 						((ISiApiStruct)((GCHandle.FromIntPtr((*srcPtr).Value).Target))).Target;
 					// When the source is this same list, a slice assignment can only cover the
@@ -767,16 +767,16 @@ namespace Aspose.WrpGen.Generic
 		/// </summary>
 		internal static System.Collections.Generic.List<Aspose.Finance.Ofx.Bank.StopCheckSyncRequest > ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
 		{
-			if ((*arg).Kind == ArgKind.SiApiGhc)
+			if ((*arg).Kind == VariantKind.Obj)
 			{
 				return (System.Collections.Generic.List<Aspose.Finance.Ofx.Bank.StopCheckSyncRequest >)
 					GenericMarshaler.ToObjInstance((*arg).Value);
 			}
-			else if ((*arg).Kind == ArgKind.PyList)
+			else if ((*arg).Kind == VariantKind.List)
 			{
 				return HlpList_4185EF50.CreateListFromPyList((*arg).Value, origin);
 			}
-			else if ((*arg).Kind == ArgKind.PySequence)
+			else if ((*arg).Kind == VariantKind.Sequence)
 			{
 				return HlpList_4185EF50.CreateListFromPySequence((*arg).Value, origin);
 			}

@@ -420,7 +420,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle listHdl = GCHandle.FromIntPtr(listPtr);
                 var list =   (List<Aspose.Finance.Ofx.Bank.RecurringIntraSyncRequest>) listHdl.Target;
 
-                var src = ((*srcPtr).Kind == VariantKind.CommonObject)?
+                var src = ((*srcPtr).Kind == VariantKind.Obj)?
                     GCHandle.FromIntPtr((*srcPtr).Value).Target :
                     ((ISiApiStruct) GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
@@ -495,7 +495,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle listHdl = GCHandle.FromIntPtr(listPtr);
                 var list =   (List<Aspose.Finance.Ofx.Bank.RecurringIntraSyncRequest>) listHdl.Target;
 
-                var src = ((*srcPtr).Kind == VariantKind.CommonObject)?
+                var src = ((*srcPtr).Kind == VariantKind.Obj)?
                     GCHandle.FromIntPtr((*srcPtr).Value).Target :
                     ((ISiApiStruct) GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
@@ -719,9 +719,9 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe List<Aspose.Finance.Ofx.Bank.RecurringIntraSyncRequest> ToProtoList(VariantArg *arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == VariantKind.CommonObject) return (List<Aspose.Finance.Ofx.Bank.RecurringIntraSyncRequest>) GenericMarshaler.ToObjInstance((*arg).Value);
-            if ((*arg).Kind == VariantKind.PyList)       return HlpList_462DECB4.CreateListFromPyList((*arg).Value, origin);
-            if ((*arg).Kind == VariantKind.PySequence)   return HlpList_462DECB4.CreateListFromPySequence((*arg).Value, origin);
+            if ((*arg).Kind == VariantKind.Obj) return (List<Aspose.Finance.Ofx.Bank.RecurringIntraSyncRequest>) GenericMarshaler.ToObjInstance((*arg).Value);
+            if ((*arg).Kind == VariantKind.List)       return HlpList_462DECB4.CreateListFromPyList((*arg).Value, origin);
+            if ((*arg).Kind == VariantKind.Sequence)   return HlpList_462DECB4.CreateListFromPySequence((*arg).Value, origin);
             
             throw new NotImplementedException();
         }

@@ -340,7 +340,7 @@ namespace Aspose.WrpGen.Generic
 				List<global::Aspose.Finance.Ofx.BillerDelivery.BillTypeEnum> ptr = (List<global::Aspose.Finance.Ofx.BillerDelivery.BillTypeEnum>) GCHandle.FromIntPtr(listPtr).Target;
 				// The source is either a plain GCHandle target or a wrapped struct whose Target
 				// holds the object.
-				object srcObj = srcPtr->Kind == VariantArg_Kind.GCHandle? GCHandle.FromIntPtr(srcPtr->Value).Target: ((ISiApiStruct) GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+				object srcObj = srcPtr->Kind == VariantKind.Obj? GCHandle.FromIntPtr(srcPtr->Value).Target: ((ISiApiStruct) GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 				// Concatenating a list onto itself is handled as a doubling, because enumerating
 				// the list while appending to it would make List<T> throw on the next MoveNext.
 				if((object) ptr == srcObj)
@@ -421,7 +421,7 @@ namespace Aspose.WrpGen.Generic
 				var handle = GCHandle.FromIntPtr(listPtr);
 				var ptr = (List<global::Aspose.Finance.Ofx.BillerDelivery.BillTypeEnum>) handle.Target;
 				object srcObj;
-				if(srcPtr->Kind != VariantArg_Kind.GCHandle)
+				if(srcPtr->Kind != VariantKind.Obj)
 				{
 					handle = GCHandle.FromIntPtr(srcPtr->Value);
 					srcObj = ((ISiApiStruct) handle.Target).Target;
@@ -621,11 +621,11 @@ namespace Aspose.WrpGen.Generic
 		/// </summary>
 		internal static unsafe List<global::Aspose.Finance.Ofx.BillerDelivery.BillTypeEnum> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
 		{
-			if(arg->Kind == VariantArg_Kind.GCHandle)
+			if(arg->Kind == VariantKind.Obj)
 			return (List<global::Aspose.Finance.Ofx.BillerDelivery.BillTypeEnum>) GenericMarshaler.ToObjInstance(arg->Value);
-			else if(arg->Kind == VariantArg_Kind.PyList)
+			else if(arg->Kind == VariantKind.List)
 			return HlpList_47A6F9E4.CreateListFromPyList(arg->Value, origin);
-			else if(arg->Kind == VariantArg_Kind.PySequence)
+			else if(arg->Kind == VariantKind.Sequence)
 			return HlpList_47A6F9E4.CreateListFromPySequence(arg->Value, origin);
 			else
 			throw new NotImplementedException();

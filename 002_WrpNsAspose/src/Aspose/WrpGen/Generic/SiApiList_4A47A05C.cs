@@ -417,7 +417,7 @@ namespace Aspose.WrpGen.Generic
                 var _list = (List<BankMailSyncResponse>)gch.Target;
                 // The source comes either as a direct object handle or wrapped in an ISiApiStruct
                 // whose Target is the real object; both forms resolve to the same instance here.
-                var _src = (*srcPtr).Kind == (int) VarTag.VAR_DIRECT_OBJ ?
+                var _src = (*srcPtr).Kind == (int) VariantKind.Obj ?
                     GCHandle.FromIntPtr((*srcPtr).Value).Target :
                     ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // When the source is this same list, enumerating it while adding to it would
@@ -504,7 +504,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var gch = GCHandle.FromIntPtr(listPtr);
                 var _list = (List<BankMailSyncResponse>)gch.Target;
-                var _src = (*srcPtr).Kind == (int) VarTag.VAR_DIRECT_OBJ ?
+                var _src = (*srcPtr).Kind == (int) VariantKind.Obj ?
                     GCHandle.FromIntPtr((*srcPtr).Value).Target :
                     ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 if (ReferenceEquals(_list, _src))
@@ -736,15 +736,15 @@ namespace Aspose.WrpGen.Generic
         internal unsafe static List<BankMailSyncResponse> 
             ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == (int)VarTag.VAR_OBJ)
+            if (arg->Kind == (int)VariantKind.Obj)
             {
                 return (List<BankMailSyncResponse>)GenericMarshaler.ToObjInstance(arg->Value);
             }
-            if (arg->Kind == (int)VarTag.VAR_PY_LIST)
+            if (arg->Kind == (int)VariantKind.List)
             {
                 return HlpList_4A47A05C.CreateListFromPyList(arg->Value, origin);
             }
-            if (arg->Kind == (int)VarTag.VAR_PY_TUPLE)
+            if (arg->Kind == (int)VariantKind.Sequence)
             {
                 return HlpList_4A47A05C.CreateListFromPySequence(arg->Value, origin);
             }

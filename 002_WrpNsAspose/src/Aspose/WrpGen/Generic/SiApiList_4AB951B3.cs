@@ -280,7 +280,7 @@ namespace Aspose.WrpGen.Generic {
 				list = (List<global::Aspose.Finance.Ofx.BillPay.PaymentInquiryTransactionRequest>)listHandle.Target;
 				// The source is either a handle to a plain object or a handle to a wrapped struct
 				// whose Target holds the actual collection.
-				var collection =srcPtr->Kind == VariantKind.Object ? (System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target) : (object)(System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target as ISiApiStruct).Target;
+				var collection =srcPtr->Kind == VariantKind.Obj ? (System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target) : (object)(System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target as ISiApiStruct).Target;
 				// Extending a list by itself would enumerate it while adding to it, which List<T>
 				// rejects as a modification during enumeration; doubling through InplaceRepeat
 				// gives the same result, e.g. [a, b] becomes [a, b, a, b].
@@ -338,7 +338,7 @@ namespace Aspose.WrpGen.Generic {
 				List<global::Aspose.Finance.Ofx.BillPay.PaymentInquiryTransactionRequest> list;
 				var listHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
 				list = (List<global::Aspose.Finance.Ofx.BillPay.PaymentInquiryTransactionRequest>)listHandle.Target;
-				var collection = srcPtr->Kind == VariantKind.Object ? (System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target) : (object)(System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target as ISiApiStruct).Target;
+				var collection = srcPtr->Kind == VariantKind.Obj ? (System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target) : (object)(System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target as ISiApiStruct).Target;
 				// When the source is this same list, the slice is assumed to span the whole list,
 				// so a negative step just reverses it and a positive step leaves it as is; reading
 				// from the list while overwriting it element by element would otherwise corrupt
@@ -509,13 +509,13 @@ namespace Aspose.WrpGen.Generic {
 		/// sequence; any other kind throws.
 		/// </summary>
 		internal static unsafe List<global::Aspose.Finance.Ofx.BillPay.PaymentInquiryTransactionRequest> ToProtoList(VariantArg* arg, PyExceptionOrigin origin) {
-			if (arg->Kind == VariantKind.Object) {
+			if (arg->Kind == VariantKind.Obj) {
 				return (List<global::Aspose.Finance.Ofx.BillPay.PaymentInquiryTransactionRequest>)GenericMarshaler.ToObjInstance(arg->Value);
 			}
-			if (arg->Kind == VariantKind.PyList) {
+			if (arg->Kind == VariantKind.List) {
 				return (List<global::Aspose.Finance.Ofx.BillPay.PaymentInquiryTransactionRequest>)HlpList_4AB951B3.CreateListFromPyList(arg->Value, origin);
 			}
-			if (arg->Kind == VariantKind.PySeq) {
+			if (arg->Kind == VariantKind.Sequence) {
 				return (List<global::Aspose.Finance.Ofx.BillPay.PaymentInquiryTransactionRequest>)HlpList_4AB951B3.CreateListFromPySequence(arg->Value, origin);
 			}
 			throw new NotImplementedException();

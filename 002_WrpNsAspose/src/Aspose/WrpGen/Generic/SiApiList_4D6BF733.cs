@@ -392,7 +392,7 @@ public static class SiApiList_4D6BF733
             GCHandle handle = GCHandle.FromIntPtr(listPtr);
             var list = (List<global::Aspose.Finance.Ofx.Profile.AbstractMessageSet>)handle.Target;
 
-            object source = srcPtr->Kind == ValueKind.Proto ? GCHandle.FromIntPtr(srcPtr->Value).Target :
+            object source = srcPtr->Kind == VariantKind.Obj ? GCHandle.FromIntPtr(srcPtr->Value).Target :
                 (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
             // Concatenating the list with itself would enumerate a list while adding to it, which
             // makes List<T> throw; doubling with InplaceRepeat(list, 2) gives the same result,
@@ -468,7 +468,7 @@ public static class SiApiList_4D6BF733
             GCHandle handle = GCHandle.FromIntPtr(listPtr);
             var list = (List<global::Aspose.Finance.Ofx.Profile.AbstractMessageSet>)handle.Target;
 
-            var target = srcPtr->Kind == ValueKind.Proto ? GCHandle.FromIntPtr(srcPtr->Value).Target :
+            var target = srcPtr->Kind == VariantKind.Obj ? GCHandle.FromIntPtr(srcPtr->Value).Target :
                 (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
             // Assigning a list onto a slice of itself: a negative step is handled as a full
             // reverse and any other step keeps the items where they are, so the given start,
@@ -712,15 +712,15 @@ public static class SiApiList_4D6BF733
     /// </summary>
     internal static unsafe List<global::Aspose.Finance.Ofx.Profile.AbstractMessageSet> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
     {
-        if (arg->Kind == ValueKind.Proto)
+        if (arg->Kind == VariantKind.Obj)
         {
             return (List<global::Aspose.Finance.Ofx.Profile.AbstractMessageSet>)GenericMarshaler.ToObjInstance(arg->Value);
         }
-        if (arg->Kind == ValueKind.PyList)
+        if (arg->Kind == VariantKind.List)
         {
             return HlpList_4D6BF733.CreateListFromPyList(arg->Value, origin);
         }
-        if (arg->Kind == ValueKind.PySeq)
+        if (arg->Kind == VariantKind.Sequence)
         {
             return HlpList_4D6BF733.CreateListFromPySequence(arg->Value, origin);
         }

@@ -265,7 +265,7 @@ public static unsafe int SqInplaceConcat(IntPtr /* OpaqPointer */ listPtr, Varia
             IEnumerator<Aspose.Finance.Ofx.WireTransfer.WireTransactionRequest> enumObj = null;
             try {
                 var list = (List<Aspose.Finance.Ofx.WireTransfer.WireTransactionRequest>)GCHandle.FromIntPtr( listPtr ).Target;
-                var obj = (*srcPtr).Kind == VarKind.ObjectRef ?
+                var obj = (*srcPtr).Kind == VariantKind.Obj ?
                     (object)GCHandle.FromIntPtr( (*srcPtr).Value ).Target :
                     ((ISiApiStruct)GCHandle.FromIntPtr( (*srcPtr).Value ).Target).Target;
                 if ((object)list == obj) {
@@ -320,7 +320,7 @@ public static unsafe int MpSetItems(IntPtr /* OpaqPointer */ listPtr, VariantArg
             try {
                 var handle = GCHandle.FromIntPtr( listPtr );
                 var list = (List<Aspose.Finance.Ofx.WireTransfer.WireTransactionRequest>)handle.Target;
-                object tmpObj = (*srcPtr).Kind == VarKind.ObjectRef ?
+                object tmpObj = (*srcPtr).Kind == VariantKind.Obj ?
                     GCHandle.FromIntPtr( (*srcPtr).Value ).Target :
                     ((ISiApiStruct)GCHandle.FromIntPtr( (*srcPtr).Value ).Target).Target;
                 // Assigning a list to a slice of itself only changes order: a negative step
@@ -468,11 +468,11 @@ static IComparer<Aspose.Finance.Ofx.WireTransfer.WireTransactionRequest> btp_mHi
         /// are copied into a new list. Any other kind throws NotSupportedException.
         /// </summary>
         internal static unsafe List<Aspose.Finance.Ofx.WireTransfer.WireTransactionRequest> ToProtoList(VariantArg* arg, PyExceptionOrigin origin) {
-            if ((*arg).Kind == VarKind.ObjectRef)
+            if ((*arg).Kind == VariantKind.Obj)
                 return (List<Aspose.Finance.Ofx.WireTransfer.WireTransactionRequest>)GenericMarshaler.ToObjInstance( (*arg).Value );
-            if ((*arg).Kind == VarKind.PySeq)
+            if ((*arg).Kind == VariantKind.List)
                 return HlpList_5182D2E9.CreateListFromPyList( (*arg).Value, origin );
-            if ((*arg).Kind == VarKind.PyIter)
+            if ((*arg).Kind == VariantKind.Sequence)
                 return HlpList_5182D2E9.CreateListFromPySequence( (*arg).Value, origin );
             throw new NotSupportedException();
         }

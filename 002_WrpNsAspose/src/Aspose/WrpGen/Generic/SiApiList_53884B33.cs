@@ -101,11 +101,11 @@ namespace Aspose.WrpGen.Generic
 				List<PresentmentListTransactionResponse> source = (List<PresentmentListTransactionResponse>) handle.Target;
 				// The unsigned compare rejects negative indexes as well as indexes at or past
 				// Count in one test.
-				if ((uint) index >= (uint) source.Count) { return (int) ErrorType.IndexError;}
+				if ((uint) index >= (uint) source.Count) { return (int) 2;}
 				(*argOut_0) = GenericMarshaler.FromObjInstance(source[index]).ToPointer();
 				return 0;
-			} catch (PyInterruptContextException){ return (int) ErrorType.UnknownError;
-			} catch (Exception e) { ExchangeHost.ReportException(e); return (int) ErrorType.UnknownError;}
+			} catch (PyInterruptContextException){ return (int) 3;
+			} catch (Exception e) { ExchangeHost.ReportException(e); return (int) 3;}
 		}
 
 		// PyObj *(*sqItem_getItemNoCheck) (SEQ_ITEM_PARAMS, int index);
@@ -127,11 +127,11 @@ namespace Aspose.WrpGen.Generic
 			try {
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
 				List<PresentmentListTransactionResponse> source = (List<PresentmentListTransactionResponse>) handle.Target;
-				if ((uint) index >= (uint) source.Count) { return (int) ErrorType.IndexError;}
+				if ((uint) index >= (uint) source.Count) { return (int) 2;}
 				source[index] = (PresentmentListTransactionResponse) GenericMarshaler.ToObjInstance(arg_0);
 				return 0;
-			} catch (PyInterruptContextException){ return (int) ErrorType.UnknownError;
-			} catch (Exception e) { ExchangeHost.ReportException(e); return (int) ErrorType.UnknownError;}
+			} catch (PyInterruptContextException){ return (int) 3;
+			} catch (Exception e) { ExchangeHost.ReportException(e); return (int) 3;}
 		}
 
 		// void (*sqItem_setItemNoChek) (SEQ_ITEM_PARAMS, int index, PyObj *arg_0);
@@ -174,11 +174,11 @@ namespace Aspose.WrpGen.Generic
 			try {
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
 				List<PresentmentListTransactionResponse> source = (List<PresentmentListTransactionResponse>) handle.Target;
-				if ((uint) index >= (uint) source.Count) { return (int) ErrorType.IndexError;}
+				if ((uint) index >= (uint) source.Count) { return (int) 2;}
 				source.RemoveAt(index);
 				return 0;
-			} catch (PyInterruptContextException){ return (int) ErrorType.UnknownError;
-			} catch (Exception e) { ExchangeHost.ReportException(e); return (int) ErrorType.UnknownError;}
+			} catch (PyInterruptContextException){ return (int) 3;
+			} catch (Exception e) { ExchangeHost.ReportException(e); return (int) 3;}
 		}
 
 		// int (*sqItem_pop) (SEQ_ITEM_PARAMS, int hasIndex, int index, PyObj **argOut_0);
@@ -188,20 +188,20 @@ namespace Aspose.WrpGen.Generic
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
 				List<PresentmentListTransactionResponse> source = (List<PresentmentListTransactionResponse>) handle.Target;
 				// Popping an empty list is reported as its own error, before any index handling.
-				if (source.Count == 0) { return (int) ErrorType.EmptyError;}
+				if (source.Count == 0) { return (int) 1;}
 				// Without an index the last element is popped.
 				if (hasIndex == 0) { index = source.Count - 1;}
 				// A negative index is taken from the end once, with no clamp; for Count 3, -1
 				// becomes 2, and -4 stays out of range and gives IndexError.
 				if (index < 0) { index += source.Count;}
-				if ((uint) index >= (uint) source.Count) { return (int) ErrorType.IndexError;}
+				if ((uint) index >= (uint) source.Count) { return (int) 2;}
 				// The element is read before removal so it can still be handed back.
 				PresentmentListTransactionResponse element = source[index];
 				source.RemoveAt(index);
 				(*argOut_0) = GenericMarshaler.FromObjInstance(element).ToPointer();
 				return 0;
-			} catch (PyInterruptContextException){ return (int) ErrorType.UnknownError;
-			} catch (Exception e) { ExchangeHost.ReportException(e); return (int) ErrorType.UnknownError;}
+			} catch (PyInterruptContextException){ return (int) 3;
+			} catch (Exception e) { ExchangeHost.ReportException(e); return (int) 3;}
 		}
 
 		private static void TryEnsureCapacity(List<PresentmentListTransactionResponse> list, int incCapacity)
@@ -490,11 +490,11 @@ namespace Aspose.WrpGen.Generic
 			try {
 				object? obj = GenericMarshaler.ToVarInstance(arg_0);
 				// A null value casts successfully and is passed back as the marshaled null.
-				if (obj is null) { (*argOut_1) = GenericMarshaler.FromObjInstance(obj!).ToPointer(); return (int) CastToResult.Returning;}
+				if (obj is null) { (*argOut_1) = GenericMarshaler.FromObjInstance(obj!).ToPointer(); return (int) CastResult.WithNoConversion;}
 				// Only an exact list of this element type is accepted; other collections give
 				// Failure.
-				if (obj is List<PresentmentListTransactionResponse> target1) { (*argOut_1) = GenericMarshaler.FromObjInstance(target1).ToPointer(); return (int) CastToResult.Returning;} // exactly type
-				return (int) CastToResult.Failure;
+				if (obj is List<PresentmentListTransactionResponse> target1) { (*argOut_1) = GenericMarshaler.FromObjInstance(target1).ToPointer(); return (int) CastResult.WithNoConversion;} // exactly type
+				return (int) CastResult.NoCast;
 			} catch (PyInterruptContextException){ return -1;
 			} catch (Exception e) { ExchangeHost.ReportException(e); return -1;}
 		}
@@ -504,8 +504,8 @@ namespace Aspose.WrpGen.Generic
 		{
 		    try {
 				object? obj = GenericMarshaler.ToNotNullInstance(arg_0); // not null
-				if (obj is List<PresentmentListTransactionResponse> target1) { (*argOut_1) = GenericMarshaler.FromObjInstance(target1).ToPointer(); return (int) CastToResult.Returning;}
-				return (int) CastToResult.Failure;
+				if (obj is List<PresentmentListTransactionResponse> target1) { (*argOut_1) = GenericMarshaler.FromObjInstance(target1).ToPointer(); return (int) CastResult.WithNoConversion;}
+				return (int) CastResult.NoCast;
 			} catch (PyInterruptContextException){ return -1;
 			} catch (Exception e) { ExchangeHost.ReportException(e); return -1;}
 		}

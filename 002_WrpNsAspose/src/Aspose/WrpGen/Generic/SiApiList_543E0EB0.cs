@@ -405,7 +405,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle handleObj = GCHandle.FromIntPtr(listPtr);
                 List<Aspose.Finance.Ofx.Signon.MFAChallenge> list = (List<Aspose.Finance.Ofx.Signon.MFAChallenge>)handleObj.Target;
 
-                object? arg_1 = srcPtr->Kind == ValueKind.Object ?
+                object? arg_1 = srcPtr->Kind == VariantKind.Obj ?
                     GCHandle.FromIntPtr(srcPtr->Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // `x += x` on the same list is handled as a doubling. Enumerating the list while
@@ -493,7 +493,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle handleObj = GCHandle.FromIntPtr(listPtr);
                 List<Aspose.Finance.Ofx.Signon.MFAChallenge> list = (List<Aspose.Finance.Ofx.Signon.MFAChallenge>)handleObj.Target;
-                object? arg_1 = srcPtr->Kind == ValueKind.Object ?
+                object? arg_1 = srcPtr->Kind == VariantKind.Obj ?
                     GCHandle.FromIntPtr(srcPtr->Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 
@@ -758,15 +758,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe List<Aspose.Finance.Ofx.Signon.MFAChallenge> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == ValueKind.Object)
+            if (arg->Kind == VariantKind.Obj)
             {
                 return (List<Aspose.Finance.Ofx.Signon.MFAChallenge>)GenericMarshaler.ToObjInstance(arg->Value);
             }
-            else if (arg->Kind == ValueKind.PyList)
+            else if (arg->Kind == VariantKind.List)
             {
                 return HlpList_543E0EB0.CreateListFromPyList(arg->Value, origin);
             }
-            else if (arg->Kind == ValueKind.PySequence)
+            else if (arg->Kind == VariantKind.Sequence)
             {
                 return HlpList_543E0EB0.CreateListFromPySequence(arg->Value, origin);
             }

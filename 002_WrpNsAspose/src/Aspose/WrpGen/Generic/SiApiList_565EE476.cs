@@ -377,7 +377,7 @@ namespace Aspose.WrpGen.Generic
                 var _list = ((List<global::Aspose.Finance.Xbrl.FootnoteArc>)_listHnd.Target);
                 // A standard instance handle is unwrapped directly; any other kind is taken as a
                 // wrapped struct whose inner target is used.
-                var _obj = (*srcPtr).Kind == (int)VarKind.STD_INSTANCE ?
+                var _obj = (*srcPtr).Kind == (int)VariantKind.Obj ?
                     GCHandle.FromIntPtr((*srcPtr).Value).Target :
                     ((PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // When the source is this same list, enumerating it while adding would fail, so
@@ -453,7 +453,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var _listHnd = GCHandle.FromIntPtr(listPtr);
                 var _list = ((List<global::Aspose.Finance.Xbrl.FootnoteArc>)_listHnd.Target);
-                var _obj = (*srcPtr).Kind == (int)VarKind.STD_INSTANCE ?
+                var _obj = (*srcPtr).Kind == (int)VariantKind.Obj ?
                     GCHandle.FromIntPtr((*srcPtr).Value).Target :
                     ((PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // Assigning a list to a slice of itself is handled apart because writing while

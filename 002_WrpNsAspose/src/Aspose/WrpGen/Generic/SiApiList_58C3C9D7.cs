@@ -403,7 +403,7 @@ namespace Aspose.WrpGen.Generic
 
                 // The source is either a boxed object handle (ObjInst) or a struct wrapper whose
                 // inner Target is the real value; both arrive as GCHandle pointers.
-                var srcObj = ((*srcPtr).Kind == VariantKind.ObjInst) ? GCHandle.FromIntPtr((*srcPtr).Value).Target
+                var srcObj = ((*srcPtr).Kind == VariantKind.Obj) ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                     : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
                 // Concatenating a list to itself is handled as doubling, because enumerating the
@@ -484,7 +484,7 @@ namespace Aspose.WrpGen.Generic
                 var gch = GCHandle.FromIntPtr(listPtr);
                 var list = (List<StopCheckTransactionResponse>)gch.Target;
 
-                var srcObj = ((*srcPtr).Kind == VariantKind.ObjInst) ? GCHandle.FromIntPtr((*srcPtr).Value).Target
+                var srcObj = ((*srcPtr).Kind == VariantKind.Obj) ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                     : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
                 // Assigning a list to a slice of itself is reduced to a reverse for a negative
@@ -728,15 +728,15 @@ namespace Aspose.WrpGen.Generic
         {
             // A managed list is used as it is; host lists and sequences are copied into a new
             // list.
-            if ((*arg).Kind == VariantKind.ObjInst)
+            if ((*arg).Kind == VariantKind.Obj)
             {
                 return (List<StopCheckTransactionResponse>)GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            else if ((*arg).Kind == VariantKind.PyList)
+            else if ((*arg).Kind == VariantKind.List)
             {
                 return HlpList_58C3C9D7.CreateListFromPyList((*arg).Value, origin);
             }
-            else if ((*arg).Kind == VariantKind.PySeq)
+            else if ((*arg).Kind == VariantKind.Sequence)
             {
                 return HlpList_58C3C9D7.CreateListFromPySequence((*arg).Value, origin);
             }

@@ -861,15 +861,15 @@ public static  class SiApiList_5A4E82FA
     {
         switch ((*arg).Kind)
         {
-            case (int)Aspose.WrpGen.Interop.VarKind.Func:
+            case (int)VariantKind.Obj:
                 {
                     return (System.Collections.Generic.List<Aspose.Finance.Ofx.Investment.AbstractPositionBase>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((*arg).Value);
                 }
-            case (int)Aspose.WrpGen.Interop.VarKind.PyList:
+            case (int)VariantKind.List:
                 {
                     return HlpList_5A4E82FA.CreateListFromPyList((*arg).Value, origin);
                 }
-            case (int)Aspose.WrpGen.Interop.VarKind.PySequence:
+            case (int)VariantKind.Sequence:
                 {
                     return HlpList_5A4E82FA.CreateListFromPySequence((*arg).Value, origin);
                 }

@@ -421,7 +421,7 @@ namespace Aspose.WrpGen.Generic
 
                 // A reference variant's handle points at the object itself. Any other kind points
                 // at a wrapper whose Target holds the value.
-                object src = ((*srcPtr).Kind == VariantKind.Reference) ? 
+                object src = ((*srcPtr).Kind == VariantKind.Obj) ? 
                     GCHandle.FromIntPtr((*srcPtr).Value).Target :
                     ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
@@ -508,7 +508,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle targetHandle = GCHandle.FromIntPtr(listPtr);
                 List<Aspose.Finance.Ofx.BillerDelivery.PresentmentBillInfo> target = (List<Aspose.Finance.Ofx.BillerDelivery.PresentmentBillInfo>)(targetHandle.Target);
 
-                object src = ((*srcPtr).Kind == VariantKind.Reference) ?
+                object src = ((*srcPtr).Kind == VariantKind.Obj) ?
                     GCHandle.FromIntPtr((*srcPtr).Value).Target :
                     ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
@@ -761,15 +761,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe List<Aspose.Finance.Ofx.BillerDelivery.PresentmentBillInfo> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == VariantKind.Reference)
+            if ((*arg).Kind == VariantKind.Obj)
             {
                 return (List<Aspose.Finance.Ofx.BillerDelivery.PresentmentBillInfo>)(GenericMarshaler.ToObjInstance((*arg).Value));
             }
-            else if ((*arg).Kind == VariantKind.PyList)
+            else if ((*arg).Kind == VariantKind.List)
             {
                 return HlpList_5BAD8132.CreateListFromPyList((*arg).Value, origin);
             }
-            else if ((*arg).Kind == VariantKind.PySequence)
+            else if ((*arg).Kind == VariantKind.Sequence)
             {
                 return HlpList_5BAD8132.CreateListFromPySequence((*arg).Value, origin);
             }

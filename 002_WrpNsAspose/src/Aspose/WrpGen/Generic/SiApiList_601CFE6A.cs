@@ -431,7 +431,7 @@ namespace Aspose.WrpGen.Generic
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<Aspose.Finance.Ofx.LanguageEnum>)handle.Target;
                 object obj;
-                if ((*srcPtr).Kind == (IntPtr)PyArgKind.Object)
+                if ((*srcPtr).Kind == (IntPtr)VariantKind.Obj)
                 {
                     handle = GCHandle.FromIntPtr((*srcPtr).Value);
                     obj = handle.Target;
@@ -533,7 +533,7 @@ namespace Aspose.WrpGen.Generic
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<Aspose.Finance.Ofx.LanguageEnum>)handle.Target;
                 object obj;
-                if ((*srcPtr).Kind == (IntPtr)PyArgKind.Object)
+                if ((*srcPtr).Kind == (IntPtr)VariantKind.Obj)
                 {
                     handle = GCHandle.FromIntPtr((*srcPtr).Value);
                     obj = handle.Target;
@@ -807,16 +807,16 @@ namespace Aspose.WrpGen.Generic
         {
             // The three kinds are handled differently: a host object is cast as it is, while a
             // sequence or an iterable is copied into a new list. Any other kind is not supported.
-            if ((*arg).Kind == (IntPtr)PyArgKind.Object)
+            if ((*arg).Kind == (IntPtr)VariantKind.Obj)
             {
                 // Host Object Case
                 return (List<Aspose.Finance.Ofx.LanguageEnum>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            else if ((*arg).Kind == (IntPtr)PyArgKind.Sequence)
+            else if ((*arg).Kind == (IntPtr)VariantKind.Sequence)
             {
                 return HlpList_601CFE6A.CreateListFromPySequence((*arg).Value, origin);
             }
-            else if ((*arg).Kind == (IntPtr)PyArgKind.Iterable)
+            else if ((*arg).Kind == (IntPtr)VariantKind.List)
             {
                 return HlpList_601CFE6A.CreateListFromPyList((*arg).Value, origin);
             }

@@ -130,19 +130,19 @@ namespace Aspose.WrpGen.Generic
                 List<Aspose.Finance.Ofx.BillerDelivery.PresentmentNotifyTransactionRequest> list = (List<Aspose.Finance.Ofx.BillerDelivery.PresentmentNotifyTransactionRequest>)handle.Target;
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)ApiError.PyE_IndexError;
+                    return (int)2;
                 }
                 *argOut_0 = GenericMarshaler.FromObjInstance(list[index]).ToPointer();
-                return (int)ApiError.PyE_OK;
+                return (int)0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)ApiError.PyE_ObjError;
+                return (int)3;
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return (int)ApiError.PyE_ObjError;
+                return (int)3;
             }
         }
 
@@ -180,20 +180,20 @@ namespace Aspose.WrpGen.Generic
                 List<Aspose.Finance.Ofx.BillerDelivery.PresentmentNotifyTransactionRequest> list = (List<Aspose.Finance.Ofx.BillerDelivery.PresentmentNotifyTransactionRequest>)handle.Target;
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)ApiError.PyE_IndexError;
+                    return (int)2;
                 }
                 var value = (Aspose.Finance.Ofx.BillerDelivery.PresentmentNotifyTransactionRequest)GenericMarshaler.ToObjInstance(arg_0);
                 list[index] = value;
-                return (int)ApiError.PyE_OK;
+                return (int)0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)ApiError.PyE_ObjError;
+                return (int)3;
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return (int)ApiError.PyE_ObjError;
+                return (int)3;
             }
         }
 
@@ -266,19 +266,19 @@ namespace Aspose.WrpGen.Generic
                 List<Aspose.Finance.Ofx.BillerDelivery.PresentmentNotifyTransactionRequest> list = (List<Aspose.Finance.Ofx.BillerDelivery.PresentmentNotifyTransactionRequest>)handle.Target;
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)ApiError.PyE_IndexError;
+                    return (int)2;
                 }
                 list.RemoveAt(index);
-                return (int)ApiError.PyE_OK;
+                return (int)0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)ApiError.PyE_ObjError;
+                return (int)3;
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return (int)ApiError.PyE_ObjError;
+                return (int)3;
             }
         }
 
@@ -296,7 +296,7 @@ namespace Aspose.WrpGen.Generic
                 // was passed.
                 if (list.Count == 0)
                 {
-                    return (int)ApiError.PyE_CountError;
+                    return (int)1;
                 }
                 if (hasIndex == 0)
                 {
@@ -308,22 +308,22 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)ApiError.PyE_IndexError;
+                    return (int)2;
                 }
                 // The value is read before RemoveAt so the removed entry can still be handed back.
                 var retval = list[index];
                 list.RemoveAt(index);
                 *argOut_0 = GenericMarshaler.FromObjInstance(retval).ToPointer();
-                return (int)ApiError.PyE_OK;
+                return (int)0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)ApiError.PyE_ObjError;
+                return (int)3;
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return (int)ApiError.PyE_ObjError;
+                return (int)3;
             }
         }
 
@@ -425,7 +425,7 @@ namespace Aspose.WrpGen.Generic
 
                 // An object argument is the handle's target itself; any other kind is taken to be
                 // a struct wrapper whose own Target holds the value.
-                object otherObj = (*srcPtr).Kind == (int)PyWrpArgKind.PyWrpArgObj ? 
+                object otherObj = (*srcPtr).Kind == (int)VariantKind.Obj ? 
                     GCHandle.FromIntPtr((*srcPtr).Value).Target : 
                     ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
@@ -436,7 +436,7 @@ namespace Aspose.WrpGen.Generic
                     // Doubling through InplaceRepeat copies only the original entries, so a list
                     // of 3 becomes 6 and the loop ends.
                     InplaceRepeat(list, 2);
-                    return (int)ApiError.Success;
+                    return (int)1;
                 }
 
                 // An enumerable source is preferred; a bare enumerator is accepted as the
@@ -447,7 +447,7 @@ namespace Aspose.WrpGen.Generic
                     enumerator = e.GetEnumerator();
                     if (enumerator == null)
                     {
-                        return (int)ApiError.PyE_TypeError;
+                        return (int)0;
                     }
                 }
                 else
@@ -455,7 +455,7 @@ namespace Aspose.WrpGen.Generic
                     enumerator = otherObj as System.Collections.Generic.IEnumerator<Aspose.Finance.Ofx.BillerDelivery.PresentmentNotifyTransactionRequest>;
                     if (enumerator == null)
                     {
-                        return (int)ApiError.PyE_TypeError;
+                        return (int)0;
                     }
                 }
 
@@ -467,7 +467,7 @@ namespace Aspose.WrpGen.Generic
                     list.Add(enumerator.Current);
                 }
                 // Items added before a failure stay in the list; there is no rollback.
-                return (int)ApiError.Success;
+                return (int)1;
             }
             catch (PyInterruptContextException)
             {
@@ -516,7 +516,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 List<Aspose.Finance.Ofx.BillerDelivery.PresentmentNotifyTransactionRequest> list = (List<Aspose.Finance.Ofx.BillerDelivery.PresentmentNotifyTransactionRequest>)handle.Target;
 
-                object otherObj = (*srcPtr).Kind == (int)PyWrpArgKind.PyWrpArgObj ?
+                object otherObj = (*srcPtr).Kind == (int)VariantKind.Obj ?
                     GCHandle.FromIntPtr((*srcPtr).Value).Target :
                     ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
@@ -541,12 +541,12 @@ namespace Aspose.WrpGen.Generic
                     IEnumerable<Aspose.Finance.Ofx.BillerDelivery.PresentmentNotifyTransactionRequest> e = otherObj as System.Collections.Generic.IEnumerable<Aspose.Finance.Ofx.BillerDelivery.PresentmentNotifyTransactionRequest>;
                     if (e == null)
                     {
-                        return (int)ApiError.PyE_TypeError;
+                        return (int)0;
                     }
                     enumerator = e.GetEnumerator();
                     if (enumerator == null)
                     {
-                        return (int)ApiError.PyE_TypeError;
+                        return (int)0;
                     }
 
                     // k walks the target positions; with start 1, step 2 and length 3 it writes
@@ -571,7 +571,7 @@ namespace Aspose.WrpGen.Generic
                         throw new ArgumentException("the length of extended slice not equal to sequence length");
                     }
                 }
-                return (int)ApiError.Success;
+                return (int)1;
             }
             catch (PyInterruptContextException)
             {
@@ -761,16 +761,16 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         static internal unsafe List<Aspose.Finance.Ofx.BillerDelivery.PresentmentNotifyTransactionRequest> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            var kind = (PyWrpArgKind)(*arg).Kind;
-            if (kind == PyWrpArgKind.PyWrpArgObj)
+            var kind = (*arg).Kind;
+            if (kind == VariantKind.Obj)
             {
                 return (List<Aspose.Finance.Ofx.BillerDelivery.PresentmentNotifyTransactionRequest>)GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            else if (kind == PyWrpArgKind.PyWrpArgBtpList)
+            else if (kind == VariantKind.List)
             {
                 return HlpList_60EE2E35.CreateListFromPyList((*arg).Value, origin);
             }
-            else if (kind == PyWrpArgKind.PyWrpArgBtpSequence)
+            else if (kind == VariantKind.Sequence)
             {
                 return HlpList_60EE2E35.CreateListFromPySequence((*arg).Value, origin);
             }
@@ -793,25 +793,25 @@ namespace Aspose.WrpGen.Generic
                 if (arg_0Obj == null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(arg_0Obj).ToPointer();
-                    return (int)TpInterop.CastResult.BTP_CASTED;
+                    return (int)CastResult.WithNoConversion;
                 }
 
                 var sTO = arg_0Obj as List<Aspose.Finance.Ofx.BillerDelivery.PresentmentNotifyTransactionRequest>;
                 if (sTO != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(sTO).ToPointer();
-                    return (int)TpInterop.CastResult.BTP_CASTED;
+                    return (int)CastResult.WithNoConversion;
                 }
-                return (int)TpInterop.CastResult.BTP_NO_CAST;
+                return (int)CastResult.NoCast;
             }
             catch (PyInterruptContextException)
             {
-                return (int)TpInterop.CastResult.BTP_CAST_ERROR;
+                return (int)CastResult.Error;
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return (int)TpInterop.CastResult.BTP_CAST_ERROR;
+                return (int)CastResult.Error;
             }
         }
 
@@ -827,18 +827,18 @@ namespace Aspose.WrpGen.Generic
                 if (sTO != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(sTO).ToPointer();
-                    return (int)TpInterop.CastResult.BTP_CASTED;
+                    return (int)CastResult.WithNoConversion;
                 }
-                return (int)TpInterop.CastResult.BTP_NO_CAST;
+                return (int)CastResult.NoCast;
             }
             catch (PyInterruptContextException)
             {
-                return (int)TpInterop.CastResult.BTP_CAST_ERROR;
+                return (int)CastResult.Error;
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return (int)TpInterop.CastResult.BTP_CAST_ERROR;
+                return (int)CastResult.Error;
             }
         }
 

@@ -129,19 +129,19 @@ namespace Aspose.WrpGen.Generic
 			    }
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)RecvCode.IndexError;
+                    return (int)2;
                 }
                 *argOut_0 = GenericMarshaler.FromObjInstance(list[index]).ToPointer();
-                return (int)RecvCode.Success;
+                return (int)0;
 		    }
 		    catch (PyInterruptContextException)
 		    {
-			    return (int)RecvCode.PythonError;
+			    return (int)3;
 		    }
 		    catch (Exception ex)
 		    {
                 ExchangeHost.ReportException(ex);
-			    return (int)RecvCode.PythonError;
+			    return (int)3;
 		    }
         }
 
@@ -181,19 +181,19 @@ namespace Aspose.WrpGen.Generic
                 var list = (System.Collections.Generic.List<Aspose.Finance.Ofx.CreditCard.CreditCardStatementEndTransactionResponse>)gch.Target;
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)RecvCode.IndexError;
+                    return (int)2;
                 }
                 list[index] = (Aspose.Finance.Ofx.CreditCard.CreditCardStatementEndTransactionResponse)GenericMarshaler.ToObjInstance(arg_0);
-                return (int)RecvCode.Success;
+                return (int)0;
 		    }
 		    catch (PyInterruptContextException)
 		    {
-			    return (int)RecvCode.PythonError;
+			    return (int)3;
 		    }
 		    catch (Exception ex)
 		    {
                 ExchangeHost.ReportException(ex);
-			    return (int)RecvCode.PythonError;
+			    return (int)3;
 		    }
         }
 
@@ -259,19 +259,19 @@ namespace Aspose.WrpGen.Generic
                 var list = (System.Collections.Generic.List<Aspose.Finance.Ofx.CreditCard.CreditCardStatementEndTransactionResponse>)gch.Target;
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)RecvCode.IndexError;
+                    return (int)2;
                 }
                 list.RemoveAt(index);
-                return (int)RecvCode.Success;
+                return (int)0;
 		    }
 		    catch (PyInterruptContextException)
 		    {
-			    return (int)RecvCode.PythonError;
+			    return (int)3;
 		    }
 		    catch (Exception ex)
 		    {
                 ExchangeHost.ReportException(ex);
-			    return (int)RecvCode.PythonError;
+			    return (int)3;
 		    }
         }
 
@@ -292,7 +292,7 @@ namespace Aspose.WrpGen.Generic
                 // report popping from an empty list separately from a bad index.
                 if (list.Count == 0)
                 {
-                    return (int)RecvCode.GeneratorExit;
+                    return (int)1;
                 }
                 // With no index given, the last item is popped, as in Python's list.pop().
                 if (hasIndex == 0)
@@ -307,23 +307,23 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)RecvCode.IndexError;
+                    return (int)2;
                 }
                 // The item is read before it is removed, because the slot's contents change once
                 // RemoveAt shifts the list.
                 var item = list[index];
                 list.RemoveAt(index);
                 *argOut_0 = GenericMarshaler.FromObjInstance(item).ToPointer();
-                return (int)RecvCode.Success;
+                return (int)0;
 		    }
 		    catch (PyInterruptContextException)
 		    {
-			    return (int)RecvCode.PythonError;
+			    return (int)3;
 		    }
 		    catch (Exception ex)
 		    {
                 ExchangeHost.ReportException(ex);
-			    return (int)RecvCode.PythonError;
+			    return (int)3;
 		    }
         }
 
@@ -419,7 +419,7 @@ namespace Aspose.WrpGen.Generic
                 gch = GCHandle.FromIntPtr(srcPtr->Value);
                 // An Undefined kind means the handle holds the object itself. Any other kind holds
                 // a struct wrapper whose Target is the actual sequence.
-                var src = (int)(*srcPtr).Kind == (int)ExtValueKind.Undefined ? gch.Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)gch.Target).Target;
+                var src = (int)(*srcPtr).Kind == (int)VariantKind.Obj ? gch.Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)gch.Target).Target;
                 // Passing the list to its own += must not enumerate the list while appending to
                 // it, since List<T> throws once it changes during enumeration. Doubling it in
                 // place gives the same result: a list [a, b] becomes [a, b, a, b].
@@ -512,7 +512,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (System.Collections.Generic.List<Aspose.Finance.Ofx.CreditCard.CreditCardStatementEndTransactionResponse>)gch.Target;
 
                 object src;
-                if ((int)srcPtr->Kind != (int)ExtValueKind.Undefined)
+                if ((int)srcPtr->Kind != (int)VariantKind.Obj)
                 {
                     gch = GCHandle.FromIntPtr(srcPtr->Value);
                     src = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)gch.Target).Target;
@@ -761,15 +761,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal unsafe static System.Collections.Generic.List<Aspose.Finance.Ofx.CreditCard.CreditCardStatementEndTransactionResponse> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((int)arg->Kind == (int)ExtValueKind.Undefined)
+            if ((int)arg->Kind == (int)VariantKind.Obj)
             {
                 return (System.Collections.Generic.List<Aspose.Finance.Ofx.CreditCard.CreditCardStatementEndTransactionResponse>)GenericMarshaler.ToObjInstance(arg->Value);
             }
-            else if ((int)arg->Kind == (int)ExtValueKind.PyList)
+            else if ((int)arg->Kind == (int)VariantKind.List)
             {
                 return HlpList_62E13CFD.CreateListFromPyList(arg->Value, origin);
             }
-            else if ((int)arg->Kind == (int)ExtValueKind.PySequence)
+            else if ((int)arg->Kind == (int)VariantKind.Sequence)
             {
                 return HlpList_62E13CFD.CreateListFromPySequence(arg->Value, origin);
             }

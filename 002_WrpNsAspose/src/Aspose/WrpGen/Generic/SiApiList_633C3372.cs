@@ -258,29 +258,29 @@ namespace Aspose.WrpGen.Generic
                 WrpList_633C3372 proto_list = (WrpList_633C3372)hsrcList.Target;
                 // Kind 0 is a plain handle target; any other kind is a struct box whose inner
                 // Target holds the value.
-                Object proto_second = (*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((PyGC.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                Object proto_second = (*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // When the source is this same list, enumerating it while adding would throw on
                 // modification, so self-concatenation doubles the list through InplaceRepeat
                 // instead.
-                if ((object)proto_list == proto_second) { InplaceRepeat(proto_list, 2); return (int)PyMethodImpl.Success; }
+                if ((object)proto_list == proto_second) { InplaceRepeat(proto_list, 2); return (int)1; }
                 IEnumerable<WrpElement_94919942> cl = proto_second as IEnumerable<WrpElement_94919942>;
                 if (cl == null)
                 {
                     // A bare enumerator is taken as a source too, so an iterator that has already
                     // started yields only the items it has left.
                     enr = proto_second as IEnumerator<WrpElement_94919942>;
-                    if (enr == null) { return (int)PyMethodImpl.NotImplemented; }
+                    if (enr == null) { return (int)0; }
                 }
                 else
                 {
                     enr = cl.GetEnumerator();
-                    if (enr == null) { return (int)PyMethodImpl.NotImplemented; }
+                    if (enr == null) { return (int)0; }
                 }
                 // Capacity is reserved first so a large source does not cause repeated growth
                 // while items are added.
                 TryEnsureCapacity(proto_list, proto_list.Count + GetLengthOf(proto_second));
                 while (enr.MoveNext()) { proto_list.Add(enr.Current); }
-                return (int)PyMethodImpl.Success;
+                return (int)1;
             }
             catch (PyInterruptContextException ex) { _ = ex; return -1; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
@@ -308,7 +308,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle hsrcList = GCHandle.FromIntPtr(listPtr);
                 WrpList_633C3372 proto_list = (WrpList_633C3372)hsrcList.Target;
-                Object proto_second = (*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((PyGC.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                Object proto_second = (*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // Assigning a list to its own slice cannot go through the enumerator while
                 // writing, so the self case is handled in place: a negative step reverses the
                 // whole list, any other step rewrites each item with itself and leaves the order
@@ -324,9 +324,9 @@ namespace Aspose.WrpGen.Generic
                 else
                 {
                     IEnumerable<WrpElement_94919942> cl = proto_second as IEnumerable<WrpElement_94919942>;
-                    if (cl == null) { return (int)PyMethodImpl.NotImplemented; }
+                    if (cl == null) { return (int)0; }
                     enr = cl.GetEnumerator();
-                    if (enr == null) { return (int)PyMethodImpl.NotImplemented; }
+                    if (enr == null) { return (int)0; }
                     // The loop writes exactly length items at start, start+step, start+2*step; for
                     // start 1, step 2 and length 3 it writes indexes 1, 3 and 5.
                     for (var i = 0; i < length; ++i, start += step)
@@ -340,7 +340,7 @@ namespace Aspose.WrpGen.Generic
                     // reported through the same exception path.
                     if (enr.MoveNext()) { throw new ArgumentException("the length of extended slice not equal to sequence length"); }
                 }
-                return (int)PyMethodImpl.Success;
+                return (int)1;
             }
             catch (PyInterruptContextException ex) { _ = ex; return -1; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
@@ -470,9 +470,9 @@ namespace Aspose.WrpGen.Generic
         {
             // An instance kind is cast directly to the list type, while list and sequence kinds
             // are copied into a new list.
-            if ((int)(*arg).Kind == (int)ExchangeFormat.Instance) { return (WrpList_633C3372)GenericMarshaler.ToObjInstance((*arg).Value); }
-            else if ((int)(*arg).Kind == (int)ExchangeFormat.List) { return HlpList_633C3372.CreateListFromPyList((*arg).Value, origin); }
-            else if ((int)(*arg).Kind == (int)ExchangeFormat.Sequence) { return HlpList_633C3372.CreateListFromPySequence((*arg).Value, origin); }
+            if ((int)(*arg).Kind == (int)VariantKind.Obj) { return (WrpList_633C3372)GenericMarshaler.ToObjInstance((*arg).Value); }
+            else if ((int)(*arg).Kind == (int)VariantKind.List) { return HlpList_633C3372.CreateListFromPyList((*arg).Value, origin); }
+            else if ((int)(*arg).Kind == (int)VariantKind.Sequence) { return HlpList_633C3372.CreateListFromPySequence((*arg).Value, origin); }
             throw new NotImplementedException();
         }
 
@@ -485,9 +485,9 @@ namespace Aspose.WrpGen.Generic
             {
                 Object arg = GenericMarshaler.ToVarInstance(arg_0);
                 // Null is passed back as a successful cast, so None can stand for this list type.
-                if (arg == null) { *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(arg).ToPointer(); return (Int32)PyMethodImpl.Success; }
-                if (arg is WrpList_633C3372) { *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((WrpList_633C3372)arg)).ToPointer(); return (Int32)PyMethodImpl.Success; }
-                return (int)PyMethodImpl.NotImplemented;
+                if (arg == null) { *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(arg).ToPointer(); return (Int32)CastResult.WithNoConversion; }
+                if (arg is WrpList_633C3372) { *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((WrpList_633C3372)arg)).ToPointer(); return (Int32)CastResult.WithNoConversion; }
+                return (int)CastResult.NoCast;
             }
             catch (PyInterruptContextException ex) { _ = ex; return -1; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
@@ -503,8 +503,8 @@ namespace Aspose.WrpGen.Generic
                 // ToNotNullInstance is used here, so unlike CastTo a null argument does not
                 // succeed.
                 WrpList_633C3372 proto_ret = (WrpList_633C3372)(GenericMarshaler.ToNotNullInstance(arg_0) as WrpList_633C3372);
-                if (proto_ret != null) { *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(proto_ret).ToPointer(); return (int)PyMethodImpl.Success; }
-                return (int)PyMethodImpl.NotImplemented;
+                if (proto_ret != null) { *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(proto_ret).ToPointer(); return (int)CastResult.WithNoConversion; }
+                return (int)CastResult.NoCast;
             }
             catch (PyInterruptContextException ex) { _ = ex; return -1; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
@@ -515,8 +515,8 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static Int32 btp_IsAssignable(System.IntPtr arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is WrpList_633C3372)) { return (int)PyMethodImpl.NotImplemented; }
-            return (int)PyMethodImpl.Success;
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is WrpList_633C3372)) { return (int)CastResult.NoCast; }
+            return (int)CastResult.WithNoConversion;
         }
 
         /// <summary>

@@ -315,7 +315,7 @@ namespace Aspose.WrpGen.Generic {
 				// The source handle either wraps the managed object itself or an ISiApiStruct
 				// whose Target is the real value; both forms are unwrapped before the identity
 				// check.
-				src = (((*srcPtr).Kind == ValueKind.ManagedObject) ? GCHandle.FromIntPtr((*srcPtr).Value).Target : (object)((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target);
+				src = (((*srcPtr).Kind == VariantKind.Obj) ? GCHandle.FromIntPtr((*srcPtr).Value).Target : (object)((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target);
 				// Appending a list to itself is handled as doubling, because enumerating a List
 				// while adding to it would throw; for example three items become six.
 				if (object.ReferenceEquals(list, src)) {
@@ -381,7 +381,7 @@ namespace Aspose.WrpGen.Generic {
 				
 				list = (List<AmortizationTransaction>)callerHandle.Target;
 				
-				src = (((*srcPtr).Kind == ValueKind.ManagedObject) ? GCHandle.FromIntPtr((*srcPtr).Value).Target : (object)((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target);
+				src = (((*srcPtr).Kind == VariantKind.Obj) ? GCHandle.FromIntPtr((*srcPtr).Value).Target : (object)((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target);
 				// Assigning a list to a slice of itself keeps the same items, reversed when the
 				// step is negative; the start and length are not used on this path.
 				if (object.ReferenceEquals(list, src)) {
@@ -564,11 +564,11 @@ namespace Aspose.WrpGen.Generic {
 		/// other kinds throw NotSupportedException.
 		/// </summary>
 		internal static unsafe List<AmortizationTransaction> ToProtoList(VariantArg* arg, PyExceptionOrigin origin) {
-			if ((*arg).Kind == ValueKind.ManagedObject) {
+			if ((*arg).Kind == VariantKind.Obj) {
 				return (List<AmortizationTransaction>) GenericMarshaler.ToObjInstance((*arg).Value);
-			} else if ((*arg).Kind == ValueKind.PyList) {
+			} else if ((*arg).Kind == VariantKind.List) {
 				return HlpList_6437B5EA.CreateListFromPyList((*arg).Value, origin);
-			} else if ((*arg).Kind == ValueKind.PySequence) {
+			} else if ((*arg).Kind == VariantKind.Sequence) {
 				return HlpList_6437B5EA.CreateListFromPySequence((*arg).Value, origin);
 			} else {
 				throw new System.NotSupportedException();

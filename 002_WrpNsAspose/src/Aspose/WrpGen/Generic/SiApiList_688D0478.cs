@@ -387,7 +387,7 @@ namespace Aspose.WrpGen.Generic
                 var target = (List<global::Aspose.Finance.Ofx.Investment.InvestmentMailSyncRequest>)listGc.Target;
                 // A non-Generic variant wraps a struct, so the list is unwrapped through
                 // ISiApiStruct.Target.
-                var arg1 = (*srcPtr).Kind == VariantKind.Generic ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                var arg1 = (*srcPtr).Kind == VariantKind.Obj ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // Self-concatenation is handled as repetition. Enumerating the list while adding
                 // to it would make List's enumerator throw on the modification.
                 if (target == arg1)
@@ -474,9 +474,9 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle listGc = GCHandle.FromIntPtr(listPtr);
                 var target = (List<global::Aspose.Finance.Ofx.Investment.InvestmentMailSyncRequest>)listGc.Target;
-                listGc = (*srcPtr).Kind != VariantKind.Generic ? GCHandle.FromIntPtr((*srcPtr).Value) : GCHandle.FromIntPtr((*srcPtr).Value);
+                listGc = (*srcPtr).Kind != VariantKind.Obj ? GCHandle.FromIntPtr((*srcPtr).Value) : GCHandle.FromIntPtr((*srcPtr).Value);
                 // A non-Generic variant is unwrapped through ISiApiStruct, as in SqInplaceConcat.
-                var arg_1 = (*srcPtr).Kind != VariantKind.Generic ? ((ISiApiStruct)listGc.Target).Target : listGc.Target;
+                var arg_1 = (*srcPtr).Kind != VariantKind.Obj ? ((ISiApiStruct)listGc.Target).Target : listGc.Target;
                 if (target != arg_1) {
                     var enumerable = arg_1 as IEnumerable<global::Aspose.Finance.Ofx.Investment.InvestmentMailSyncRequest>;
                     if (enumerable == null) {
@@ -743,15 +743,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe List<global::Aspose.Finance.Ofx.Investment.InvestmentMailSyncRequest> ToProtoList(VariantArg *arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == VariantKind.Generic)
+            if ((*arg).Kind == VariantKind.Obj)
             {
                 return (List<global::Aspose.Finance.Ofx.Investment.InvestmentMailSyncRequest>)GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            if ((*arg).Kind == VariantKind.PyObj)
+            if ((*arg).Kind == VariantKind.List)
             {
                 return HlpList_688D0478.CreateListFromPyList((*arg).Value, origin);
             }
-            if ((*arg).Kind == VariantKind.PySeq)
+            if ((*arg).Kind == VariantKind.Sequence)
             {
                 return HlpList_688D0478.CreateListFromPySequence((*arg).Value, origin);
             }

@@ -439,7 +439,7 @@ namespace Aspose.WrpGen.Generic
 
                 // A kind of LayerNone means the handle holds the object itself. Any other kind
                 // means the handle holds an ISiApiStruct wrapper whose Target is the object.
-                var src = (srcPtr->Kind == VariantLayer.LayerNone)
+                var src = (srcPtr->Kind == VariantKind.Obj)
                     ? ((GCHandle)GCHandle.FromIntPtr(srcPtr->Value)).Target
                     : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)((GCHandle)GCHandle.FromIntPtr(srcPtr->Value)).Target).Target;
 
@@ -521,7 +521,7 @@ namespace Aspose.WrpGen.Generic
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (System.Collections.Generic.List<Aspose.Finance.Ofx.BillPay.ExtendedPayment>)handle.Target;
 
-                var src = (srcPtr->Kind != VariantLayer.LayerNone)
+                var src = (srcPtr->Kind != VariantKind.Obj)
                     ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)((GCHandle)GCHandle.FromIntPtr(srcPtr->Value)).Target).Target
                     : ((GCHandle)GCHandle.FromIntPtr(srcPtr->Value)).Target;
 
@@ -750,13 +750,13 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         unsafe internal static System.Collections.Generic.List<Aspose.Finance.Ofx.BillPay.ExtendedPayment> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == VariantLayer.LayerNone)
+            if (arg->Kind == VariantKind.Obj)
                 return (System.Collections.Generic.List<Aspose.Finance.Ofx.BillPay.ExtendedPayment>)GenericMarshaler.ToObjInstance(arg->Value);
 
-            if (arg->Kind == VariantLayer.LayerList)
+            if (arg->Kind == VariantKind.List)
                 return HlpList_696A4D3C.CreateListFromPyList(arg->Value, origin);
 
-            if (arg->Kind == VariantLayer.LayerSequence)
+            if (arg->Kind == VariantKind.Sequence)
                 return HlpList_696A4D3C.CreateListFromPySequence(arg->Value, origin);
 
             throw new System.NotImplementedException();

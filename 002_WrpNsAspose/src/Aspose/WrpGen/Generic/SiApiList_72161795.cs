@@ -95,18 +95,18 @@ public unsafe static class SiApiList_72161795
             GCHandle handle = GCHandle.FromIntPtr(listPtr);
             System.Collections.Generic.List<Aspose.Finance.Ofx.BillerDelivery.BillTableStructureTransactionRequest> list = (System.Collections.Generic.List<Aspose.Finance.Ofx.BillerDelivery.BillTableStructureTransactionRequest>)handle.Target;
             if (index < 0 || index >= list.Count) {
-                return (int)(ErrorCode.IndexError);
+                return (int)(2);
             }
             Aspose.Finance.Ofx.BillerDelivery.BillTableStructureTransactionRequest item = list[index];
             *argOut_0 = GenericMarshaler.FromObjInstance(item).ToPointer();
             return 0;
         }
         catch(PyInterruptContextException) {
-            return (int)ErrorCode.NonError;
+            return (int)3;
         }
         catch(Exception ex) {
             ExchangeHost.ReportException(ex);
-            return (int)ErrorCode.NonError;
+            return (int)3;
         }
     }
 
@@ -133,17 +133,17 @@ public unsafe static class SiApiList_72161795
             GCHandle handle = GCHandle.FromIntPtr(listPtr);
             System.Collections.Generic.List<Aspose.Finance.Ofx.BillerDelivery.BillTableStructureTransactionRequest> list = (System.Collections.Generic.List<Aspose.Finance.Ofx.BillerDelivery.BillTableStructureTransactionRequest>)(handle.Target);
             if (index < 0 || index >= list.Count) {
-                return (int)(ErrorCode.IndexError);
+                return (int)(2);
             }
             list[index] = (Aspose.Finance.Ofx.BillerDelivery.BillTableStructureTransactionRequest)GenericMarshaler.ToObjInstance(arg_0);
             return 0;
         }
         catch(PyInterruptContextException) {
-            return (int)ErrorCode.NonError;
+            return (int)3;
         }
         catch(Exception e) {
             ExchangeHost.ReportException(e);
-            return (int)ErrorCode.NonError;
+            return (int)3;
         }
     }
 
@@ -190,17 +190,17 @@ public unsafe static class SiApiList_72161795
             GCHandle handle = GCHandle.FromIntPtr(listPtr);
             System.Collections.Generic.List<Aspose.Finance.Ofx.BillerDelivery.BillTableStructureTransactionRequest> list = (System.Collections.Generic.List<Aspose.Finance.Ofx.BillerDelivery.BillTableStructureTransactionRequest>)(handle.Target);
             if (index < 0 || index >= list.Count) {
-                return (int)(ErrorCode.IndexError);
+                return (int)(2);
             }
             list.RemoveAt(index);
             return 0;
         }
         catch(PyInterruptContextException) {
-            return (int)ErrorCode.NonError;
+            return (int)3;
         }
         catch(Exception e) {
             ExchangeHost.ReportException(e);
-            return (int)ErrorCode.NonError;
+            return (int)3;
         }
     }
 
@@ -210,7 +210,7 @@ public unsafe static class SiApiList_72161795
             GCHandle handle = GCHandle.FromIntPtr(listPtr);
             System.Collections.Generic.List<Aspose.Finance.Ofx.BillerDelivery.BillTableStructureTransactionRequest> list = (System.Collections.Generic.List<Aspose.Finance.Ofx.BillerDelivery.BillTableStructureTransactionRequest>)handle.Target;
             if (list.Count == 0) {
-                return (int)ErrorCode.UnknownError;
+                return (int)1;
             }
             if (hasIndex == 0) {
                 index = list.Count - 1;
@@ -219,7 +219,7 @@ public unsafe static class SiApiList_72161795
                 index += list.Count;
             }
             if (index < 0 || index >= list.Count) {
-                return (int)(ErrorCode.IndexError);
+                return (int)(2);
             }
             Aspose.Finance.Ofx.BillerDelivery.BillTableStructureTransactionRequest item = list[index];
             list.RemoveAt(index);
@@ -227,11 +227,11 @@ public unsafe static class SiApiList_72161795
             return 0;
         }
         catch(PyInterruptContextException) {
-            return (int)ErrorCode.NonError;
+            return (int)3;
         }
         catch(Exception ex) {
             ExchangeHost.ReportException(ex);
-            return (int)ErrorCode.NonError;
+            return (int)3;
         }
     }
 
@@ -296,7 +296,7 @@ public unsafe static class SiApiList_72161795
         try {
             GCHandle handle = GCHandle.FromIntPtr(listPtr);
             System.Collections.Generic.List<Aspose.Finance.Ofx.BillerDelivery.BillTableStructureTransactionRequest> list = (System.Collections.Generic.List<Aspose.Finance.Ofx.BillerDelivery.BillTableStructureTransactionRequest>)(handle.Target);
-            Object source = ((*srcPtr).Kind == (int)ArgKind.ArgObj)
+            Object source = ((*srcPtr).Kind == (int)VariantKind.Obj)
                 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
             if (list == source) {
                 InplaceRepeat(list, 2);
@@ -354,7 +354,7 @@ public unsafe static class SiApiList_72161795
         try {
             GCHandle handle = GCHandle.FromIntPtr(listPtr);
             System.Collections.Generic.List<Aspose.Finance.Ofx.BillerDelivery.BillTableStructureTransactionRequest> list = (System.Collections.Generic.List<Aspose.Finance.Ofx.BillerDelivery.BillTableStructureTransactionRequest>)(handle.Target);
-            Object source = ((*srcPtr).Kind == (int)ArgKind.ArgObj)
+            Object source = ((*srcPtr).Kind == (int)VariantKind.Obj)
                 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
             if (list == source) {
                 if (step < 0) {
@@ -516,11 +516,11 @@ public unsafe static class SiApiList_72161795
     internal static System.Collections.Generic.List<Aspose.Finance.Ofx.BillerDelivery.BillTableStructureTransactionRequest> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
     {
         switch((*arg).Kind) {
-            case (int)ArgKind.ArgObj:
+            case (int)VariantKind.Obj:
                 return (System.Collections.Generic.List<Aspose.Finance.Ofx.BillerDelivery.BillTableStructureTransactionRequest>)GenericMarshaler.ToObjInstance((*arg).Value);
-            case (int)ArgKind.ArgListItem:
+            case (int)VariantKind.List:
                 return HlpList_72161795.CreateListFromPyList((*arg).Value, origin);
-            case (int)ArgKind.ArgDictItem:
+            case (int)VariantKind.Sequence:
                 return HlpList_72161795.CreateListFromPySequence((*arg).Value, origin);
             default:
                 throw new NotImplementedException();

@@ -389,7 +389,7 @@ namespace Aspose.WrpGen.Generic
             System.Collections.Generic.IEnumerator<Aspose.Finance.Ofx.Investment.InvestmentStatementEndTransactionResponse> srcIEnum = null;
             try {
                 var list = (List<Aspose.Finance.Ofx.Investment.InvestmentStatementEndTransactionResponse>)GCHandle.FromIntPtr(listPtr).Target;
-                var src = ((*srcPtr).Kind == MarshaledKind.Obj) ? GCHandle.FromIntPtr((*srcPtr).Value).Target :
+                var src = ((*srcPtr).Kind == VariantKind.Obj) ? GCHandle.FromIntPtr((*srcPtr).Value).Target :
                     ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
                 // Adding a list to itself would enumerate it while it grows, which List<T>
@@ -474,7 +474,7 @@ namespace Aspose.WrpGen.Generic
             System.Collections.Generic.IEnumerator<Aspose.Finance.Ofx.Investment.InvestmentStatementEndTransactionResponse> srcIEnum = null;
             try {
                 var list = (List<Aspose.Finance.Ofx.Investment.InvestmentStatementEndTransactionResponse>)GCHandle.FromIntPtr(listPtr).Target;
-                var src = ((*srcPtr).Kind == MarshaledKind.Obj) ? GCHandle.FromIntPtr((*srcPtr).Value).Target :
+                var src = ((*srcPtr).Kind == VariantKind.Obj) ? GCHandle.FromIntPtr((*srcPtr).Value).Target :
                     ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
                 // A list assigned onto itself is handled apart: enumerating the list while writing
@@ -725,15 +725,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe List<Aspose.Finance.Ofx.Investment.InvestmentStatementEndTransactionResponse> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == MarshaledKind.Obj)
+            if (arg->Kind == VariantKind.Obj)
             {
                 return (List<Aspose.Finance.Ofx.Investment.InvestmentStatementEndTransactionResponse>)GenericMarshaler.ToObjInstance(arg->Value);
             }
-            else if (arg->Kind == MarshaledKind.PyList)
+            else if (arg->Kind == VariantKind.List)
             {
                 return HlpList_72975A46.CreateListFromPyList(arg->Value, origin);
             }
-            else if (arg->Kind == MarshaledKind.Sequence)
+            else if (arg->Kind == VariantKind.Sequence)
             {
                 return HlpList_72975A46.CreateListFromPySequence(arg->Value, origin);
             }

@@ -89,13 +89,13 @@ namespace Aspose.WrpGen.Generic
                 // List throw, and that is reported as an exception.
                 if (index < 0 || index >= thisRef.Count)
                 {
-                    return (int)PyErrorResult.IndexError;
+                    return (int)2;
                 }
                 *argOut_0 = GenericMarshaler.FromObjInstance(thisRef[index]).ToPointer();
                 return 0;
             }
-            catch (PyInterruptContextException ex) {  return (int)PyErrorResult.RuntimeError; }
-            catch (Exception ex) { ExchangeHost.ReportException(ex);  return (int)PyErrorResult.RuntimeError; }
+            catch (PyInterruptContextException ex) {  return (int)3; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex);  return (int)3; }
         }
         public static IntPtr SqGetItemNoCheck(IntPtr listPtr, int index)
         {
@@ -118,13 +118,13 @@ namespace Aspose.WrpGen.Generic
                 List<AccountTransactionResponse> thisRef = (List<AccountTransactionResponse>)thisPtr.Target;
                 if (index < 0 || index >= thisRef.Count)
                 {
-                    return (int)PyErrorResult.IndexError;
+                    return (int)2;
                 }
                 thisRef[index] = (AccountTransactionResponse)GenericMarshaler.ToObjInstance(arg_0);
                 return 0;
             }
-            catch (PyInterruptContextException ex) {  return (int)PyErrorResult.RuntimeError; }
-            catch (Exception ex) { ExchangeHost.ReportException(ex);  return (int)PyErrorResult.RuntimeError; }
+            catch (PyInterruptContextException ex) {  return (int)3; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex);  return (int)3; }
         }
         /// <summary>
         /// There is no bounds check here, so a bad index ends up in the catch block and is reported
@@ -167,13 +167,13 @@ namespace Aspose.WrpGen.Generic
                 List<AccountTransactionResponse> thisRef = (List<AccountTransactionResponse>)thisPtr.Target;
                 if (index < 0 || index >= thisRef.Count)
                 {
-                    return (int)PyErrorResult.IndexError;
+                    return (int)2;
                 }
                 thisRef.RemoveAt(index);
                 return 0;
             }
-            catch (PyInterruptContextException ex) {  return (int)PyErrorResult.RuntimeError; }
-            catch (Exception ex) { ExchangeHost.ReportException(ex);  return (int)PyErrorResult.RuntimeError; }
+            catch (PyInterruptContextException ex) {  return (int)3; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex);  return (int)3; }
         }
         public static unsafe int Pop(IntPtr listPtr, int hasIndex, int index, void** argOut_0)
         {
@@ -183,7 +183,7 @@ namespace Aspose.WrpGen.Generic
                 List<AccountTransactionResponse> thisRef = (List<AccountTransactionResponse>)thisPtr.Target;
                 if (thisRef.Count == 0)
                 {
-                    return (int)PyErrorResult.EmptyError;
+                    return (int)1;
                 }
                 // Without an index the last item is popped. An empty list is reported apart from a
                 // bad index, because the empty check comes first.
@@ -193,7 +193,7 @@ namespace Aspose.WrpGen.Generic
                 if (index < 0) index += thisRef.Count;
                 if (index < 0 || index >= thisRef.Count)
                 {
-                    return (int)PyErrorResult.IndexError;
+                    return (int)2;
                 }
                 // The item is read before RemoveAt so that it can still be handed back after it
                 // has left the list.
@@ -202,8 +202,8 @@ namespace Aspose.WrpGen.Generic
                 *argOut_0 = GenericMarshaler.FromObjInstance(retValue).ToPointer();
                 return 0;
             }
-            catch (PyInterruptContextException ex) {  return (int)PyErrorResult.RuntimeError; }
-            catch (Exception ex) { ExchangeHost.ReportException(ex);  return (int)PyErrorResult.RuntimeError; }
+            catch (PyInterruptContextException ex) {  return (int)3; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex);  return (int)3; }
         }
         /// <summary>
         /// Capacity is only ever raised, never lowered, so items already in the list are not
@@ -271,7 +271,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle thisPtr = GCHandle.FromIntPtr(listPtr);
                 List<AccountTransactionResponse> thisRef = (List<AccountTransactionResponse>)thisPtr.Target;
                 Object objPtr;
-                if((*srcPtr).Kind == VariantArgKind.Value)
+                if((*srcPtr).Kind == VariantKind.Obj)
                 {
                     thisPtr = GCHandle.FromIntPtr((*srcPtr).Value);
                     objPtr = thisPtr.Target;
@@ -337,7 +337,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle thisPtr = GCHandle.FromIntPtr(listPtr);
                 List<AccountTransactionResponse> thisRef = (List<AccountTransactionResponse>)thisPtr.Target;
                 Object objPtr;
-                if((*srcPtr).Kind != VariantArgKind.Value)
+                if((*srcPtr).Kind != VariantKind.Obj)
                 {
                     thisPtr = GCHandle.FromIntPtr((*srcPtr).Value);
                     objPtr = ((ISiApiStruct)thisPtr.Target).Target;
@@ -509,15 +509,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe List<AccountTransactionResponse> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         { 
-            if((*arg).Kind == VariantArgKind.Value)
+            if((*arg).Kind == VariantKind.Obj)
             {
                 return (List<AccountTransactionResponse>)GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            if((*arg).Kind == VariantArgKind.List)
+            if((*arg).Kind == VariantKind.List)
             {
                 return HlpList_77EB1E9F.CreateListFromPyList((*arg).Value, origin);
             }
-            if((*arg).Kind == VariantArgKind.Tuple)
+            if((*arg).Kind == VariantKind.Sequence)
             {
                 return HlpList_77EB1E9F.CreateListFromPySequence((*arg).Value, origin);
             }

@@ -291,7 +291,7 @@ namespace Aspose.WrpGen.Generic {
             try {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<Aspose.Finance.Ofx.Invoice>) handle.Target;
-                var src = (*srcPtr).Kind == VariantArg.ARG_KIND.SERR_KIND_MPOBJ
+                var src = (*srcPtr).Kind == VariantKind.Obj
                               ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                               : ((ISiApiStruct) GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // Concatenating a list onto itself is handled as a repeat by two; enumerating the
@@ -350,7 +350,7 @@ namespace Aspose.WrpGen.Generic {
             try {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<Aspose.Finance.Ofx.Invoice>) handle.Target;
-                var src = (*srcPtr).Kind == VariantArg.ARG_KIND.SERR_KIND_MPOBJ
+                var src = (*srcPtr).Kind == VariantKind.Obj
                               ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                               : ((ISiApiStruct) GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // When the source is this same list, assigning element by element would read slots
@@ -533,13 +533,13 @@ namespace Aspose.WrpGen.Generic {
         /// sequences and iterables are copied into a new list. Any other kind throws.
         /// </summary>
         internal static unsafe List<Aspose.Finance.Ofx.Invoice> ToProtoList(VariantArg* arg, PyExceptionOrigin origin) {
-            if ((*arg).Kind == VariantArg.ARG_KIND.SERR_KIND_MPOBJ) {
+            if ((*arg).Kind == VariantKind.Obj) {
                 return (List<Aspose.Finance.Ofx.Invoice>) GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            if ((*arg).Kind == VariantArg.ARG_KIND.SERR_KIND_MPSEQUENCE) {
+            if ((*arg).Kind == VariantKind.List) {
                 return HlpList_783738D5.CreateListFromPyList((*arg).Value, origin);
             }
-            if ((*arg).Kind == VariantArg.ARG_KIND.SERR_KIND_MPITERABLE) {
+            if ((*arg).Kind == VariantKind.Sequence) {
                 return HlpList_783738D5.CreateListFromPySequence((*arg).Value, origin);
             }
             throw new NotImplementedException();

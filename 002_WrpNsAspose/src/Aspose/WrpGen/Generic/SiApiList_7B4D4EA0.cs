@@ -399,7 +399,7 @@ namespace Aspose.WrpGen.Generic
                 var lhsList = (List<InlineContinuation>) handle.Target;
                 // A Static variant holds the handle of the object itself; any other kind holds a
                 // handle to an ISiApiStruct whose Target is the object.
-                var rhs = ((*srcPtr).Kind == VariantKind.Static ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct) GCHandle.FromIntPtr((*srcPtr).Value).Target).Target);
+                var rhs = ((*srcPtr).Kind == VariantKind.Obj ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct) GCHandle.FromIntPtr((*srcPtr).Value).Target).Target);
                 // check same
                 if (object.ReferenceEquals(lhsList, rhs))
                 {
@@ -480,7 +480,7 @@ namespace Aspose.WrpGen.Generic
                 var lhsList = (List<InlineContinuation>) handle.Target;
                 object rhs;
                 {
-                    rhs = ((*srcPtr).Kind == VariantKind.Static ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct) GCHandle.FromIntPtr((*srcPtr).Value).Target).Target);
+                    rhs = ((*srcPtr).Kind == VariantKind.Obj ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct) GCHandle.FromIntPtr((*srcPtr).Value).Target).Target);
                 }
                 // check same
                 if (object.ReferenceEquals(lhsList, rhs))

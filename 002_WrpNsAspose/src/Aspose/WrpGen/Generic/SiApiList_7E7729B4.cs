@@ -641,15 +641,15 @@ namespace Aspose.WrpGen.Generic
         {
             // Only an existing .NET list, a host list or a host sequence can be converted. Any
             // other kind throws NotImplementedException.
-            if ((*arg).Kind == VariantKind.Object)
+            if ((*arg).Kind == VariantKind.Obj)
             {
                 return (PList)GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            else if ((*arg).Kind == VariantKind.PyList)
+            else if ((*arg).Kind == VariantKind.List)
             {
                 return HlpList_7E7729B4.CreateListFromPyList((*arg).Value, origin);
             }
-            else if ((*arg).Kind == VariantKind.PySequence)
+            else if ((*arg).Kind == VariantKind.Sequence)
             {
                 return HlpList_7E7729B4.CreateListFromPySequence((*arg).Value, origin);
             }

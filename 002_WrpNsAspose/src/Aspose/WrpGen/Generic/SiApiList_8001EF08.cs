@@ -499,7 +499,7 @@ public static unsafe int MpSetItems(IntPtr listPtr, VariantArg * srcPtr, int sta
         List<LoanMailSyncRequest> list = (List<LoanMailSyncRequest>)(managedHandle.Target);
         // Unlike SqInplaceConcat, this compares Kind against the ManagedRef enum value rather than
         // a literal.
-        Object src = (srcPtr->Kind == (int)(VariantArg.VariantKind.ManagedRef)) ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)(GCHandle.FromIntPtr(srcPtr->Value).Target)).Target;
+        Object src = (srcPtr->Kind == (int)(VariantKind.Obj)) ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)(GCHandle.FromIntPtr(srcPtr->Value).Target)).Target;
         // When a list is assigned into its own slice, a negative step reverses the whole list and
         // any other step leaves the order unchanged. Start, length and step are not read on this
         // path.
@@ -745,15 +745,15 @@ public static int CountOf(IntPtr listPtr, IntPtr arg_0)
 /// </summary>
 internal static unsafe List<LoanMailSyncRequest> ToProtoList(VariantArg * arg, PyExceptionOrigin origin)
 {
-    if(arg->Kind == (int)(VariantArg.VariantKind.ManagedRef))
+    if(arg->Kind == (int)(VariantKind.Obj))
     {
         return (List<LoanMailSyncRequest>)(GenericMarshaler.ToObjInstance(arg->Value));
     }
-    else if(arg->Kind == (int)(VariantArg.VariantKind.PyList))
+    else if(arg->Kind == (int)(VariantKind.List))
     {
         return HlpList_8001EF08.CreateListFromPyList(arg->Value, origin);
     }
-    else if(arg->Kind == (int)(VariantArg.VariantKind.PySequence))
+    else if(arg->Kind == (int)(VariantKind.Sequence))
     {
         return HlpList_8001EF08.CreateListFromPySequence(arg->Value, origin);
     }

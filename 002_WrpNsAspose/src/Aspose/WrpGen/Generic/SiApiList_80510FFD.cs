@@ -96,18 +96,18 @@ namespace Aspose.WrpGen.Generic {
 				List<Tax1098TransactionResponse> target = (List<Tax1098TransactionResponse>)lst.Target;
 	
 				if (index < 0 || index >= target.Count)
-					return (int)PyExchangeError.IndexError;
+					return (int)2;
 	
 				*argOut_0 = GenericMarshaler.FromObjInstance(target[index]).ToPointer();
 	
-				return (int)PyExchangeError.None;
+				return (int)0;
 			}
 			catch (PyInterruptContextException) {
-				return (int)PyExchangeError.HasPyError;
+				return (int)3;
 			}
 			catch (Exception ex) {
 				ExchangeHost.ReportException(ex);
-				return (int)PyExchangeError.HasPyError;
+				return (int)3;
 			}
 		}
 	
@@ -135,18 +135,18 @@ namespace Aspose.WrpGen.Generic {
 				List<Tax1098TransactionResponse> target = (List<Tax1098TransactionResponse>)lst.Target;
 	
 				if (index < 0 || index >= target.Count)
-					return (int)PyExchangeError.IndexError;
+					return (int)2;
 	
 				target[index] = (Tax1098TransactionResponse)GenericMarshaler.ToObjInstance(arg_0);
 	
-				return (int)PyExchangeError.None;
+				return (int)0;
 			}
 			catch (PyInterruptContextException) {
-				return (int)PyExchangeError.HasPyError;
+				return (int)3;
 			}
 			catch (Exception ex) {
 				ExchangeHost.ReportException(ex);
-				return (int)PyExchangeError.HasPyError;
+				return (int)3;
 			}
 		}
 	
@@ -204,18 +204,18 @@ namespace Aspose.WrpGen.Generic {
 				List<Tax1098TransactionResponse> target = (List<Tax1098TransactionResponse>)lst.Target;
 	
 				if (index < 0 || index >= target.Count)
-					return (int)PyExchangeError.IndexError;
+					return (int)2;
 	
 				target.RemoveAt(index);
 	
-				return (int)PyExchangeError.None;
+				return (int)0;
 			}
 			catch (PyInterruptContextException) {
-				return (int)PyExchangeError.HasPyError;
+				return (int)3;
 			}
 			catch (Exception ex) {
 				ExchangeHost.ReportException(ex);
-				return (int)PyExchangeError.HasPyError;
+				return (int)3;
 			}
 		}
 	
@@ -229,7 +229,7 @@ namespace Aspose.WrpGen.Generic {
 				List<Tax1098TransactionResponse> target = (List<Tax1098TransactionResponse>)lst.Target;
 	
 				if (target.Count == 0)
-					return (int)PyExchangeError.StopIter;
+					return (int)1;
 	
 				if (hasIndex == 0)
 					index = target.Count - 1;
@@ -239,21 +239,21 @@ namespace Aspose.WrpGen.Generic {
 				// After adjustment, an index still out of range returns IndexError and leaves the
 				// list unchanged.
 				if (index < 0 || index >= target.Count)
-					return (int)PyExchangeError.IndexError;
+					return (int)2;
 	
 				var item = target[index];
 				target.RemoveAt(index);
 	
 				*argOut_0 = GenericMarshaler.FromObjInstance(item).ToPointer();
 	
-				return (int)PyExchangeError.None;
+				return (int)0;
 			}
 			catch (PyInterruptContextException) {
-				return (int)PyExchangeError.HasPyError;
+				return (int)3;
 			}
 			catch (Exception ex) {
 				ExchangeHost.ReportException(ex);
-				return (int)PyExchangeError.HasPyError;
+				return (int)3;
 			}
 		}
 	
@@ -334,7 +334,7 @@ namespace Aspose.WrpGen.Generic {
 				var lst = GCHandle.FromIntPtr(listPtr);
 				var targetList = (List<Tax1098TransactionResponse>)lst.Target;
 	
-				object obj = (srcPtr->Kind == VariantKind.Object)
+				object obj = (srcPtr->Kind == VariantKind.Obj)
 					? GCHandle.FromIntPtr(srcPtr->Value).Target
 					: ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 				// Appending a list to itself while enumerating it would change it during
@@ -403,7 +403,7 @@ namespace Aspose.WrpGen.Generic {
 				var lst = GCHandle.FromIntPtr(listPtr);
 				List<Tax1098TransactionResponse> targetList = (List<Tax1098TransactionResponse>)lst.Target;
 	
-				object obj = (srcPtr->Kind == VariantKind.Object)
+				object obj = (srcPtr->Kind == VariantKind.Obj)
 					? GCHandle.FromIntPtr(srcPtr->Value).Target
 					: ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 				// When the source is the list itself, only a negative step reverses it. Any other
@@ -589,7 +589,7 @@ namespace Aspose.WrpGen.Generic {
 		}
 	
 		internal static unsafe List<Tax1098TransactionResponse> ToProtoList(VariantArg* arg, PyExceptionOrigin origin) {
-			if (arg->Kind == VariantKind.Object)
+			if (arg->Kind == VariantKind.Obj)
 				return (List<Tax1098TransactionResponse>)GenericMarshaler.ToObjInstance(arg->Value);
 			else if (arg->Kind == VariantKind.List)
 				return HlpList_80510FFD.CreateListFromPyList(arg->Value, origin);

@@ -610,13 +610,13 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe List<Closing> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == VariantArgKind.NoObject)
+            if (arg->Kind == VariantKind.Obj)
             {
                 return (List<Closing>)GenericMarshaler.ToObjInstance(arg->Value);
-            } else if (arg->Kind == VariantArgKind.BuiltinList)
+            } else if (arg->Kind == VariantKind.List)
             {
                 return HlpList_82121AD2.CreateListFromPyList(arg->Value,origin);
-            } else if (arg->Kind == VariantArgKind.BuiltinTuple)
+            } else if (arg->Kind == VariantKind.Sequence)
             {
                 return HlpList_82121AD2.CreateListFromPySequence(arg->Value,origin);
             } else

@@ -389,7 +389,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var list = (List<Aspose.Finance.Ofx.InterTransfer.InterTransactionResponse>)handle.Target;
-                var src = srcPtr->Kind == VarType.Value ? System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                var src = srcPtr->Kind == VariantKind.Obj ? System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // Concatenating the list with itself is treated as doubling it. Enumerating the
                 // list while adding to it would make List<T> throw on the next MoveNext.
                 if (ReferenceEquals(list, src))
@@ -471,7 +471,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var list = (List<Aspose.Finance.Ofx.InterTransfer.InterTransactionResponse>)handle.Target;
-                var src = srcPtr->Kind == VarType.Value ? System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                var src = srcPtr->Kind == VariantKind.Obj ? System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // The source is checked against the list itself before it is read. Enumerating a
                 // List while its indexer writes to it makes List<T> throw
                 // InvalidOperationException on the next MoveNext.
@@ -719,15 +719,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe List<Aspose.Finance.Ofx.InterTransfer.InterTransactionResponse> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == VarType.Value)
+            if (arg->Kind == VariantKind.Obj)
             {
                 return (List<Aspose.Finance.Ofx.InterTransfer.InterTransactionResponse>)GenericMarshaler.ToObjInstance(arg->Value);
             }
-            if (arg->Kind == VarType.PyList)
+            if (arg->Kind == VariantKind.List)
             {
                 return HlpList_8376CB89.CreateListFromPyList(arg->Value, origin);
             }
-            if (arg->Kind == VarType.PySequence)
+            if (arg->Kind == VariantKind.Sequence)
             {
                 return HlpList_8376CB89.CreateListFromPySequence(arg->Value, origin);
             }

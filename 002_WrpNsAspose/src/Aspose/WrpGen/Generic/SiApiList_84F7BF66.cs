@@ -425,7 +425,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var list = (List<global::Aspose.Finance.Ofx.Bank.IntraTransactionRequest>)((GCHandle.FromIntPtr(listPtr)).Target);
 
-                object source = srcPtr->Kind == VariantArgKind.Reference ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)(GCHandle.FromIntPtr(srcPtr->Value).Target)).Target;
+                object source = srcPtr->Kind == VariantKind.Obj ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)(GCHandle.FromIntPtr(srcPtr->Value).Target)).Target;
 
                 // Reference identity decides self-concatenation; an equal but separate list takes
                 // the general path below.
@@ -523,7 +523,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var list = (List<global::Aspose.Finance.Ofx.Bank.IntraTransactionRequest>)(GCHandle.FromIntPtr(listPtr)).Target;
                 object source;
-                if (srcPtr->Kind == VariantArgKind.Reference)
+                if (srcPtr->Kind == VariantKind.Obj)
                 {
                     source = (GCHandle.FromIntPtr(srcPtr->Value)).Target;
                 }
@@ -777,15 +777,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe List<global::Aspose.Finance.Ofx.Bank.IntraTransactionRequest> ToProtoList (VariantArg* arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == VariantArgKind.Reference)
+            if (arg->Kind == VariantKind.Obj)
             {
                 return (List<global::Aspose.Finance.Ofx.Bank.IntraTransactionRequest>)GenericMarshaler.ToObjInstance(arg->Value);
             }
-            if (arg->Kind == VariantArgKind.PyList)
+            if (arg->Kind == VariantKind.List)
             {
                 return HlpList_84F7BF66.CreateListFromPyList(arg->Value, origin);
             }
-            if (arg->Kind == VariantArgKind.PySequence)
+            if (arg->Kind == VariantKind.Sequence)
             {
                 return HlpList_84F7BF66.CreateListFromPySequence(arg->Value, origin);
             }

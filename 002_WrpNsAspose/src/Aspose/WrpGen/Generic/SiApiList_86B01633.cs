@@ -409,7 +409,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle h = GCHandle.FromIntPtr(listPtr);
                 List<Aspose.Finance.Ofx.Investment.ContributionSecurity> a = (List<Aspose.Finance.Ofx.Investment.ContributionSecurity>)h.Target;
                 object srcObj;
-                if ((*srcPtr).Kind == (int)VarKinds.Handle)
+                if ((*srcPtr).Kind == (int)VariantKind.Obj)
                 {
                     srcObj = GCHandle.FromIntPtr((*srcPtr).Value).Target;
                 }
@@ -501,7 +501,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle h = GCHandle.FromIntPtr(listPtr);
                 List<Aspose.Finance.Ofx.Investment.ContributionSecurity> a = (List<Aspose.Finance.Ofx.Investment.ContributionSecurity>)h.Target;
                 object srcObj;
-                if ((*srcPtr).Kind != (int)VarKinds.Handle)
+                if ((*srcPtr).Kind != (int)VariantKind.Obj)
                 {
                     h = GCHandle.FromIntPtr((*srcPtr).Value);
                     srcObj = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)h.Target).Target;
@@ -747,15 +747,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal unsafe static List<Aspose.Finance.Ofx.Investment.ContributionSecurity> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == (int)VarKinds.Handle)
+            if ((*arg).Kind == (int)VariantKind.Obj)
             {
                 return (List<Aspose.Finance.Ofx.Investment.ContributionSecurity>)GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            else if ((*arg).Kind == (int)VarKinds.List)
+            else if ((*arg).Kind == (int)VariantKind.List)
             {
                 return HlpList_86B01633.CreateListFromPyList((*arg).Value, origin);
             }
-            else if ((*arg).Kind == (int)VarKinds.Sequence)
+            else if ((*arg).Kind == (int)VariantKind.Sequence)
             {
                 return HlpList_86B01633.CreateListFromPySequence((*arg).Value, origin);
             }

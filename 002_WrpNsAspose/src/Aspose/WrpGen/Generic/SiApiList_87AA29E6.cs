@@ -717,17 +717,17 @@ public static class SiApiList_87AA29E6
 
   internal static unsafe System.Collections.Generic.List<Aspose.Finance.Ofx.Investment.ContributionPct> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
   {
-    if ((*arg).Kind == PyValueKind.Object)
+    if ((*arg).Kind == VariantKind.Obj)
     {
       return (System.Collections.Generic.List<Aspose.Finance.Ofx.Investment.ContributionPct>) GenericMarshaler.ToObjInstance((*arg).Value);
     }
 
-    if ((*arg).Kind == PyValueKind.List)
+    if ((*arg).Kind == VariantKind.List)
     {
       return HlpList_87AA29E6.CreateListFromPyList((*arg).Value, origin);
     }
 
-    if ((*arg).Kind == PyValueKind.Sequence)
+    if ((*arg).Kind == VariantKind.Sequence)
     {
       return HlpList_87AA29E6.CreateListFromPySequence((*arg).Value, origin);
     }

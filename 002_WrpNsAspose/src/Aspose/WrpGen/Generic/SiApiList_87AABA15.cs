@@ -127,19 +127,19 @@ namespace Aspose.WrpGen.Generic
                 list = (System.Collections.Generic.List<Aspose.Finance.Ofx.Tax1099.StateTaxWithheldAggregate>)handle.Target;
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)Aspose.WrpGen.Interop.PyExchange.IndexError;
+                    return (int)2;
                 }
                 *argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(list[index]).ToPointer();
-                return (int)Aspose.WrpGen.Interop.PyExchange.Ok;
+                return (int)0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException )
             {
-                return (int)Aspose.WrpGen.Interop.PyExchange.ErrorOccurred;
+                return (int)3;
             }
             catch (System.Exception handledException)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(handledException);
-                return (int)Aspose.WrpGen.Interop.PyExchange.ErrorOccurred;
+                return (int)3;
             }
         }
 
@@ -180,19 +180,19 @@ namespace Aspose.WrpGen.Generic
                 list = (System.Collections.Generic.List<Aspose.Finance.Ofx.Tax1099.StateTaxWithheldAggregate>)handle.Target;
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)Aspose.WrpGen.Interop.PyExchange.IndexError;
+                    return (int)2;
                 }
                 list[index] = (Aspose.Finance.Ofx.Tax1099.StateTaxWithheldAggregate)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
-                return (int)Aspose.WrpGen.Interop.PyExchange.Ok;
+                return (int)0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException )
             {
-                return (int)Aspose.WrpGen.Interop.PyExchange.ErrorOccurred;
+                return (int)3;
             }
             catch (System.Exception handledException)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(handledException);
-                return (int)Aspose.WrpGen.Interop.PyExchange.ErrorOccurred;
+                return (int)3;
             }
         }
 
@@ -265,19 +265,19 @@ namespace Aspose.WrpGen.Generic
                 list = (System.Collections.Generic.List<Aspose.Finance.Ofx.Tax1099.StateTaxWithheldAggregate>)handle.Target;
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)Aspose.WrpGen.Interop.PyExchange.IndexError;
+                    return (int)2;
                 }
                 list.RemoveAt(index);
-                return (int)Aspose.WrpGen.Interop.PyExchange.Ok;
+                return (int)0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException )
             {
-                return (int)Aspose.WrpGen.Interop.PyExchange.ErrorOccurred;
+                return (int)3;
             }
             catch (System.Exception handledException)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(handledException);
-                return (int)Aspose.WrpGen.Interop.PyExchange.ErrorOccurred;
+                return (int)3;
             }
         }
 
@@ -298,7 +298,7 @@ namespace Aspose.WrpGen.Generic
                 list = (System.Collections.Generic.List<Aspose.Finance.Ofx.Tax1099.StateTaxWithheldAggregate>)handle.Target;
                 if (list.Count == 0)
                 {
-                    return (int)Aspose.WrpGen.Interop.PyExchange.LengthIsZero;
+                    return (int)1;
                 }
                 if (hasIndex == 0)
                 {
@@ -310,23 +310,23 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)Aspose.WrpGen.Interop.PyExchange.IndexError;
+                    return (int)2;
                 }
                 // The item is read before RemoveAt so it can still be marshalled out after
                 // removal.
                 value = list[index];
                 list.RemoveAt(index);
                 *argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(value).ToPointer();
-                return (int)Aspose.WrpGen.Interop.PyExchange.Ok;
+                return (int)0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException )
             {
-                return (int)Aspose.WrpGen.Interop.PyExchange.ErrorOccurred;
+                return (int)3;
             }
             catch (System.Exception handledException)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(handledException);
-                return (int)Aspose.WrpGen.Interop.PyExchange.ErrorOccurred;
+                return (int)3;
             }
         }
 

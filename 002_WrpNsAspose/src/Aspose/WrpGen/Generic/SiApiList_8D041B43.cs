@@ -366,7 +366,7 @@ namespace Aspose.WrpGen.Generic
                 var self = (List<Aspose.Finance.Ofx.Investment.InvestmentStatementTransactionResponse>)GCHandle.FromIntPtr(listPtr).Target;
                 // The source comes either as a direct object handle or as a struct wrapper whose
                 // Target holds the actual collection.
-                object obj = (*srcPtr).Kind == VariantArgKind.ObjectHandle ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                object obj = (*srcPtr).Kind == VariantKind.Obj ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
                 // Concatenating a list with itself is handled as a doubling, because enumerating a
                 // List while appending to it would throw on the modified collection.
@@ -441,7 +441,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var self = (List<Aspose.Finance.Ofx.Investment.InvestmentStatementTransactionResponse>)GCHandle.FromIntPtr(listPtr).Target;
-                var obj = (*srcPtr).Kind == VariantArgKind.ObjectHandle ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                var obj = (*srcPtr).Kind == VariantKind.Obj ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // Assigning a list to a slice of itself copies nothing new: a negative step
                 // reverses the whole list, otherwise each element is written back to its own
                 // index.
@@ -660,15 +660,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal unsafe static List<Aspose.Finance.Ofx.Investment.InvestmentStatementTransactionResponse> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == VariantArgKind.ObjectHandle)
+            if ((*arg).Kind == VariantKind.Obj)
             {
                 return (List<Aspose.Finance.Ofx.Investment.InvestmentStatementTransactionResponse>)GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            if ((*arg).Kind == VariantArgKind.List)
+            if ((*arg).Kind == VariantKind.List)
             {
                 return HlpList_8D041B43.CreateListFromPyList((*arg).Value, origin);
             }
-            if ((*arg).Kind == VariantArgKind.Sequence)
+            if ((*arg).Kind == VariantKind.Sequence)
             {
                 return HlpList_8D041B43.CreateListFromPySequence((*arg).Value, origin);
             }

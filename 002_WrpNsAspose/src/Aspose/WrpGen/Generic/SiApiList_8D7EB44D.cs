@@ -363,7 +363,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var list = (List<Aspose.Finance.Ofx.Investment.InvestmentBankTransaction>)GCHandle.FromIntPtr(listPtr).Target;
                 object obj;
-                if (srcPtr->Kind == VariantArgKind.BoxedObject)
+                if (srcPtr->Kind == VariantKind.Obj)
                 {
                     obj = GCHandle.FromIntPtr(srcPtr->Value).Target;
                 }
@@ -447,7 +447,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var list = (List<Aspose.Finance.Ofx.Investment.InvestmentBankTransaction>)GCHandle.FromIntPtr(listPtr).Target;
                 object src;
-                if (srcPtr->Kind == VariantArgKind.BoxedObject)
+                if (srcPtr->Kind == VariantKind.Obj)
                 {
                     src = GCHandle.FromIntPtr(srcPtr->Value).Target;
                 }
@@ -695,15 +695,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe List<Aspose.Finance.Ofx.Investment.InvestmentBankTransaction> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == VariantArgKind.BoxedObject)
+            if (arg->Kind == VariantKind.Obj)
             {
                 return (List<Aspose.Finance.Ofx.Investment.InvestmentBankTransaction>)GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            else if (arg->Kind == VariantArgKind.PyList)
+            else if (arg->Kind == VariantKind.List)
             {
                 return HlpList_8D7EB44D.CreateListFromPyList((*arg).Value, origin);
             }
-            else if (arg->Kind == VariantArgKind.PySequence)
+            else if (arg->Kind == VariantKind.Sequence)
             {
                 return HlpList_8D7EB44D.CreateListFromPySequence((*arg).Value, origin);
             }

@@ -414,7 +414,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle gch = GCHandle.FromIntPtr(listPtr);
                 List<LinkbaseRef> dest = (List<LinkbaseRef>)gch.Target;
-                object src = srcPtr->Kind == VariantArgKind.Kind1 ?
+                object src = srcPtr->Kind == VariantKind.Obj ?
                     GCHandle.FromIntPtr(srcPtr->Value).Target : (object)((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 if (object.ReferenceEquals(dest, src))
                 {
@@ -497,7 +497,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle gch = GCHandle.FromIntPtr(listPtr);
                 List<LinkbaseRef> dest = (List<LinkbaseRef>)gch.Target;
-                object src = srcPtr->Kind == VariantArgKind.Kind1 ? 
+                object src = srcPtr->Kind == VariantKind.Obj ? 
                     GCHandle.FromIntPtr(srcPtr->Value).Target : (object)((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // When the source is this same list, a negative step reverses the list in place,
                 // and any other step leaves the order as it is.
@@ -743,15 +743,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe List<LinkbaseRef> ToProtoList(VariantArg *arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == VariantArgKind.Kind1)
+            if (arg->Kind == VariantKind.Obj)
             {
                 return (List<LinkbaseRef>)(List<LinkbaseRef>)GenericMarshaler.ToObjInstance(arg->Value);
             }
-            else if (arg->Kind == VariantArgKind.Kind2)
+            else if (arg->Kind == VariantKind.List)
             {
                 return HlpList_900F2436.CreateListFromPyList(arg->Value, origin);
             }
-            else if (arg->Kind == VariantArgKind.Kind3)
+            else if (arg->Kind == VariantKind.Sequence)
             {
                 return HlpList_900F2436.CreateListFromPySequence(arg ->Value, origin);
             }

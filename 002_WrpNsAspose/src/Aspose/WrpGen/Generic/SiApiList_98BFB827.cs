@@ -355,7 +355,7 @@ public static class SiApiList_98BFB827
         {
             var list = (System.Collections.Generic.List<global::Aspose.Finance.Ofx.BillerDirectory.BillerInfo>) GCHandle.FromIntPtr(listPtr).Target;
 
-            object other = (*srcPtr).Kind == VariantArg.Kinds.Var ? GCHandle.FromIntPtr((*srcPtr).Value).Target : (object)(((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target);
+            object other = (*srcPtr).Kind == VariantKind.Obj ? GCHandle.FromIntPtr((*srcPtr).Value).Target : (object)(((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target);
 
             // Appending a list to itself while enumerating it would change the list during
             // enumeration. Doubling it in place gives the same result and avoids that.
@@ -434,7 +434,7 @@ public static class SiApiList_98BFB827
 
             handle = GCHandle.FromIntPtr((*srcPtr).Value);
 
-            object other = (*srcPtr).Kind != VariantArg.Kinds.Var ? (object)((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)handle.Target).Target : handle.Target;
+            object other = (*srcPtr).Kind != VariantKind.Obj ? (object)((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)handle.Target).Target : handle.Target;
             // Assigning a list to a slice of itself cannot be read while it is being written. So a
             // negative step reverses the list and any other step leaves the order unchanged. start
             // and length are not used on this path.
@@ -640,13 +640,13 @@ public static class SiApiList_98BFB827
     {
             // The argument is either a wrapped .NET object cast directly to the list or a Python
             // list or sequence converted into a new list. Other kinds throw NotSupportedException.
-            if ((*arg).Kind == VariantArg.Kinds.Var)
+            if ((*arg).Kind == VariantKind.Obj)
             return (System.Collections.Generic.List<global::Aspose.Finance.Ofx.BillerDirectory.BillerInfo> ) global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((*arg).Value);
 
-            if ((*arg).Kind == VariantArg.Kinds.PyList)
+            if ((*arg).Kind == VariantKind.List)
                 return HlpList_98BFB827.CreateListFromPyList((*arg).Value, origin);
 
-            if ((*arg).Kind == VariantArg.Kinds.PySequence)
+            if ((*arg).Kind == VariantKind.Sequence)
                 return HlpList_98BFB827.CreateListFromPySequence((*arg).Value, origin);
 
             throw new NotSupportedException();

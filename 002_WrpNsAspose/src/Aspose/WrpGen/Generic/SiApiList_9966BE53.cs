@@ -407,7 +407,7 @@ namespace Aspose.WrpGen.Generic
             object srcObj;
             // Anything that is not a plain GC object arrives as a handle to an ISiApiStruct
             // wrapper, and the wrapped Target is the real source.
-            if ((*srcPtr).Kind != VariantInfo.GcObject)
+            if ((*srcPtr).Kind != VariantKind.Obj)
             {
                srcHandle = GCHandle.FromIntPtr((*srcPtr).Value);
                srcObj = ((ISiApiStruct)srcHandle.Target).Target;
@@ -503,7 +503,7 @@ namespace Aspose.WrpGen.Generic
             List<Aspose.Finance.Ofx.BillPay.PayeeTransactionRequest> listObj = (List<Aspose.Finance.Ofx.BillPay.PayeeTransactionRequest>)selfHandle.Target;
             GCHandle srcHandle;
             object srcObj;
-            if ((*srcPtr).Kind != VariantInfo.GcObject)
+            if ((*srcPtr).Kind != VariantKind.Obj)
             {
                srcHandle = GCHandle.FromIntPtr((*srcPtr).Value);
                srcObj = ((ISiApiStruct)srcHandle.Target).Target;
@@ -757,15 +757,15 @@ namespace Aspose.WrpGen.Generic
       /// </summary>
       internal static unsafe List<Aspose.Finance.Ofx.BillPay.PayeeTransactionRequest> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
       {
-         if ((*arg).Kind == VariantInfo.GcObject)
+         if ((*arg).Kind == VariantKind.Obj)
          {
             return (List<Aspose.Finance.Ofx.BillPay.PayeeTransactionRequest>)GenericMarshaler.ToObjInstance((*arg).Value);
          }
-         else if ((*arg).Kind == VariantInfo.PyList)
+         else if ((*arg).Kind == VariantKind.List)
          {
             return HlpList_9966BE53.CreateListFromPyList((*arg).Value, origin);
          }
-         else if ((*arg).Kind == VariantInfo.PySequence)
+         else if ((*arg).Kind == VariantKind.Sequence)
          {
             return HlpList_9966BE53.CreateListFromPySequence((*arg).Value, origin);
          }

@@ -571,7 +571,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try {
 				var obj = GenericMarshaler.ToObjInstance(arg_0);
-				* argOut_1 = GenericMarshaler.FromObjInstance<List<PresentmentMailTransactionRequest>>((List<PresentmentMailTransactionRequest>)obj).ToPointer();
+				* argOut_1 = GenericMarshaler.FromObjInstance((List<PresentmentMailTransactionRequest>)obj).ToPointer();
 				return 1;
 			} catch (PyInterruptContextException) {
 				return 0;

@@ -598,11 +598,11 @@ public static  class SiApiList_9E79934C
   {
     // A writable argument is used as the same list. Host lists and sequences are copied into a new
     // list.
-    if (arg->Kind == VariantArg.VariantKind.Writable)
+    if (arg->Kind == VariantKind.Obj)
       return (List<SecurityListTransactionResponse>)GenericMarshaler.ToObjInstance(arg->Value);
-    if (arg->Kind == VariantArg.VariantKind.PyList)
+    if (arg->Kind == VariantKind.List)
       return HlpList_9E79934C.CreateListFromPyList(arg->Value, origin);
-    if (arg->Kind == VariantArg.VariantKind.PySequence)
+    if (arg->Kind == VariantKind.Sequence)
       return HlpList_9E79934C.CreateListFromPySequence(arg->Value, origin);
     throw new NotSupportedException();
   }

@@ -499,7 +499,7 @@ namespace Aspose.WrpGen.Generic
                 object arg;
                 // A PyObj variant holds the object directly. Any other kind is a boxed struct
                 // wrapper whose Target is the real value.
-                if((*srcPtr).Kind == (int)VarHelper_7830F279.VariantKind.PyObj)
+                if((*srcPtr).Kind == (int)VariantKind.Obj)
                 {
                     arg_handle = GCHandle.FromIntPtr((*srcPtr).Value);
                     arg = arg_handle.Target;
@@ -597,7 +597,7 @@ namespace Aspose.WrpGen.Generic
 
                 GCHandle arg_handle;
                 object arg;
-                if((*srcPtr).Kind == (int)VarHelper_7830F279.VariantKind.PyObj)
+                if((*srcPtr).Kind == (int)VariantKind.Obj)
                 {
                     arg_handle = GCHandle.FromIntPtr((*srcPtr).Value);
                     arg = arg_handle.Target;
@@ -856,11 +856,11 @@ namespace Aspose.WrpGen.Generic
         {
             switch((*arg).Kind)
             {
-            case (int)VarHelper_7830F279.VariantKind.PyObj:
+            case (int)VariantKind.Obj:
                 return (List<Aspose.Finance.Ofx.BillerDelivery.PresentmentDetailTransactionResponse>)GenericMarshaler.ToObjInstance((*arg).Value);
-            case (int)VarHelper_7830F279.VariantKind.PyList:
+            case (int)VariantKind.List:
                 return HlpList_A0D4A64A.CreateListFromPyList((*arg).Value, origin);
-            case (int)VarHelper_7830F279.VariantKind.PyFepdList:
+            case (int)VariantKind.Sequence:
                 return HlpList_A0D4A64A.CreateListFromPySequence((*arg).Value, origin);
             }
             throw new NotImplementedException();

@@ -663,15 +663,15 @@ namespace Aspose.WrpGen.Generic
         {
             // A Value argument is already a .NET list. Python lists and sequences are converted
             // into a new list, and any other kind is not supported.
-            if ((*arg).Kind == VariantKind.Value)
+            if ((*arg).Kind == VariantKind.Obj)
             {
                 return (List<InterTransactionRequest>)GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            if ((*arg).Kind == VariantKind.PyList)
+            if ((*arg).Kind == VariantKind.List)
             {
                 return HlpList_A15747ED.CreateListFromPyList((*arg).Value, origin);
             }
-            if ((*arg).Kind == VariantKind.PySequence)
+            if ((*arg).Kind == VariantKind.Sequence)
             {
                 return HlpList_A15747ED.CreateListFromPySequence((*arg).Value, origin);
             }

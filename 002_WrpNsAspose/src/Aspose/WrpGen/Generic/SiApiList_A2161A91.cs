@@ -391,7 +391,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle objH;
                 // A Native argument holds the object directly. Any other kind holds a struct
                 // wrapper whose Target is the real source.
-                var obj = (*srcPtr).Kind == VariantArgKind.Native
+                var obj = (*srcPtr).Kind == VariantKind.Obj
                     ? (objH = GCHandle.FromIntPtr((*srcPtr).Value)).Target
                     : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)(objH = GCHandle.FromIntPtr((*srcPtr).Value)).Target).Target;
                 // Appending a list to itself is handled as a doubling, because enumerating a
@@ -466,7 +466,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<PresentationArc>)listH.Target;
 
                 GCHandle objH;
-                var obj = (*srcPtr).Kind == VariantArgKind.Native
+                var obj = (*srcPtr).Kind == VariantKind.Obj
                     ? (objH = GCHandle.FromIntPtr((*srcPtr).Value)).Target
                     : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)(objH = GCHandle.FromIntPtr((*srcPtr).Value)).Target).Target;
                 // When the slice source is the list itself, a negative step is treated as

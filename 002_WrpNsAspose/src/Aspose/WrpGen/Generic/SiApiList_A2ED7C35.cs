@@ -395,7 +395,7 @@ namespace Aspose.WrpGen.Generic
 			{
 				var gList = GCHandle.FromIntPtr(listPtr);
 				var list = (List<SecurityRequest>) gList.Target;
-				var src = (*srcPtr).Kind == VariantKind.Reference ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct) GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+				var src = (*srcPtr).Kind == VariantKind.Obj ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct) GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 				// Concatenating a list to itself is done as a repeat by 2, because enumerating the
 				// list while adding to it would throw.
 				if (ReferenceEquals(list, src))
@@ -471,7 +471,7 @@ namespace Aspose.WrpGen.Generic
 			{
 				var gList = GCHandle.FromIntPtr(listPtr);
 				var list = (List<SecurityRequest>) gList.Target;
-				var src = (*srcPtr).Kind == VariantKind.Reference ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct) GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+				var src = (*srcPtr).Kind == VariantKind.Obj ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct) GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 				// When the source is the list itself, a negative step is handled as a reversal and
 				// any other step rewrites each element in place.
 				if (ReferenceEquals(list, src))
@@ -694,15 +694,15 @@ namespace Aspose.WrpGen.Generic
 		/// </summary>
 		internal static unsafe List<SecurityRequest> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
 		{
-			if ((*arg).Kind == VariantKind.Reference)
+			if ((*arg).Kind == VariantKind.Obj)
 			{
 				return (List<SecurityRequest>)GenericMarshaler.ToObjInstance((*arg).Value);
 			}
-			else if ((*arg).Kind == VariantKind.PyList)
+			else if ((*arg).Kind == VariantKind.List)
 			{
 				return HlpList_A2ED7C35.CreateListFromPyList((*arg).Value, origin);
 			}
-			else if ((*arg).Kind == VariantKind.PySequence)
+			else if ((*arg).Kind == VariantKind.Sequence)
 			{
 				return HlpList_A2ED7C35.CreateListFromPySequence((*arg).Value, origin);
 			}

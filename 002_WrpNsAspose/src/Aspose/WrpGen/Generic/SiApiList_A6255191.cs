@@ -404,7 +404,7 @@ public static class SiApiList_A6255191
 			List<AbstractAccountInfo> iinst_list_arg1 = (List<AbstractAccountInfo>)lPtr.Target;
 			// A WrpArg handle points straight at the source object; any other kind points at an
 			// ISiApiStruct wrapper, and the wrapped Target is the object used.
-			object enumeratedObj = srcPtr->Kind == TypeValueKind.WrpArg ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+			object enumeratedObj = srcPtr->Kind == VariantKind.Obj ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 			if (ReferenceEquals(iinst_list_arg1, enumeratedObj))
 			{
 				// Enumerating a List while adding to it throws, so a list concatenated with itself
@@ -480,7 +480,7 @@ public static class SiApiList_A6255191
 			List<AbstractAccountInfo> iinst_list_arg1 = (List<AbstractAccountInfo>)lPtr.Target;
 			// Same unwrapping as in SqInplaceConcat: a WrpArg handle holds the object, other kinds
 			// hold an ISiApiStruct whose Target is used.
-			object enumeratedObj = srcPtr->Kind != TypeValueKind.WrpArg ? ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : GCHandle.FromIntPtr(srcPtr->Value).Target;
+			object enumeratedObj = srcPtr->Kind != VariantKind.Obj ? ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : GCHandle.FromIntPtr(srcPtr->Value).Target;
 			if (ReferenceEquals(iinst_list_arg1, enumeratedObj))
 			{	//Exchange internal array items.
 				if (step < 0)
@@ -714,17 +714,17 @@ public static class SiApiList_A6255191
 	/// </summary>
 	internal static unsafe List<AbstractAccountInfo> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
 	{
-		if (arg->Kind == TypeValueKind.WrpArg)
+		if (arg->Kind == VariantKind.Obj)
 		{
 			return (List<AbstractAccountInfo>) GenericMarshaler.ToObjInstance(arg->Value);
 		}
 
-		if (arg->Kind == TypeValueKind.OwnedSrvPyObject)
+		if (arg->Kind == VariantKind.List)
 		{
 			return HlpList_A6255191.CreateListFromPyList(arg->Value, origin);
 		}
 
-		if (arg->Kind == TypeValueKind.BrwPySqArg)
+		if (arg->Kind == VariantKind.Sequence)
 		{
 			return HlpList_A6255191.CreateListFromPySequence(arg->Value, origin);
 		}

@@ -381,7 +381,7 @@ namespace Aspose.WrpGen.Generic
 
                 // Direct variants hold the object itself. Other kinds hold a wrapper whose Target
                 // is the actual object.
-                obj = srcPtr->Kind == (int)VarKind.Direct
+                obj = srcPtr->Kind == (int)VariantKind.Obj
                     ? GCHandle.FromIntPtr(srcPtr->Value).Target
                     : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 
@@ -464,7 +464,7 @@ namespace Aspose.WrpGen.Generic
             {
                 list = (List<Aspose.Finance.Ofx.LineItem>)(GCHandle.FromIntPtr(listPtr).Target);
 
-                obj = srcPtr->Kind != (int)VarKind.Direct
+                obj = srcPtr->Kind != (int)VariantKind.Obj
                     ? ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target
                     : GCHandle.FromIntPtr(srcPtr->Value).Target;
 
@@ -678,15 +678,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal unsafe static List<Finance.Ofx.LineItem> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == (int)VarKind.Direct)
+            if (arg->Kind == (int)VariantKind.Obj)
             {
                 return (List<Aspose.Finance.Ofx.LineItem>)GenericMarshaler.ToObjInstance(arg->Value);
             }
-            else if (arg->Kind == (int)VarKind.PyList)
+            else if (arg->Kind == (int)VariantKind.List)
             {
                 return HlpList_AA3B198C.CreateListFromPyList(arg->Value, origin);
             }
-            else if (arg->Kind == (int)VarKind.PySequence)
+            else if (arg->Kind == (int)VariantKind.Sequence)
             {
                 return HlpList_AA3B198C.CreateListFromPySequence(arg->Value, origin);
             }

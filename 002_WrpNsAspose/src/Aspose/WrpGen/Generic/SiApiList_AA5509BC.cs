@@ -510,7 +510,7 @@ namespace Aspose.WrpGen.Generic
                 List<LoanStatementEndTransactionResponse> self = (List<LoanStatementEndTransactionResponse>)GCHandle.FromIntPtr(listPtr).Target;
                 // A NetObject argument holds the object itself; any other kind holds a struct
                 // wrapper whose Target is the object.
-                Object source = (srcPtr->Kind == NFType.NetObject) ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                Object source = (srcPtr->Kind == VariantKind.Obj) ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 
                 // Adding a list to itself by enumerating it would change the list during
                 // enumeration, which List<T> rejects, so self += self is done as doubling instead.
@@ -598,7 +598,7 @@ namespace Aspose.WrpGen.Generic
             {
                 List<LoanStatementEndTransactionResponse> self = (List<LoanStatementEndTransactionResponse>)GCHandle.FromIntPtr(listPtr).Target;
                 // The source is unwrapped the same way as in SqInplaceConcat.
-                Object source = (srcPtr->Kind == NFType.NetObject) ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                Object source = (srcPtr->Kind == VariantKind.Obj) ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 
                 // When the source is the list itself, the items are not read from the list being
                 // written. A negative step is handled as a full reverse, otherwise each item is
@@ -875,15 +875,15 @@ namespace Aspose.WrpGen.Generic
         internal static unsafe List<LoanStatementEndTransactionResponse> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
             // A .NET object must already be a list of this item type; the cast throws otherwise.
-            if (arg->Kind == NFType.NetObject)
+            if (arg->Kind == VariantKind.Obj)
             {
                 return (List<LoanStatementEndTransactionResponse>)GenericMarshaler.ToObjInstance(arg->Value);
             }
-            else if (arg->Kind == NFType.PyList)
+            else if (arg->Kind == VariantKind.List)
             {
                 return HlpList_AA5509BC.CreateListFromPyList(arg->Value, origin);
             }
-            else if (arg->Kind == NFType.PySequence)
+            else if (arg->Kind == VariantKind.Sequence)
             {
                 return HlpList_AA5509BC.CreateListFromPySequence(arg->Value, origin);
             }

@@ -122,22 +122,22 @@ namespace Aspose.WrpGen.Generic
                 // normalise them first.
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)SiApiRetStatus.IndexOutOfRange;
+                    return (int)2;
                 }
                 *argOut_0 = GenericMarshaler.FromObjInstance(list[index]).ToPointer();
-                return (int)SiApiRetStatus.Success;
+                return (int)0;
                         
             }
             catch (PyInterruptContextException interruptException)
             {
-                return (int)SiApiRetStatus.PyInterruptContextException;
+                return (int)3;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
                 // Other exceptions are reported first and then return the interrupt status, so the
                 // host sees the same code for both.
-                return (int)SiApiRetStatus.PyInterruptContextException;
+                return (int)3;
             }
         }
         /// <summary>
@@ -171,20 +171,20 @@ namespace Aspose.WrpGen.Generic
                 List<LabelArc> list = (List<LabelArc>)GCHandle.FromIntPtr(listPtr).Target;
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)SiApiRetStatus.IndexOutOfRange;
+                    return (int)2;
                 }
                 list[index] = (LabelArc)GenericMarshaler.ToObjInstance(arg_0);
-                return (int)SiApiRetStatus.Success;
+                return (int)0;
                         
             }
             catch (PyInterruptContextException interruptException)
             {
-                return (int)SiApiRetStatus.PyInterruptContextException;
+                return (int)3;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)SiApiRetStatus.PyInterruptContextException;
+                return (int)3;
             }
         }
         /// <summary>
@@ -247,20 +247,20 @@ namespace Aspose.WrpGen.Generic
                 List<LabelArc> list = (List<LabelArc>)GCHandle.FromIntPtr(listPtr).Target;
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)SiApiRetStatus.IndexOutOfRange;
+                    return (int)2;
                 }
                 list.RemoveAt(index);
-                return (int)SiApiRetStatus.Success;
+                return (int)0;
                         
             }
             catch (PyInterruptContextException interruptException)
             {
-                return (int)SiApiRetStatus.PyInterruptContextException;
+                return (int)3;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)SiApiRetStatus.PyInterruptContextException;
+                return (int)3;
             }
         }
         public static unsafe int Pop(IntPtr listPtr, int hasIndex, int index, void** argOut_0)
@@ -278,7 +278,7 @@ namespace Aspose.WrpGen.Generic
                 // An empty list reports CollectionEmpty before any index handling.
                 if (list.Count == 0)
                 {
-                    return (int)SiApiRetStatus.CollectionEmpty;
+                    return (int)1;
                 }
 #line 4412 "_codegen/templates/root.txt"
                 // When no index is given, the last item is popped.
@@ -294,23 +294,23 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)SiApiRetStatus.IndexOutOfRange;
+                    return (int)2;
                 }
                 // The item is read before RemoveAt so it can still be returned to the host.
                 item = list[index];
                 list.RemoveAt(index);
                 *argOut_0 = GenericMarshaler.FromObjInstance(item).ToPointer();
-                return (int)SiApiRetStatus.Success;
+                return (int)0;
                         
             }
             catch (PyInterruptContextException interruptException)
             {
-                return (int)SiApiRetStatus.PyInterruptContextException;
+                return (int)3;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)SiApiRetStatus.PyInterruptContextException;
+                return (int)3;
             }
         }
         /// <summary>

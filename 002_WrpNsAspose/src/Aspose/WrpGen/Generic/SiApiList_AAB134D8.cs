@@ -389,7 +389,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 List<global::Aspose.Finance.Ofx.BillPay.PaymentMailTransactionRequest> iitems = (List<global::Aspose.Finance.Ofx.BillPay.PaymentMailTransactionRequest>)handle.Target;
-                Object oSrc = srcPtr->Kind == VariantValueKind.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                Object oSrc = srcPtr->Kind == VariantKind.Obj ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 
                 // Concatenating the list onto itself goes through InplaceRepeat. Enumerating a
                 // List<T> while adding to it would make the enumerator throw on the next MoveNext.
@@ -469,7 +469,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 List<global::Aspose.Finance.Ofx.BillPay.PaymentMailTransactionRequest> iitems = (List<global::Aspose.Finance.Ofx.BillPay.PaymentMailTransactionRequest>)handle.Target;
-                Object oSrc = srcPtr->Kind != VariantValueKind.Object ? ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : GCHandle.FromIntPtr(srcPtr->Value).Target;
+                Object oSrc = srcPtr->Kind != VariantKind.Obj ? ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : GCHandle.FromIntPtr(srcPtr->Value).Target;
                 // When the source is this same list, a negative step reverses the list. Otherwise
                 // every item is written back to its own position.
                 if (Object.ReferenceEquals(oSrc, handle.Target))
@@ -693,15 +693,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe List<global::Aspose.Finance.Ofx.BillPay.PaymentMailTransactionRequest> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == VariantValueKind.Object)
+            if (arg->Kind == VariantKind.Obj)
             {
                 return (List<global::Aspose.Finance.Ofx.BillPay.PaymentMailTransactionRequest>)GenericMarshaler.ToObjInstance(arg->Value);
             }
-            else if (arg->Kind == VariantValueKind.PyList)
+            else if (arg->Kind == VariantKind.List)
             {
                 return HlpList_AAB134D8.CreateListFromPyList(arg->Value, origin);
             }
-            else if (arg->Kind == VariantValueKind.PySequence)
+            else if (arg->Kind == VariantKind.Sequence)
             {
                 return HlpList_AAB134D8.CreateListFromPySequence(arg->Value, origin);
             }

@@ -289,7 +289,7 @@ namespace Aspose.WrpGen.Generic {
                 GCHandle handle_listPtr = GCHandle.FromIntPtr(listPtr);
                 List<global::Aspose.Finance.Ofx.Investment.AbstractOpenOrder> listVar = ((List<global::Aspose.Finance.Ofx.Investment.AbstractOpenOrder>)handle_listPtr.Target);
                 GCHandle handle_srcValue = GCHandle.FromIntPtr(srcPtr->Value);
-                object objValue = srcPtr->Kind == VariantArgKind.Simple ? handle_srcValue.Target : ((ISiApiStruct)handle_srcValue.Target).Target;
+                object objValue = srcPtr->Kind == VariantKind.Obj ? handle_srcValue.Target : ((ISiApiStruct)handle_srcValue.Target).Target;
                 // Adding to a List while enumerating that same List throws
                 // InvalidOperationException. Self-concatenation is therefore done as a repeat by
                 // 2, so [a, b] becomes [a, b, a, b].
@@ -345,7 +345,7 @@ namespace Aspose.WrpGen.Generic {
                 GCHandle handle_listPtr = GCHandle.FromIntPtr(listPtr);
                 List<global::Aspose.Finance.Ofx.Investment.AbstractOpenOrder> listVar = ((List<global::Aspose.Finance.Ofx.Investment.AbstractOpenOrder>)handle_listPtr.Target);
                 GCHandle handle_srcValue = GCHandle.FromIntPtr(srcPtr->Value);
-                object objValue = srcPtr->Kind != VariantArgKind.Simple ? ((ISiApiStruct)handle_srcValue.Target).Target : handle_srcValue.Target;
+                object objValue = srcPtr->Kind != VariantKind.Obj ? ((ISiApiStruct)handle_srcValue.Target).Target : handle_srcValue.Target;
                 // The source is this same list. A negative step reverses the list. Any other step
                 // reassigns each item to itself, so the contents stay as they were.
                 if (ReferenceEquals(listVar, objValue)) {
@@ -500,11 +500,11 @@ namespace Aspose.WrpGen.Generic {
         /// accepted, and any other kind throws NotSupportedException for the caller to handle.
         /// </summary>
         internal unsafe static List<global::Aspose.Finance.Ofx.Investment.AbstractOpenOrder>? ToProtoList(VariantArg* arg, PyExceptionOrigin origin) {
-            if (arg->Kind == VariantArgKind.Simple) {
+            if (arg->Kind == VariantKind.Obj) {
                 return (((List<global::Aspose.Finance.Ofx.Investment.AbstractOpenOrder>)GenericMarshaler.ToObjInstance(arg->Value)));
-            } else if (arg->Kind == VariantArgKind.PyList) {
+            } else if (arg->Kind == VariantKind.List) {
                 return HlpList_AC40033A.CreateListFromPyList(arg->Value, origin);
-            } else if (arg->Kind == VariantArgKind.PySequence) {
+            } else if (arg->Kind == VariantKind.Sequence) {
                 return HlpList_AC40033A.CreateListFromPySequence(arg->Value, origin);
             } else {
                 throw new NotSupportedException();

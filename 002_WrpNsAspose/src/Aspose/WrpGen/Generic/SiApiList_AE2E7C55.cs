@@ -373,7 +373,7 @@ namespace Aspose.WrpGen.Generic
                 // A source of kind NATIVE is used as the handle's own target; any other kind is
                 // treated as a struct wrapper and its inner Target is taken, so value-type
                 // wrappers can be concatenated like plain collections.
-                var src = srcPtr->Kind == VARIANT_KIND.NATIVE ? GCHandle.FromIntPtr(srcPtr->Value).Target : (Object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                var src = srcPtr->Kind == VariantKind.Obj ? GCHandle.FromIntPtr(srcPtr->Value).Target : (Object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // Concatenating the list with itself must not enumerate it while appending,
                 // because List<T> enumerators throw once the list changes; doubling through
                 // InplaceRepeat copies by index instead.
@@ -453,7 +453,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var listGc = GCHandle.FromIntPtr(listPtr);
                 var list = (List<Aspose.Finance.Ofx.TaxW2.StateInfo>)listGc.Target;
-                var src = srcPtr->Kind == VARIANT_KIND.NATIVE ? GCHandle.FromIntPtr(srcPtr->Value).Target : (Object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                var src = srcPtr->Kind == VariantKind.Obj ? GCHandle.FromIntPtr(srcPtr->Value).Target : (Object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // When the slice source is the list itself, only two cases are handled: a negative
                 // step reverses the whole list, and otherwise each element is assigned back to
                 // itself, leaving the list unchanged.
@@ -679,15 +679,15 @@ namespace Aspose.WrpGen.Generic
         {
             // NATIVE arguments must already wrap this exact list type, or the cast throws; host
             // lists and sequences are copied into a new List.
-            if (arg->Kind == VARIANT_KIND.NATIVE)
+            if (arg->Kind == VariantKind.Obj)
             {
                 return (List<Aspose.Finance.Ofx.TaxW2.StateInfo>)(GenericMarshaler.ToObjInstance(arg->Value));
             }
-            else if (arg->Kind == VARIANT_KIND.PY_LIST)
+            else if (arg->Kind == VariantKind.List)
             {
                 return HlpList_AE2E7C55.CreateListFromPyList(arg->Value, origin);
             }
-            else if (arg->Kind == VARIANT_KIND.PY_SEQUENCE)
+            else if (arg->Kind == VariantKind.Sequence)
             {
                 return HlpList_AE2E7C55.CreateListFromPySequence(arg->Value, origin);
             }

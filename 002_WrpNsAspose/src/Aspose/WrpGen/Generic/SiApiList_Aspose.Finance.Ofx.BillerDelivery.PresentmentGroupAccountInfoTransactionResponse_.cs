@@ -301,7 +301,7 @@ namespace Aspose.WrpGen.Generic
 			{
 				var gchListInsH = GCHandle.FromIntPtr(listPtr);
 				var inst_of_list = (List<PresentmentGroupAccountInfoTransactionResponse>)gchListInsH.Target;
-				var argPy = (*srcPtr).Kind == VarKind.ObjHandle
+				var argPy = (*srcPtr).Kind == VariantKind.Obj
 					? GCHandle.FromIntPtr((*srcPtr).Value).Target
 					: ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target
 					;
@@ -364,7 +364,7 @@ namespace Aspose.WrpGen.Generic
 			{
 				var gchListInsH = GCHandle.FromIntPtr(listPtr);
 				var inst_of_list = (List<PresentmentGroupAccountInfoTransactionResponse>)gchListInsH.Target;
-				var argPy = (*srcPtr).Kind == VarKind.ObjHandle
+				var argPy = (*srcPtr).Kind == VariantKind.Obj
 					? GCHandle.FromIntPtr((*srcPtr).Value).Target
 					: ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target
 					;
@@ -532,11 +532,11 @@ namespace Aspose.WrpGen.Generic
 		{
 			// A list handle is used as it is, while Python lists and sequences are copied into a
 			// new list. Any other kind throws.
-			if((*arg).Kind == VarKind.ObjHandle)
+			if((*arg).Kind == VariantKind.Obj)
 				return (List<PresentmentGroupAccountInfoTransactionResponse>)GenericMarshaler.ToObjInstance((*arg).Value);
-			if((*arg).Kind == VarKind.PyList)
+			if((*arg).Kind == VariantKind.List)
 				return HlpList_C187A608.CreateListFromPyList((*arg).Value, origin);
-			if((*arg).Kind == VarKind.AnyPySequence)
+			if((*arg).Kind == VariantKind.Sequence)
 				return HlpList_C187A608.CreateListFromPySequence((*arg).Value, origin);
 			throw new NotImplementedException();
 		}

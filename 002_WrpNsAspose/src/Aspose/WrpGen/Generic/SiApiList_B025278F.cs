@@ -378,7 +378,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<Aspose.Finance.Ofx.Tax1099.Tax1099TransactionResponse>)gch.Target;
                 // A Python object arrives as a handle to the list itself; any other kind is a
                 // wrapper struct whose Target holds the object.
-                object srcObj = (*srcPtr).Kind == (int)PyVarKind.PyObject ? (object)GCHandle.FromIntPtr((*srcPtr).Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                object srcObj = (*srcPtr).Kind == (int)VariantKind.Obj ? (object)GCHandle.FromIntPtr((*srcPtr).Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // Concatenating a list onto itself cannot enumerate the source while adding to it,
                 // since List<T> throws on modification during enumeration. It is handled as a
                 // doubling instead, e.g. [a, b] becomes [a, b, a, b].
@@ -467,7 +467,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var gch = GCHandle.FromIntPtr(listPtr);
                 var list = (List<Aspose.Finance.Ofx.Tax1099.Tax1099TransactionResponse>)gch.Target;
-                object srcObj = (*srcPtr).Kind == (int)PyVarKind.PyObject ? (object)GCHandle.FromIntPtr((*srcPtr).Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                object srcObj = (*srcPtr).Kind == (int)VariantKind.Obj ? (object)GCHandle.FromIntPtr((*srcPtr).Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // When the source is the list itself, the result depends only on direction. A
                 // negative step gives reversed contents. Otherwise, assigning each element to
                 // itself leaves the order unchanged.
@@ -598,7 +598,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var gch = GCHandle.FromIntPtr(listPtr);
                 var list = (List<Aspose.Finance.Ofx.Tax1099.Tax1099TransactionResponse>)gch.Target;
-            if (reverse == (int)PyBool.True)
+            if (reverse == (int)1)
                 {
                 list.Sort(btp_mHiToLoSort);
                 }
@@ -704,15 +704,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal unsafe static System.Collections.Generic.List<Aspose.Finance.Ofx.Tax1099.Tax1099TransactionResponse> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == (int)PyVarKind.PyObject)
+            if ((*arg).Kind == (int)VariantKind.Obj)
             {
                 return (System.Collections.Generic.List<Aspose.Finance.Ofx.Tax1099.Tax1099TransactionResponse>)GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            if ((*arg).Kind == (int)PyVarKind.PyList)
+            if ((*arg).Kind == (int)VariantKind.List)
             {
                 return HlpList_B025278F.CreateListFromPyList((*arg).Value, origin);
             }
-            if ((*arg).Kind == (int)PyVarKind.PyTuple)
+            if ((*arg).Kind == (int)VariantKind.Sequence)
             {
                 return HlpList_B025278F.CreateListFromPySequence((*arg).Value, origin);
             }
@@ -736,7 +736,7 @@ namespace Aspose.WrpGen.Generic
                 if (castedObj_0 != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(castedObj_0).ToPointer();
-                    return (Int32)PyBool.True;
+                    return (Int32)CastResult.WithNoConversion;
                 }
                 return 0;
             }

@@ -364,7 +364,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var listObj = (List<EnrollTransactionResponse>)GCHandle.FromIntPtr(listPtr).Target;
-                var src = ((srcPtr->Kind == VariantObjKind.Generic) ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target);
+                var src = ((srcPtr->Kind == VariantKind.Obj) ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target);
                 // Adding a list to itself is handled as doubling. Enumerating the list while
                 // appending to it would throw, because List<T> enumerators fail once the list is
                 // modified.
@@ -440,7 +440,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var listObj = (List<EnrollTransactionResponse>)GCHandle.FromIntPtr(listPtr).Target;
-                var src = ((srcPtr->Kind != VariantObjKind.Generic) ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : GCHandle.FromIntPtr(srcPtr->Value).Target);
+                var src = ((srcPtr->Kind != VariantKind.Obj) ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : GCHandle.FromIntPtr(srcPtr->Value).Target);
                 // Assigning a slice from the list itself: a negative step is treated as reversing
                 // the whole list. Otherwise each element is written back to its own slot, so the
                 // contents do not change.
@@ -668,17 +668,17 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe List<EnrollTransactionResponse> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((arg->Kind == VariantObjKind.Generic))
+            if ((arg->Kind == VariantKind.Obj))
             {
                 var objResult = (List<EnrollTransactionResponse>)GenericMarshaler.ToObjInstance(arg->Value);
                 return objResult;
             }
-            if ((arg->Kind == VariantObjKind.PythonList))
+            if ((arg->Kind == VariantKind.List))
             {
                 var strResult = HlpList_B0A6603B.CreateListFromPyList(arg->Value, origin);
                 return strResult;
             }
-            if ((arg->Kind == VariantObjKind.PythonSequence))
+            if ((arg->Kind == VariantKind.Sequence))
             {
                 var strResult = HlpList_B0A6603B.CreateListFromPySequence(arg->Value, origin);
                 return strResult;

@@ -415,7 +415,7 @@ public static class SiApiList_B10FBA55
         {
             var list = (pcg.List<Aspose.Finance.Ofx.InterTransfer.RecurringInterSyncResponse>)cs.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
 
-            object src = srcPtr->Kind == pi.PyVariantKind.Instance
+            object src = srcPtr->Kind == pi.VariantKind.Obj
                 ? cs.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target
                 : ((pe.ISiApiStruct)cs.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 
@@ -499,7 +499,7 @@ public static class SiApiList_B10FBA55
             var list = (pcg.List<Aspose.Finance.Ofx.InterTransfer.RecurringInterSyncResponse>)cs.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
 
             object src = srcPtr->Kind
-                       != pi.PyVariantKind.Instance ? ((pe.ISiApiStruct)cs.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target
+                       != pi.VariantKind.Obj ? ((pe.ISiApiStruct)cs.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target
                                                     : cs.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target;
 
             if (ReferenceEquals(list, src))
@@ -754,19 +754,19 @@ public static class SiApiList_B10FBA55
     {
         // A wrapped instance is cast directly. A Python list or tuple is copied into a new list.
         // Any other kind throws.
-        if (arg->Kind == pi.PyVariantKind.Instance)
+        if (arg->Kind == pi.VariantKind.Obj)
         {
             return (pcg.List<Aspose.Finance.Ofx.InterTransfer.RecurringInterSyncResponse>)pi.GenericMarshaler.ToObjInstance(
                 arg->Value);
         }
 
-        if (arg->Kind == pi.PyVariantKind.PyList)
+        if (arg->Kind == pi.VariantKind.List)
         {
             return HlpList_B10FBA55.CreateListFromPyList(
                 arg->Value, origin);
         }
 
-        if (arg->Kind == pi.PyVariantKind.PyTuple)
+        if (arg->Kind == pi.VariantKind.Sequence)
         {
             return HlpList_B10FBA55.CreateListFromPySequence(
                 arg->Value, origin);

@@ -342,7 +342,7 @@ namespace Aspose.WrpGen.Generic
 			{
 				GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
 				var list = (System.Collections.Generic.List<global::Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatus>)listHandle.Target;
-				object src = (srcPtr->Kind == VariantKind.Object)
+				object src = (srcPtr->Kind == VariantKind.Obj)
 					? GCHandle.FromIntPtr(srcPtr->Value).Target
 					: (object)((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 				// Self-concatenation doubles the list through InplaceRepeat, because reading the
@@ -405,7 +405,7 @@ namespace Aspose.WrpGen.Generic
 			{
 				GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
 				var list = (System.Collections.Generic.List<global::Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatus>)listHandle.Target;
-				object src = (srcPtr->Kind == VariantKind.Object)
+				object src = (srcPtr->Kind == VariantKind.Obj)
 					? GCHandle.FromIntPtr(srcPtr->Value).Target
 					: (object)((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 				// When the source is the list itself, enumerating it while writing would mutate
@@ -589,7 +589,7 @@ namespace Aspose.WrpGen.Generic
 
 		internal static unsafe System.Collections.Generic.List<global::Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatus> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
 		{
-			if (arg->Kind == VariantKind.Object)
+			if (arg->Kind == VariantKind.Obj)
 				return (System.Collections.Generic.List<global::Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatus>)GenericMarshaler.ToObjInstance(arg->Value);
 
 			if (arg->Kind == VariantKind.List)

@@ -407,7 +407,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 List<Aspose.Finance.Xbrl.Inline.InlineRelationship> a = (List<Aspose.Finance.Xbrl.Inline.InlineRelationship>)GCHandle.FromIntPtr(listPtr).Target;
-                object b = (*srcPtr).Kind == BridgedValueKind.REF_OBJ_HANDLE
+                object b = (*srcPtr).Kind == VariantKind.Obj
                     ? (object)GCHandle.FromIntPtr((*srcPtr).Value).Target
                     : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // Self-concatenation: a += a. InplaceRepeat copies by index up to the original
@@ -492,7 +492,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle gch = GCHandle.FromIntPtr(listPtr);
                 List<Aspose.Finance.Xbrl.Inline.InlineRelationship> obj = (List<Aspose.Finance.Xbrl.Inline.InlineRelationship>)gch.Target;
-                object slice = (*srcPtr).Kind != BridgedValueKind.REF_OBJ_HANDLE
+                object slice = (*srcPtr).Kind != VariantKind.Obj
                     ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target
                     : GCHandle.FromIntPtr((*srcPtr).Value).Target;
                 // Assigning a list to a slice of itself: a negative step is handled as a full

@@ -494,16 +494,16 @@ public static int CountOf(System.IntPtr listPtr, System.IntPtr arg_0)
 {
   // An interop value is already a list. The other two kinds are built into a new list by the
   // helper.
-  if ((*arg).Kind == (int) VariantKind.VK_Interop) {
+  if ((*arg).Kind == (int) VariantKind.Obj) {
     return (List<Aspose.Finance.Ofx.BillerDelivery.BillTableStructureTransactionResponse>) GenericMarshaler.ToObjInstance((*arg).Value);
   }
- else   if ((*arg).Kind == (int) VariantKind.VK_PyDict) {
+ else   if ((*arg).Kind == (int) VariantKind.List) {
     return HlpList_B885AD15.CreateListFromPyList((*arg).Value, origin);
   }
- else   if ((*arg).Kind == (int) VariantKind.VK_PyObject) {
+ else   if ((*arg).Kind == (int) VariantKind.Sequence) {
     return HlpList_B885AD15.CreateListFromPySequence((*arg).Value, origin);
   }
- else   ExchangeHost.GetInstance().ThrowHr(origin, 0x80004001);
+ else   System.Runtime.InteropServices.Marshal.ThrowExceptionForHR(unchecked((int)0x80004001));
   return null;
 }
 	/// <summary>

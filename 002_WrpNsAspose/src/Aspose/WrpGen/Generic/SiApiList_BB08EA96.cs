@@ -161,22 +161,22 @@ namespace Aspose.WrpGen.Generic
                 // here, not wrapped.
                 if (index < 0 || index >= target.Count)
                 {
-                    return (int) AspExceptCode.IndexOutOfRange;
+                    return (int) 2;
                 }
                 
                 //-----
                 *argOut_0 = GenericMarshaler.FromObjInstance(target[index]).ToPointer();
 
-                return (int) AspExceptCode.Success;
+                return (int) 0;
             }
             catch (PyInterruptContextException ex)
             {
-                return (int) AspExceptCode.Interrupt;
+                return (int) 3;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int) AspExceptCode.Interrupt;
+                return (int) 3;
             }
         }
 
@@ -212,7 +212,7 @@ namespace Aspose.WrpGen.Generic
 
                 if (index < 0 || index >= target.Count)
                 {
-                    return (int) AspExceptCode.IndexOutOfRange;
+                    return (int) 2;
                 }
 
                 // ----- prepare args -----
@@ -222,16 +222,16 @@ namespace Aspose.WrpGen.Generic
                 target[index] = (Aspose.Finance.Ofx.BillPay.PaymentTransactionRequest) unwrappedValue;
 
                 // request: create_outarg=True; raises=QueryOutArgError; factory=None            
-                return (int) AspExceptCode.Success;
+                return (int) 0;
             }
             catch (PyInterruptContextException ex)
             {
-                return (int) AspExceptCode.Interrupt;
+                return (int) 3;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int) AspExceptCode.Interrupt;
+                return (int) 3;
             }
         }
 
@@ -315,23 +315,23 @@ namespace Aspose.WrpGen.Generic
                 
                 if (index < 0 || index >= target.Count)
                 {
-                    return (int) AspExceptCode.IndexOutOfRange;
+                    return (int) 2;
                 }
 
                 // ----- invoke -----
                 target.RemoveAt(index);
 
                 // request: create_outarg=True; raises=QueryOutArgError; factory=None            
-                return (int) AspExceptCode.Success;            
+                return (int) 0;            
             }
             catch (PyInterruptContextException ex)
             {
-                return (int) AspExceptCode.Interrupt;
+                return (int) 3;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int) AspExceptCode.Interrupt;
+                return (int) 3;
             }
         }
  
@@ -348,7 +348,7 @@ namespace Aspose.WrpGen.Generic
                 // give -1 and report an index error instead of the empty-pop error.
                 if (target.Count == 0)
                 {
-                    return (int) AspExceptCode.GetError + 0; // IndexError: pop from empty list
+                    return (int) 1 + 0; // IndexError: pop from empty list
                 }
 
                 // Without an explicit index, pop takes the last element, as in Python.
@@ -366,7 +366,7 @@ namespace Aspose.WrpGen.Generic
 
                 if (index < 0 || index >= target.Count)
                 {
-                    return (int) AspExceptCode.IndexOutOfRange;
+                    return (int) 2;
                 }
 
                 // ----- invoke -----
@@ -377,16 +377,16 @@ namespace Aspose.WrpGen.Generic
                 // request: create_outarg=True; raises=QueryOutArgError; factory='interop:inst.ToPointer()'            
                 *argOut_0 = GenericMarshaler.FromObjInstance(item).ToPointer();
 
-                return (int) AspExceptCode.Success;
+                return (int) 0;
             }
             catch (PyInterruptContextException ex)
             {
-                return (int) AspExceptCode.Interrupt;
+                return (int) 3;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int) AspExceptCode.Interrupt;
+                return (int) 3;
             }
         }
 

@@ -503,13 +503,13 @@ namespace Aspose.WrpGen.Generic {
 		/// host list or sequence is copied into a new one. Any other kind raises.
 		/// </summary>
 		internal static unsafe List<Aspose.Finance.Ofx.BillerDelivery.PresentmentDetail> ToProtoList(VariantArg* arg, PyExceptionOrigin origin) {
-			if ((*arg).Kind == (ulong)VariantTypeEnum.Pysi_VtObject) {
+			if ((*arg).Kind == VariantKind.Obj) {
 				return (SrcList)GenericMarshaler.ToObjInstance((*arg).Value);
 			}
-			if ((*arg).Kind == (ulong)VariantTypeEnum.Pysi_VtHlpList) {
+			if ((*arg).Kind == VariantKind.List) {
 				return HlpList_BF7D125C.CreateListFromPyList((*arg).Value, origin);
 			}
-			if ((*arg).Kind == (ulong)VariantTypeEnum.Pysi_VtSequence) {
+			if ((*arg).Kind == VariantKind.Sequence) {
 				return HlpList_BF7D125C.CreateListFromPySequence((*arg).Value, origin);
 			}
 			throw new NotImplementedException();

@@ -308,7 +308,7 @@ namespace Aspose.WrpGen.Generic
                 var thisObj = (List<Aspose.Finance.Ofx.Tax1099.AbstractTaxForm1099>)handle.Target;
                 var srcObj = (*srcPtr).Kind switch
                 {
-                    VariantArg.ManagedObject => GCHandle.FromIntPtr((*srcPtr).Value).Target!,
+                    VariantKind.Obj => GCHandle.FromIntPtr((*srcPtr).Value).Target!,
                     _ => ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target!).Target!,
                 };
 
@@ -376,7 +376,7 @@ namespace Aspose.WrpGen.Generic
                 var thisObj = (List<Aspose.Finance.Ofx.Tax1099.AbstractTaxForm1099>)handle.Target;
                 var srcObj = (*srcPtr).Kind switch
                 {
-                    VariantArg.ManagedObject => GCHandle.FromIntPtr((*srcPtr).Value).Target!,
+                    VariantKind.Obj => GCHandle.FromIntPtr((*srcPtr).Value).Target!,
                     _ => ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target!).Target!,
                 };
 
@@ -575,16 +575,16 @@ namespace Aspose.WrpGen.Generic
         internal static unsafe List<Aspose.Finance.Ofx.Tax1099.AbstractTaxForm1099>
             ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == VariantArg.ManagedObject)
+            if ((*arg).Kind == VariantKind.Obj)
             {
                 var nativeList = GenericMarshaler.ToObjInstance((*arg).Value);
                 return (List<Aspose.Finance.Ofx.Tax1099.AbstractTaxForm1099>)nativeList;
             }
-            else if ((*arg).Kind == VariantArg.PyList)
+            else if ((*arg).Kind == VariantKind.List)
             {
                 return HlpList_C1ADB227.CreateListFromPyList((*arg).Value, origin);
             }
-            else if ((*arg).Kind == VariantArg.PyTuple)
+            else if ((*arg).Kind == VariantKind.Sequence)
             {
                 return HlpList_C1ADB227.CreateListFromPySequence((*arg).Value, origin);
             }

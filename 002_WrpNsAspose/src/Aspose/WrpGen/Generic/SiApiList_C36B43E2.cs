@@ -331,7 +331,7 @@ namespace Aspose.WrpGen.Generic
                     // A list concatenated onto itself is doubled by InplaceRepeat rather than
                     // enumerated, because adding to a List<T> while enumerating it makes the
                     // enumerator throw InvalidOperationException.
-                    var srcObj = (*srcPtr).Kind == 0 ? System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target : ((PyGC.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                    var srcObj = (*srcPtr).Kind == 0 ? System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target : ((PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                     if (object.ReferenceEquals(list, srcObj)) {
                         InplaceRepeat(list, 2);
                         return 1;
@@ -390,7 +390,7 @@ namespace Aspose.WrpGen.Generic
                     var list = (System.Collections.Generic.List<Aspose.Finance.Ofx.Investment.InvestmentMailTransactionRequest>)listHandle.Target;
                     object srcObj;
                     if ((*srcPtr).Kind != 0) {
-                        var unboxed = (PyGC.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target;
+                        var unboxed = (PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target;
                         srcObj = unboxed.Target;
                     }
                     else {

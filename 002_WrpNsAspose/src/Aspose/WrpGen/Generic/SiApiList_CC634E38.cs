@@ -359,7 +359,7 @@ GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
 var list = listHandle.Target as List<global::Aspose.Finance.Ofx.BillerDirectory.FindBillerTransactionResponse>;
 // The right operand arrives either as a handle to the object itself or as a handle to an
 // ISiApiStruct wrapper whose Target holds the value.
-var rhsObj = srcPtr->Kind == VariantArgKind.Value
+var rhsObj = srcPtr->Kind == VariantKind.Obj
 ? GCHandle.FromIntPtr(srcPtr->Value).Target
 : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 // Self-concatenation is routed to InplaceRepeat(list, 2): enumerating the list while adding to it
@@ -433,7 +433,7 @@ try
 {
 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
 var list = listHandle.Target as List<global::Aspose.Finance.Ofx.BillerDirectory.FindBillerTransactionResponse>;
-var rhsObj = srcPtr->Kind != VariantArgKind.Value
+var rhsObj = srcPtr->Kind != VariantKind.Obj
 	? ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target
 	: GCHandle.FromIntPtr(srcPtr->Value).Target;
 	
@@ -637,15 +637,15 @@ return -1;
 /// </summary>
 unsafe internal static List<global::Aspose.Finance.Ofx.BillerDirectory.FindBillerTransactionResponse> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
 {
-if(arg->Kind==VariantArgKind.Value)
+if(arg->Kind==VariantKind.Obj)
 {
 return (List<global::Aspose.Finance.Ofx.BillerDirectory.FindBillerTransactionResponse>)GenericMarshaler.ToObjInstance(arg->Value);
 }
-else if(arg->Kind==VariantArgKind.PyList)
+else if(arg->Kind==VariantKind.List)
 {
 return HlpList_CC634E38.CreateListFromPyList(arg->Value, origin);
 }
-else if(arg->Kind == VariantArgKind.PySequence)
+else if(arg->Kind == VariantKind.Sequence)
 {
 return HlpList_CC634E38.CreateListFromPySequence(arg->Value, origin);
 }
@@ -660,12 +660,12 @@ var retVal = GenericMarshaler.ToVarInstance(arg_0);
 // A null value converts successfully and is passed on as a null instance with result 1.
 if(retVal == null)
 {
-	*(IntPtr*)argOut_1 = GenericMarshaler.FromObjInstance(retVal).ToPointer();
+	*(IntPtr*)argOut_1 = GenericMarshaler.FromObjInstance(retVal);
 	return 1;
 }
 if(retVal is List<global::Aspose.Finance.Ofx.BillerDirectory.FindBillerTransactionResponse> v1)
 {
-	*(IntPtr*)argOut_1 = GenericMarshaler.FromObjInstance(v1).ToPointer();
+	*(IntPtr*)argOut_1 = GenericMarshaler.FromObjInstance(v1);
 	return 1;
 }
 // 0 means the value is not this list type; -1 means an exception was reported.
@@ -689,7 +689,7 @@ try
 var retVal = GenericMarshaler.ToNotNullInstance(arg_0);
 if(retVal is List<global::Aspose.Finance.Ofx.BillerDirectory.FindBillerTransactionResponse> v1)
 {
-	*(IntPtr*)argOut_1 = GenericMarshaler.FromObjInstance(v1).ToPointer();
+	*(IntPtr*)argOut_1 = GenericMarshaler.FromObjInstance(v1);
 	return 1;
 }
 return 0;

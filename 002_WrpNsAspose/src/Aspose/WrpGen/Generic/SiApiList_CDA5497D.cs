@@ -585,15 +585,15 @@ public static unsafe class SiApiList_CDA5497D
     {
         // Host objects are unwrapped directly. Python lists and sequences are copied into a new
         // List. Any other kind throws NotImplementedException.
-        if ((*arg).Kind == (uint)PyInterop.BoxingKind.ExchangeObject)
+        if ((*arg).Kind == (uint)VariantKind.Obj)
         {
             return (List<Aspose.Finance.Ofx.Email.MailTransactionResponse?>)GenericMarshaler.ToObjInstance((*arg).Value);
         }
-        if ((*arg).Kind == (uint)PyInterop.BoxingKind.PyList)
+        if ((*arg).Kind == (uint)VariantKind.List)
         {
             return HlpList_CDA5497D.CreateListFromPyList((*arg).Value, origin);
         }
-        if ((*arg).Kind == (uint)PyInterop.BoxingKind.PySequence)
+        if ((*arg).Kind == (uint)VariantKind.Sequence)
         {
             return HlpList_CDA5497D.CreateListFromPySequence((*arg).Value, origin);
         }

@@ -450,7 +450,7 @@ namespace Aspose.WrpGen.Generic
 
                 // A struct-wrapped source is unwrapped to its inner Target, so both kinds are
                 // compared and enumerated as the real object.
-                object srcObj = srcPtr->Kind == VariantArg.Sentinel.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target; 
+                object srcObj = srcPtr->Kind == VariantKind.Obj ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target; 
                 // Adding to a list while enumerating that same list would throw, so list += list
                 // is done as a repeat by 2.
                 if (list == srcObj) {
@@ -534,7 +534,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 List<Aspose.Finance.Ofx.BillerDelivery.PresentmentListTransactionRequest> list = (List<Aspose.Finance.Ofx.BillerDelivery.PresentmentListTransactionRequest>)handle.Target; 
 
-                object srcObj = srcPtr->Kind == VariantArg.Sentinel.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target; 
+                object srcObj = srcPtr->Kind == VariantKind.Obj ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target; 
                 // A slice assigned from the list itself cannot be read and written at once. A
                 // negative step is taken as the whole list reversed, and otherwise each element is
                 // written back to its own slot.
@@ -763,15 +763,15 @@ namespace Aspose.WrpGen.Generic
         /// or sequence. Any other kind throws NotSupportedException.
         /// </summary>
         internal static List<Aspose.Finance.Ofx.BillerDelivery.PresentmentListTransactionRequest> ToProtoList(VariantArg* arg, PyExceptionOrigin origin) {
-            if (arg->Kind == VariantArg.Sentinel.Object)
+            if (arg->Kind == VariantKind.Obj)
             {
                 return (List<Aspose.Finance.Ofx.BillerDelivery.PresentmentListTransactionRequest>)GenericMarshaler.ToObjInstance(arg->Value);
             }
-            if (arg->Kind == VariantArg.Sentinel.PyList)
+            if (arg->Kind == VariantKind.List)
             {
                 return HlpList_D18A0583.CreateListFromPyList(arg->Value, origin);
             }
-            if (arg->Kind == VariantArg.Sentinel.PySequence)
+            if (arg->Kind == VariantKind.Sequence)
             {
                 return HlpList_D18A0583.CreateListFromPySequence(arg->Value, origin);
             }

@@ -376,7 +376,7 @@ namespace Aspose.WrpGen.Generic
                     coreList = (List<Aspose.Finance.Xbrl.PresentationLink>)ctxList.Target;
                 }
                 object obj_val;
-                if ((*srcPtr).Kind != VariantArg.VarArgKind.SiApi)
+                if ((*srcPtr).Kind != VariantKind.Struct)
                     obj_val = ((GCHandle)(*srcPtr).Value).Target;
                 else
                     obj_val = ((ISiApiStruct)((GCHandle)(*srcPtr).Value).Target).Target;
@@ -455,7 +455,7 @@ namespace Aspose.WrpGen.Generic
                     coreList = (List<Aspose.Finance.Xbrl.PresentationLink>)ctxList.Target;
                 }
                 object obj_val;
-                if ((*srcPtr).Kind != VariantArg.VarArgKind.SiApi) {
+                if ((*srcPtr).Kind != VariantKind.Struct) {
                     ctxList = (GCHandle)(*srcPtr).Value;
                     obj_val = ctxList.Target;
                 }

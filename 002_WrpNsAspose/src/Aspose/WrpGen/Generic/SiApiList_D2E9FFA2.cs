@@ -396,7 +396,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle hostedObjHandle = GCHandle.FromIntPtr(listPtr);
                 var listRef = (List<global::Aspose.Finance.Ofx.Bank.StopCheckTransactionRequest>)hostedObjHandle.Target;
-                object srcObj = (object)((srcPtr)->Kind == VarArgKind.Value ?
+                object srcObj = (object)((srcPtr)->Kind == VariantKind.Obj ?
                     GCHandle.FromIntPtr((srcPtr)->Value).Target
                     : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((srcPtr)->Value).Target).Target);
                 // Concatenating the list onto itself cannot enumerate the source, because adding
@@ -479,7 +479,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle hostedObjHandle = GCHandle.FromIntPtr(listPtr);
                 var listRef = (List<global::Aspose.Finance.Ofx.Bank.StopCheckTransactionRequest>)hostedObjHandle.Target;
-                object srcObj = (object)((srcPtr)->Kind == VarArgKind.Value ?
+                object srcObj = (object)((srcPtr)->Kind == VariantKind.Obj ?
                     GCHandle.FromIntPtr((srcPtr)->Value).Target
                     : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((srcPtr)->Value).Target).Target);
                 // When the slice source is the list itself, reading from it while writing into it
@@ -725,15 +725,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal unsafe static List<global::Aspose.Finance.Ofx.Bank.StopCheckTransactionRequest> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == VarArgKind.Value)
+            if ((*arg).Kind == VariantKind.Obj)
             {
                 return (List<global::Aspose.Finance.Ofx.Bank.StopCheckTransactionRequest>)GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            if ((*arg).Kind == VarArgKind.Sequence)
+            if ((*arg).Kind == VariantKind.List)
             {
                 return HlpList_D2E9FFA2.CreateListFromPyList((*arg).Value, origin);
             }
-            if ((*arg).Kind == VarArgKind.Iterable)
+            if ((*arg).Kind == VariantKind.Sequence)
             {
                 return HlpList_D2E9FFA2.CreateListFromPySequence((*arg).Value, origin);
             }

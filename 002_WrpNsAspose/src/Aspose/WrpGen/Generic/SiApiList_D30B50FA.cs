@@ -34,7 +34,7 @@ namespace Aspose.WrpGen.Generic
             catch (System.Exception ex)
             {
                 string customMessage = null;
-                ExchangeHost.ReportException(ex, customMessage);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -57,7 +57,7 @@ namespace Aspose.WrpGen.Generic
             catch (System.Exception ex)
             {
                 string customMessage = null;
-                ExchangeHost.ReportException(ex, customMessage);
+                ExchangeHost.ReportException(ex);
             }
         }
 
@@ -84,7 +84,7 @@ namespace Aspose.WrpGen.Generic
             catch (System.Exception ex)
             {
                 string customMessage = null;
-                ExchangeHost.ReportException(ex, customMessage);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -104,7 +104,7 @@ namespace Aspose.WrpGen.Generic
             catch (System.Exception ex)
             {
                 string customMessage = null;
-                ExchangeHost.ReportException(ex, customMessage);
+                ExchangeHost.ReportException(ex);
             }
         }
 
@@ -128,7 +128,7 @@ namespace Aspose.WrpGen.Generic
             catch (System.Exception ex)
             {
                 string customMessage = null;
-                ExchangeHost.ReportException(ex, customMessage);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -156,7 +156,7 @@ namespace Aspose.WrpGen.Generic
             catch (System.Exception ex)
             {
                 string customMessage = null;
-                ExchangeHost.ReportException(ex, customMessage);
+                ExchangeHost.ReportException(ex);
                 return 3;
             }
         }
@@ -183,7 +183,7 @@ namespace Aspose.WrpGen.Generic
             catch (System.Exception ex)
             {
                 string customMessage = null;
-                ExchangeHost.ReportException(ex, customMessage);
+                ExchangeHost.ReportException(ex);
                 return IntPtr.Zero;
             }
         }
@@ -211,7 +211,7 @@ namespace Aspose.WrpGen.Generic
             catch (System.Exception ex)
             {
                 string customMessage = null;
-                ExchangeHost.ReportException(ex, customMessage);
+                ExchangeHost.ReportException(ex);
                 return 3;
             }
         }
@@ -232,7 +232,7 @@ namespace Aspose.WrpGen.Generic
             catch (System.Exception ex)
             {
                 string customMessage = null;
-                ExchangeHost.ReportException(ex, customMessage);
+                ExchangeHost.ReportException(ex);
             }
         }
 
@@ -272,7 +272,7 @@ namespace Aspose.WrpGen.Generic
             catch (System.Exception ex)
             {
                 string customMessage = null;
-                ExchangeHost.ReportException(ex, customMessage);
+                ExchangeHost.ReportException(ex);
             }
         }
 
@@ -296,7 +296,7 @@ namespace Aspose.WrpGen.Generic
             catch (System.Exception ex)
             {
                 string customMessage = null;
-                ExchangeHost.ReportException(ex, customMessage);
+                ExchangeHost.ReportException(ex);
                 return 3;
             }
         }
@@ -347,7 +347,7 @@ namespace Aspose.WrpGen.Generic
             catch (System.Exception ex)
             {
                 string customMessage = null;
-                ExchangeHost.ReportException(ex, customMessage);
+                ExchangeHost.ReportException(ex);
                 return 3;
             }
         }
@@ -380,7 +380,7 @@ namespace Aspose.WrpGen.Generic
             catch (System.Exception ex)
             {
                 string customMessage = null;
-                ExchangeHost.ReportException(ex, customMessage);
+                ExchangeHost.ReportException(ex);
             }
         }
 
@@ -444,7 +444,7 @@ namespace Aspose.WrpGen.Generic
                 var selfObj =  (List<Aspose.Finance.Ofx.WireTransfer.WireTransactionResponse>)handle.Target;
                 // A cloned argument holds the object directly in its handle. Any other kind holds
                 // an ISiApiStruct whose Target is the wrapped object.
-                System.Object srcObj = ((*srcPtr).Kind == ArgKind.Cloned) ? ((GCHandle)((*srcPtr).Value)).Target : ((ISiApiStruct) ((GCHandle)((*srcPtr).Value)).Target).Target;
+                System.Object srcObj = ((*srcPtr).Kind == VariantKind.Obj) ? ((GCHandle)((*srcPtr).Value)).Target : ((ISiApiStruct) ((GCHandle)((*srcPtr).Value)).Target).Target;
                 // Concatenating the list onto itself is handled as a doubling before any
                 // enumerator is taken, because enumerating a List while adding to it throws. For
                 // example, 3 items become 6, with items 0..2 repeated once.
@@ -488,7 +488,7 @@ namespace Aspose.WrpGen.Generic
             catch (System.Exception ex)
             {
                 string customMessage = null;
-                ExchangeHost.ReportException(ex, customMessage);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
             finally
@@ -517,7 +517,7 @@ namespace Aspose.WrpGen.Generic
             catch (System.Exception ex)
             {
                 string customMessage = null;
-                ExchangeHost.ReportException(ex, customMessage);
+                ExchangeHost.ReportException(ex);
             }
         }
 
@@ -528,7 +528,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 var selfObj =  (List<Aspose.Finance.Ofx.WireTransfer.WireTransactionResponse>)handle.Target;
-                System.Object srcObj = ((*srcPtr).Kind == ArgKind.Cloned) ? ((GCHandle)((*srcPtr).Value)).Target : ((ISiApiStruct) ((GCHandle)((*srcPtr).Value)).Target).Target;
+                System.Object srcObj = ((*srcPtr).Kind == VariantKind.Obj) ? ((GCHandle)((*srcPtr).Value)).Target : ((ISiApiStruct) ((GCHandle)((*srcPtr).Value)).Target).Target;
                 if (selfObj == srcObj)
                 {
                     if (step < 0)
@@ -582,7 +582,7 @@ namespace Aspose.WrpGen.Generic
             catch (System.Exception ex)
             {
                 string customMessage = null;
-                ExchangeHost.ReportException(ex, customMessage);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
             finally
@@ -619,7 +619,7 @@ namespace Aspose.WrpGen.Generic
             catch (System.Exception ex)
             {
                 string customMessage = null;
-                ExchangeHost.ReportException(ex, customMessage);
+                ExchangeHost.ReportException(ex);
             }
         }
 
@@ -638,7 +638,7 @@ namespace Aspose.WrpGen.Generic
             catch (System.Exception ex)
             {
                 string customMessage = null;
-                ExchangeHost.ReportException(ex, customMessage);
+                ExchangeHost.ReportException(ex);
             }
         }
 
@@ -670,7 +670,7 @@ namespace Aspose.WrpGen.Generic
             catch (System.Exception ex)
             {
                 string customMessage = null;
-                ExchangeHost.ReportException(ex, customMessage);
+                ExchangeHost.ReportException(ex);
             }
         }
 
@@ -720,7 +720,7 @@ namespace Aspose.WrpGen.Generic
             catch (System.Exception ex)
             {
                 string customMessage = null;
-                ExchangeHost.ReportException(ex, customMessage);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -751,7 +751,7 @@ namespace Aspose.WrpGen.Generic
             catch (System.Exception ex)
             {
                 string customMessage = null;
-                ExchangeHost.ReportException(ex, customMessage);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -763,15 +763,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe List<Aspose.Finance.Ofx.WireTransfer.WireTransactionResponse> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == ArgKind.Cloned)
+            if ((*arg).Kind == VariantKind.Obj)
             {
                 return (List<Aspose.Finance.Ofx.WireTransfer.WireTransactionResponse>)GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            if ((*arg).Kind == ArgKind.ToPyList)
+            if ((*arg).Kind == VariantKind.List)
             {
                 return HlpList_D30B50FA.CreateListFromPyList(((IntPtr) (*arg).Value), origin);
             }
-            if ((*arg).Kind == ArgKind.ToPySequence)
+            if ((*arg).Kind == VariantKind.Sequence)
             {
                 return HlpList_D30B50FA.CreateListFromPySequence(((IntPtr) (*arg).Value), origin);
             }
@@ -804,7 +804,7 @@ namespace Aspose.WrpGen.Generic
             catch (System.Exception ex)
             {
                 string customMessage = null;
-                ExchangeHost.ReportException(ex, customMessage);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -829,7 +829,7 @@ namespace Aspose.WrpGen.Generic
             catch (System.Exception ex)
             {
                 string customMessage = null;
-                ExchangeHost.ReportException(ex, customMessage);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -856,7 +856,7 @@ namespace Aspose.WrpGen.Generic
             catch (System.Exception ex)
             {
                 string customMessage = null;
-                ExchangeHost.ReportException(ex, customMessage);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -876,7 +876,7 @@ namespace Aspose.WrpGen.Generic
             catch (System.Exception ex)
             {
                 string customMessage = null;
-                ExchangeHost.ReportException(ex, customMessage);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }

@@ -123,18 +123,18 @@ public static class SiApiList_DAB578F7
             GCHandle gcHandle = GCHandle.FromIntPtr(listPtr);
             List<RecurringPaymentTransactionRequest> list = (List<RecurringPaymentTransactionRequest>)gcHandle.Target;
             // Negative indices are rejected here and are not counted from the end.
-            if (index < 0 || index >= list.Count) { return (int)GetItemStatus.IndexError; }
+            if (index < 0 || index >= list.Count) { return (int)2; }
             *argOut_0 =  GenericMarshaler.FromObjInstance(list[index]).ToPointer();
-            return (int)GetItemStatus.OK; 
+            return (int)0; 
         }
         catch (PyInterruptContextException)
         {
-            return (int)GetItemStatus.UnexpectedError; 
+            return (int)3; 
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (int)GetItemStatus.UnexpectedError; 
+            return (int)3; 
         }
     }
 
@@ -166,18 +166,18 @@ public static class SiApiList_DAB578F7
         {
             GCHandle gcHandle = GCHandle.FromIntPtr(listPtr);
             List<RecurringPaymentTransactionRequest> list = (List<RecurringPaymentTransactionRequest>)gcHandle.Target;
-            if (index < 0 || index >= list.Count) { return (int)GetItemStatus.IndexError; }
+            if (index < 0 || index >= list.Count) { return (int)2; }
             list[index] = (RecurringPaymentTransactionRequest)GenericMarshaler.ToObjInstance(arg_0);
-            return (int)GetItemStatus.OK; 
+            return (int)0; 
         }
         catch (PyInterruptContextException)
         {
-            return (int)GetItemStatus.UnexpectedError; 
+            return (int)3; 
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (int)GetItemStatus.UnexpectedError; 
+            return (int)3; 
         }
     }
 
@@ -233,18 +233,18 @@ public static class SiApiList_DAB578F7
         {
             GCHandle gcHandle = GCHandle.FromIntPtr(listPtr);
             List<RecurringPaymentTransactionRequest> list = (List<RecurringPaymentTransactionRequest>)gcHandle.Target;
-            if (index < 0 || index >= list.Count) { return (int)GetItemStatus.IndexError; }
+            if (index < 0 || index >= list.Count) { return (int)2; }
             list.RemoveAt(index);
-            return (int)GetItemStatus.OK; 
+            return (int)0; 
         }
         catch (PyInterruptContextException)
         {
-            return (int)GetItemStatus.UnexpectedError; 
+            return (int)3; 
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (int)GetItemStatus.UnexpectedError; 
+            return (int)3; 
         }
     }
 
@@ -260,25 +260,25 @@ public static class SiApiList_DAB578F7
             List<RecurringPaymentTransactionRequest> list = (List<RecurringPaymentTransactionRequest>)gcHandle.Target;
             // An empty list gets its own status, so the host can report "pop from empty list"
             // instead of an index error.
-            if (list.Count == 0) { return (int)PoplStatus.ListIsEmpty; }
+            if (list.Count == 0) { return (int)1; }
             if (hasIndex == 0) { index = list.Count - 1; }
             if (index < 0) { index += list.Count; }
-            if (index < 0 || index >= list.Count) { return (int)PoplStatus.IndexError; }
+            if (index < 0 || index >= list.Count) { return (int)2; }
             // The item is read before RemoveAt, because after removal that slot holds the next
             // element.
             RecurringPaymentTransactionRequest result = list[index];
             list.RemoveAt(index);
             *argOut_0 =  GenericMarshaler.FromObjInstance(result).ToPointer();
-            return (int)PoplStatus.OK; 
+            return (int)0; 
         }
         catch (PyInterruptContextException)
         {
-            return (int)PoplStatus.UnexpectedError; 
+            return (int)3; 
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (int)PoplStatus.UnexpectedError; 
+            return (int)3; 
         }
     }
 
@@ -370,7 +370,7 @@ public static class SiApiList_DAB578F7
         {
             GCHandle gcHandle = GCHandle.FromIntPtr(listPtr);
             List<RecurringPaymentTransactionRequest> list = (List<RecurringPaymentTransactionRequest>)gcHandle.Target;
-            object src_n = srcPtr->Kind == (int)PyWrpObjKind.Generic ?
+            object src_n = srcPtr->Kind == (int)VariantKind.Obj ?
                 GCHandle.FromIntPtr(srcPtr->Value).Target :
                 ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
             // Adding a list to itself goes through InplaceRepeat with a factor of 2. That path
@@ -379,7 +379,7 @@ public static class SiApiList_DAB578F7
             // enumeration.
             if (Object.ReferenceEquals(list, src_n)) {
                 InplaceRepeat(list, 2);
-                return (int)PyInplaceStatus.K_KEEP_STATE;
+                return (int)1;
             }
             if (src_n is IEnumerable<RecurringPaymentTransactionRequest> iterable) {
                 iterator = iterable.GetEnumerator();
@@ -391,7 +391,7 @@ public static class SiApiList_DAB578F7
             }
             // NotImplemented lets the host try another way to handle the operation instead of
             // raising an error here.
-            if (iterator == null) return (int)PyInplaceStatus.NotImplemented; 
+            if (iterator == null) return (int)0; 
             // GetLengthOf returns 0 for sources with no known count, so pre-sizing is only a hint.
             // Add still grows the list as needed.
             TryEnsureCapacity(list, list.Count + GetLengthOf(src_n));
@@ -399,16 +399,16 @@ public static class SiApiList_DAB578F7
             {
                 list.Add(iterator.Current);
             } 
-            return (int)PyInplaceStatus.K_KEEP_STATE;
+            return (int)1;
         }
         catch (PyInterruptContextException)
         {
-            return (int)PyInplaceStatus.K_UNEXPECTED_ERROR;
+            return (int)(-1);
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (int)PyInplaceStatus.K_UNEXPECTED_ERROR;
+            return (int)(-1);
         }
         finally
         {
@@ -447,7 +447,7 @@ public static class SiApiList_DAB578F7
         {
             GCHandle gcHandle = GCHandle.FromIntPtr(listPtr);
             List<RecurringPaymentTransactionRequest> list = (List<RecurringPaymentTransactionRequest>)gcHandle.Target;
-            object src = (*srcPtr).Kind == (int)PyWrpObjKind.Generic ?
+            object src = (*srcPtr).Kind == (int)VariantKind.Obj ?
                 GCHandle.FromIntPtr((*srcPtr).Value).Target :
                 ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
             // When the source is this same list, no second enumerator is opened over it. A
@@ -468,7 +468,7 @@ public static class SiApiList_DAB578F7
                 }
                 // Only IEnumerable sources are accepted here; anything else is passed back as
                 // NotImplemented.
-                if (iterator == null) return (int)MpAssStatus.NotImplemented;
+                if (iterator == null) return (int)0;
                 for (int i = 0, j = start; i < length; ++i) {
                     // The source ran out before length items were written. Items already assigned
                     // remain changed.
@@ -479,16 +479,16 @@ public static class SiApiList_DAB578F7
                 // One item too many means the source is longer than the slice.
                 if (iterator.MoveNext()) throw new ArgumentException("the length of extended slice not equal to sequence length");
             }
-            return (int)MpAssStatus.OK;
+            return (int)1;
         }
         catch (PyInterruptContextException)
         {
-            return (int)MpAssStatus.K_UNEXPECTED_ERROR;
+            return (int)(-1);
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (int)MpAssStatus.K_UNEXPECTED_ERROR;
+            return (int)(-1);
         }
         finally
         {
@@ -654,13 +654,13 @@ public static class SiApiList_DAB578F7
     /// </summary>
     internal static unsafe List<RecurringPaymentTransactionRequest> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
     {
-        if (arg->Kind == (int)PyWrpObjKind.Generic) {
+        if (arg->Kind == (int)VariantKind.Obj) {
             return (List<RecurringPaymentTransactionRequest>)GenericMarshaler.ToObjInstance(arg->Value);
         }
-        if (arg->Kind == (int)PyWrpObjKind.PyList) {
+        if (arg->Kind == (int)VariantKind.List) {
             return HlpList_DAB578F7.CreateListFromPyList(arg->Value, origin);
         }
-        if (arg->Kind == (int)PyWrpObjKind.PyGenerator) {
+        if (arg->Kind == (int)VariantKind.Sequence) {
             return HlpList_DAB578F7.CreateListFromPySequence(arg->Value, origin);
         }
         throw new NotImplementedException();

@@ -413,7 +413,7 @@ namespace Aspose.WrpGen.Generic
                 List<Aspose.Finance.Xbrl.Reference> list = (List<Aspose.Finance.Xbrl.Reference>)handle.Target;
                 // Resolves the source. A NonSiApi value is the handle's target itself; any other
                 // kind is a wrapper whose Target holds the real object.
-                var _data = (*srcPtr).Kind == WrapKind.NonSiApi ? GCHandle.FromIntPtr((*srcPtr).Value).Target : (object)((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                var _data = (*srcPtr).Kind == VariantKind.Obj ? GCHandle.FromIntPtr((*srcPtr).Value).Target : (object)((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // Self-concatenation goes through InplaceRepeat because enumerating a List while
                 // adding to it throws InvalidOperationException on the next MoveNext.
                 if (object.ReferenceEquals(list, _data))
@@ -496,7 +496,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 List<Aspose.Finance.Xbrl.Reference> list = (List<Aspose.Finance.Xbrl.Reference>)handle.Target;
-                var _data = (*srcPtr).Kind == WrapKind.NonSiApi ? GCHandle.FromIntPtr((*srcPtr).Value).Target : (object)((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                var _data = (*srcPtr).Kind == VariantKind.Obj ? GCHandle.FromIntPtr((*srcPtr).Value).Target : (object)((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // Assigning the list to a slice of itself: a negative step reverses it, and any
                 // other step leaves the contents as they are.
                 if (ReferenceEquals(list, _data))

@@ -97,7 +97,7 @@ namespace Aspose.WrpGen.Generic
             {
                 System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 global::System.Collections.Generic.List<global::Aspose.Finance.Xbrl.RoleType> list = (global::System.Collections.Generic.List<global::Aspose.Finance.Xbrl.RoleType>)handle.Target;
-                return (int)((global::System.Collections.Generic.List<global::Aspose.Finance.Xbrl.RoleType>)handle.Target).Contains((global::Aspose.Finance.Xbrl.RoleType)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0)) ? 1 : 0;
+                return ((global::System.Collections.Generic.List<global::Aspose.Finance.Xbrl.RoleType>)handle.Target).Contains((global::Aspose.Finance.Xbrl.RoleType)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0)) ? 1 : 0;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -771,11 +771,11 @@ namespace Aspose.WrpGen.Generic
             {
                 return (global::System.Collections.Generic.List<global::Aspose.Finance.Xbrl.RoleType>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            else if ((*arg).Kind == global::Aspose.WrpGen.Interop.VariantArgKind.PyList)
+            else if ((*arg).Kind == Aspose.WrpGen.Interop.VariantKind.List)
             {
                 return HlpList_E080D7D6.CreateListFromPyList((*arg).Value, origin);
             }
-            else if ((*arg).Kind == global::Aspose.WrpGen.Interop.VariantArgKind.PySequence)
+            else if ((*arg).Kind == Aspose.WrpGen.Interop.VariantKind.Sequence)
             {
                 return HlpList_E080D7D6.CreateListFromPySequence((*arg).Value, origin);
             }

@@ -385,9 +385,9 @@ namespace Aspose.WrpGen.Generic
 				GCHandle srcHandle;
 				// SiApiObj handles point straight at the object; other kinds wrap a struct whose
 				// Target holds the value.
-				object src = (*srcPtr).Kind == VariantKinds.SiApiObj
-					? (srcHandle = GCHandle.FromIntPtr((*srcPtr).Value), srcHandle.Target) 
-					: ((ISiApiStruct)(srcHandle = GCHandle.FromIntPtr((*srcPtr).Value), srcHandle.Target)).Target;
+				object src = (*srcPtr).Kind == VariantKind.Obj
+					? (srcHandle = GCHandle.FromIntPtr((*srcPtr).Value)).Target 
+					: ((ISiApiStruct)(srcHandle = GCHandle.FromIntPtr((*srcPtr).Value)).Target).Target;
 
 				// Concatenating a list with itself is handled as repeat-by-2; enumerating the list
 				// while adding to it would throw because List<T> enumerators fail once the list
@@ -467,9 +467,9 @@ namespace Aspose.WrpGen.Generic
 				GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
 				List<RecurringPaymentTransactionResponse> list = (List<RecurringPaymentTransactionResponse>)listHandle.Target;
 				GCHandle srcHandle;
-				object src = (*srcPtr).Kind == VariantKinds.SiApiObj
-					? (srcHandle = GCHandle.FromIntPtr((*srcPtr).Value), srcHandle.Target)
-					: ((ISiApiStruct)(srcHandle = GCHandle.FromIntPtr((*srcPtr).Value), srcHandle.Target)).Target;
+				object src = (*srcPtr).Kind == VariantKind.Obj
+					? (srcHandle = GCHandle.FromIntPtr((*srcPtr).Value)).Target
+					: ((ISiApiStruct)(srcHandle = GCHandle.FromIntPtr((*srcPtr).Value)).Target).Target;
 
 				// When the source is the list itself, the slice can only be the whole list,
 				// forward or reversed, so reversing or leaving items in place gives the same
@@ -706,11 +706,11 @@ namespace Aspose.WrpGen.Generic
 		/// </summary>
 		internal static unsafe List<RecurringPaymentTransactionResponse> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
 		{
-			if ((*arg).Kind == VariantKinds.SiApiObj)
+			if ((*arg).Kind == VariantKind.Obj)
 				return (List<RecurringPaymentTransactionResponse>)GenericMarshaler.ToObjInstance((*arg).Value);
-			if ((*arg).Kind == VariantKinds.PySequence)
+			if ((*arg).Kind == VariantKind.List)
 				return HlpList_E08D871B.CreateListFromPyList((*arg).Value, origin);
-			if ((*arg).Kind == VariantKinds.PyObj)
+			if ((*arg).Kind == VariantKind.Sequence)
 				return HlpList_E08D871B.CreateListFromPySequence((*arg).Value, origin);
 			throw new NotImplementedException();
 		}

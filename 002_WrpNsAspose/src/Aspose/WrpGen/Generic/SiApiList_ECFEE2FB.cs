@@ -406,7 +406,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (System.Collections.Generic.List<Aspose.Finance.Ofx.CreditCard.CreditCardClosing>)hnd.Target;
                 // A variant whose kind is not None holds a handle to a wrapper, so the wrapped
                 // object is unpacked. A None kind holds the object handle directly.
-                object srcObj = srcPtr->Kind != VariantValueKind.None ?
+                object srcObj = srcPtr->Kind != VariantKind.Obj ?
                      ((ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target :
                      System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target;
                 // Concatenating the list onto itself is done by doubling it in place. Enumerating
@@ -476,7 +476,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle hnd = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var list = (System.Collections.Generic.List<Aspose.Finance.Ofx.CreditCard.CreditCardClosing>)hnd.Target;
-                object srcObj = srcPtr->Kind != VariantValueKind.None ?
+                object srcObj = srcPtr->Kind != VariantKind.Obj ?
                      ((ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target :
                      System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target;
                 // Assigning the list to its own slice cannot change its length, so the only effect
@@ -711,15 +711,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe List<Aspose.Finance.Ofx.CreditCard.CreditCardClosing> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == VariantValueKind.None)
+            if (arg->Kind == VariantKind.Obj)
             {
                 return (List<Aspose.Finance.Ofx.CreditCard.CreditCardClosing>)GenericMarshaler.ToObjInstance(arg->Value);
             }
-            else if (arg->Kind == VariantValueKind.PyList)
+            else if (arg->Kind == VariantKind.List)
             {
                 return HlpList_ECFEE2FB.CreateListFromPyList(arg->Value, origin);
             }
-            else if (arg->Kind == VariantValueKind.PySequence)
+            else if (arg->Kind == VariantKind.Sequence)
             {
                 return HlpList_ECFEE2FB.CreateListFromPySequence(arg->Value, origin);
             }

@@ -384,7 +384,7 @@ namespace Aspose.WrpGen.Generic
 			{
 				var __list_0 = GCHandle.FromIntPtr(listPtr);
 				var __thisList_0 = (PyListedList_EE2CE7CE)__list_0.Target;
-				var __wrpObj_0 = (*srcPtr).Kind == VarItemKind.PyObjRef
+				var __wrpObj_0 = (*srcPtr).Kind == VariantKind.Obj
 					? GCHandle.FromIntPtr((*srcPtr).Value).Target
 					: ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 				// Adding the list to itself is handled as doubling. Enumerating the list while Add
@@ -394,7 +394,7 @@ namespace Aspose.WrpGen.Generic
 					// InplaceRepeat with 2 copies the first Count items once, so [a, b] becomes
 					// [a, b, a, b].
 					InplaceRepeat(__thisList_0, 2);
-					return PySiApi.True;
+					return 1;
 				}
 				{
 					var seq = __wrpObj_0 as IEnumerable<PyListValue_EE2CE7CE>;
@@ -405,7 +405,7 @@ namespace Aspose.WrpGen.Generic
 						enumerator = __wrpObj_0 as IEnumerator<PyListValue_EE2CE7CE>;
 						if (enumerator == null)
 						{
-							return PySiApi.False;
+							return 0;
 						}
 					}
 					else
@@ -413,7 +413,7 @@ namespace Aspose.WrpGen.Generic
 						enumerator = seq.GetEnumerator();
 						if (enumerator == null)
 						{
-							return PySiApi.False;
+							return 0;
 						}
 					}
 				}
@@ -424,7 +424,7 @@ namespace Aspose.WrpGen.Generic
 				{
 					__thisList_0.Add(enumerator.Current);
 				}
-				return PySiApi.True;
+				return 1;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -466,7 +466,7 @@ namespace Aspose.WrpGen.Generic
 			{
 				var __list_0 = GCHandle.FromIntPtr(listPtr);
 				var __thisList_0 = (PyListedList_EE2CE7CE)__list_0.Target;
-				var __wrpObj_0 = (*srcPtr).Kind == VarItemKind.PyObjRef
+				var __wrpObj_0 = (*srcPtr).Kind == VariantKind.Obj
 					? GCHandle.FromIntPtr((*srcPtr).Value).Target
 					: ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 				// Assigning the list to a slice of itself never enumerates it. A negative step
@@ -490,14 +490,14 @@ namespace Aspose.WrpGen.Generic
 					var seq = __wrpObj_0 as IEnumerable<PyListValue_EE2CE7CE>;
 					if (seq == null)
 					{
-						return PySiApi.False;
+						return 0;
 					}
 					else
 					{
 						enumerator = seq.GetEnumerator();
 						if (enumerator == null)
 						{
-							return PySiApi.False;
+							return 0;
 						}
 					}
 					var srcStep = 0;
@@ -520,7 +520,7 @@ namespace Aspose.WrpGen.Generic
 						throw new ArgumentException("the length of extended slice not equal to sequence length");
 					}
 				}
-				return PySiApi.True;
+				return 1;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -600,7 +600,7 @@ namespace Aspose.WrpGen.Generic
 				var __list_0 = GCHandle.FromIntPtr(listPtr);
 				var list = (PyListedList_EE2CE7CE)__list_0.Target;
 				// Only PySiApi.True means a descending sort. Any other value sorts ascending.
-				if (reverse == PySiApi.True)
+				if (reverse == 1)
 				{
 					list.Sort(btp_mHiToLoSort);
 				}
@@ -702,15 +702,15 @@ namespace Aspose.WrpGen.Generic
 		/// </summary>
 		internal static unsafe PyListedList_EE2CE7CE ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
 		{
-			if ((*arg).Kind == VarItemKind.PyObjRef)
+			if ((*arg).Kind == VariantKind.Obj)
 			{
 				return (PyListedList_EE2CE7CE)GenericMarshaler.ToObjInstance((*arg).Value);
 			}
-			else if ((*arg).Kind == VarItemKind.BuiltInList)
+			else if ((*arg).Kind == VariantKind.List)
 			{
 				return HlpList_EE2CE7CE.CreateListFromPyList((*arg).Value, origin);
 			}
-			else if ((*arg).Kind == VarItemKind.BuiltInSequence)
+			else if ((*arg).Kind == VariantKind.Sequence)
 			{
 				return HlpList_EE2CE7CE.CreateListFromPySequence((*arg).Value, origin);
 			}
@@ -729,17 +729,17 @@ namespace Aspose.WrpGen.Generic
 				if (__tmp_0 == null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(__tmp_0).ToPointer();
-					return PySiApi.True;
+					return CastResult.WithNoConversion;
 				}
 				{
 					var cv = __tmp_0 as PyListedList_EE2CE7CE;
 					if (cv != null)
 					{
 						*argOut_1 = GenericMarshaler.FromObjInstance(cv).ToPointer();
-						return PySiApi.True;
+						return CastResult.WithNoConversion;
 					}
 				}
-				return PySiApi.False;
+				return CastResult.NoCast;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -762,10 +762,10 @@ namespace Aspose.WrpGen.Generic
 					if (cv != null)
 					{
 						*argOut_1 = GenericMarshaler.FromObjInstance(cv).ToPointer();
-						return PySiApi.True;
+						return CastResult.WithNoConversion;
 					}
 				}
-				return PySiApi.False;
+				return CastResult.NoCast;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -787,9 +787,9 @@ namespace Aspose.WrpGen.Generic
 
 			if (!(__wrp_0 is PyListedList_EE2CE7CE))
 			{
-				return PySiApi.False;
+				return CastResult.NoCast;
 			}
-			return PySiApi.True;
+			return CastResult.WithNoConversion;
 		}
 		
 		public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
@@ -798,16 +798,16 @@ namespace Aspose.WrpGen.Generic
 			{
 				var __wrp_0 = GenericMarshaler.ToObjInstance(arg_0);
 				*argOut_1 = GenericMarshaler.FromObjInstance((PyListedList_EE2CE7CE)__wrp_0).ToPointer();
-				return PySiApi.True;
+				return CastResult.WithNoConversion;
 			}
 			catch (PyInterruptContextException)
 			{
-				return PySiApi.False;
+				return CastResult.NoCast;
 			}
 			catch (Exception __ex_0)
 			{
 				ExchangeHost.ReportException(__ex_0);
-				return PySiApi.False;
+				return CastResult.NoCast;
 			}
 		}
 
@@ -816,16 +816,16 @@ namespace Aspose.WrpGen.Generic
 			try
 			{		
 				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(PyListedList_EE2CE7CE)).ToPointer();
-				return PySiApi.True;
+				return CastResult.WithNoConversion;
 			}
 			catch (PyInterruptContextException)
 			{
-				return PySiApi.False;
+				return CastResult.NoCast;
 			}
 			catch (Exception __ex_0)
 			{
 				ExchangeHost.ReportException(__ex_0);
-				return PySiApi.False;
+				return CastResult.NoCast;
 			}
 		}
 	}

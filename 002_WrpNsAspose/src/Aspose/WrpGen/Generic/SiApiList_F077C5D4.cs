@@ -498,7 +498,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<Aspose.Finance.Ofx.Loan.LoanStatementEndTransactionRequest>)System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
                 // For Kind Normal the handle targets the source object itself. For any other kind
                 // the handle targets an ISiApiStruct, and the source is that wrapper's Target.
-                var src = ((*srcPtr).Kind == (int)PyVariantType.Normal
+                var src = ((*srcPtr).Kind == (int)VariantKind.Obj
                     ? (System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target) : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target);
                 // A list concatenated with itself cannot be enumerated while it is being added to,
                 // because the list's enumerator throws once the list changes. So list += list is
@@ -606,7 +606,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = (List<Aspose.Finance.Ofx.Loan.LoanStatementEndTransactionRequest>)System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
-                src = ((*srcPtr).Kind == (int)PyVariantType.Normal
+                src = ((*srcPtr).Kind == (int)VariantKind.Obj
                     ? (System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target) : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target);
                 // When the source is the list itself: a negative step reverses the whole list;
                 // otherwise every element is written back to its own slot, which leaves the
@@ -868,11 +868,11 @@ namespace Aspose.WrpGen.Generic
         internal unsafe static List<Aspose.Finance.Ofx.Loan.LoanStatementEndTransactionRequest> ToProtoList(
             VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == (int)PyVariantType.Normal)
+            if ((*arg).Kind == (int)VariantKind.Obj)
                 return (List<Aspose.Finance.Ofx.Loan.LoanStatementEndTransactionRequest>)GenericMarshaler.ToObjInstance((*arg).Value);
-            else if ((*arg).Kind == (int)PyVariantType.PyList)
+            else if ((*arg).Kind == (int)VariantKind.List)
                 return HlpList_F077C5D4.CreateListFromPyList((*arg).Value, origin);
-            else if ((*arg).Kind == (int)PyVariantType.PySequence)
+            else if ((*arg).Kind == (int)VariantKind.Sequence)
                 return HlpList_F077C5D4.CreateListFromPySequence((*arg).Value, origin);
             throw new NotSupportedException();
         }

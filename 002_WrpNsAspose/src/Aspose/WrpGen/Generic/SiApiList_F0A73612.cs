@@ -303,7 +303,7 @@ public static class SiApiList_F0A73612
 			var list = (List<global::Aspose.Finance.Ofx.WireTransfer.WireSyncResponse>)handle.Target;
 			
 			var varSrcPtr = *srcPtr;
-			var src = (varSrcPtr.Kind == VariantArgKind.VariantNotWrapped)
+			var src = (varSrcPtr.Kind == VariantKind.Obj)
 				? GCHandle.FromIntPtr(varSrcPtr.Value).Target
 				: (object)((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(varSrcPtr.Value).Target).Target;
 			// Appending a list to itself while enumerating it would make the List enumerator
@@ -362,7 +362,7 @@ public static class SiApiList_F0A73612
 			var list = (List<global::Aspose.Finance.Ofx.WireTransfer.WireSyncResponse>)handle.Target;
 			
 			var varSrcPtr = *srcPtr;
-			var src = (varSrcPtr.Kind == VariantArgKind.VariantNotWrapped)
+			var src = (varSrcPtr.Kind == VariantKind.Obj)
 				? GCHandle.FromIntPtr(varSrcPtr.Value).Target
 				: (object)((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(varSrcPtr.Value).Target).Target;
 			
@@ -528,13 +528,13 @@ public static class SiApiList_F0A73612
 	/// NotImplementedException.
 	/// </summary>
 	internal unsafe static List<global::Aspose.Finance.Ofx.WireTransfer.WireSyncResponse> ToProtoList(VariantArg* arg, PyExceptionOrigin origin) {
-		if ((*arg).Kind == VariantArgKind.VariantNotWrapped) {
+		if ((*arg).Kind == VariantKind.Obj) {
 			return (List<global::Aspose.Finance.Ofx.WireTransfer.WireSyncResponse>)GenericMarshaler.ToObjInstance((*arg).Value);
 		}
-		if ((*arg).Kind == VariantArgKind.VariantPyList) {
+		if ((*arg).Kind == VariantKind.List) {
 			return HlpList_F0A73612.CreateListFromPyList((*arg).Value, origin);
 		}
-		if ((*arg).Kind == VariantArgKind.VariantPySequence) {
+		if ((*arg).Kind == VariantKind.Sequence) {
 			return HlpList_F0A73612.CreateListFromPySequence((*arg).Value, origin);
 		}
 

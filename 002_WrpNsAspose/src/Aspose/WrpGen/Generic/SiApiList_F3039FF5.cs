@@ -383,7 +383,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var listHandle = GCHandle.FromIntPtr(listPtr);
                 var listTarget = (List<PresentmentGroupAccountInfoTransactionRequest>)listHandle.Target;
-                var innerObject = ((*srcPtr).Kind == VariantArg.KindObject) ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                var innerObject = ((*srcPtr).Kind == VariantKind.Obj) ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // Appending a list to itself is done as a doubling, because enumerating a List
                 // while adding to it would throw on the changed version.
                 if (listTarget == innerObject)
@@ -460,7 +460,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var listHandle = GCHandle.FromIntPtr(listPtr);
                 var listTarget = (List<PresentmentGroupAccountInfoTransactionRequest>)listHandle.Target;
-                var innerObject = ((*srcPtr).Kind == VariantArg.KindObject) ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                var innerObject = ((*srcPtr).Kind == VariantKind.Obj) ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // When the slice source is the list itself, only a negative step reverses it;
                 // otherwise each item is written back onto itself and the contents stay the same.
                 if (listTarget == innerObject)
@@ -697,15 +697,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal unsafe static List<PresentmentGroupAccountInfoTransactionRequest> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == VariantArg.KindObject)
+            if (arg->Kind == VariantKind.Obj)
             {
                 return (List<PresentmentGroupAccountInfoTransactionRequest>)GenericMarshaler.ToObjInstance(arg->Value);
             }
-            else if (arg->Kind == VariantArg.KindPyList)
+            else if (arg->Kind == VariantKind.List)
             {
                 return HlpList_F3039FF5.CreateListFromPyList(arg->Value, origin);
             }
-            else if (arg->Kind == VariantArg.KindPySequence)
+            else if (arg->Kind == VariantKind.Sequence)
             {
                 return HlpList_F3039FF5.CreateListFromPySequence(arg->Value, origin);
             }

@@ -918,11 +918,11 @@ namespace Aspose.WrpGen.Generic
             {
                 return (List<IntraSyncResponse>)GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            if ((*arg).Kind == PyContextType.PyRaw_List)
+            if ((*arg).Kind == VariantKind.List)
             {
                 return HlpList_F5F96B08.CreateListFromPyList((*arg).Value, origin);
             }
-            if ((*arg).Kind == PyContextType.PyRaw_Seq)
+            if ((*arg).Kind == VariantKind.Sequence)
             {
                 return HlpList_F5F96B08.CreateListFromPySequence((*arg).Value, origin);
             }

@@ -773,13 +773,13 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe List<PaymentMailSyncRequest> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == VariantArgKind.Packed)
+            if (arg->Kind == VariantKind.Obj)
                 return (List<PaymentMailSyncRequest>)GenericMarshaler.ToObjInstance(arg->Value);
             
-            if (arg->Kind == VariantArgKind.List)
+            if (arg->Kind == VariantKind.List)
                 return HlpList_F98C7189.CreateListFromPyList(arg->Value, origin);
             
-            if (arg->Kind == VariantArgKind.Sequence)
+            if (arg->Kind == VariantKind.Sequence)
                 return HlpList_F98C7189.CreateListFromPySequence(arg->Value, origin);
 
             throw new NotImplementedException();

@@ -260,7 +260,7 @@ namespace Aspose.WrpGen.Generic
 			IEnumerator<Aspose.Finance.Ofx.BillPay.PayeeTransactionResponse> srcEnm_ = null;
 			try {
 			System.Collections.Generic.List<Aspose.Finance.Ofx.BillPay.PayeeTransactionResponse> r_ = (List<Aspose.Finance.Ofx.BillPay.PayeeTransactionResponse>)((GCHandle.FromIntPtr(listPtr)).Target);
-			object obj_ = ((*srcPtr).Kind == Aspose.WrpGen.Interop.VariantArgKind.Value ? (GCHandle.FromIntPtr((*srcPtr).Value).Target) : (object)(((Aspose.PyGC.WrpValueTypes.ISiApiStruct)(GCHandle.FromIntPtr((*srcPtr).Value).Target)).Target));
+			object obj_ = ((*srcPtr).Kind == VariantKind.Obj ? (GCHandle.FromIntPtr((*srcPtr).Value).Target) : (object)(((Aspose.PyGC.WrpValueTypes.ISiApiStruct)(GCHandle.FromIntPtr((*srcPtr).Value).Target)).Target));
 			// x += x on the same list would enumerate the list while adding to it, which throws.
 			// Doubling it by repetition gives the same result: [a,b] becomes [a,b,a,b].
 			if (object.ReferenceEquals(r_, obj_)) { InplaceRepeat(r_, 2);  return 1; }
@@ -308,7 +308,7 @@ namespace Aspose.WrpGen.Generic
 			IEnumerator<Aspose.Finance.Ofx.BillPay.PayeeTransactionResponse> srcEnm_ = null;
 			try {
 			System.Collections.Generic.List<Aspose.Finance.Ofx.BillPay.PayeeTransactionResponse> object_ = (List<Aspose.Finance.Ofx.BillPay.PayeeTransactionResponse>)((GCHandle.FromIntPtr(listPtr)).Target);
-			object obj_ = ((*srcPtr).Kind == Aspose.WrpGen.Interop.VariantArgKind.Value ? (GCHandle.FromIntPtr((*srcPtr).Value).Target) : (object)(((Aspose.PyGC.WrpValueTypes.ISiApiStruct)(GCHandle.FromIntPtr((*srcPtr).Value).Target)).Target));
+			object obj_ = ((*srcPtr).Kind == VariantKind.Obj ? (GCHandle.FromIntPtr((*srcPtr).Value).Target) : (object)(((Aspose.PyGC.WrpValueTypes.ISiApiStruct)(GCHandle.FromIntPtr((*srcPtr).Value).Target)).Target));
 			// Assigning the list to a slice of itself cannot read items from the enumerator,
 			// because writing the list would invalidate its own enumeration. For step < 0 the
 			// whole list is reversed, and otherwise every item is written back to its own slot.
@@ -429,9 +429,9 @@ namespace Aspose.WrpGen.Generic
 		/// </summary>
 		internal unsafe static List<Aspose.Finance.Ofx.BillPay.PayeeTransactionResponse> ToProtoList(Aspose.WrpGen.Interop.VariantArg *arg, Aspose.WrpGen.Interop.PyExceptionOrigin origin)
 		{
-			if ((*arg).Kind == Aspose.WrpGen.Interop.VariantArgKind.Value) return (List<Aspose.Finance.Ofx.BillPay.PayeeTransactionResponse>)GenericMarshaler.ToObjInstance( (*arg).Value );
-			if ((*arg).Kind == Aspose.WrpGen.Interop.VariantArgKind.List) return HlpList_FB9CD106.CreateListFromPyList((*arg).Value, origin);
-			if ((*arg).Kind == Aspose.WrpGen.Interop.VariantArgKind.Seq) return HlpList_FB9CD106.CreateListFromPySequence((*arg).Value, origin);
+			if ((*arg).Kind == VariantKind.Obj) return (List<Aspose.Finance.Ofx.BillPay.PayeeTransactionResponse>)GenericMarshaler.ToObjInstance( (*arg).Value );
+			if ((*arg).Kind == VariantKind.List) return HlpList_FB9CD106.CreateListFromPyList((*arg).Value, origin);
+			if ((*arg).Kind == VariantKind.Sequence) return HlpList_FB9CD106.CreateListFromPySequence((*arg).Value, origin);
 			throw new NotSupportedException();
 		}
 		/// <summary>

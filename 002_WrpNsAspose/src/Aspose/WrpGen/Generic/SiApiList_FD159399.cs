@@ -390,7 +390,7 @@ namespace Aspose.WrpGen.Generic {
                 var listHandle = GCHandle.FromIntPtr(listPtr);
                 var list = ((List<Aspose.Finance.Xbrl.CalculationArc>)listHandle.Target);
 
-                var srcObj = (srcPtr->Kind != WrpUtilValType.Unwrapped)
+                var srcObj = (srcPtr->Kind != VariantKind.Obj)
                     ? ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target
                     : GCHandle.FromIntPtr(srcPtr->Value).Target;
 
@@ -468,10 +468,10 @@ namespace Aspose.WrpGen.Generic {
                 var tmpHandle = GCHandle.FromIntPtr(listPtr);
                 var list = ((List<Aspose.Finance.Xbrl.CalculationArc>)tmpHandle.Target);
 
-                tmpHandle = (srcPtr->Kind != WrpUtilValType.Unwrapped)
+                tmpHandle = (srcPtr->Kind != VariantKind.Obj)
                     ? GCHandle.FromIntPtr(srcPtr->Value)
                     : GCHandle.FromIntPtr(srcPtr->Value);
-                var srcObj = (srcPtr->Kind != WrpUtilValType.Unwrapped)
+                var srcObj = (srcPtr->Kind != VariantKind.Obj)
                     ? ((ISiApiStruct)tmpHandle.Target).Target
                     : tmpHandle.Target;
 
@@ -699,16 +699,16 @@ namespace Aspose.WrpGen.Generic {
         internal static unsafe List<Aspose.Finance.Xbrl.CalculationArc> ToProtoList(
             VariantArg* arg, PyExceptionOrigin origin) {
 
-            if (arg->Kind == WrpUtilValType.Unwrapped) {
+            if (arg->Kind == VariantKind.Obj) {
                 return (List<Aspose.Finance.Xbrl.CalculationArc>)GenericMarshaler.ToObjInstance(arg->Value);
             }
 
-            if (arg->Kind == WrpUtilValType.PyList) {
+            if (arg->Kind == VariantKind.List) {
                 return HlpList_FD159399.CreateListFromPyList(arg->Value, origin);
 
             }
 
-            if (arg->Kind == WrpUtilValType.PySequence) {
+            if (arg->Kind == VariantKind.Sequence) {
                 return HlpList_FD159399.CreateListFromPySequence(arg->Value, origin);
             }
 

@@ -329,7 +329,7 @@ namespace Aspose.WrpGen.Generic {
             try {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var target = (List<Finance.Ofx.Signup.AccountSyncResponse>)handle.Target;
-                object obj = (*srcPtr).Kind == Interop.VarKind.ObjectHandle
+                object obj = (*srcPtr).Kind == VariantKind.Obj
                     ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                     : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // Appending a list to itself is handled as doubling it. Enumerating the list while
@@ -398,7 +398,7 @@ namespace Aspose.WrpGen.Generic {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var target = (List<Finance.Ofx.Signup.AccountSyncResponse>)handle.Target;
                 object obj =
-                    (*srcPtr).Kind != Interop.VarKind.ObjectHandle
+                    (*srcPtr).Kind != VariantKind.Obj
                         ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target
                         : GCHandle.FromIntPtr((*srcPtr).Value).Target;
                 // When the source is the list itself, the code does not enumerate it while writing
@@ -590,13 +590,13 @@ namespace Aspose.WrpGen.Generic {
         /// copied into a new list, and any other kind throws.
         /// </summary>
         internal static unsafe List<Finance.Ofx.Signup.AccountSyncResponse> ToProtoList(VariantArg* arg, PyExceptionOrigin origin) {
-            if ((*arg).Kind == Interop.VarKind.ObjectHandle) {
+            if ((*arg).Kind == VariantKind.Obj) {
                 return (List<Finance.Ofx.Signup.AccountSyncResponse>)GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            if ((*arg).Kind == Interop.VarKind.ListHandle) {
+            if ((*arg).Kind == VariantKind.List) {
                 return HlpList_741E8C0E.CreateListFromPyList((*arg).Value, origin);
             }
-            if ((*arg).Kind == Interop.VarKind.SequenceHandle) {
+            if ((*arg).Kind == VariantKind.Sequence) {
                 return HlpList_741E8C0E.CreateListFromPySequence((*arg).Value, origin);
             }
             throw new NotImplementedException();

@@ -462,7 +462,7 @@ namespace Aspose.WrpGen.Generic
 				var target = (List<Aspose.Finance.Ofx.BillerDelivery.BillDetailTable>)(gch.Target);
 				// Both branches also overwrite gch, so the list handle is no longer held in it
 				// after this line.
-				var srcOb = (((*srcPtr).Kind != 0) ? (gch = GCHandle.FromIntPtr((*srcPtr).Value), ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)(gch.Target)).Target) : (gch = GCHandle.FromIntPtr((*srcPtr).Value), (gch.Target)));
+				var srcOb = (((*srcPtr).Kind != 0) ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)(gch = GCHandle.FromIntPtr((*srcPtr).Value)).Target).Target : (gch = GCHandle.FromIntPtr((*srcPtr).Value)).Target);
 				// When the source is the list itself, the slice is taken to span the whole list: a
 				// negative step reverses it and any other step leaves every element in place.
 				if (object.ReferenceEquals(target, srcOb))

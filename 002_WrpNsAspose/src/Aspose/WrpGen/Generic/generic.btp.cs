@@ -129,19 +129,19 @@ namespace Aspose.WrpGen.Generic
                 // so the caller must resolve them first.
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)PyRunException.Err_IndexError;
+                    return (int)2;
                 }
                 *argOut_0 = GenericMarshaler.FromObjInstance(list[index]).ToPointer();
                 return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)PyRunException.Err_Unknown;
+                return (int)3;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)PyRunException.Err_Unknown;
+                return (int)3;
             }
         }
 
@@ -175,7 +175,7 @@ namespace Aspose.WrpGen.Generic
                 List<RecurringIntraTransactionResponse> list = (List<RecurringIntraTransactionResponse>)listHandle.Target;
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)PyRunException.Err_IndexError;
+                    return (int)2;
                 }
                 var item = (RecurringIntraTransactionResponse)GenericMarshaler.ToObjInstance(arg_0);
                 list[index] = item;
@@ -183,12 +183,12 @@ namespace Aspose.WrpGen.Generic
             }
             catch (PyInterruptContextException)
             {
-                return (int)PyRunException.Err_Unknown;
+                return (int)3;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)PyRunException.Err_Unknown;
+                return (int)3;
             }
         }
 
@@ -252,19 +252,19 @@ namespace Aspose.WrpGen.Generic
                 List<RecurringIntraTransactionResponse> list = (List<RecurringIntraTransactionResponse>)listHandle.Target;
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)PyRunException.Err_IndexError;
+                    return (int)2;
                 }
                 list.RemoveAt(index);
                 return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)PyRunException.Err_Unknown;
+                return (int)3;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)PyRunException.Err_Unknown;
+                return (int)3;
             }
         }
 
@@ -278,7 +278,7 @@ namespace Aspose.WrpGen.Generic
                 // popping from an empty list never yields an IndexError code.
                 if (list.Count == 0)
                 {
-                    return (int)PyRunException.Err_Generic;
+                    return (int)1;
                 }
                 // Without an explicit index, the last item is popped.
                 if (hasIndex == 0)
@@ -293,7 +293,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)PyRunException.Err_IndexError;
+                    return (int)2;
                 }
                 // The item is read before RemoveAt, because after the removal that slot holds the
                 // next element.
@@ -304,12 +304,12 @@ namespace Aspose.WrpGen.Generic
             }
             catch (PyInterruptContextException)
             {
-                return (int)PyRunException.Err_Unknown;
+                return (int)3;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)PyRunException.Err_Unknown;
+                return (int)3;
             }
         }
 

@@ -137,4 +137,17 @@ namespace Aspose.WrpGen.Interop
         Success,
         GenericError
     }
+
+    /// <summary>
+    /// Result of the btp_Cast*/btp_ReInterpretObj/btp_TypeOf entry points: 1 cast (a null source
+    /// included), 0 no cast, -1 an error was reported or the host had already raised.
+    /// </summary>
+    public static class CastResult
+    {
+        public const int WithNoConversion = 1;
+
+        public const int NoCast = 0;
+
+        public const int Error = -1;
+    }
 }

@@ -213,7 +213,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
                 // The conversion is done before the assignment. If it throws, the existing
                 // OfxElements is left in place. PyExceptionOrigin.PyInterrupt picks how conversion
                 // errors are raised, presumably as the interrupt caught below.
-                self.OfxElements = SiApiList_364BDE24.ToProtoList<Aspose.Finance.Ofx.OfxElementType>(arg_0, PyExceptionOrigin.PyInterrupt);
+                self.OfxElements = SiApiList_364BDE24.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {

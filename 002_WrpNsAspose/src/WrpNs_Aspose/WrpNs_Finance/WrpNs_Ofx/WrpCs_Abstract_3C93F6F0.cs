@@ -49,7 +49,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
                 // The string is converted before the target object is resolved, so a conversion
                 // failure leaves the property unchanged.
                 var _v_ = ((string)(GenericMarshaler.ToString(arg_0)));
-                ((((Aspose.Finance.Ofx.AbstractStringType)(GenericMarshaler.ToObjInstance(arg_self))).Value) = _v_);
+                (((Aspose.Finance.Ofx.AbstractStringType)(GenericMarshaler.ToObjInstance(arg_self))).Value) = _v_;
             }
             catch (PyInterruptContextException e) 
             { 

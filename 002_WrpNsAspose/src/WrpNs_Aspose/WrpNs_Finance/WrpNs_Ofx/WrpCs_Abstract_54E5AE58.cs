@@ -50,7 +50,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
                 // The argument is converted before the object is resolved, so a failed conversion
                 // leaves TransactionUniqueId unchanged.
                 var _v_ = ((string)(GenericMarshaler.ToString(arg_0)));
-                ((((Aspose.Finance.Ofx.AbstractTransactionRequest)(GenericMarshaler.ToObjInstance(arg_self))).TransactionUniqueId) = _v_);
+                (((Aspose.Finance.Ofx.AbstractTransactionRequest)(GenericMarshaler.ToObjInstance(arg_self))).TransactionUniqueId) = _v_;
             }
             catch (PyInterruptContextException e) 
             { 
@@ -99,7 +99,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             {
                 // ClientCookie is assigned only after both the conversion and the cast succeed.
                 var _v_ = ((string)(GenericMarshaler.ToString(arg_0)));
-                ((((Aspose.Finance.Ofx.AbstractTransactionRequest)(GenericMarshaler.ToObjInstance(arg_self))).ClientCookie) = _v_);
+                (((Aspose.Finance.Ofx.AbstractTransactionRequest)(GenericMarshaler.ToObjInstance(arg_self))).ClientCookie) = _v_;
             }
             catch (PyInterruptContextException e) 
             { 
@@ -146,7 +146,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             {
                 // TransactionAuthorizationNumber keeps its old value if the conversion throws.
                 var _v_ = ((string)(GenericMarshaler.ToString(arg_0)));
-                ((((Aspose.Finance.Ofx.AbstractTransactionRequest)(GenericMarshaler.ToObjInstance(arg_self))).TransactionAuthorizationNumber) = _v_);
+                (((Aspose.Finance.Ofx.AbstractTransactionRequest)(GenericMarshaler.ToObjInstance(arg_self))).TransactionAuthorizationNumber) = _v_;
             }
             catch (PyInterruptContextException e) 
             { 

@@ -232,7 +232,7 @@ public static unsafe void set_AccountInfos(nint arg_self  ,VariantArg* arg_0)
 {
     try
     {
-        ((AccountInfo) pyObj.ToObjInstance(arg_self)).AccountInfos = SiApiList_A6255191.ToProtoList<Aspose.Finance.Ofx.AbstractAccountInfo>(arg_0, PyExceptionOrigin.PyInterrupt);
+        ((AccountInfo) pyObj.ToObjInstance(arg_self)).AccountInfos = SiApiList_A6255191.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
     }
     catch (PyInterruptContextException)
     {

@@ -336,7 +336,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
                 // result is 1, not 0.
                 if (res__ is null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance<System.Object>(res__).ToPointer()
+                    *argOut_1 = GenericMarshaler.FromObjInstance(res__).ToPointer()
                     ;
                     return 1;
                 }
@@ -344,7 +344,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
                 // is marshaled with the message set as its static type.
                 if (res__ is Aspose.Finance.Ofx.BillPayRequestMessageSetV1 t__)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance<Aspose.Finance.Ofx.BillPayRequestMessageSetV1>(t__).ToPointer()
+                    *argOut_1 = GenericMarshaler.FromObjInstance(t__).ToPointer()
                     ;
                     return 1;
                 }
@@ -369,7 +369,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
                 // null handle falls through to the exception path and returns -1 rather than 1.
                 if (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Finance.Ofx.BillPayRequestMessageSetV1 t__)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance<Aspose.Finance.Ofx.BillPayRequestMessageSetV1>(t__).ToPointer()
+                    *argOut_1 = GenericMarshaler.FromObjInstance(t__).ToPointer()
                     ;
                     return 1;
                 }
@@ -431,7 +431,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance<System.Type>(typeof(Aspose.Finance.Ofx.BillPayRequestMessageSetV1)).ToPointer()
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Finance.Ofx.BillPayRequestMessageSetV1)).ToPointer()
                 ;
                 return 1;
             }

@@ -230,13 +230,13 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
                 // 1 is returned, so a null value converts to any of these types.
                 if (o_as == null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(o : o_as).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(o_as).ToPointer();
                     return 1;
                 }
                 LoanRequestMessageSetV1 isobj_1 = o_as as LoanRequestMessageSetV1;
                 if (isobj_1 != null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(o : isobj_1).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(isobj_1).ToPointer();
                     return 1;
                 }
 
@@ -269,7 +269,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
                     as LoanRequestMessageSetV1;
                 if (obj_as != null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(o : obj_as).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(obj_as).ToPointer();
                     return 1;
                 }
 
@@ -309,7 +309,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             try
             {
                 LoanRequestMessageSetV1 obj0 = (LoanRequestMessageSetV1)GenericMarshaler.ToObjInstance(arg_0);
-                *argOut_1 = GenericMarshaler.FromObjInstance(o : obj0).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance(obj0).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -330,7 +330,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(o : typeof(LoanRequestMessageSetV1)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(LoanRequestMessageSetV1)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -545,13 +545,13 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
                 // wrapper.
                 if (o_as == null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(o : o_as).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(o_as).ToPointer();
                     return 1;
                 }
                 LoanResponseMessageSetV1 isobj_1 = o_as as LoanResponseMessageSetV1;
                 if (isobj_1 != null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(o : isobj_1).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(isobj_1).ToPointer();
                     return 1;
                 }
 
@@ -575,7 +575,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
                     as LoanResponseMessageSetV1;
                 if (obj_as != null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(o : obj_as).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(obj_as).ToPointer();
                     return 1;
                 }
 
@@ -611,7 +611,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             try
             {
                 LoanResponseMessageSetV1 obj0 = (LoanResponseMessageSetV1)GenericMarshaler.ToObjInstance(arg_0);
-                *argOut_1 = GenericMarshaler.FromObjInstance(o : obj0).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance(obj0).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -628,7 +628,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(o : typeof(LoanResponseMessageSetV1)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(LoanResponseMessageSetV1)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -749,7 +749,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
                 EscrowAmount res = self_inst.EscrowAmount;
                 // FromObjInstance, not FromNotNullInstance, is used here, so an unset escrow
                 // amount reaches the host as null.
-                return GenericMarshaler.FromObjInstance(o : res);
+                return GenericMarshaler.FromObjInstance(res);
             }
             catch (PyInterruptContextException)
             {
@@ -824,13 +824,13 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
                 // Here too a null variant converts successfully and returns 1.
                 if (o_as == null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(o : o_as).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(o_as).ToPointer();
                     return 1;
                 }
                 LoanTransactionAmount isobj_1 = o_as as LoanTransactionAmount;
                 if (isobj_1 != null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(o : isobj_1).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(isobj_1).ToPointer();
                     return 1;
                 }
 
@@ -853,7 +853,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
                 LoanTransactionAmount obj_as = GenericMarshaler.ToNotNullInstance(arg_0) as LoanTransactionAmount;
                 if (obj_as != null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(o : obj_as).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(obj_as).ToPointer();
                     return 1;
                 }
 
@@ -888,7 +888,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
                 // A wrong type throws and is reported, and the method returns 0 as its failure
                 // value.
                 LoanTransactionAmount obj0 = (LoanTransactionAmount)GenericMarshaler.ToObjInstance(arg_0);
-                *argOut_1 = GenericMarshaler.FromObjInstance(o : obj0).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance(obj0).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -905,7 +905,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(o : typeof(LoanTransactionAmount)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(LoanTransactionAmount)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -1,7 +1,7 @@
 using Aspose.WrpGen.Interop;
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
     {
-        using WrpCs_LoanTypeEnum = Aspose.Finance.Ofx.LoanTypeEnum;
+        using WrpCs_LoanTypeEnum_T = Aspose.Finance.Ofx.LoanTypeEnum;
         using WrpSz_LoanType_1E923007 = System.Int32;
     /// <summary>
     /// Exposes the LoanTypeEnum enum to the host as a plain 32-bit integer, converting both ways
@@ -20,12 +20,12 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
                 {
                     // Unlike the class wrappers, a null value here falls to the type test and
                     // yields 0, since an enum cannot be null.
-                    object var_0 = (GenericMarshaler.ToVarInstance((void*)arg_0));
-                    if((var_0 is WrpCs_LoanTypeEnum))
+                    object var_0 = (GenericMarshaler.ToVarInstance(arg_0));
+                    if((var_0 is WrpCs_LoanTypeEnum_T))
                     {
                         // The cast to the integer keeps the underlying value unchanged, so the
                         // host sees the enum's numeric member value.
-                        WrpCs_LoanTypeEnum des_0 = (WrpCs_LoanTypeEnum)var_0;
+                        WrpCs_LoanTypeEnum_T des_0 = (WrpCs_LoanTypeEnum_T)var_0;
                         *argOut_1 = (WrpSz_LoanType_1E923007)des_0;
                         return 1;
                     }
@@ -52,12 +52,12 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             {
                 try
                 {
-                    WrpCs_LoanTypeEnum obj_0;
+                    WrpCs_LoanTypeEnum_T obj_0;
                     // The handle is resolved twice, once for the type test and once for the cast,
                     // so both calls must return the same object.
-                    if((GenericMarshaler.ToNotNullInstance((nint)arg_0) is WrpCs_LoanTypeEnum))
+                    if((GenericMarshaler.ToNotNullInstance((nint)arg_0) is WrpCs_LoanTypeEnum_T))
                     {
-                        obj_0 = ((WrpCs_LoanTypeEnum)(GenericMarshaler.ToNotNullInstance((nint)arg_0)));
+                        obj_0 = ((WrpCs_LoanTypeEnum_T)(GenericMarshaler.ToNotNullInstance((nint)arg_0)));
                         *argOut_1 = (WrpSz_LoanType_1E923007)obj_0;
                         return 1;
                     }
@@ -83,7 +83,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             public static int btp_IsAssignable(nint arg_0)
             {
                 object obj_0 = (GenericMarshaler.ToNotNullInstance((nint)arg_0));
-                if(!(obj_0 is WrpCs_LoanTypeEnum))
+                if(!(obj_0 is WrpCs_LoanTypeEnum_T))
                 {
                     return 0;
                 }
@@ -97,7 +97,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
                 // is reported, and the method returns 0.
                 try
                 {
-                    *argOut_1 = (WrpSz_LoanType_1E923007)((WrpCs_LoanTypeEnum)(GenericMarshaler.ToObjInstance((nint)arg_0)));
+                    *argOut_1 = (WrpSz_LoanType_1E923007)((WrpCs_LoanTypeEnum_T)(GenericMarshaler.ToObjInstance((nint)arg_0)));
                     return 1;
                 }
                 catch(Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -118,7 +118,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
                 // without error.
                 try
                 {
-                    *argOut_0 = GenericMarshaler.FromObjInstance((object)((WrpCs_LoanTypeEnum)arg_self)).ToPointer();
+                    *argOut_0 = GenericMarshaler.FromObjInstance((object)((WrpCs_LoanTypeEnum_T)arg_self)).ToPointer();
                     return 1;
                 }
                 catch(Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -137,7 +137,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             {
                 try
                 {
-                    *argOut_0 = GenericMarshaler.FromObjInstance((object)typeof(WrpCs_LoanTypeEnum)).ToPointer();
+                    *argOut_0 = GenericMarshaler.FromObjInstance((object)typeof(WrpCs_LoanTypeEnum_T)).ToPointer();
                     return 1;
                 }
                 catch(Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -158,7 +158,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
                 // result as btp_TypeOf.
                 try
                 {
-                    *argOut_0 = GenericMarshaler.FromObjInstance((object)((object)((WrpCs_LoanTypeEnum)arg_self)).GetType()).ToPointer();
+                    *argOut_0 = GenericMarshaler.FromObjInstance((object)((object)((WrpCs_LoanTypeEnum_T)arg_self)).GetType()).ToPointer();
                     return 1;
                 }
                 catch(Aspose.WrpGen.Interop.PyInterruptContextException)

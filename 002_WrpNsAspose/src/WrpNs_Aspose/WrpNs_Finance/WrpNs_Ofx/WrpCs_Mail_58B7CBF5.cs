@@ -2,7 +2,7 @@ using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
     {
-        using WrpCs_Mail = Aspose.Finance.Ofx.Mail;
+        using WrpCs_Mail_T = Aspose.Finance.Ofx.Mail;
         using WrpCs_String_FBCCDBDC = System.String;
 
     /// <summary>
@@ -37,7 +37,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
                 {
                     // A zero result is ambiguous: the host cannot tell a failure from a string the
                     // marshaler maps to zero.
-                    return GenericMarshaler.FromString((((WrpCs_Mail)(GenericMarshaler.ToObjInstance((nint)arg_self)))).UserId, PyExceptionOrigin.PyInterrupt);
+                    return GenericMarshaler.FromString((((WrpCs_Mail_T)(GenericMarshaler.ToObjInstance((nint)arg_self)))).UserId, PyExceptionOrigin.PyInterrupt);
                 }
                 catch(Aspose.WrpGen.Interop.PyInterruptContextException)
                 {
@@ -57,7 +57,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             {
                 try
                 {
-                    ((WrpCs_Mail)(GenericMarshaler.ToObjInstance((nint)arg_self))).UserId = (WrpCs_String_FBCCDBDC)GenericMarshaler.ToString((Aspose.WrpGen.Interop.PyStringArg*)arg_0);
+                    ((WrpCs_Mail_T)(GenericMarshaler.ToObjInstance((nint)arg_self))).UserId = (WrpCs_String_FBCCDBDC)GenericMarshaler.ToString((Aspose.WrpGen.Interop.PyStringArg*)arg_0);
                 }
                 catch(Aspose.WrpGen.Interop.PyInterruptContextException)
                 {
@@ -71,7 +71,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             {
                 try
                 {
-                    return GenericMarshaler.FromString((((WrpCs_Mail)(GenericMarshaler.ToObjInstance((nint)arg_self)))).CreatedDate, PyExceptionOrigin.PyInterrupt);
+                    return GenericMarshaler.FromString((((WrpCs_Mail_T)(GenericMarshaler.ToObjInstance((nint)arg_self)))).CreatedDate, PyExceptionOrigin.PyInterrupt);
                 }
                 catch(Aspose.WrpGen.Interop.PyInterruptContextException)
                 {
@@ -91,7 +91,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             {
                 try
                 {
-                    ((WrpCs_Mail)(GenericMarshaler.ToObjInstance((nint)arg_self))).CreatedDate = (WrpCs_String_FBCCDBDC)GenericMarshaler.ToString((Aspose.WrpGen.Interop.PyStringArg*)arg_0);
+                    ((WrpCs_Mail_T)(GenericMarshaler.ToObjInstance((nint)arg_self))).CreatedDate = (WrpCs_String_FBCCDBDC)GenericMarshaler.ToString((Aspose.WrpGen.Interop.PyStringArg*)arg_0);
                 }
                 catch(Aspose.WrpGen.Interop.PyInterruptContextException)
                 {
@@ -105,7 +105,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             {
                 try
                 {
-                    return GenericMarshaler.FromString((((WrpCs_Mail)(GenericMarshaler.ToObjInstance((nint)arg_self)))).From, PyExceptionOrigin.PyInterrupt);
+                    return GenericMarshaler.FromString((((WrpCs_Mail_T)(GenericMarshaler.ToObjInstance((nint)arg_self)))).From, PyExceptionOrigin.PyInterrupt);
                 }
                 catch(Aspose.WrpGen.Interop.PyInterruptContextException)
                 {
@@ -121,7 +121,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             {
                 try
                 {
-                    ((WrpCs_Mail)(GenericMarshaler.ToObjInstance((nint)arg_self))).From = (WrpCs_String_FBCCDBDC)GenericMarshaler.ToString((Aspose.WrpGen.Interop.PyStringArg*)arg_0);
+                    ((WrpCs_Mail_T)(GenericMarshaler.ToObjInstance((nint)arg_self))).From = (WrpCs_String_FBCCDBDC)GenericMarshaler.ToString((Aspose.WrpGen.Interop.PyStringArg*)arg_0);
                 }
                 catch(Aspose.WrpGen.Interop.PyInterruptContextException)
                 {
@@ -135,7 +135,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             {
                 try
                 {
-                    return GenericMarshaler.FromString((((WrpCs_Mail)(GenericMarshaler.ToObjInstance((nint)arg_self)))).To, PyExceptionOrigin.PyInterrupt);
+                    return GenericMarshaler.FromString((((WrpCs_Mail_T)(GenericMarshaler.ToObjInstance((nint)arg_self)))).To, PyExceptionOrigin.PyInterrupt);
                 }
                 catch(Aspose.WrpGen.Interop.PyInterruptContextException)
                 {
@@ -151,7 +151,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             {
                 try
                 {
-                    ((WrpCs_Mail)(GenericMarshaler.ToObjInstance((nint)arg_self))).To = (WrpCs_String_FBCCDBDC)GenericMarshaler.ToString((Aspose.WrpGen.Interop.PyStringArg*)arg_0);
+                    ((WrpCs_Mail_T)(GenericMarshaler.ToObjInstance((nint)arg_self))).To = (WrpCs_String_FBCCDBDC)GenericMarshaler.ToString((Aspose.WrpGen.Interop.PyStringArg*)arg_0);
                 }
                 catch(Aspose.WrpGen.Interop.PyInterruptContextException)
                 {
@@ -165,7 +165,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             {
                 try
                 {
-                    return GenericMarshaler.FromString((((WrpCs_Mail)(GenericMarshaler.ToObjInstance((nint)arg_self)))).Subject, PyExceptionOrigin.PyInterrupt);
+                    return GenericMarshaler.FromString((((WrpCs_Mail_T)(GenericMarshaler.ToObjInstance((nint)arg_self)))).Subject, PyExceptionOrigin.PyInterrupt);
                 }
                 catch(Aspose.WrpGen.Interop.PyInterruptContextException)
                 {
@@ -181,7 +181,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             {
                 try
                 {
-                    ((WrpCs_Mail)(GenericMarshaler.ToObjInstance((nint)arg_self))).Subject = (WrpCs_String_FBCCDBDC)GenericMarshaler.ToString((Aspose.WrpGen.Interop.PyStringArg*)arg_0);
+                    ((WrpCs_Mail_T)(GenericMarshaler.ToObjInstance((nint)arg_self))).Subject = (WrpCs_String_FBCCDBDC)GenericMarshaler.ToString((Aspose.WrpGen.Interop.PyStringArg*)arg_0);
                 }
                 catch(Aspose.WrpGen.Interop.PyInterruptContextException)
                 {
@@ -195,7 +195,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             {
                 try
                 {
-                    return GenericMarshaler.FromString((((WrpCs_Mail)(GenericMarshaler.ToObjInstance((nint)arg_self)))).MessageBody, PyExceptionOrigin.PyInterrupt);
+                    return GenericMarshaler.FromString((((WrpCs_Mail_T)(GenericMarshaler.ToObjInstance((nint)arg_self)))).MessageBody, PyExceptionOrigin.PyInterrupt);
                 }
                 catch(Aspose.WrpGen.Interop.PyInterruptContextException)
                 {
@@ -211,7 +211,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             {
                 try
                 {
-                    ((WrpCs_Mail)(GenericMarshaler.ToObjInstance((nint)arg_self))).MessageBody = (WrpCs_String_FBCCDBDC)GenericMarshaler.ToString((Aspose.WrpGen.Interop.PyStringArg*)arg_0);
+                    ((WrpCs_Mail_T)(GenericMarshaler.ToObjInstance((nint)arg_self))).MessageBody = (WrpCs_String_FBCCDBDC)GenericMarshaler.ToString((Aspose.WrpGen.Interop.PyStringArg*)arg_0);
                 }
                 catch(Aspose.WrpGen.Interop.PyInterruptContextException)
                 {
@@ -231,7 +231,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
                 // On failure the getter returns false, which looks the same as a real false value.
                 try
                 {
-                    return ((WrpCs_Mail)(GenericMarshaler.ToObjInstance((nint)arg_self))).IncludeImages;
+                    return ((WrpCs_Mail_T)(GenericMarshaler.ToObjInstance((nint)arg_self))).IncludeImages;
                 }
                 catch(Aspose.WrpGen.Interop.PyInterruptContextException)
                 {
@@ -250,7 +250,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             {
                 try
                 {
-                    ((WrpCs_Mail)(GenericMarshaler.ToObjInstance((nint)arg_self))).IncludeImages = (bool)arg_0;
+                    ((WrpCs_Mail_T)(GenericMarshaler.ToObjInstance((nint)arg_self))).IncludeImages = (bool)arg_0;
                 }
                 catch(Aspose.WrpGen.Interop.PyInterruptContextException)
                 {
@@ -265,7 +265,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             {
                 try
                 {
-                    return ((WrpCs_Mail)(GenericMarshaler.ToObjInstance((nint)arg_self))).UseHtml;
+                    return ((WrpCs_Mail_T)(GenericMarshaler.ToObjInstance((nint)arg_self))).UseHtml;
                 }
                 catch(Aspose.WrpGen.Interop.PyInterruptContextException)
                 {
@@ -281,7 +281,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             {
                 try
                 {
-                    ((WrpCs_Mail)(GenericMarshaler.ToObjInstance((nint)arg_self))).UseHtml = (bool)arg_0;
+                    ((WrpCs_Mail_T)(GenericMarshaler.ToObjInstance((nint)arg_self))).UseHtml = (bool)arg_0;
                 }
                 catch(Aspose.WrpGen.Interop.PyInterruptContextException)
                 {
@@ -299,7 +299,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
                 // means an exception was raised.
                 try
                 {
-                    object obj_0 = (GenericMarshaler.ToVarInstance((void*)arg_0));
+                    object obj_0 = (GenericMarshaler.ToVarInstance(arg_0));
                     {
                         // Null counts as a successful cast and hands back the marshaled null,
                         // mirroring how a reference cast accepts null.
@@ -309,7 +309,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
                             return 1;
                         }
                         // The "as" cast also accepts subclasses of Mail, not only exact instances.
-                        WrpCs_Mail obj_3 = (obj_0 as WrpCs_Mail);
+                        WrpCs_Mail_T obj_3 = (obj_0 as WrpCs_Mail_T);
                         if((object)(obj_3) != null)
                         {
                             *argOut_1 = (GenericMarshaler.FromObjInstance((object)obj_3)).ToPointer();
@@ -339,7 +339,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
                 {
                     // This path resolves the handle through the not-null conversion, so a null
                     // handle fails here rather than being treated as a successful cast.
-                    WrpCs_Mail obj_2 = ((GenericMarshaler.ToNotNullInstance((nint)arg_0)) as WrpCs_Mail);
+                    WrpCs_Mail_T obj_2 = ((GenericMarshaler.ToNotNullInstance((nint)arg_0)) as WrpCs_Mail_T);
                     {
                         if((object)(obj_2) != null)
                         {
@@ -369,7 +369,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             public static int btp_IsAssignable(nint arg_0)
             {
                 object obj_0 = (GenericMarshaler.ToNotNullInstance((nint)arg_0));
-                if(!(obj_0 is WrpCs_Mail))
+                if(!(obj_0 is WrpCs_Mail_T))
                 {
                     return 0;
                 }
@@ -383,7 +383,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
                 // reported, and the method returns 0.
                 try
                 {
-                    *argOut_1 = (GenericMarshaler.FromObjInstance((object)((WrpCs_Mail)(GenericMarshaler.ToObjInstance((nint)arg_0))))).ToPointer();
+                    *argOut_1 = (GenericMarshaler.FromObjInstance((object)((WrpCs_Mail_T)(GenericMarshaler.ToObjInstance((nint)arg_0))))).ToPointer();
                     return 1;
                 }
                 catch(Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -404,7 +404,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
                 // the Type object.
                 try
                 {
-                    *argOut_0 = (GenericMarshaler.FromObjInstance((object)typeof(WrpCs_Mail))).ToPointer();
+                    *argOut_0 = (GenericMarshaler.FromObjInstance((object)typeof(WrpCs_Mail_T))).ToPointer();
                     return 1;
                 }
                 catch(Aspose.WrpGen.Interop.PyInterruptContextException)

@@ -180,7 +180,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
                 // null.
                 try
                 {
-                    object obj_0 = (GenericMarshaler.ToVarInstance((void*)arg_0));
+                    object obj_0 = (GenericMarshaler.ToVarInstance(arg_0));
                     {
                         if(obj_0 == null)
                         {

@@ -38,7 +38,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
                 // Follows the same 1, 0, -1 scheme. A null variant succeeds and returns null.
                 try
                 {
-                    object obj_0 = (GenericMarshaler.ToVarInstance((void*)arg_0));
+                    object obj_0 = (GenericMarshaler.ToVarInstance(arg_0));
                     {
                         if(obj_0 == null)
                         {

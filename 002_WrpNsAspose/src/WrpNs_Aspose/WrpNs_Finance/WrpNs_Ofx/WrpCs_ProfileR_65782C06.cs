@@ -108,7 +108,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
                 var tmpRinst_0 = tmp as Aspose.Finance.Ofx.ProfileRequestMessageSetV1;
                 if(tmpRinst_0 != null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance<Aspose.Finance.Ofx.ProfileRequestMessageSetV1>(tmpRinst_0).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(tmpRinst_0).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -138,7 +138,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
                 Aspose.Finance.Ofx.ProfileRequestMessageSetV1 tmpEntry = (GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Finance.Ofx.ProfileRequestMessageSetV1);
                 if(tmpEntry != null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance<Aspose.Finance.Ofx.ProfileRequestMessageSetV1>(tmpEntry).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(tmpEntry).ToPointer();
                     return 1;
                 }
                 return 0;

@@ -107,7 +107,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
                 var tmpRinst_0 = tmp as Aspose.Finance.Ofx.ProfileResponseMessageSetV1;
                 if(tmpRinst_0 != null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance<Aspose.Finance.Ofx.ProfileResponseMessageSetV1>(tmpRinst_0).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(tmpRinst_0).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -137,7 +137,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
                 Aspose.Finance.Ofx.ProfileResponseMessageSetV1 tmpEntry = (GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Finance.Ofx.ProfileResponseMessageSetV1);
                 if(tmpEntry != null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance<Aspose.Finance.Ofx.ProfileResponseMessageSetV1>(tmpEntry).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(tmpEntry).ToPointer();
                     return 1;
                 }
                 return 0;

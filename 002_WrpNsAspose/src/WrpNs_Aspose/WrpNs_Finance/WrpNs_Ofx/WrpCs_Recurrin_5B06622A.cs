@@ -154,7 +154,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
                 var tmpRinst_0 = tmp as Aspose.Finance.Ofx.RecurringInstructions;
                 if(tmpRinst_0 != null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance<Aspose.Finance.Ofx.RecurringInstructions>(tmpRinst_0).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(tmpRinst_0).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -184,7 +184,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
                 Aspose.Finance.Ofx.RecurringInstructions tmpEntry = (GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Finance.Ofx.RecurringInstructions);
                 if(tmpEntry != null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance<Aspose.Finance.Ofx.RecurringInstructions>(tmpEntry).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(tmpEntry).ToPointer();
                     return 1;
                 }
                 return 0;

@@ -199,7 +199,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
                 var tmpRinst_0 = tmp as Aspose.Finance.Ofx.RewardInfoType;
                 if(tmpRinst_0 != null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance<Aspose.Finance.Ofx.RewardInfoType>(tmpRinst_0).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(tmpRinst_0).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -229,7 +229,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
                 Aspose.Finance.Ofx.RewardInfoType tmpEntry = (GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Finance.Ofx.RewardInfoType);
                 if(tmpEntry != null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance<Aspose.Finance.Ofx.RewardInfoType>(tmpEntry).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(tmpEntry).ToPointer();
                     return 1;
                 }
                 return 0;

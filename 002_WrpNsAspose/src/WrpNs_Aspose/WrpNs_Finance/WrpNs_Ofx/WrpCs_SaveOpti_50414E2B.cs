@@ -103,7 +103,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
                 var tmpRinst_0 = tmp as Aspose.Finance.Ofx.SaveOptions;
                 if(tmpRinst_0 != null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance<Aspose.Finance.Ofx.SaveOptions>(tmpRinst_0).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(tmpRinst_0).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -133,7 +133,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
                 Aspose.Finance.Ofx.SaveOptions tmpEntry = (GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Finance.Ofx.SaveOptions);
                 if(tmpEntry != null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance<Aspose.Finance.Ofx.SaveOptions>(tmpEntry).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(tmpEntry).ToPointer();
                     return 1;
                 }
                 return 0;

@@ -55,7 +55,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
                 // The cast throws InvalidCastException when the handle refers to another type;
                 // that exception is caught below, reported, and a null pointer is returned.
                 var argSelfCnv
-                    = ((Aspose.Finance.Ofx.PrincipalBalanceType)arg_self.ToObjInstance());
+                    = ((Aspose.Finance.Ofx.PrincipalBalanceType)GenericMarshaler.ToObjInstance(arg_self));
 
                 var cretCnv = argSelfCnv.BalanceAmount;
 
@@ -63,8 +63,8 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
                 // conversion failure surfaces as PyInterruptContextException and takes the silent
                 // return path.
                 return
-                    cretCnv
-                        .FromString(PyExceptionOrigin.PyInterrupt);
+                    GenericMarshaler.FromString(cretCnv,
+                        PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -89,7 +89,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             try
             {
                 var argSelfCnv
-                    = ((Aspose.Finance.Ofx.PrincipalBalanceType)arg_self.ToObjInstance());
+                    = ((Aspose.Finance.Ofx.PrincipalBalanceType)GenericMarshaler.ToObjInstance(arg_self));
                 // The incoming string is converted before the property is touched, so a failed
                 // conversion leaves the balance amount unchanged.
                 var value0
@@ -122,15 +122,15 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             try
             {
                 var argSelfCnv
-                    = ((Aspose.Finance.Ofx.PrincipalBalanceType)arg_self.ToObjInstance());
+                    = ((Aspose.Finance.Ofx.PrincipalBalanceType)GenericMarshaler.ToObjInstance(arg_self));
 
                 // The year-to-date principal is read as a string and passed on without parsing, so
                 // whatever text is stored reaches the host unchanged.
                 var cretCnv = argSelfCnv.PrincipalYearToDate;
 
                 return
-                    cretCnv
-                        .FromString(PyExceptionOrigin.PyInterrupt);
+                    GenericMarshaler.FromString(cretCnv,
+                        PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -153,7 +153,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             try
             {
                 var argSelfCnv
-                    = ((Aspose.Finance.Ofx.PrincipalBalanceType)arg_self.ToObjInstance());
+                    = ((Aspose.Finance.Ofx.PrincipalBalanceType)GenericMarshaler.ToObjInstance(arg_self));
                 // Conversion happens first, so the object is not modified when the host string
                 // cannot be read.
                 var value0
@@ -182,15 +182,15 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             try
             {
                 var argSelfCnv
-                    = ((Aspose.Finance.Ofx.PrincipalBalanceType)arg_self.ToObjInstance());
+                    = ((Aspose.Finance.Ofx.PrincipalBalanceType)GenericMarshaler.ToObjInstance(arg_self));
 
                 // The loan-to-date principal is returned as text with the same conversion and
                 // failure rules as the other string getters.
                 var cretCnv = argSelfCnv.PrincipalLoanToDate;
 
                 return
-                    cretCnv
-                        .FromString(PyExceptionOrigin.PyInterrupt);
+                    GenericMarshaler.FromString(cretCnv,
+                        PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -213,7 +213,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             try
             {
                 var argSelfCnv
-                    = ((Aspose.Finance.Ofx.PrincipalBalanceType)arg_self.ToObjInstance());
+                    = ((Aspose.Finance.Ofx.PrincipalBalanceType)GenericMarshaler.ToObjInstance(arg_self));
                 // The host string is converted before assignment, keeping the stored value
                 // unchanged if conversion fails.
                 var value0
@@ -242,15 +242,15 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             try
             {
                 var argSelfCnv
-                    = ((Aspose.Finance.Ofx.PrincipalBalanceType)arg_self.ToObjInstance());
+                    = ((Aspose.Finance.Ofx.PrincipalBalanceType)GenericMarshaler.ToObjInstance(arg_self));
 
                 // The date is exposed as a string, so the wrapper does no date parsing or
                 // validation in either direction.
                 var cretCnv = argSelfCnv.DateAsOf;
 
                 return
-                    cretCnv
-                        .FromString(PyExceptionOrigin.PyInterrupt);
+                    GenericMarshaler.FromString(cretCnv,
+                        PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -273,7 +273,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             try
             {
                 var argSelfCnv
-                    = ((Aspose.Finance.Ofx.PrincipalBalanceType)arg_self.ToObjInstance());
+                    = ((Aspose.Finance.Ofx.PrincipalBalanceType)GenericMarshaler.ToObjInstance(arg_self));
                 var value0
                     = GenericMarshaler.ToString(arg_0);
 
@@ -342,14 +342,14 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             try
             {
                 var argSelfCnv
-                    = ((Aspose.Finance.Ofx.ProfileRequestMessageSetV1)arg_self.ToObjInstance());
+                    = ((Aspose.Finance.Ofx.ProfileRequestMessageSetV1)GenericMarshaler.ToObjInstance(arg_self));
 
                 var cretCnv = argSelfCnv.ProfileTransactionRequests;
 
                 // The list is written into the caller-supplied argRes collection instead of being
                 // returned, so on failure argRes may be left unfilled and the caller must not
                 // trust it.
-                cretCnv.FromProtoInhInstance(
+                ProtoObjectMarshaler.FromProtoInhInstance(cretCnv,
                     argRes);
             }
             catch (PyInterruptContextException)
@@ -373,7 +373,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             try
             {
                 var argSelfCnv
-                    = ((Aspose.Finance.Ofx.ProfileRequestMessageSetV1)arg_self.ToObjInstance());
+                    = ((Aspose.Finance.Ofx.ProfileRequestMessageSetV1)GenericMarshaler.ToObjInstance(arg_self));
                 // The host variant is converted into a list of profile transaction requests before
                 // assignment, so a failed element conversion leaves the property untouched.
                 var value0
@@ -441,13 +441,13 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             try
             {
                 var argSelfCnv
-                    = ((Aspose.Finance.Ofx.ProfileResponseMessageSetV1)arg_self.ToObjInstance());
+                    = ((Aspose.Finance.Ofx.ProfileResponseMessageSetV1)GenericMarshaler.ToObjInstance(arg_self));
 
                 var cretCnv = argSelfCnv.ProfileTransactionResponses;
 
                 // The responses collection is written through argRes, the same out-parameter
                 // pattern as the requests getter.
-                cretCnv.FromProtoInhInstance(
+                ProtoObjectMarshaler.FromProtoInhInstance(cretCnv,
                     argRes);
             }
             catch (PyInterruptContextException)
@@ -471,7 +471,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             try
             {
                 var argSelfCnv
-                    = ((Aspose.Finance.Ofx.ProfileResponseMessageSetV1)arg_self.ToObjInstance());
+                    = ((Aspose.Finance.Ofx.ProfileResponseMessageSetV1)GenericMarshaler.ToObjInstance(arg_self));
                 // Conversion runs through a helper specific to profile transaction responses, and
                 // it must match the element type of the property.
                 var value0
@@ -537,15 +537,15 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             try
             {
                 var argSelfCnv
-                    = ((Aspose.Finance.Ofx.RecurringInstructions)arg_self.ToObjInstance());
+                    = ((Aspose.Finance.Ofx.RecurringInstructions)GenericMarshaler.ToObjInstance(arg_self));
 
                 // The instruction count is held as a string in the library and is returned
                 // unparsed.
                 var cretCnv = argSelfCnv.InstructionsNumber;
 
                 return
-                    cretCnv
-                        .FromString(PyExceptionOrigin.PyInterrupt);
+                    GenericMarshaler.FromString(cretCnv,
+                        PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -568,7 +568,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             try
             {
                 var argSelfCnv
-                    = ((Aspose.Finance.Ofx.RecurringInstructions)arg_self.ToObjInstance());
+                    = ((Aspose.Finance.Ofx.RecurringInstructions)GenericMarshaler.ToObjInstance(arg_self));
                 var value0
                     = GenericMarshaler.ToString(arg_0);
 
@@ -596,7 +596,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             try
             {
                 var selfCnv
-                    = ((Aspose.Finance.Ofx.RecurringInstructions)arg_self.ToObjInstance());
+                    = ((Aspose.Finance.Ofx.RecurringInstructions)GenericMarshaler.ToObjInstance(arg_self));
 
                 // The enum is read in its own type and then widened to int, which is the form the
                 // host receives.
@@ -631,7 +631,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             try
             {
                 var selfCnv
-                    = ((Aspose.Finance.Ofx.RecurringInstructions)arg_self.ToObjInstance());
+                    = ((Aspose.Finance.Ofx.RecurringInstructions)GenericMarshaler.ToObjInstance(arg_self));
                 // A C# enum cast does not range-check, so an int the enum does not define is
                 // stored as is.
                 var value0
@@ -698,14 +698,14 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             try
             {
                 var argSelfCnv
-                    = ((Aspose.Finance.Ofx.RewardInfoType)arg_self.ToObjInstance());
+                    = ((Aspose.Finance.Ofx.RewardInfoType)GenericMarshaler.ToObjInstance(arg_self));
 
                 // The reward program name passes as a plain string with no transformation.
                 var cretCnv = argSelfCnv.Name;
 
                 return
-                    cretCnv
-                        .FromString(PyExceptionOrigin.PyInterrupt);
+                    GenericMarshaler.FromString(cretCnv,
+                        PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -728,7 +728,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             try
             {
                 var argSelfCnv
-                    = ((Aspose.Finance.Ofx.RewardInfoType)arg_self.ToObjInstance());
+                    = ((Aspose.Finance.Ofx.RewardInfoType)GenericMarshaler.ToObjInstance(arg_self));
                 var value0
                     = GenericMarshaler.ToString(arg_0);
 
@@ -755,15 +755,15 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             try
             {
                 var argSelfCnv
-                    = ((Aspose.Finance.Ofx.RewardInfoType)arg_self.ToObjInstance());
+                    = ((Aspose.Finance.Ofx.RewardInfoType)GenericMarshaler.ToObjInstance(arg_self));
 
                 // The reward balance is text, so no number formatting or rounding takes place
                 // here.
                 var cretCnv = argSelfCnv.RewardBalance;
 
                 return
-                    cretCnv
-                        .FromString(PyExceptionOrigin.PyInterrupt);
+                    GenericMarshaler.FromString(cretCnv,
+                        PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -786,7 +786,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             try
             {
                 var argSelfCnv
-                    = ((Aspose.Finance.Ofx.RewardInfoType)arg_self.ToObjInstance());
+                    = ((Aspose.Finance.Ofx.RewardInfoType)GenericMarshaler.ToObjInstance(arg_self));
                 var value0
                     = GenericMarshaler.ToString(arg_0);
 
@@ -814,14 +814,14 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             try
             {
                 var argSelfCnv
-                    = ((Aspose.Finance.Ofx.RewardInfoType)arg_self.ToObjInstance());
+                    = ((Aspose.Finance.Ofx.RewardInfoType)GenericMarshaler.ToObjInstance(arg_self));
 
                 // Rewards earned are read as a string, like the balance.
                 var cretCnv = argSelfCnv.RewardEarned;
 
                 return
-                    cretCnv
-                        .FromString(PyExceptionOrigin.PyInterrupt);
+                    GenericMarshaler.FromString(cretCnv,
+                        PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -844,7 +844,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             try
             {
                 var argSelfCnv
-                    = ((Aspose.Finance.Ofx.RewardInfoType)arg_self.ToObjInstance());
+                    = ((Aspose.Finance.Ofx.RewardInfoType)GenericMarshaler.ToObjInstance(arg_self));
                 var value0
                     = GenericMarshaler.ToString(arg_0);
 
@@ -907,12 +907,12 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             try
             {
                 var selfCnv
-                    = ((Aspose.Finance.Ofx.SaveOptions)arg_self.ToObjInstance());
+                    = ((Aspose.Finance.Ofx.SaveOptions)GenericMarshaler.ToObjInstance(arg_self));
 
-                // The OFX version enum is widened to int for the host, following the same
+                // The save format enum is widened to int for the host, following the same
                 // convention as Frequency.
                 var retCnv
-                    = selfCnv.OfxVersion;
+                    = selfCnv.SaveFormat;
 
                 return
                     (int)retCnv;
@@ -924,7 +924,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             catch (Exception exc)
             {
                 // On failure the default of zero comes back, and it may match a defined
-                // OfxVersionEnum member.
+                // SaveFormat member.
                 ExchangeHost.ReportException(exc);
                 return (default);
             }
@@ -934,19 +934,19 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
         /// SIGNATURE	: Aspose.Finance.Ofx.SaveOptions::set_OfxVersion
         /// </summary>
         /// <param name="arg_self">(Aspose.Finance.Ofx.SaveOptions)</param>
-        /// <param name="arg_0">(Aspose.Finance.Ofx.OfxVersionEnum)</param>
+        /// <param name="arg_0">(Aspose.Finance.Ofx.SaveFormat)</param>
         public static void set_OfxVersion(IntPtr arg_self, int arg_0)
         {
             try
             {
                 var selfCnv
-                    = ((Aspose.Finance.Ofx.SaveOptions)arg_self.ToObjInstance());
-                // The int is cast to OfxVersionEnum without a range check, so an undefined number
+                    = ((Aspose.Finance.Ofx.SaveOptions)GenericMarshaler.ToObjInstance(arg_self));
+                // The int is cast to SaveFormat without a range check, so an undefined number
                 // is stored and reaches the save logic unchanged.
                 var value0
-                    = (Aspose.Finance.Ofx.OfxVersionEnum)arg_0;
+                    = (Aspose.Finance.Ofx.SaveFormat)arg_0;
 
-                selfCnv.OfxVersion
+                selfCnv.SaveFormat
                     = value0;
             }
             catch (PyInterruptContextException)
@@ -1005,15 +1005,15 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             try
             {
                 var argSelfCnv
-                    = ((Aspose.Finance.Ofx.SecurityId)arg_self.ToObjInstance());
+                    = ((Aspose.Finance.Ofx.SecurityId)GenericMarshaler.ToObjInstance(arg_self));
 
                 // The unique id is returned as the library's string without trimming or
                 // validation.
                 var cretCnv = argSelfCnv.UniqueId;
 
                 return
-                    cretCnv
-                        .FromString(PyExceptionOrigin.PyInterrupt);
+                    GenericMarshaler.FromString(cretCnv,
+                        PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -1036,7 +1036,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             try
             {
                 var argSelfCnv
-                    = ((Aspose.Finance.Ofx.SecurityId)arg_self.ToObjInstance());
+                    = ((Aspose.Finance.Ofx.SecurityId)GenericMarshaler.ToObjInstance(arg_self));
                 var value0
                     = GenericMarshaler.ToString(arg_0);
 
@@ -1063,15 +1063,15 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             try
             {
                 var argSelfCnv
-                    = ((Aspose.Finance.Ofx.SecurityId)arg_self.ToObjInstance());
+                    = ((Aspose.Finance.Ofx.SecurityId)GenericMarshaler.ToObjInstance(arg_self));
 
                 // The id type is also free text here; checking it against allowed codes is not
                 // done in this wrapper.
                 var cretCnv = argSelfCnv.UniqueIdType;
 
                 return
-                    cretCnv
-                        .FromString(PyExceptionOrigin.PyInterrupt);
+                    GenericMarshaler.FromString(cretCnv,
+                        PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -1094,7 +1094,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             try
             {
                 var argSelfCnv
-                    = ((Aspose.Finance.Ofx.SecurityId)arg_self.ToObjInstance());
+                    = ((Aspose.Finance.Ofx.SecurityId)GenericMarshaler.ToObjInstance(arg_self));
                 var value0
                     = GenericMarshaler.ToString(arg_0);
 
@@ -1158,13 +1158,13 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             try
             {
                 var argSelfCnv
-                    = ((Aspose.Finance.Ofx.SecurityListRequestMessageSetV1)arg_self.ToObjInstance());
+                    = ((Aspose.Finance.Ofx.SecurityListRequestMessageSetV1)GenericMarshaler.ToObjInstance(arg_self));
 
                 var cretCnv = argSelfCnv.SecurityListTransactionRequests;
 
                 // The security list requests are written into argRes, so the caller owns that
                 // collection and must check for errors before using it.
-                cretCnv.FromProtoInhInstance(
+                ProtoObjectMarshaler.FromProtoInhInstance(cretCnv,
                     argRes);
             }
             catch (PyInterruptContextException)
@@ -1188,7 +1188,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             try
             {
                 var argSelfCnv
-                    = ((Aspose.Finance.Ofx.SecurityListRequestMessageSetV1)arg_self.ToObjInstance());
+                    = ((Aspose.Finance.Ofx.SecurityListRequestMessageSetV1)GenericMarshaler.ToObjInstance(arg_self));
                 // The helper for this element type turns the host variant into a list of security
                 // list transaction requests.
                 var value0
@@ -1253,11 +1253,11 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             try
             {
                 var argSelfCnv
-                    = ((Aspose.Finance.Ofx.SecurityListResponseMessageSetV1)arg_self.ToObjInstance());
+                    = ((Aspose.Finance.Ofx.SecurityListResponseMessageSetV1)GenericMarshaler.ToObjInstance(arg_self));
 
                 var cretCnv = argSelfCnv.SecurityListTransactionResponses;
 
-                cretCnv.FromProtoInhInstance(
+                ProtoObjectMarshaler.FromProtoInhInstance(cretCnv,
                     argRes);
             }
             catch (PyInterruptContextException)
@@ -1281,7 +1281,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             try
             {
                 var argSelfCnv
-                    = ((Aspose.Finance.Ofx.SecurityListResponseMessageSetV1)arg_self.ToObjInstance());
+                    = ((Aspose.Finance.Ofx.SecurityListResponseMessageSetV1)GenericMarshaler.ToObjInstance(arg_self));
                 // The helper here must match SecurityListTransactionResponse elements, not the
                 // request type.
                 var value0
@@ -1310,7 +1310,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             try
             {
                 var argSelfCnv
-                    = ((Aspose.Finance.Ofx.SecurityListResponseMessageSetV1)arg_self.ToObjInstance());
+                    = ((Aspose.Finance.Ofx.SecurityListResponseMessageSetV1)GenericMarshaler.ToObjInstance(arg_self));
 
                 // The nested security list is returned as an object handle, not a copy made by
                 // this wrapper.
@@ -1319,7 +1319,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
                 // A null property gives whatever FromObjInstance produces for null, so the host
                 // must handle an empty handle.
                 return
-                    cretCnv.FromObjInstance();
+                    GenericMarshaler.FromObjInstance(cretCnv);
             }
             catch (PyInterruptContextException)
             {
@@ -1342,11 +1342,11 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             try
             {
                 var argSelfCnv
-                    = ((Aspose.Finance.Ofx.SecurityListResponseMessageSetV1)arg_self.ToObjInstance());
+                    = ((Aspose.Finance.Ofx.SecurityListResponseMessageSetV1)GenericMarshaler.ToObjInstance(arg_self));
                 // The argument is cast to SecurityList, and a handle of another type throws
                 // InvalidCastException, which is reported.
                 var value0
-                    = (Aspose.Finance.Ofx.SecuritiesList.SecurityList)arg_0.ToObjInstance();
+                    = (Aspose.Finance.Ofx.SecuritiesList.SecurityList)GenericMarshaler.ToObjInstance(arg_0);
 
                 // The object held behind the host handle is assigned by reference, so later
                 // changes made through that handle go to this same instance.

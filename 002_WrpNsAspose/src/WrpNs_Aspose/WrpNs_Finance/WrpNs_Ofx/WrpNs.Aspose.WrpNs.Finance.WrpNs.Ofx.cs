@@ -33,14 +33,14 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             {
                 // An interrupt raised on the host side needs no further report here, so the entry
                 // point only returns null.
-                return PyDefs.nullptr;
+                return IntPtr.Zero;
             }
             catch (Exception e_)
             {
                 // Reporting before returning null lets the host tell a failure apart from a
                 // legitimate null result.
                 ExchangeHost.ReportException(e_);
-                return PyDefs.nullptr;
+                return IntPtr.Zero;
             }
         }
         [ExportableProp]
@@ -59,12 +59,12 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             }
             catch (PyInterruptContextException)
             {
-                return PyDefs.nullptr;
+                return IntPtr.Zero;
             }
             catch (Exception e_)
             {
                 ExchangeHost.ReportException(e_);
-                return PyDefs.nullptr;
+                return IntPtr.Zero;
             }
         }
         /// <summary>
@@ -102,12 +102,12 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             }
             catch (PyInterruptContextException)
             {
-                return PyDefs.nullptr;
+                return IntPtr.Zero;
             }
             catch (Exception e_)
             {
                 ExchangeHost.ReportException(e_);
-                return PyDefs.nullptr;
+                return IntPtr.Zero;
             }
         }
         [ExportableProp]

@@ -25,12 +25,12 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             }
             catch (PyInterruptContextException)
             {
-                return PyDefs.nullptr;
+                return IntPtr.Zero;
             }
             catch (Exception e_)
             {
                 ExchangeHost.ReportException(e_);
-                return PyDefs.nullptr;
+                return IntPtr.Zero;
             }
         }
         /// <summary>
@@ -51,12 +51,12 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             }
             catch (PyInterruptContextException)
             {
-                return PyDefs.nullptr;
+                return IntPtr.Zero;
             }
             catch (Exception e_)
             {
                 ExchangeHost.ReportException(e_);
-                return PyDefs.nullptr;
+                return IntPtr.Zero;
             }
         }
         [ExportableProp]

@@ -31,12 +31,12 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
             }
             catch (PyInterruptContextException)
             {
-                return PyDefs.nullptr;
+                return IntPtr.Zero;
             }
             catch (Exception e_)
             {
                 ExchangeHost.ReportException(e_);
-                return PyDefs.nullptr;
+                return IntPtr.Zero;
             }
         }
         /// <summary>

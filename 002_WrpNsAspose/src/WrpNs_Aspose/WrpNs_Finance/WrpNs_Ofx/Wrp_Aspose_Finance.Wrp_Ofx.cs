@@ -26,7 +26,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
         {
             try
             {
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance<global::Aspose.Finance.Ofx.Discount>(new global::Aspose.Finance.Ofx.Discount());
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.Finance.Ofx.Discount());
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { return IntPtr.Zero; }
             catch (System.Exception ex) { global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex); return IntPtr.Zero; }
@@ -249,7 +249,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
         {
             try
             {
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance<global::Aspose.Finance.Ofx.EmailRequestMessageSetV1>(new global::Aspose.Finance.Ofx.EmailRequestMessageSetV1());
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.Finance.Ofx.EmailRequestMessageSetV1());
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { return IntPtr.Zero; }
             catch (System.Exception ex) { global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex); return IntPtr.Zero; }
@@ -449,7 +449,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx
         {
             try
             {
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance<global::Aspose.Finance.Ofx.EmailResponseMessageSetV1>(new global::Aspose.Finance.Ofx.EmailResponseMessageSetV1());
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.Finance.Ofx.EmailResponseMessageSetV1());
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { return IntPtr.Zero; }
             catch (System.Exception ex) { global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex); return IntPtr.Zero; }

@@ -80,7 +80,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Xbrl
                 var variant_0 = obj as Aspose.Finance.Xbrl.ReferenceArc;
                 if(variant_0 != null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance<Aspose.Finance.Xbrl.ReferenceArc>(variant_0).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(variant_0).ToPointer();
                     return 1;
                 }
                 
@@ -112,7 +112,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Xbrl
                 if (arg_0_ != null)
                 {
                     
-                    *argOut_1 = GenericMarshaler.FromObjInstance<Aspose.Finance.Xbrl.ReferenceArc>(arg_0_).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(arg_0_).ToPointer();
                     return 1;
                 }
                 
@@ -411,7 +411,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Xbrl
                 var variant_0 = obj as Aspose.Finance.Xbrl.Reference;
                 if(variant_0 != null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance<Aspose.Finance.Xbrl.Reference>(variant_0).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(variant_0).ToPointer();
                     return 1;
                 }
                 
@@ -437,7 +437,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Xbrl
                 if (arg_0_ != null)
                 {
                     
-                    *argOut_1 = GenericMarshaler.FromObjInstance<Aspose.Finance.Xbrl.Reference>(arg_0_).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(arg_0_).ToPointer();
                     return 1;
                 }
                 
@@ -635,7 +635,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Xbrl
                 var variant_0 = obj as Aspose.Finance.Xbrl.ReferenceLink;
                 if(variant_0 != null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance<Aspose.Finance.Xbrl.ReferenceLink>(variant_0).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(variant_0).ToPointer();
                     return 1;
                 }
                 
@@ -661,7 +661,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Xbrl
                 if (arg_0_ != null)
                 {
                     
-                    *argOut_1 = GenericMarshaler.FromObjInstance<Aspose.Finance.Xbrl.ReferenceLink>(arg_0_).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(arg_0_).ToPointer();
                     return 1;
                 }
                 
@@ -778,7 +778,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Xbrl
                 var variant_0 = obj as Aspose.Finance.Xbrl.ReferenceLinkbaseRef;
                 if(variant_0 != null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance<Aspose.Finance.Xbrl.ReferenceLinkbaseRef>(variant_0).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(variant_0).ToPointer();
                     return 1;
                 }
                 
@@ -804,7 +804,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Xbrl
                 if (arg_0_ != null)
                 {
                     
-                    *argOut_1 = GenericMarshaler.FromObjInstance<Aspose.Finance.Xbrl.ReferenceLinkbaseRef>(arg_0_).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(arg_0_).ToPointer();
                     return 1;
                 }
                 
@@ -983,7 +983,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Xbrl
                 var variant_0 = obj as Aspose.Finance.Xbrl.ReferencePart;
                 if(variant_0 != null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance<Aspose.Finance.Xbrl.ReferencePart>(variant_0).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(variant_0).ToPointer();
                     return 1;
                 }
                 
@@ -1009,7 +1009,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Xbrl
                 if (arg_0_ != null)
                 {
                     
-                    *argOut_1 = GenericMarshaler.FromObjInstance<Aspose.Finance.Xbrl.ReferencePart>(arg_0_).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(arg_0_).ToPointer();
                     return 1;
                 }
                 

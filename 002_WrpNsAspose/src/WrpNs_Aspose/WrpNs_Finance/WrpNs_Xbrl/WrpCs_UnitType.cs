@@ -22,7 +22,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Xbrl
             // get_Type returns without hardcoding the constant.
             try
             {
-                return (int)Aspose.Finance.Xbrl.UnitType.Measure;
+                return (int)Aspose.Finance.Xbrl.UnitType.Measures;
             }
             catch (PyInterruptContextException)
             {

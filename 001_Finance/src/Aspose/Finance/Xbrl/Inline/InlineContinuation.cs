@@ -1,6 +1,7 @@
 namespace Aspose.Finance.Xbrl.Inline
 {
     using Aspose.Finance.Xbrl.Dom;
+    using System.Xml;
 
     /// <summary>
     /// An ix:continuation: text that continues a non-numeric fact or footnote, and the id of the
@@ -17,6 +18,13 @@ namespace Aspose.Finance.Xbrl.Inline
             id = XbrlConstants.GetAttributeValue(element, ElementNames.fmp(-2021707940));
             continuedAt = XbrlConstants.GetAttributeValue(element, ElementNames.GetName(-2021736911));
             value = element.TextContent;
+        }
+
+        internal InlineContinuation(XmlNode node)
+        {
+            id = XbrlConstants.GetAttributeValue(node, ElementNames.fmp(-2021707940));
+            continuedAt = XbrlConstants.GetAttributeValue(node, ElementNames.GetName(-2021736911));
+            value = node.InnerText;
         }
 
         public string Id

@@ -10,6 +10,7 @@ namespace Aspose.Finance.Xbrl.Inline
     {
         private string id;
         private QualifiedName name;
+        private bool hidden;
 
         internal InlineFact()
         {
@@ -49,6 +50,16 @@ namespace Aspose.Finance.Xbrl.Inline
         {
             get { return name; }
             set { name = value; }
+        }
+
+        /// <summary>
+        /// True for a fact read from the hidden section of the header, which is not shown on the
+        /// page.
+        /// </summary>
+        public bool Hidden
+        {
+            get { return hidden; }
+            set { hidden = value; }
         }
     }
 }

@@ -696,7 +696,7 @@ namespace Aspose.Finance.Xbrl.Validator
 					// The error text includes the footnote Id, which may be null or empty. String
 					// concatenation treats null as empty.
 					string text = ElementNames.Get(-2021830259) + inlineFootnote.Id + ElementNames.Get(-2021830232);
-					this.AddError(new InlineValidationError(ValidationErrorCode.InlineDuplicatedId, text, this.document));
+					this.AddError(new InlineValidationError(ValidationErrorCode.InlineFootnoteNotlang, text, this.document));
 				}
 			}
 		}

@@ -46,21 +46,21 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Bank
   //----WrapperConstructor---
   //----WrapperProperties---
   //----WrapperGetProperties---
-  public static int get_Status0() { try {  return (int) (Aspose.Finance.Ofx.Bank.CheckStatus.Status0); }catch(PyInterruptContextException){ return 0; }catch (System.Exception exc_11){ExchangeHost.ReportException(exc_11);return 0;} }
+  public static int get_Status0() { try {  return (int) (Aspose.Finance.Ofx.Bank.CheckStatusEnum.Status0); }catch(PyInterruptContextException){ return 0; }catch (System.Exception exc_11){ExchangeHost.ReportException(exc_11);return 0;} }
   /// <summary>
   /// Each getter only reads an enum constant, so the try block is there to keep every entry point
   /// the same rather than because the cast can fail.
   /// </summary>
-  public static int get_Status1() { try {  return (int) (Aspose.Finance.Ofx.Bank.CheckStatus.Status1); }catch(PyInterruptContextException){ return 0; }catch (System.Exception exc_11){ExchangeHost.ReportException(exc_11);return 0;} }
+  public static int get_Status1() { try {  return (int) (Aspose.Finance.Ofx.Bank.CheckStatusEnum.Status1); }catch(PyInterruptContextException){ return 0; }catch (System.Exception exc_11){ExchangeHost.ReportException(exc_11);return 0;} }
   /// <summary>
   /// The int comes straight from the enum's underlying value. If the library renumbers its members,
   /// host scripts that compare against stored numbers will silently change meaning.
   /// </summary>
-  public static int get_Status100() { try {  return (int) (Aspose.Finance.Ofx.Bank.CheckStatus.Status100); }catch(PyInterruptContextException){ return 0; }catch (System.Exception exc_11){ExchangeHost.ReportException(exc_11);return 0;} }
+  public static int get_Status100() { try {  return (int) (Aspose.Finance.Ofx.Bank.CheckStatusEnum.Status100); }catch(PyInterruptContextException){ return 0; }catch (System.Exception exc_11){ExchangeHost.ReportException(exc_11);return 0;} }
   /// <summary>
   /// No range check is done. The host receives whatever value the library assigns to this member.
   /// </summary>
-  public static int get_Status101() { try {  return (int) (Aspose.Finance.Ofx.Bank.CheckStatus.Status101); }catch(PyInterruptContextException){ return 0; }catch (System.Exception exc_11){ExchangeHost.ReportException(exc_11);return 0;} }
+  public static int get_Status101() { try {  return (int) (Aspose.Finance.Ofx.Bank.CheckStatusEnum.Status101); }catch(PyInterruptContextException){ return 0; }catch (System.Exception exc_11){ExchangeHost.ReportException(exc_11);return 0;} }
   //----WrapperSetProperties---
   //----WrapperHelpers---
   //----WrapperNestedTypeDecl---

@@ -20,7 +20,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery {
   public static class WrpCs_BillDeta_3BFC3E12 {
     public static System.IntPtr ctor_000_BillDetailTable() {
       try {
-        return GenericMarshaler.FromNotNullInstance<global::Aspose.Finance.Ofx.BillerDelivery.BillDetailTable>(new global::Aspose.Finance.Ofx.BillerDelivery.BillDetailTable());
+        return GenericMarshaler.FromNotNullInstance(new global::Aspose.Finance.Ofx.BillerDelivery.BillDetailTable());
       } catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) {
         return default(System.IntPtr);
       } catch(System.Exception err) {

@@ -155,8 +155,8 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
             }
         }
         /// <summary>
-        /// Returns a wrp_cast_result code; true_exception means an exception was reported,
-        /// false_false means the object is not a BillStatus.
+        /// Returns a CastResult code; Error means an exception was reported,
+        /// NoCast means the object is not a BillStatus.
         /// </summary>
         [WrpAPtrApp(1)]
         [WrpEfWrtiFnType("expl", "BillStatus", "btp_CastTo(VariantArg*)", "btp_CastTo(obj)")]
@@ -167,22 +167,22 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
                 var v_from = GenericMarshaler.ToVarInstance(arg_0);
                 // A null source counts as a successful cast and writes a null handle, so a host
                 // None passes through.
-                if (v_from == null) { *argOut_1 = GenericMarshaler.FromObjInstance(v_from).ToPointer(); return (int)wrp_cast_result.true_true; }
+                if (v_from == null) { *argOut_1 = GenericMarshaler.FromObjInstance(v_from).ToPointer(); return (int)CastResult.WithNoConversion; }
                 {
                     var casted = v_from as BillStatus;
                     // The as-cast also accepts subclasses of BillStatus, not just the exact type.
-                    if (casted != null) { *argOut_1 = GenericMarshaler.FromObjInstance(casted).ToPointer(); return (int)wrp_cast_result.true_true; }
+                    if (casted != null) { *argOut_1 = GenericMarshaler.FromObjInstance(casted).ToPointer(); return (int)CastResult.WithNoConversion; }
                 }
-                return (int)wrp_cast_result.false_false;
+                return (int)CastResult.NoCast;
             }
             catch (PyInterruptContextException)
             {
-                return (int)wrp_cast_result.true_exception;
+                return (int)CastResult.Error;
             }
             catch (System.Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)wrp_cast_result.true_exception;
+                return (int)CastResult.Error;
             }
         }
         [WrpAPtrApp(1)]
@@ -196,18 +196,18 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
                 var v_from = GenericMarshaler.ToNotNullInstance(arg_0);
                 {
                     var casted = v_from as BillStatus;
-                    if (casted != null) { *argOut_1 = GenericMarshaler.FromObjInstance(casted).ToPointer(); return (int)wrp_cast_result.true_true; }
+                    if (casted != null) { *argOut_1 = GenericMarshaler.FromObjInstance(casted).ToPointer(); return (int)CastResult.WithNoConversion; }
                 }
-                return (int)wrp_cast_result.false_false;
+                return (int)CastResult.NoCast;
             }
             catch (PyInterruptContextException)
             {
-                return (int)wrp_cast_result.true_exception;
+                return (int)CastResult.Error;
             }
             catch (System.Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)wrp_cast_result.true_exception;
+                return (int)CastResult.Error;
             }
         }
         [WrpAPtrApp(1)]
@@ -215,8 +215,8 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
         public static int btp_IsAssignable(nint arg_0)
         {
             // This has no try block, so an exception from the conversion is not caught here.
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is BillStatus) return (int)wrp_assignable_result.true_assignable;
-            return (int)wrp_assignable_result.false_not_assignable;
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is BillStatus) return (int)CastResult.WithNoConversion;
+            return (int)CastResult.NoCast;
         }
         /// <summary>
         /// Returns 1 on success and 0 on failure; the hard cast throws, and so reports, when the

@@ -155,7 +155,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
         }
         /// <summary>
         /// Null passes as a successful cast with a null handle; an object of any other type gives
-        /// false_false.
+        /// NoCast.
         /// </summary>
         [WrpAPtrApp(1)]
         [WrpEfWrtiFnType("expl", "BillStatusModResponse", "btp_CastTo(VariantArg*)", "btp_CastTo(obj)")]
@@ -164,22 +164,22 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
             try
             {
                 var v_from = GenericMarshaler.ToVarInstance(arg_0);
-                if (v_from == null) { *argOut_1 = GenericMarshaler.FromObjInstance(v_from).ToPointer(); return (int)wrp_cast_result.true_true; }
+                if (v_from == null) { *argOut_1 = GenericMarshaler.FromObjInstance(v_from).ToPointer(); return (int)CastResult.WithNoConversion; }
                 {
                     var casted = v_from as BillStatusModResponse;
                     // Subclasses of BillStatusModResponse also pass this check.
-                    if (casted != null) { *argOut_1 = GenericMarshaler.FromObjInstance(casted).ToPointer(); return (int)wrp_cast_result.true_true; }
+                    if (casted != null) { *argOut_1 = GenericMarshaler.FromObjInstance(casted).ToPointer(); return (int)CastResult.WithNoConversion; }
                 }
-                return (int)wrp_cast_result.false_false;
+                return (int)CastResult.NoCast;
             }
             catch (PyInterruptContextException)
             {
-                return (int)wrp_cast_result.true_exception;
+                return (int)CastResult.Error;
             }
             catch (System.Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)wrp_cast_result.true_exception;
+                return (int)CastResult.Error;
             }
         }
         [WrpAPtrApp(1)]
@@ -192,18 +192,18 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
                 var v_from = GenericMarshaler.ToNotNullInstance(arg_0);
                 {
                     var casted = v_from as BillStatusModResponse;
-                    if (casted != null) { *argOut_1 = GenericMarshaler.FromObjInstance(casted).ToPointer(); return (int)wrp_cast_result.true_true; }
+                    if (casted != null) { *argOut_1 = GenericMarshaler.FromObjInstance(casted).ToPointer(); return (int)CastResult.WithNoConversion; }
                 }
-                return (int)wrp_cast_result.false_false;
+                return (int)CastResult.NoCast;
             }
             catch (PyInterruptContextException)
             {
-                return (int)wrp_cast_result.true_exception;
+                return (int)CastResult.Error;
             }
             catch (System.Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)wrp_cast_result.true_exception;
+                return (int)CastResult.Error;
             }
         }
         [WrpAPtrApp(1)]
@@ -212,8 +212,8 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
         {
             // Has no exception handler, so a failure in the conversion reaches the caller
             // unreported.
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is BillStatusModResponse) return (int)wrp_assignable_result.true_assignable;
-            return (int)wrp_assignable_result.false_not_assignable;
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is BillStatusModResponse) return (int)CastResult.WithNoConversion;
+            return (int)CastResult.NoCast;
         }
         /// <summary>
         /// Returns 1 on success; a failed cast throws, is reported, and returns 0.

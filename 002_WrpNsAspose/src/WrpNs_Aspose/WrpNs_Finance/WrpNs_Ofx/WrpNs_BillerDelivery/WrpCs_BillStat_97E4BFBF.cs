@@ -160,22 +160,22 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
             {
                 var v_from = GenericMarshaler.ToVarInstance(arg_0);
                 // A null source is taken as a successful cast to a null handle.
-                if (v_from == null) { *argOut_1 = GenericMarshaler.FromObjInstance(v_from).ToPointer(); return (int)wrp_cast_result.true_true; }
+                if (v_from == null) { *argOut_1 = GenericMarshaler.FromObjInstance(v_from).ToPointer(); return (int)CastResult.WithNoConversion; }
                 {
                     var casted = v_from as BillStatusModRequest;
                     // Derived types pass the as-check as well.
-                    if (casted != null) { *argOut_1 = GenericMarshaler.FromObjInstance(casted).ToPointer(); return (int)wrp_cast_result.true_true; }
+                    if (casted != null) { *argOut_1 = GenericMarshaler.FromObjInstance(casted).ToPointer(); return (int)CastResult.WithNoConversion; }
                 }
-                return (int)wrp_cast_result.false_false;
+                return (int)CastResult.NoCast;
             }
             catch (PyInterruptContextException)
             {
-                return (int)wrp_cast_result.true_exception;
+                return (int)CastResult.Error;
             }
             catch (System.Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)wrp_cast_result.true_exception;
+                return (int)CastResult.Error;
             }
         }
         [WrpAPtrApp(1)]
@@ -188,18 +188,18 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
                 var v_from = GenericMarshaler.ToNotNullInstance(arg_0);
                 {
                     var casted = v_from as BillStatusModRequest;
-                    if (casted != null) { *argOut_1 = GenericMarshaler.FromObjInstance(casted).ToPointer(); return (int)wrp_cast_result.true_true; }
+                    if (casted != null) { *argOut_1 = GenericMarshaler.FromObjInstance(casted).ToPointer(); return (int)CastResult.WithNoConversion; }
                 }
-                return (int)wrp_cast_result.false_false;
+                return (int)CastResult.NoCast;
             }
             catch (PyInterruptContextException)
             {
-                return (int)wrp_cast_result.true_exception;
+                return (int)CastResult.Error;
             }
             catch (System.Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)wrp_cast_result.true_exception;
+                return (int)CastResult.Error;
             }
         }
         [WrpAPtrApp(1)]
@@ -207,8 +207,8 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
         public static int btp_IsAssignable(nint arg_0)
         {
             // No try block, so exceptions from the conversion are not reported here.
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is BillStatusModRequest) return (int)wrp_assignable_result.true_assignable;
-            return (int)wrp_assignable_result.false_not_assignable;
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is BillStatusModRequest) return (int)CastResult.WithNoConversion;
+            return (int)CastResult.NoCast;
         }
         /// <summary>
         /// Returns 1 or 0; a wrong type throws inside the cast and is reported.

@@ -121,22 +121,22 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
             {
                 var v_from = GenericMarshaler.ToVarInstance(arg_0);
                 // A null source casts successfully to a null handle.
-                if (v_from == null) { *argOut_1 = GenericMarshaler.FromObjInstance(v_from).ToPointer(); return (int)wrp_cast_result.true_true; }
+                if (v_from == null) { *argOut_1 = GenericMarshaler.FromObjInstance(v_from).ToPointer(); return (int)CastResult.WithNoConversion; }
                 {
                     var casted = v_from as BillStatusModTransactionRequest;
                     // Subclasses are accepted by the as-check.
-                    if (casted != null) { *argOut_1 = GenericMarshaler.FromObjInstance(casted).ToPointer(); return (int)wrp_cast_result.true_true; }
+                    if (casted != null) { *argOut_1 = GenericMarshaler.FromObjInstance(casted).ToPointer(); return (int)CastResult.WithNoConversion; }
                 }
-                return (int)wrp_cast_result.false_false;
+                return (int)CastResult.NoCast;
             }
             catch (PyInterruptContextException)
             {
-                return (int)wrp_cast_result.true_exception;
+                return (int)CastResult.Error;
             }
             catch (System.Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)wrp_cast_result.true_exception;
+                return (int)CastResult.Error;
             }
         }
         [WrpAPtrApp(1)]
@@ -149,18 +149,18 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
                 var v_from = GenericMarshaler.ToNotNullInstance(arg_0);
                 {
                     var casted = v_from as BillStatusModTransactionRequest;
-                    if (casted != null) { *argOut_1 = GenericMarshaler.FromObjInstance(casted).ToPointer(); return (int)wrp_cast_result.true_true; }
+                    if (casted != null) { *argOut_1 = GenericMarshaler.FromObjInstance(casted).ToPointer(); return (int)CastResult.WithNoConversion; }
                 }
-                return (int)wrp_cast_result.false_false;
+                return (int)CastResult.NoCast;
             }
             catch (PyInterruptContextException)
             {
-                return (int)wrp_cast_result.true_exception;
+                return (int)CastResult.Error;
             }
             catch (System.Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)wrp_cast_result.true_exception;
+                return (int)CastResult.Error;
             }
         }
         [WrpAPtrApp(1)]
@@ -168,8 +168,8 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
         public static int btp_IsAssignable(nint arg_0)
         {
             // No exception handler, so conversion failures reach the caller unreported.
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is BillStatusModTransactionRequest) return (int)wrp_assignable_result.true_assignable;
-            return (int)wrp_assignable_result.false_not_assignable;
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is BillStatusModTransactionRequest) return (int)CastResult.WithNoConversion;
+            return (int)CastResult.NoCast;
         }
         /// <summary>
         /// Returns 1 on success; a mismatched type throws in the cast, is reported, and returns 0.

@@ -15,7 +15,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery {
     
     public static int get_BILL() {
       try {
-        return (int) Aspose.Finance.Ofx.BillerDelivery.BillType.Bill;
+        return (int) Aspose.Finance.Ofx.BillerDelivery.BillTypeEnum.Bill;
       } catch (PyInterruptContextException) {
         // Zero is also returned on failure, so the host has to check for a pending error before
         // trusting a zero.
@@ -29,7 +29,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery {
     
     public static int get_STATEMENT() {
       try {
-        return (int) Aspose.Finance.Ofx.BillerDelivery.BillType.Statement;
+        return (int) Aspose.Finance.Ofx.BillerDelivery.BillTypeEnum.Statement;
       } catch (PyInterruptContextException) {
         return (int) 0;
       }
@@ -41,7 +41,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery {
     
     public static int get_NOTICE() {
       try {
-        return (int) Aspose.Finance.Ofx.BillerDelivery.BillType.Notice;
+        return (int) Aspose.Finance.Ofx.BillerDelivery.BillTypeEnum.Notice;
       } catch (PyInterruptContextException) {
         return (int) 0;
       }

@@ -21,7 +21,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
                 // -> FullMemKindId=Ctor:PresentmentDetailTransactionRequest:1:;
                 //BODY START
                 o = new PresentmentDetailTransactionRequest();
-                return o.FromNotNullInstance();
+                return GenericMarshaler.FromNotNullInstance(o);
                 //BODY END
             }
             catch (PyInterruptContextException )
@@ -48,8 +48,8 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
                 // get_OfxExtension:OfxExtensionType:.:0:
                 ////omit self
                 //BODY START
-                vRes = ((PresentmentDetailTransactionRequest)arg_self.ToObjInstance()).OfxExtension;
-                return vRes.FromObjInstance();
+                vRes = ((PresentmentDetailTransactionRequest)GenericMarshaler.ToObjInstance(arg_self)).OfxExtension;
+                return GenericMarshaler.FromObjInstance(vRes);
                 //BODY END
             }
             catch (PyInterruptContextException )
@@ -74,8 +74,8 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
                 OfxExtensionType val_0;
                 //omit self
                 //BODY START
-                val_0 = (OfxExtensionType)arg_0.ToObjInstance();
-                ((PresentmentDetailTransactionRequest)arg_self.ToObjInstance()).OfxExtension = val_0;
+                val_0 = (OfxExtensionType)GenericMarshaler.ToObjInstance(arg_0);
+                ((PresentmentDetailTransactionRequest)GenericMarshaler.ToObjInstance(arg_self)).OfxExtension = val_0;
                 //BODY END
             }
             catch (PyInterruptContextException )
@@ -99,8 +99,8 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
                 // get_PresentmentDetailRequest:PresentmentDetailRequest:.:0:
                 ////omit self
                 //BODY START
-                vRes = ((PresentmentDetailTransactionRequest)arg_self.ToObjInstance()).PresentmentDetailRequest;
-                return vRes.FromObjInstance();
+                vRes = ((PresentmentDetailTransactionRequest)GenericMarshaler.ToObjInstance(arg_self)).PresentmentDetailRequest;
+                return GenericMarshaler.FromObjInstance(vRes);
                 //BODY END
             }
             catch (PyInterruptContextException )
@@ -125,8 +125,8 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
                 PresentmentDetailRequest val_0;
                 //omit self
                 //BODY START
-                val_0 = (PresentmentDetailRequest)arg_0.ToObjInstance();
-                ((PresentmentDetailTransactionRequest)arg_self.ToObjInstance()).PresentmentDetailRequest = val_0;
+                val_0 = (PresentmentDetailRequest)GenericMarshaler.ToObjInstance(arg_0);
+                ((PresentmentDetailTransactionRequest)GenericMarshaler.ToObjInstance(arg_self)).PresentmentDetailRequest = val_0;
                 //BODY END
             }
             catch (PyInterruptContextException )

@@ -17,13 +17,13 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
             {
                 PresentmentDetailTransactionRequest vRes;
                 //BODY START
-                object vCur = arg_0.ToNotNullInstance();
+                object vCur = GenericMarshaler.ToNotNullInstance(arg_0);
                 // A null handle is not accepted here, because ToNotNullInstance runs first;
                 // btp_CastTo is the variant that lets null through.
                 vRes = vCur as PresentmentDetailTransactionRequest;
                 if (vRes != null)
                 {
-                    *argOut_1 = ((object) vRes).FromObjInstance().ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance((object) vRes).ToPointer();
                     return 1;
                 }
                 else
@@ -57,19 +57,19 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
             {
                 PresentmentDetailTransactionRequest vRes;
                 //BODY START
-                object vCur = arg_0->ToVarInstance();
+                object vCur = GenericMarshaler.ToVarInstance(arg_0);
                 // Null casts to any reference type, so a null variant is written out as a null
                 // handle and reported as success.
                 if (vCur == null)
                 {
-                    *argOut_1 = ((object) vCur).FromObjInstance().ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance((object) vCur).ToPointer();
                     return 1;
                 }
 
                 vRes = vCur as PresentmentDetailTransactionRequest;
                 if (vRes != null)
                 {
-                    *argOut_1 = ((object) vRes).FromObjInstance().ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance((object) vRes).ToPointer();
                     return 1;
                 }
                 else
@@ -96,7 +96,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
             //BODY START
-            return  arg_0.ToNotNullInstance() is PresentmentDetailTransactionRequest ? 1 : 0;
+            return  GenericMarshaler.ToNotNullInstance(arg_0) is PresentmentDetailTransactionRequest ? 1 : 0;
             //BODY END
         }
         /// <summary>
@@ -108,7 +108,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
             try
             {
                 //BODY START
-                *argOut_1 = ((PresentmentDetailTransactionRequest)arg_0.ToObjInstance()).FromObjInstance().ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((PresentmentDetailTransactionRequest)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
                 //BODY END
             }
@@ -131,7 +131,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
             try
             {
                 //BODY START
-                *argOut_0 = typeof(PresentmentDetailTransactionRequest).FromObjInstance().ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(PresentmentDetailTransactionRequest)).ToPointer();
                 return 1;
                 //BODY END
             }

@@ -21,7 +21,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
                 // -> FullMemKindId=Ctor:PresentmentMailTransactionResponse:1:;
                 //BODY START
                 o = new PresentmentMailTransactionResponse();
-                return o.FromNotNullInstance();
+                return GenericMarshaler.FromNotNullInstance(o);
                 //BODY END
             }
             catch (PyInterruptContextException )
@@ -46,8 +46,8 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
                 // get_OfxExtension:OfxExtensionType:.:0:
                 ////omit self
                 //BODY START
-                vRes = ((PresentmentMailTransactionResponse)arg_self.ToObjInstance()).OfxExtension;
-                return vRes.FromObjInstance();
+                vRes = ((PresentmentMailTransactionResponse)GenericMarshaler.ToObjInstance(arg_self)).OfxExtension;
+                return GenericMarshaler.FromObjInstance(vRes);
                 //BODY END
             }
             catch (PyInterruptContextException )
@@ -71,8 +71,8 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
                 OfxExtensionType val_0;
                 //omit self
                 //BODY START
-                val_0 = (OfxExtensionType)arg_0.ToObjInstance();
-                ((PresentmentMailTransactionResponse)arg_self.ToObjInstance()).OfxExtension = val_0;
+                val_0 = (OfxExtensionType)GenericMarshaler.ToObjInstance(arg_0);
+                ((PresentmentMailTransactionResponse)GenericMarshaler.ToObjInstance(arg_self)).OfxExtension = val_0;
                 //BODY END
             }
             catch (PyInterruptContextException )
@@ -96,8 +96,8 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
                 // get_PresentmentMailResponse:PresentmentMailResponse:.:0:
                 ////omit self
                 //BODY START
-                vRes = ((PresentmentMailTransactionResponse)arg_self.ToObjInstance()).PresentmentMailResponse;
-                return vRes.FromObjInstance();
+                vRes = ((PresentmentMailTransactionResponse)GenericMarshaler.ToObjInstance(arg_self)).PresentmentMailResponse;
+                return GenericMarshaler.FromObjInstance(vRes);
                 //BODY END
             }
             catch (PyInterruptContextException )
@@ -121,8 +121,8 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
                 PresentmentMailResponse val_0;
                 //omit self
                 //BODY START
-                val_0 = (PresentmentMailResponse)arg_0.ToObjInstance();
-                ((PresentmentMailTransactionResponse)arg_self.ToObjInstance()).PresentmentMailResponse = val_0;
+                val_0 = (PresentmentMailResponse)GenericMarshaler.ToObjInstance(arg_0);
+                ((PresentmentMailTransactionResponse)GenericMarshaler.ToObjInstance(arg_self)).PresentmentMailResponse = val_0;
                 //BODY END
             }
             catch (PyInterruptContextException )

@@ -16,11 +16,11 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
             {
                 PresentmentMailTransactionResponse vRes;
                 //BODY START
-                object vCur = arg_0.ToNotNullInstance();
+                object vCur = GenericMarshaler.ToNotNullInstance(arg_0);
                 vRes = vCur as PresentmentMailTransactionResponse;
                 if (vRes != null)
                 {
-                    *argOut_1 = ((object) vRes).FromObjInstance().ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance((object) vRes).ToPointer();
                     return 1;
                 }
                 else
@@ -49,17 +49,17 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
             {
                 PresentmentMailTransactionResponse vRes;
                 //BODY START
-                object vCur = arg_0->ToVarInstance();
+                object vCur = GenericMarshaler.ToVarInstance(arg_0);
                 if (vCur == null)
                 {
-                    *argOut_1 = ((object) vCur).FromObjInstance().ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance((object) vCur).ToPointer();
                     return 1;
                 }
 
                 vRes = vCur as PresentmentMailTransactionResponse;
                 if (vRes != null)
                 {
-                    *argOut_1 = ((object) vRes).FromObjInstance().ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance((object) vRes).ToPointer();
                     return 1;
                 }
                 else
@@ -86,7 +86,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
             //BODY START
-            return  arg_0.ToNotNullInstance() is PresentmentMailTransactionResponse ? 1 : 0;
+            return  GenericMarshaler.ToNotNullInstance(arg_0) is PresentmentMailTransactionResponse ? 1 : 0;
             //BODY END
         }
         /// <summary>
@@ -97,7 +97,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
             try
             {
                 //BODY START
-                *argOut_1 = ((PresentmentMailTransactionResponse)arg_0.ToObjInstance()).FromObjInstance().ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((PresentmentMailTransactionResponse)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
                 //BODY END
             }
@@ -120,7 +120,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
             try
             {
                 //BODY START
-                *argOut_0 = typeof(PresentmentMailTransactionResponse).FromObjInstance().ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(PresentmentMailTransactionResponse)).ToPointer();
                 return 1;
                 //BODY END
             }

@@ -22,11 +22,11 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
             {
                 PresentmentListResponse vRes;
                 //BODY START
-                object vCur = arg_0.ToNotNullInstance();
+                object vCur = GenericMarshaler.ToNotNullInstance(arg_0);
                 vRes = vCur as PresentmentListResponse;
                 if (vRes != null)
                 {
-                    *argOut_1 = ((object) vRes).FromObjInstance().ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance((object) vRes).ToPointer();
                     return 1;
                 }
                 else
@@ -56,17 +56,17 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
             {
                 PresentmentListResponse vRes;
                 //BODY START
-                object vCur = arg_0->ToVarInstance();
+                object vCur = GenericMarshaler.ToVarInstance(arg_0);
                 if (vCur == null)
                 {
-                    *argOut_1 = ((object) vCur).FromObjInstance().ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance((object) vCur).ToPointer();
                     return 1;
                 }
 
                 vRes = vCur as PresentmentListResponse;
                 if (vRes != null)
                 {
-                    *argOut_1 = ((object) vRes).FromObjInstance().ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance((object) vRes).ToPointer();
                     return 1;
                 }
                 else
@@ -93,7 +93,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
             //BODY START
-            return  arg_0.ToNotNullInstance() is PresentmentListResponse ? 1 : 0;
+            return  GenericMarshaler.ToNotNullInstance(arg_0) is PresentmentListResponse ? 1 : 0;
             //BODY END
         }
         /// <summary>
@@ -104,7 +104,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
             try
             {
                 //BODY START
-                *argOut_1 = ((PresentmentListResponse)arg_0.ToObjInstance()).FromObjInstance().ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((PresentmentListResponse)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
                 //BODY END
             }
@@ -123,7 +123,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
             try
             {
                 //BODY START
-                *argOut_0 = typeof(PresentmentListResponse).FromObjInstance().ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(PresentmentListResponse)).ToPointer();
                 return 1;
                 //BODY END
             }
@@ -151,7 +151,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
                 // -> FullMemKindId=Ctor:PresentmentListResponse:1:;
                 //BODY START
                 o = new PresentmentListResponse();
-                return o.FromNotNullInstance();
+                return GenericMarshaler.FromNotNullInstance(o);
                 //BODY END
             }
             catch (PyInterruptContextException )
@@ -176,7 +176,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
                 //omit self
                 //BODY START
 				
-                return ((PresentmentListResponse)arg_self.ToObjInstance()).BillPublisher.FromString();
+                return GenericMarshaler.FromString(((PresentmentListResponse)GenericMarshaler.ToObjInstance(arg_self)).BillPublisher, PyExceptionOrigin.PyInterrupt);
 				//BODY END
             }
             catch (PyInterruptContextException )
@@ -201,8 +201,8 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
                 string val_0;
                 //omit self
                 //BODY START
-                val_0 = arg_0->ToString();
-                ((PresentmentListResponse)arg_self.ToObjInstance()).BillPublisher = val_0;
+                val_0 = GenericMarshaler.ToString(arg_0);
+                ((PresentmentListResponse)GenericMarshaler.ToObjInstance(arg_self)).BillPublisher = val_0;
                 //BODY END
             }
             catch (PyInterruptContextException )
@@ -226,7 +226,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
                 //omit self
                 //BODY START
 				
-                return ((PresentmentListResponse)arg_self.ToObjInstance()).UserId.FromString();
+                return GenericMarshaler.FromString(((PresentmentListResponse)GenericMarshaler.ToObjInstance(arg_self)).UserId, PyExceptionOrigin.PyInterrupt);
 				//BODY END
             }
             catch (PyInterruptContextException )
@@ -250,8 +250,8 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
                 string val_0;
                 //omit self
                 //BODY START
-                val_0 = arg_0->ToString();
-                ((PresentmentListResponse)arg_self.ToObjInstance()).UserId = val_0;
+                val_0 = GenericMarshaler.ToString(arg_0);
+                ((PresentmentListResponse)GenericMarshaler.ToObjInstance(arg_self)).UserId = val_0;
                 //BODY END
             }
             catch (PyInterruptContextException )
@@ -276,7 +276,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
                 //omit self
                 //BODY START
 				
-                return ((PresentmentListResponse)arg_self.ToObjInstance()).StartDate.FromString();
+                return GenericMarshaler.FromString(((PresentmentListResponse)GenericMarshaler.ToObjInstance(arg_self)).StartDate, PyExceptionOrigin.PyInterrupt);
 				//BODY END
             }
             catch (PyInterruptContextException )
@@ -300,8 +300,8 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
                 string val_0;
                 //omit self
                 //BODY START
-                val_0 = arg_0->ToString();
-                ((PresentmentListResponse)arg_self.ToObjInstance()).StartDate = val_0;
+                val_0 = GenericMarshaler.ToString(arg_0);
+                ((PresentmentListResponse)GenericMarshaler.ToObjInstance(arg_self)).StartDate = val_0;
                 //BODY END
             }
             catch (PyInterruptContextException )
@@ -326,7 +326,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
                 //omit self
                 //BODY START
 				
-                return ((PresentmentListResponse)arg_self.ToObjInstance()).EndDate.FromString();
+                return GenericMarshaler.FromString(((PresentmentListResponse)GenericMarshaler.ToObjInstance(arg_self)).EndDate, PyExceptionOrigin.PyInterrupt);
 				//BODY END
             }
             catch (PyInterruptContextException )
@@ -350,8 +350,8 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
                 string val_0;
                 //omit self
                 //BODY START
-                val_0 = arg_0->ToString();
-                ((PresentmentListResponse)arg_self.ToObjInstance()).EndDate = val_0;
+                val_0 = GenericMarshaler.ToString(arg_0);
+                ((PresentmentListResponse)GenericMarshaler.ToObjInstance(arg_self)).EndDate = val_0;
                 //BODY END
             }
             catch (PyInterruptContextException )
@@ -376,8 +376,8 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
                 // get_PresentmentBillInfos:List<PresentmentBillInfo>:.:0:
                 ////omit self
                 //BODY START
-                vRes = ((PresentmentListResponse)arg_self.ToObjInstance()).PresentmentBillInfos;
-				((object)vRes).FromProtoInhInstance<List<PresentmentBillInfo>>(argRes);
+                vRes = ((PresentmentListResponse)GenericMarshaler.ToObjInstance(arg_self)).PresentmentBillInfos;
+				ProtoObjectMarshaler.FromProtoInhInstance<List<PresentmentBillInfo>>(vRes, argRes);
                 //BODY END
             }
             catch (PyInterruptContextException )
@@ -402,8 +402,8 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
                 List<PresentmentBillInfo> val_0;
                 //omit self
                 //BODY START
-                val_0 = arg_0->ToProtoList();
-                ((PresentmentListResponse)arg_self.ToObjInstance()).PresentmentBillInfos = val_0;
+                val_0 = SiApiList_5BAD8132.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
+                ((PresentmentListResponse)GenericMarshaler.ToObjInstance(arg_self)).PresentmentBillInfos = val_0;
                 //BODY END
             }
             catch (PyInterruptContextException )
@@ -427,8 +427,8 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
                 // get_PresentmentCounts:PresentmentCounts:.:0:
                 ////omit self
                 //BODY START
-                vRes = ((PresentmentListResponse)arg_self.ToObjInstance()).PresentmentCounts;
-                return vRes.FromObjInstance();
+                vRes = ((PresentmentListResponse)GenericMarshaler.ToObjInstance(arg_self)).PresentmentCounts;
+                return GenericMarshaler.FromObjInstance(vRes);
                 //BODY END
             }
             catch (PyInterruptContextException )
@@ -453,8 +453,8 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery
                 PresentmentCounts val_0;
                 //omit self
                 //BODY START
-                val_0 = (PresentmentCounts)arg_0.ToObjInstance();
-                ((PresentmentListResponse)arg_self.ToObjInstance()).PresentmentCounts = val_0;
+                val_0 = (PresentmentCounts)GenericMarshaler.ToObjInstance(arg_0);
+                ((PresentmentListResponse)GenericMarshaler.ToObjInstance(arg_self)).PresentmentCounts = val_0;
                 //BODY END
             }
             catch (PyInterruptContextException )

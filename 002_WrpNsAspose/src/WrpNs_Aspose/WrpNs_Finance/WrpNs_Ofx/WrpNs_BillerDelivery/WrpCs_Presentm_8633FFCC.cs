@@ -9,7 +9,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery {
     public static class WrpCs_Presentm_8633FFCC {
         public static IntPtr ctor_000_PresentmentDetailRequest() {
             try {
-                return GenericMarshaler.FromNotNullInstance<Aspose.Finance.Ofx.BillerDelivery.PresentmentDetailRequest>(new Aspose.Finance.Ofx.BillerDelivery.PresentmentDetailRequest());
+                return GenericMarshaler.FromNotNullInstance(new Aspose.Finance.Ofx.BillerDelivery.PresentmentDetailRequest());
             }
             catch (PyInterruptContextException) {
                 // An interrupt raised on the host side is already known there, so it is not
@@ -45,7 +45,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery {
         /// </summary>
         public static unsafe void set_BillId(IntPtr arg_self, PyStringArg* arg_0) {
             try {
-                (((Aspose.Finance.Ofx.BillerDelivery.PresentmentDetailRequest) GenericMarshaler.ToObjInstance(arg_self)).BillId = (GenericMarshaler.ToString(arg_0)));
+                ((Aspose.Finance.Ofx.BillerDelivery.PresentmentDetailRequest) GenericMarshaler.ToObjInstance(arg_self)).BillId = (GenericMarshaler.ToString(arg_0));
             }
             catch (PyInterruptContextException) {
                 return;
@@ -71,7 +71,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery {
     
         public static unsafe void set_BillDetailTableType(IntPtr arg_self, PyStringArg* arg_0) {
             try {
-                (((Aspose.Finance.Ofx.BillerDelivery.PresentmentDetailRequest) GenericMarshaler.ToObjInstance(arg_self)).BillDetailTableType = (GenericMarshaler.ToString(arg_0)));
+                ((Aspose.Finance.Ofx.BillerDelivery.PresentmentDetailRequest) GenericMarshaler.ToObjInstance(arg_self)).BillDetailTableType = (GenericMarshaler.ToString(arg_0));
             }
             catch (PyInterruptContextException) {
                 return;
@@ -90,7 +90,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery {
             try {
                 var obj = GenericMarshaler.ToVarInstance(arg_0);
                 if (obj == null) {
-                    *argOut_1 = GenericMarshaler.FromObjInstance<object>(null).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(null).ToPointer();
                     return 1;
                 }
                 var as_0 = obj as Aspose.Finance.Ofx.BillerDelivery.PresentmentDetailRequest;
@@ -163,7 +163,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery {
         /// </summary>
         public static unsafe int btp_TypeOf(void** argOut_0) {
             try {
-                *argOut_0 = GenericMarshaler.FromObjInstance<Type>(typeof(Aspose.Finance.Ofx.BillerDelivery.PresentmentDetailRequest)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Finance.Ofx.BillerDelivery.PresentmentDetailRequest)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) {

@@ -11,7 +11,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery {
     public static class WrpCs_Presentm_8CF145CA {
         public static IntPtr ctor_000_PresentmentDetailResponse() {
             try {
-                return GenericMarshaler.FromNotNullInstance<Aspose.Finance.Ofx.BillerDelivery.PresentmentDetailResponse>(new Aspose.Finance.Ofx.BillerDelivery.PresentmentDetailResponse());
+                return GenericMarshaler.FromNotNullInstance(new Aspose.Finance.Ofx.BillerDelivery.PresentmentDetailResponse());
             }
             catch (PyInterruptContextException) {
                 return (IntPtr) 0;
@@ -47,7 +47,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery {
         /// </summary>
         public static unsafe void set_PresentmentDetails(IntPtr arg_self, VariantArg* arg_0) {
             try {
-                (((Aspose.Finance.Ofx.BillerDelivery.PresentmentDetailResponse) GenericMarshaler.ToObjInstance(arg_self)).PresentmentDetails = (SiApiList_BF7D125C.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt)));
+                ((Aspose.Finance.Ofx.BillerDelivery.PresentmentDetailResponse) GenericMarshaler.ToObjInstance(arg_self)).PresentmentDetails = (SiApiList_BF7D125C.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt));
             }
             catch (PyInterruptContextException) {
                 return;
@@ -65,7 +65,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery {
             try {
                 var obj = GenericMarshaler.ToVarInstance(arg_0);
                 if (obj == null) {
-                    *argOut_1 = GenericMarshaler.FromObjInstance<object>(null).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(null).ToPointer();
                     return 1;
                 }
                 var as_0 = obj as Aspose.Finance.Ofx.BillerDelivery.PresentmentDetailResponse;
@@ -134,7 +134,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery {
     
         public static unsafe int btp_TypeOf(void** argOut_0) {
             try {
-                *argOut_0 = GenericMarshaler.FromObjInstance<Type>(typeof(Aspose.Finance.Ofx.BillerDelivery.PresentmentDetailResponse)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Finance.Ofx.BillerDelivery.PresentmentDetailResponse)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) {

@@ -9,7 +9,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery {
     public static class WrpCs_Presentm_9A4E0688 {
         public static IntPtr ctor_000_PresentmentMailTransactionRequest() {
             try {
-                return GenericMarshaler.FromNotNullInstance<Aspose.Finance.Ofx.BillerDelivery.PresentmentMailTransactionRequest>(new Aspose.Finance.Ofx.BillerDelivery.PresentmentMailTransactionRequest());
+                return GenericMarshaler.FromNotNullInstance(new Aspose.Finance.Ofx.BillerDelivery.PresentmentMailTransactionRequest());
             }
             catch (PyInterruptContextException) {
                 return (IntPtr) 0;
@@ -43,7 +43,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery {
         /// </summary>
         public static void set_OfxExtension(IntPtr arg_self, IntPtr arg_0) {
             try {
-                (((Aspose.Finance.Ofx.BillerDelivery.PresentmentMailTransactionRequest) GenericMarshaler.ToObjInstance(arg_self)).OfxExtension = ((Aspose.Finance.Ofx.OfxExtensionType) GenericMarshaler.ToObjInstance(arg_0)));
+                ((Aspose.Finance.Ofx.BillerDelivery.PresentmentMailTransactionRequest) GenericMarshaler.ToObjInstance(arg_self)).OfxExtension = ((Aspose.Finance.Ofx.OfxExtensionType) GenericMarshaler.ToObjInstance(arg_0));
             }
             catch (PyInterruptContextException) {
                 return;
@@ -73,7 +73,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery {
         /// </summary>
         public static void set_PresentmentMailRequest(IntPtr arg_self, IntPtr arg_0) {
             try {
-                (((Aspose.Finance.Ofx.BillerDelivery.PresentmentMailTransactionRequest) GenericMarshaler.ToObjInstance(arg_self)).PresentmentMailRequest = ((Aspose.Finance.Ofx.BillerDelivery.PresentmentMailRequest) GenericMarshaler.ToObjInstance(arg_0)));
+                ((Aspose.Finance.Ofx.BillerDelivery.PresentmentMailTransactionRequest) GenericMarshaler.ToObjInstance(arg_self)).PresentmentMailRequest = ((Aspose.Finance.Ofx.BillerDelivery.PresentmentMailRequest) GenericMarshaler.ToObjInstance(arg_0));
             }
             catch (PyInterruptContextException) {
                 return;
@@ -92,7 +92,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery {
             try {
                 var obj = GenericMarshaler.ToVarInstance(arg_0);
                 if (obj == null) {
-                    *argOut_1 = GenericMarshaler.FromObjInstance<object>(null).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(null).ToPointer();
                     return 1;
                 }
                 var as_0 = obj as Aspose.Finance.Ofx.BillerDelivery.PresentmentMailTransactionRequest;
@@ -165,7 +165,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery {
         /// </summary>
         public static unsafe int btp_TypeOf(void** argOut_0) {
             try {
-                *argOut_0 = GenericMarshaler.FromObjInstance<Type>(typeof(Aspose.Finance.Ofx.BillerDelivery.PresentmentMailTransactionRequest)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Finance.Ofx.BillerDelivery.PresentmentMailTransactionRequest)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) {

@@ -9,7 +9,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery {
     public static class WrpCs_Presentm_A0D4A64A {
         public static IntPtr ctor_000_PresentmentDetailTransactionResponse() {
             try {
-                return GenericMarshaler.FromNotNullInstance<Aspose.Finance.Ofx.BillerDelivery.PresentmentDetailTransactionResponse>(new Aspose.Finance.Ofx.BillerDelivery.PresentmentDetailTransactionResponse());
+                return GenericMarshaler.FromNotNullInstance(new Aspose.Finance.Ofx.BillerDelivery.PresentmentDetailTransactionResponse());
             }
             catch (PyInterruptContextException) {
                 return (IntPtr) 0;
@@ -43,7 +43,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery {
         /// </summary>
         public static void set_OfxExtension(IntPtr arg_self, IntPtr arg_0) {
             try {
-                (((Aspose.Finance.Ofx.BillerDelivery.PresentmentDetailTransactionResponse) GenericMarshaler.ToObjInstance(arg_self)).OfxExtension = ((Aspose.Finance.Ofx.OfxExtensionType) GenericMarshaler.ToObjInstance(arg_0)));
+                ((Aspose.Finance.Ofx.BillerDelivery.PresentmentDetailTransactionResponse) GenericMarshaler.ToObjInstance(arg_self)).OfxExtension = ((Aspose.Finance.Ofx.OfxExtensionType) GenericMarshaler.ToObjInstance(arg_0));
             }
             catch (PyInterruptContextException) {
                 return;
@@ -77,7 +77,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery {
         /// </summary>
         public static void set_PresentmentDetailResponse(IntPtr arg_self, IntPtr arg_0) {
             try {
-                (((Aspose.Finance.Ofx.BillerDelivery.PresentmentDetailTransactionResponse) GenericMarshaler.ToObjInstance(arg_self)).PresentmentDetailResponse = ((Aspose.Finance.Ofx.BillerDelivery.PresentmentDetailResponse) GenericMarshaler.ToObjInstance(arg_0)));
+                ((Aspose.Finance.Ofx.BillerDelivery.PresentmentDetailTransactionResponse) GenericMarshaler.ToObjInstance(arg_self)).PresentmentDetailResponse = ((Aspose.Finance.Ofx.BillerDelivery.PresentmentDetailResponse) GenericMarshaler.ToObjInstance(arg_0));
             }
             catch (PyInterruptContextException) {
                 return;
@@ -96,7 +96,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery {
             try {
                 var obj = GenericMarshaler.ToVarInstance(arg_0);
                 if (obj == null) {
-                    *argOut_1 = GenericMarshaler.FromObjInstance<object>(null).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(null).ToPointer();
                     return 1;
                 }
                 var as_0 = obj as Aspose.Finance.Ofx.BillerDelivery.PresentmentDetailTransactionResponse;
@@ -169,7 +169,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery {
         /// </summary>
         public static unsafe int btp_TypeOf(void** argOut_0) {
             try {
-                *argOut_0 = GenericMarshaler.FromObjInstance<Type>(typeof(Aspose.Finance.Ofx.BillerDelivery.PresentmentDetailTransactionResponse)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Finance.Ofx.BillerDelivery.PresentmentDetailTransactionResponse)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) {

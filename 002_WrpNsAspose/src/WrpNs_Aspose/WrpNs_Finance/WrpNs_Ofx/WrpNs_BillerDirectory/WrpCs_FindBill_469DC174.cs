@@ -20,7 +20,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDirectory {
   public static class WrpCs_FindBill_469DC174 {
     public static System.IntPtr ctor_000_FindBillerTransactionRequest() {
       try {
-        return GenericMarshaler.FromNotNullInstance<global::Aspose.Finance.Ofx.BillerDirectory.FindBillerTransactionRequest>(new global::Aspose.Finance.Ofx.BillerDirectory.FindBillerTransactionRequest());
+        return GenericMarshaler.FromNotNullInstance(new global::Aspose.Finance.Ofx.BillerDirectory.FindBillerTransactionRequest());
       } catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) {
         // An interrupt from the Python side ends the call with a zero handle and nothing is
         // reported here, since the host already holds the interrupt.

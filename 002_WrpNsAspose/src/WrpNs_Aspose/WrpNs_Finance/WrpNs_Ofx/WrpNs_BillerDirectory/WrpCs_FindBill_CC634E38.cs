@@ -19,7 +19,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDirectory {
   public static class WrpCs_FindBill_CC634E38 {
     public static System.IntPtr ctor_000_FindBillerTransactionResponse() {
       try {
-        return GenericMarshaler.FromNotNullInstance<global::Aspose.Finance.Ofx.BillerDirectory.FindBillerTransactionResponse>(new global::Aspose.Finance.Ofx.BillerDirectory.FindBillerTransactionResponse());
+        return GenericMarshaler.FromNotNullInstance(new global::Aspose.Finance.Ofx.BillerDirectory.FindBillerTransactionResponse());
       } catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) {
         // An interrupt yields a zero handle without a report, because the host is already handling
         // it.

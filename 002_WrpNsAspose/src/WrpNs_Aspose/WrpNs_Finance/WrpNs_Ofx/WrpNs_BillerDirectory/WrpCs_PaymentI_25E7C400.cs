@@ -19,7 +19,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDirectory {
   public static class WrpCs_PaymentI_25E7C400 {
     public static System.IntPtr ctor_000_PaymentInstrument() {
       try {
-        return GenericMarshaler.FromNotNullInstance<global::Aspose.Finance.Ofx.BillerDirectory.PaymentInstrument>(new global::Aspose.Finance.Ofx.BillerDirectory.PaymentInstrument());
+        return GenericMarshaler.FromNotNullInstance(new global::Aspose.Finance.Ofx.BillerDirectory.PaymentInstrument());
       } catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) {
         return default(System.IntPtr);
       } catch(System.Exception err) {

@@ -88,7 +88,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_InterTransfer
         {
           *argOut_1 = GenericMarshaler.FromObjInstance(val).ToPointer();
 
-          return (int)BoolNumber.True;
+          return (int)CastResult.WithNoConversion;
         }
 
         // A null result from the "as" cast means the object is of another type, which is reported
@@ -98,22 +98,22 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_InterTransfer
         if (retVal != null)
         {
           *argOut_1 = GenericMarshaler.FromObjInstance(retVal).ToPointer();
-          return (int)BoolNumber.True;
+          return (int)CastResult.WithNoConversion;
         }
 
         // False means "not this type" and is distinct from Error, so overload selection can move
         // on to the next candidate.
-        return (int)BoolNumber.False;
+        return (int)CastResult.NoCast;
       }
       catch (PyInterruptContextException)
       {
-        return (int)BoolNumber.Error;
+        return (int)CastResult.Error;
       }
       catch (Exception ex)
       {
         ExchangeHost.ReportException(ex);
 
-        return (int)BoolNumber.Error;
+        return (int)CastResult.Error;
       }
     }
 
@@ -130,20 +130,20 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_InterTransfer
         if (retVal != null)
         {
           *argOut_1 = GenericMarshaler.FromObjInstance(retVal).ToPointer();
-          return (int)BoolNumber.True;
+          return (int)CastResult.WithNoConversion;
         }
 
-        return (int)BoolNumber.False;
+        return (int)CastResult.NoCast;
       }
       catch (PyInterruptContextException)
       {
-        return (int)BoolNumber.Error;
+        return (int)CastResult.Error;
       }
       catch (Exception ex)
       {
         ExchangeHost.ReportException(ex);
 
-        return (int)BoolNumber.Error;
+        return (int)CastResult.Error;
       }
     }
 
@@ -158,10 +158,10 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_InterTransfer
       // Subclasses also pass this check, because "is" accepts derived types.
       if (!(val is ns_WrpNS_Aspose.AbstractRecurringInterResponse))
       {
-        return (int)BoolNumber.False;
+        return (int)CastResult.NoCast;
       }
 
-      return (int)BoolNumber.True;
+      return (int)CastResult.WithNoConversion;
     }
 
     // prx_btp_ReInterpretObj__Capi_WrpCs__WrpCs_Abstract_BEDDD015
@@ -175,19 +175,19 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_InterTransfer
 
         *argOut_1 = GenericMarshaler.FromObjInstance(val).ToPointer();
 
-        return (int)BoolNumber.True;
+        return (int)CastResult.WithNoConversion;
       }
       catch (PyInterruptContextException)
       {
         // In this method and TypeOf, failure is reported as False, not Error, unlike the cast
         // methods.
-        return (int)BoolNumber.False;
+        return (int)CastResult.NoCast;
       }
       catch (Exception ex)
       {
         ExchangeHost.ReportException(ex);
 
-        return (int)BoolNumber.False;
+        return (int)CastResult.NoCast;
       }
     }
 
@@ -200,17 +200,17 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_InterTransfer
         Type retVal = typeof(ns_WrpNS_Aspose.AbstractRecurringInterResponse);
         *argOut_0 = GenericMarshaler.FromObjInstance(retVal).ToPointer();
 
-        return (int)BoolNumber.True;
+        return (int)CastResult.WithNoConversion;
       }
       catch (PyInterruptContextException)
       {
-        return (int)BoolNumber.False;
+        return (int)CastResult.NoCast;
       }
       catch (Exception ex)
       {
         ExchangeHost.ReportException(ex);
 
-        return (int)BoolNumber.False;
+        return (int)CastResult.NoCast;
       }
     }
   }

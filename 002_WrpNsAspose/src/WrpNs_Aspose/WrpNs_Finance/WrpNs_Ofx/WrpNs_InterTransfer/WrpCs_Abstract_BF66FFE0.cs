@@ -33,7 +33,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_InterTransfer
         {
           *argOut_1 = GenericMarshaler.FromObjInstance(val).ToPointer();
 
-          return (int)BoolNumber.True;
+          return (int)CastResult.WithNoConversion;
         }
 
         // Any concrete response derived from this abstract type passes, so the result can be a
@@ -43,21 +43,21 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_InterTransfer
         if (retVal != null)
         {
           *argOut_1 = GenericMarshaler.FromObjInstance(retVal).ToPointer();
-          return (int)BoolNumber.True;
+          return (int)CastResult.WithNoConversion;
         }
 
         // False here means the value is non-null but of an unrelated type.
-        return (int)BoolNumber.False;
+        return (int)CastResult.NoCast;
       }
       catch (PyInterruptContextException)
       {
-        return (int)BoolNumber.Error;
+        return (int)CastResult.Error;
       }
       catch (Exception ex)
       {
         ExchangeHost.ReportException(ex);
 
-        return (int)BoolNumber.Error;
+        return (int)CastResult.Error;
       }
     }
 
@@ -73,20 +73,20 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_InterTransfer
         if (retVal != null)
         {
           *argOut_1 = GenericMarshaler.FromObjInstance(retVal).ToPointer();
-          return (int)BoolNumber.True;
+          return (int)CastResult.WithNoConversion;
         }
 
-        return (int)BoolNumber.False;
+        return (int)CastResult.NoCast;
       }
       catch (PyInterruptContextException)
       {
-        return (int)BoolNumber.Error;
+        return (int)CastResult.Error;
       }
       catch (Exception ex)
       {
         ExchangeHost.ReportException(ex);
 
-        return (int)BoolNumber.Error;
+        return (int)CastResult.Error;
       }
     }
 
@@ -99,10 +99,10 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_InterTransfer
 
       if (!(val is ns_WrpNS_Aspose.AbstractInterResponse))
       {
-        return (int)BoolNumber.False;
+        return (int)CastResult.NoCast;
       }
 
-      return (int)BoolNumber.True;
+      return (int)CastResult.WithNoConversion;
     }
 
     // prx_btp_ReInterpretObj__Capi_WrpCs__WrpCs_Abstract_BF66FFE0
@@ -115,17 +115,17 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_InterTransfer
 
         *argOut_1 = GenericMarshaler.FromObjInstance(val).ToPointer();
 
-        return (int)BoolNumber.True;
+        return (int)CastResult.WithNoConversion;
       }
       catch (PyInterruptContextException)
       {
-        return (int)BoolNumber.False;
+        return (int)CastResult.NoCast;
       }
       catch (Exception ex)
       {
         ExchangeHost.ReportException(ex);
 
-        return (int)BoolNumber.False;
+        return (int)CastResult.NoCast;
       }
     }
 
@@ -138,17 +138,17 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_InterTransfer
         Type retVal = typeof(ns_WrpNS_Aspose.AbstractInterResponse);
         *argOut_0 = GenericMarshaler.FromObjInstance(retVal).ToPointer();
 
-        return (int)BoolNumber.True;
+        return (int)CastResult.WithNoConversion;
       }
       catch (PyInterruptContextException)
       {
-        return (int)BoolNumber.False;
+        return (int)CastResult.NoCast;
       }
       catch (Exception ex)
       {
         ExchangeHost.ReportException(ex);
 
-        return (int)BoolNumber.False;
+        return (int)CastResult.NoCast;
       }
     }
   }

@@ -104,7 +104,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_InterTransfer
         {
           *argOut_1 = GenericMarshaler.FromObjInstance(val).ToPointer();
 
-          return (int)BoolNumber.True;
+          return (int)CastResult.WithNoConversion;
         }
 
         // Only this response type and its subclasses are accepted; other message types yield
@@ -114,22 +114,22 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_InterTransfer
         if (retVal != null)
         {
           *argOut_1 = GenericMarshaler.FromObjInstance(retVal).ToPointer();
-          return (int)BoolNumber.True;
+          return (int)CastResult.WithNoConversion;
         }
 
         // False means the value is of another type, and overload resolution treats it as a plain
         // mismatch.
-        return (int)BoolNumber.False;
+        return (int)CastResult.NoCast;
       }
       catch (PyInterruptContextException)
       {
-        return (int)BoolNumber.Error;
+        return (int)CastResult.Error;
       }
       catch (Exception ex)
       {
         ExchangeHost.ReportException(ex);
 
-        return (int)BoolNumber.Error;
+        return (int)CastResult.Error;
       }
     }
 
@@ -145,20 +145,20 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_InterTransfer
         if (retVal != null)
         {
           *argOut_1 = GenericMarshaler.FromObjInstance(retVal).ToPointer();
-          return (int)BoolNumber.True;
+          return (int)CastResult.WithNoConversion;
         }
 
-        return (int)BoolNumber.False;
+        return (int)CastResult.NoCast;
       }
       catch (PyInterruptContextException)
       {
-        return (int)BoolNumber.Error;
+        return (int)CastResult.Error;
       }
       catch (Exception ex)
       {
         ExchangeHost.ReportException(ex);
 
-        return (int)BoolNumber.Error;
+        return (int)CastResult.Error;
       }
     }
 
@@ -171,10 +171,10 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_InterTransfer
       // This lookup is outside any try block, so exceptions go straight to the native caller.
       if (!(val is ns_WrpNS_Aspose.InterCancellationResponse))
       {
-        return (int)BoolNumber.False;
+        return (int)CastResult.NoCast;
       }
 
-      return (int)BoolNumber.True;
+      return (int)CastResult.WithNoConversion;
     }
 
     // prx_btp_ReInterpretObj__Capi_WrpCs__WrpCs_InterCan_C0D0CA91
@@ -187,17 +187,17 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_InterTransfer
 
         *argOut_1 = GenericMarshaler.FromObjInstance(val).ToPointer();
 
-        return (int)BoolNumber.True;
+        return (int)CastResult.WithNoConversion;
       }
       catch (PyInterruptContextException)
       {
-        return (int)BoolNumber.False;
+        return (int)CastResult.NoCast;
       }
       catch (Exception ex)
       {
         ExchangeHost.ReportException(ex);
 
-        return (int)BoolNumber.False;
+        return (int)CastResult.NoCast;
       }
     }
 
@@ -210,17 +210,17 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_InterTransfer
         Type retVal = typeof(ns_WrpNS_Aspose.InterCancellationResponse);
         *argOut_0 = GenericMarshaler.FromObjInstance(retVal).ToPointer();
 
-        return (int)BoolNumber.True;
+        return (int)CastResult.WithNoConversion;
       }
       catch (PyInterruptContextException)
       {
-        return (int)BoolNumber.False;
+        return (int)CastResult.NoCast;
       }
       catch (Exception ex)
       {
         ExchangeHost.ReportException(ex);
 
-        return (int)BoolNumber.False;
+        return (int)CastResult.NoCast;
       }
     }
   }

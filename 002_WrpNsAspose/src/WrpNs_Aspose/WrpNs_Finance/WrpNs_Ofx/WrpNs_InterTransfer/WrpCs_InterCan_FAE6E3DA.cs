@@ -101,7 +101,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_InterTransfer
         {
           *argOut_1 = GenericMarshaler.FromObjInstance(val).ToPointer();
 
-          return (int)BoolNumber.True;
+          return (int)CastResult.WithNoConversion;
         }
 
         // Only the cancellation request type or its subclasses are accepted here.
@@ -110,21 +110,21 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_InterTransfer
         if (retVal != null)
         {
           *argOut_1 = GenericMarshaler.FromObjInstance(retVal).ToPointer();
-          return (int)BoolNumber.True;
+          return (int)CastResult.WithNoConversion;
         }
 
         // False marks a type mismatch, as distinct from Error, which marks a failure.
-        return (int)BoolNumber.False;
+        return (int)CastResult.NoCast;
       }
       catch (PyInterruptContextException)
       {
-        return (int)BoolNumber.Error;
+        return (int)CastResult.Error;
       }
       catch (Exception ex)
       {
         ExchangeHost.ReportException(ex);
 
-        return (int)BoolNumber.Error;
+        return (int)CastResult.Error;
       }
     }
 
@@ -140,20 +140,20 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_InterTransfer
         if (retVal != null)
         {
           *argOut_1 = GenericMarshaler.FromObjInstance(retVal).ToPointer();
-          return (int)BoolNumber.True;
+          return (int)CastResult.WithNoConversion;
         }
 
-        return (int)BoolNumber.False;
+        return (int)CastResult.NoCast;
       }
       catch (PyInterruptContextException)
       {
-        return (int)BoolNumber.Error;
+        return (int)CastResult.Error;
       }
       catch (Exception ex)
       {
         ExchangeHost.ReportException(ex);
 
-        return (int)BoolNumber.Error;
+        return (int)CastResult.Error;
       }
     }
 
@@ -166,10 +166,10 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_InterTransfer
       // Exceptions from the lookup are not caught within this method.
       if (!(val is ns_WrpNS_Aspose.InterCancellationRequest))
       {
-        return (int)BoolNumber.False;
+        return (int)CastResult.NoCast;
       }
 
-      return (int)BoolNumber.True;
+      return (int)CastResult.WithNoConversion;
     }
 
     // prx_btp_ReInterpretObj__Capi_WrpCs__WrpCs_InterCan_FAE6E3DA
@@ -183,17 +183,17 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_InterTransfer
 
         *argOut_1 = GenericMarshaler.FromObjInstance(val).ToPointer();
 
-        return (int)BoolNumber.True;
+        return (int)CastResult.WithNoConversion;
       }
       catch (PyInterruptContextException)
       {
-        return (int)BoolNumber.False;
+        return (int)CastResult.NoCast;
       }
       catch (Exception ex)
       {
         ExchangeHost.ReportException(ex);
 
-        return (int)BoolNumber.False;
+        return (int)CastResult.NoCast;
       }
     }
 
@@ -206,17 +206,17 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_InterTransfer
         Type retVal = typeof(ns_WrpNS_Aspose.InterCancellationRequest);
         *argOut_0 = GenericMarshaler.FromObjInstance(retVal).ToPointer();
 
-        return (int)BoolNumber.True;
+        return (int)CastResult.WithNoConversion;
       }
       catch (PyInterruptContextException)
       {
-        return (int)BoolNumber.False;
+        return (int)CastResult.NoCast;
       }
       catch (Exception ex)
       {
         ExchangeHost.ReportException(ex);
 
-        return (int)BoolNumber.False;
+        return (int)CastResult.NoCast;
       }
     }
   }

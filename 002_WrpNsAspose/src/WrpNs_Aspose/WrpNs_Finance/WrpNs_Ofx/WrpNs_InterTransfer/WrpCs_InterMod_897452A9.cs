@@ -200,7 +200,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_InterTransfer
         {
           *argOut_1 = GenericMarshaler.FromObjInstance(val).ToPointer();
 
-          return (int)BoolNumber.True;
+          return (int)CastResult.WithNoConversion;
         }
 
         // Only the modification response type or its subclasses pass this test.
@@ -209,20 +209,20 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_InterTransfer
         if (retVal != null)
         {
           *argOut_1 = GenericMarshaler.FromObjInstance(retVal).ToPointer();
-          return (int)BoolNumber.True;
+          return (int)CastResult.WithNoConversion;
         }
 
-        return (int)BoolNumber.False;
+        return (int)CastResult.NoCast;
       }
       catch (PyInterruptContextException)
       {
-        return (int)BoolNumber.Error;
+        return (int)CastResult.Error;
       }
       catch (Exception ex)
       {
         ExchangeHost.ReportException(ex);
 
-        return (int)BoolNumber.Error;
+        return (int)CastResult.Error;
       }
     }
 
@@ -238,20 +238,20 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_InterTransfer
         if (retVal != null)
         {
           *argOut_1 = GenericMarshaler.FromObjInstance(retVal).ToPointer();
-          return (int)BoolNumber.True;
+          return (int)CastResult.WithNoConversion;
         }
 
-        return (int)BoolNumber.False;
+        return (int)CastResult.NoCast;
       }
       catch (PyInterruptContextException)
       {
-        return (int)BoolNumber.Error;
+        return (int)CastResult.Error;
       }
       catch (Exception ex)
       {
         ExchangeHost.ReportException(ex);
 
-        return (int)BoolNumber.Error;
+        return (int)CastResult.Error;
       }
     }
 
@@ -264,10 +264,10 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_InterTransfer
       // Exceptions from the lookup escape this method unreported.
       if (!(val is ns_WrpNS_Aspose.InterModResponse))
       {
-        return (int)BoolNumber.False;
+        return (int)CastResult.NoCast;
       }
 
-      return (int)BoolNumber.True;
+      return (int)CastResult.WithNoConversion;
     }
 
     // prx_btp_ReInterpretObj__Capi_WrpCs__WrpCs_InterMod_897452A9
@@ -280,17 +280,17 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_InterTransfer
 
         *argOut_1 = GenericMarshaler.FromObjInstance(val).ToPointer();
 
-        return (int)BoolNumber.True;
+        return (int)CastResult.WithNoConversion;
       }
       catch (PyInterruptContextException)
       {
-        return (int)BoolNumber.False;
+        return (int)CastResult.NoCast;
       }
       catch (Exception ex)
       {
         ExchangeHost.ReportException(ex);
 
-        return (int)BoolNumber.False;
+        return (int)CastResult.NoCast;
       }
     }
 
@@ -303,17 +303,17 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_InterTransfer
         Type retVal = typeof(ns_WrpNS_Aspose.InterModResponse);
         *argOut_0 = GenericMarshaler.FromObjInstance(retVal).ToPointer();
 
-        return (int)BoolNumber.True;
+        return (int)CastResult.WithNoConversion;
       }
       catch (PyInterruptContextException)
       {
-        return (int)BoolNumber.False;
+        return (int)CastResult.NoCast;
       }
       catch (Exception ex)
       {
         ExchangeHost.ReportException(ex);
 
-        return (int)BoolNumber.False;
+        return (int)CastResult.NoCast;
       }
     }
   }

@@ -184,7 +184,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_InterTransfer
                 // ToProtoList builds a new List from the variant, and the property is replaced as
                 // a whole. Conversion errors are raised with the interrupt origin and caught
                 // below.
-                target.InterTransactionRequests = SiApiList_A15747ED.ToProtoList<System.Collections.Generic.List<Aspose.Finance.Ofx.InterTransfer.InterTransactionRequest>>(arg_0, PyExceptionOrigin.PyInterrupt);
+                target.InterTransactionRequests = SiApiList_A15747ED.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
             }
 
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)

@@ -228,8 +228,8 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Investment
         }
 
         /// <summary>
-        /// Converts a host variant into this type. rcSucc means a value was written, rcFail means
-        /// the type did not match and nothing was written, and rcFailHard means an error was
+        /// Converts a host variant into this type. WithNoConversion means a value was written, NoCast means
+        /// the type did not match and nothing was written, and Error means an error was
         /// raised.
         /// </summary>
         public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* arg_0, void** argOut_1)
@@ -243,34 +243,34 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Investment
                 if (sm_object == null)
                 {
                     *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(sm_object).ToPointer();
-                    return (int)(Aspose.WrpGen.Interop.ConvertResult.rcSucc);
+                    return (int)(Aspose.WrpGen.Interop.CastResult.WithNoConversion);
                 }
 
                 Aspose.Finance.Ofx.Investment.InvestmentStatementEndRequest sm_co_001 = sm_object as Aspose.Finance.Ofx.Investment.InvestmentStatementEndRequest;
                 if (sm_co_001 != null)
                 {
                     *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(sm_co_001).ToPointer();
-                    return (int)(Aspose.WrpGen.Interop.ConvertResult.rcSucc);
+                    return (int)(Aspose.WrpGen.Interop.CastResult.WithNoConversion);
                 }
                 // An object of another type is a soft failure. This lets the host try other
                 // overloads or types.
-                return (int)(Aspose.WrpGen.Interop.ConvertResult.rcFail);
+                return (int)(Aspose.WrpGen.Interop.CastResult.NoCast);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                // Errors return rcFailHard, so the host stops trying alternatives.
-                return (int)(Aspose.WrpGen.Interop.ConvertResult.rcFailHard);
+                // Errors return Error, so the host stops trying alternatives.
+                return (int)(Aspose.WrpGen.Interop.CastResult.Error);
             }
             catch (System.Exception x)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(x);
-                return (int)(Aspose.WrpGen.Interop.ConvertResult.rcFailHard);
+                return (int)(Aspose.WrpGen.Interop.CastResult.Error);
             }
         }
 
         /// <summary>
         /// Unlike CastTo, this path requires a non-null handle. A null handle makes
-        /// ToNotNullInstance fail, which gives rcFailHard instead of success.
+        /// ToNotNullInstance fail, which gives Error instead of success.
         /// </summary>
         public static unsafe int btp_CastAs(IntPtr arg_0, void** argOut_1)
         {
@@ -282,18 +282,18 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Investment
                 if (sm_result != null)
                 {
                     *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(sm_result).ToPointer();
-                    return (int)(Aspose.WrpGen.Interop.ConvertResult.rcSucc);
+                    return (int)(Aspose.WrpGen.Interop.CastResult.WithNoConversion);
                 }
-                return (int)(Aspose.WrpGen.Interop.ConvertResult.rcFail);
+                return (int)(Aspose.WrpGen.Interop.CastResult.NoCast);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)(Aspose.WrpGen.Interop.ConvertResult.rcFailHard);
+                return (int)(Aspose.WrpGen.Interop.CastResult.Error);
             }
             catch (System.Exception x)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(x);
-                return (int)(Aspose.WrpGen.Interop.ConvertResult.rcFailHard);
+                return (int)(Aspose.WrpGen.Interop.CastResult.Error);
             }
         }
 
@@ -305,9 +305,9 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Investment
         {
             if ((!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Finance.Ofx.Investment.InvestmentStatementEndRequest)))
             {
-                return (int)(Aspose.WrpGen.Interop.ConvertResult.rcFail);
+                return (int)(Aspose.WrpGen.Interop.CastResult.NoCast);
             }
-            return (int)(Aspose.WrpGen.Interop.ConvertResult.rcSucc);
+            return (int)(Aspose.WrpGen.Interop.CastResult.WithNoConversion);
         }
 
         /// <summary>

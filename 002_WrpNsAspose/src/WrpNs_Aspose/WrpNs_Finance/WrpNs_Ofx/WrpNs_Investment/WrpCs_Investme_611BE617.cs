@@ -261,7 +261,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Investment
 
         /// <summary>
         /// Variant-to-InvestmentBalance conversion. Null maps to success with a null handle,
-        /// another type gives rcFail, and an error gives rcFailHard.
+        /// another type gives NoCast, and an error gives Error.
         /// </summary>
         public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* arg_0, void** argOut_1)
         {
@@ -273,27 +273,27 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Investment
                 if (sm_object == null)
                 {
                     *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(sm_object).ToPointer();
-                    return (int)(Aspose.WrpGen.Interop.ConvertResult.rcSucc);
+                    return (int)(Aspose.WrpGen.Interop.CastResult.WithNoConversion);
                 }
 
                 Aspose.Finance.Ofx.Investment.InvestmentBalance sm_co_001 = sm_object as Aspose.Finance.Ofx.Investment.InvestmentBalance;
                 if (sm_co_001 != null)
                 {
                     *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(sm_co_001).ToPointer();
-                    return (int)(Aspose.WrpGen.Interop.ConvertResult.rcSucc);
+                    return (int)(Aspose.WrpGen.Interop.CastResult.WithNoConversion);
                 }
                 // A soft failure lets the host keep trying other candidate types.
-                return (int)(Aspose.WrpGen.Interop.ConvertResult.rcFail);
+                return (int)(Aspose.WrpGen.Interop.CastResult.NoCast);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
                 // Hard failure tells the host an error is already set and resolution should stop.
-                return (int)(Aspose.WrpGen.Interop.ConvertResult.rcFailHard);
+                return (int)(Aspose.WrpGen.Interop.CastResult.Error);
             }
             catch (System.Exception x)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(x);
-                return (int)(Aspose.WrpGen.Interop.ConvertResult.rcFailHard);
+                return (int)(Aspose.WrpGen.Interop.CastResult.Error);
             }
         }
 
@@ -311,18 +311,18 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Investment
                 if (sm_result != null)
                 {
                     *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(sm_result).ToPointer();
-                    return (int)(Aspose.WrpGen.Interop.ConvertResult.rcSucc);
+                    return (int)(Aspose.WrpGen.Interop.CastResult.WithNoConversion);
                 }
-                return (int)(Aspose.WrpGen.Interop.ConvertResult.rcFail);
+                return (int)(Aspose.WrpGen.Interop.CastResult.NoCast);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)(Aspose.WrpGen.Interop.ConvertResult.rcFailHard);
+                return (int)(Aspose.WrpGen.Interop.CastResult.Error);
             }
             catch (System.Exception x)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(x);
-                return (int)(Aspose.WrpGen.Interop.ConvertResult.rcFailHard);
+                return (int)(Aspose.WrpGen.Interop.CastResult.Error);
             }
         }
 
@@ -334,9 +334,9 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Investment
         {
             if ((!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Finance.Ofx.Investment.InvestmentBalance)))
             {
-                return (int)(Aspose.WrpGen.Interop.ConvertResult.rcFail);
+                return (int)(Aspose.WrpGen.Interop.CastResult.NoCast);
             }
-            return (int)(Aspose.WrpGen.Interop.ConvertResult.rcSucc);
+            return (int)(Aspose.WrpGen.Interop.CastResult.WithNoConversion);
         }
 
         /// <summary>

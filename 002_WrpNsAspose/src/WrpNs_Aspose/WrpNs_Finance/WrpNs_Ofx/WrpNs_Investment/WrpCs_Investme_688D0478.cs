@@ -263,8 +263,8 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Investment
         }
 
         /// <summary>
-        /// Converts a variant to InvestmentMailSyncRequest. rcSucc means argOut_1 was written,
-        /// rcFail means a type mismatch, and rcFailHard means an error is set.
+        /// Converts a variant to InvestmentMailSyncRequest. WithNoConversion means argOut_1 was written,
+        /// NoCast means a type mismatch, and Error means an error is set.
         /// </summary>
         public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* arg_0, void** argOut_1)
         {
@@ -276,27 +276,27 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Investment
                 if (sm_object == null)
                 {
                     *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(sm_object).ToPointer();
-                    return (int)(Aspose.WrpGen.Interop.ConvertResult.rcSucc);
+                    return (int)(Aspose.WrpGen.Interop.CastResult.WithNoConversion);
                 }
 
                 Aspose.Finance.Ofx.Investment.InvestmentMailSyncRequest sm_co_001 = sm_object as Aspose.Finance.Ofx.Investment.InvestmentMailSyncRequest;
                 if (sm_co_001 != null)
                 {
                     *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(sm_co_001).ToPointer();
-                    return (int)(Aspose.WrpGen.Interop.ConvertResult.rcSucc);
+                    return (int)(Aspose.WrpGen.Interop.CastResult.WithNoConversion);
                 }
                 // A soft failure leaves the host free to try other target types.
-                return (int)(Aspose.WrpGen.Interop.ConvertResult.rcFail);
+                return (int)(Aspose.WrpGen.Interop.CastResult.NoCast);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
                 // Hard failure stops overload resolution on the host side.
-                return (int)(Aspose.WrpGen.Interop.ConvertResult.rcFailHard);
+                return (int)(Aspose.WrpGen.Interop.CastResult.Error);
             }
             catch (System.Exception x)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(x);
-                return (int)(Aspose.WrpGen.Interop.ConvertResult.rcFailHard);
+                return (int)(Aspose.WrpGen.Interop.CastResult.Error);
             }
         }
 
@@ -313,18 +313,18 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Investment
                 if (sm_result != null)
                 {
                     *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(sm_result).ToPointer();
-                    return (int)(Aspose.WrpGen.Interop.ConvertResult.rcSucc);
+                    return (int)(Aspose.WrpGen.Interop.CastResult.WithNoConversion);
                 }
-                return (int)(Aspose.WrpGen.Interop.ConvertResult.rcFail);
+                return (int)(Aspose.WrpGen.Interop.CastResult.NoCast);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)(Aspose.WrpGen.Interop.ConvertResult.rcFailHard);
+                return (int)(Aspose.WrpGen.Interop.CastResult.Error);
             }
             catch (System.Exception x)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(x);
-                return (int)(Aspose.WrpGen.Interop.ConvertResult.rcFailHard);
+                return (int)(Aspose.WrpGen.Interop.CastResult.Error);
             }
         }
 
@@ -336,9 +336,9 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Investment
         {
             if ((!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Finance.Ofx.Investment.InvestmentMailSyncRequest)))
             {
-                return (int)(Aspose.WrpGen.Interop.ConvertResult.rcFail);
+                return (int)(Aspose.WrpGen.Interop.CastResult.NoCast);
             }
-            return (int)(Aspose.WrpGen.Interop.ConvertResult.rcSucc);
+            return (int)(Aspose.WrpGen.Interop.CastResult.WithNoConversion);
         }
 
         /// <summary>

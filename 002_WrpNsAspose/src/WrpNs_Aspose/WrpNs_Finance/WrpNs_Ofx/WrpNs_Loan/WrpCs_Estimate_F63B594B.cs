@@ -4,7 +4,6 @@ using Aspose.WrpGen.Interop;
 using Aspose.Finance;
 using Aspose.Finance.Ofx;
 using Aspose.Finance.Ofx.Loan;
-using _AllowedException = System.Action<Aspose.WrpGen.Interop.Exceptions.IPyAllowedException>;
 
 namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Loan
 {

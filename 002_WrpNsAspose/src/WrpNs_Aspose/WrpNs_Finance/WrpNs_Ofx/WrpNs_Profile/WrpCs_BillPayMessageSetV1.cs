@@ -27,8 +27,8 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Profile
                 // Later calls pass that handle back as arg_self.
                 return GenericMarshaler.FromObjInstance(iresult);
             }
-            catch (PyInterruptContextException) { return H.NULL; }
-            catch (Exception __ANYEXC) { ExchangeHost.ReportException(__ANYEXC); return H.NULL; }
+            catch (PyInterruptContextException) { return IntPtr.Zero; }
+            catch (Exception __ANYEXC) { ExchangeHost.ReportException(__ANYEXC); return IntPtr.Zero; }
         }
 
         //prop DaysWithdrawal
@@ -44,8 +44,8 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Profile
                 iresult = ((Aspose.Finance.Ofx.Profile.BillPayMessageSetV1)GenericMarshaler.ToObjInstance(arg_self)).DaysWithdrawal;
                 return GenericMarshaler.FromString(iresult, PyExceptionOrigin.PyInterrupt);
             }
-            catch (PyInterruptContextException) { return H.NULL; }
-            catch (Exception __ANYEXC) { ExchangeHost.ReportException(__ANYEXC); return H.NULL; }
+            catch (PyInterruptContextException) { return IntPtr.Zero; }
+            catch (Exception __ANYEXC) { ExchangeHost.ReportException(__ANYEXC); return IntPtr.Zero; }
         }
         /// <summary>
         /// Setters return nothing, so the host can learn of a failure only from the reported
@@ -70,8 +70,8 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Profile
                 iresult = ((Aspose.Finance.Ofx.Profile.BillPayMessageSetV1)GenericMarshaler.ToObjInstance(arg_self)).DefaultDaysToPay;
                 return GenericMarshaler.FromString(iresult, PyExceptionOrigin.PyInterrupt);
             }
-            catch (PyInterruptContextException) { return H.NULL; }
-            catch (Exception __ANYEXC) { ExchangeHost.ReportException(__ANYEXC); return H.NULL; }
+            catch (PyInterruptContextException) { return IntPtr.Zero; }
+            catch (Exception __ANYEXC) { ExchangeHost.ReportException(__ANYEXC); return IntPtr.Zero; }
         }
         public unsafe static void set_DefaultDaysToPay(IntPtr arg_self, PyStringArg* arg_0 )
         {
@@ -92,8 +92,8 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Profile
                 iresult = ((Aspose.Finance.Ofx.Profile.BillPayMessageSetV1)GenericMarshaler.ToObjInstance(arg_self)).TransferDaysWithdraw;
                 return GenericMarshaler.FromString(iresult, PyExceptionOrigin.PyInterrupt);
             }
-            catch (PyInterruptContextException) { return H.NULL; }
-            catch (Exception __ANYEXC) { ExchangeHost.ReportException(__ANYEXC); return H.NULL; }
+            catch (PyInterruptContextException) { return IntPtr.Zero; }
+            catch (Exception __ANYEXC) { ExchangeHost.ReportException(__ANYEXC); return IntPtr.Zero; }
         }
         public unsafe static void set_TransferDaysWithdraw(IntPtr arg_self, PyStringArg* arg_0 )
         {
@@ -114,8 +114,8 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Profile
                 iresult = ((Aspose.Finance.Ofx.Profile.BillPayMessageSetV1)GenericMarshaler.ToObjInstance(arg_self)).TransferDefaultDaysToPay;
                 return GenericMarshaler.FromString(iresult, PyExceptionOrigin.PyInterrupt);
             }
-            catch (PyInterruptContextException) { return H.NULL; }
-            catch (Exception __ANYEXC) { ExchangeHost.ReportException(__ANYEXC); return H.NULL; }
+            catch (PyInterruptContextException) { return IntPtr.Zero; }
+            catch (Exception __ANYEXC) { ExchangeHost.ReportException(__ANYEXC); return IntPtr.Zero; }
         }
         public unsafe static void set_TransferDefaultDaysToPay(IntPtr arg_self, PyStringArg* arg_0 )
         {
@@ -166,8 +166,8 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Profile
                 iresult = ((Aspose.Finance.Ofx.Profile.BillPayMessageSetV1)GenericMarshaler.ToObjInstance(arg_self)).ProcessingEndTime;
                 return GenericMarshaler.FromString(iresult, PyExceptionOrigin.PyInterrupt);
             }
-            catch (PyInterruptContextException) { return H.NULL; }
-            catch (Exception __ANYEXC) { ExchangeHost.ReportException(__ANYEXC); return H.NULL; }
+            catch (PyInterruptContextException) { return IntPtr.Zero; }
+            catch (Exception __ANYEXC) { ExchangeHost.ReportException(__ANYEXC); return IntPtr.Zero; }
         }
         public unsafe static void set_ProcessingEndTime(IntPtr arg_self, PyStringArg* arg_0 )
         {
@@ -188,8 +188,8 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Profile
                 iresult = ((Aspose.Finance.Ofx.Profile.BillPayMessageSetV1)GenericMarshaler.ToObjInstance(arg_self)).ModelWindow;
                 return GenericMarshaler.FromString(iresult, PyExceptionOrigin.PyInterrupt);
             }
-            catch (PyInterruptContextException) { return H.NULL; }
-            catch (Exception __ANYEXC) { ExchangeHost.ReportException(__ANYEXC); return H.NULL; }
+            catch (PyInterruptContextException) { return IntPtr.Zero; }
+            catch (Exception __ANYEXC) { ExchangeHost.ReportException(__ANYEXC); return IntPtr.Zero; }
         }
         public unsafe static void set_ModelWindow(IntPtr arg_self, PyStringArg* arg_0 )
         {
@@ -210,8 +210,8 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Profile
                 iresult = ((Aspose.Finance.Ofx.Profile.BillPayMessageSetV1)GenericMarshaler.ToObjInstance(arg_self)).PostProcessWindow;
                 return GenericMarshaler.FromString(iresult, PyExceptionOrigin.PyInterrupt);
             }
-            catch (PyInterruptContextException) { return H.NULL; }
-            catch (Exception __ANYEXC) { ExchangeHost.ReportException(__ANYEXC); return H.NULL; }
+            catch (PyInterruptContextException) { return IntPtr.Zero; }
+            catch (Exception __ANYEXC) { ExchangeHost.ReportException(__ANYEXC); return IntPtr.Zero; }
         }
         public unsafe static void set_PostProcessWindow(IntPtr arg_self, PyStringArg* arg_0 )
         {

@@ -21,8 +21,8 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Profile
                 iresult = new Aspose.Finance.Ofx.Profile.ClientEnroll();
                 return GenericMarshaler.FromObjInstance(iresult);
             }
-            catch (PyInterruptContextException) { return H.NULL; }
-            catch (Exception __ANYEXC) { ExchangeHost.ReportException(__ANYEXC); return H.NULL; }
+            catch (PyInterruptContextException) { return IntPtr.Zero; }
+            catch (Exception __ANYEXC) { ExchangeHost.ReportException(__ANYEXC); return IntPtr.Zero; }
         }
 
         //prop AccountRequired

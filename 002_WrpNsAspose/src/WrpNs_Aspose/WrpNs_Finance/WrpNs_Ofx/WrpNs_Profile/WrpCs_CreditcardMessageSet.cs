@@ -20,8 +20,8 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Profile
                 iresult = new Aspose.Finance.Ofx.Profile.CreditcardMessageSet();
                 return GenericMarshaler.FromObjInstance(iresult);
             }
-            catch (PyInterruptContextException) { return H.NULL; }
-            catch (Exception __ANYEXC) { ExchangeHost.ReportException(__ANYEXC); return H.NULL; }
+            catch (PyInterruptContextException) { return IntPtr.Zero; }
+            catch (Exception __ANYEXC) { ExchangeHost.ReportException(__ANYEXC); return IntPtr.Zero; }
         }
 
         //prop CreditcardMessageSetV1
@@ -36,8 +36,8 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Profile
                 // the result matches the failure value.
                 return GenericMarshaler.FromObjInstance(iresult);
             }
-            catch (PyInterruptContextException) { return H.NULL; }
-            catch (Exception __ANYEXC) { ExchangeHost.ReportException(__ANYEXC); return H.NULL; }
+            catch (PyInterruptContextException) { return IntPtr.Zero; }
+            catch (Exception __ANYEXC) { ExchangeHost.ReportException(__ANYEXC); return IntPtr.Zero; }
         }
         /// <summary>
         /// arg_0 has to be a handle to a CreditcardMessageSetV1. Any other type fails the cast; the

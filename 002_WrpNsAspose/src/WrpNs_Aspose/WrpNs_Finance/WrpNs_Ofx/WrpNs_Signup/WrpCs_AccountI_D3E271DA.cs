@@ -15,7 +15,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
         {
             try
             {
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance<global::Aspose.Finance.Ofx.Signup.AccountInfoTransactionRequest>(new global::Aspose.Finance.Ofx.Signup.AccountInfoTransactionRequest());
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.Finance.Ofx.Signup.AccountInfoTransactionRequest());
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {

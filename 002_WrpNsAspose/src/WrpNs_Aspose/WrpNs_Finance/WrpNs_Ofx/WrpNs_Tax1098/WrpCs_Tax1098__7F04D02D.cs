@@ -15,7 +15,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Tax1098
         {
             try
             {
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance<global::Aspose.Finance.Ofx.Tax1098.Tax1098_V100>(new global::Aspose.Finance.Ofx.Tax1098.Tax1098_V100());
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.Finance.Ofx.Tax1098.Tax1098_V100());
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {

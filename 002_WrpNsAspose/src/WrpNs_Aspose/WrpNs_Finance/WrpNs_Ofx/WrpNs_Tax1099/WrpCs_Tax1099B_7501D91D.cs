@@ -173,7 +173,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Tax1099
             try
             {
                 ((Tax1099B_V100)IronPythonWrp.ToObjInstance(arg_self)).StocksBonds =
-                    (Tax1099.StocksBonds)IronPythonWrp.ToObjInstance(arg_0);
+                    (Aspose.Finance.Ofx.Tax1099.StocksBonds)IronPythonWrp.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException) { return; }
             catch (Exception ex)
@@ -529,7 +529,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Tax1099
             try
             {
                 ((Tax1099B_V100)IronPythonWrp.ToObjInstance(arg_self)).ExtendedBInfo_V100 =
-                    (Tax1099.ExtendedBInfo_V100)IronPythonWrp.ToObjInstance(arg_0);
+                    (Aspose.Finance.Ofx.Tax1099.ExtendedBInfo_V100)IronPythonWrp.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException) { return; }
             catch (Exception ex)
@@ -573,7 +573,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Tax1099
             try
             {
                 ((Tax1099B_V100)IronPythonWrp.ToObjInstance(arg_self)).PayerAddress =
-                    (Tax1099.PayerAddress)IronPythonWrp.ToObjInstance(arg_0);
+                    (Aspose.Finance.Ofx.Tax1099.PayerAddress)IronPythonWrp.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException) { return; }
             catch (Exception ex)
@@ -661,7 +661,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Tax1099
             try
             {
                 ((Tax1099B_V100)IronPythonWrp.ToObjInstance(arg_self)).RecipientAddress =
-                    (Tax1099.RecipientAddress)IronPythonWrp.ToObjInstance(arg_0);
+                    (Aspose.Finance.Ofx.Tax1099.RecipientAddress)IronPythonWrp.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException) { return; }
             catch (Exception ex)

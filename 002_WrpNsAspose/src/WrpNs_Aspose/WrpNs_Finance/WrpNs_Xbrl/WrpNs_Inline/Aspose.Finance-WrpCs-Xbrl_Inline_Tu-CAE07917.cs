@@ -144,7 +144,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Xbrl.WrpNs_Inline
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance<Aspose.Finance.Xbrl.Inline.InlineTuple>((Aspose.Finance.Xbrl.Inline.InlineTuple)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((Aspose.Finance.Xbrl.Inline.InlineTuple)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
