@@ -32,7 +32,7 @@ namespace Aspose.WrpGen.Generic
         {
            void* p;
            // The native getter writes the item pointer into p and returns a status; p is read only
-           // when that status equals ConValues.OK.
+           // when that status equals PyGenericOpImpl.Success.
            var ret = GetItemField.Value(listId, index, &p);
            if (ret == (int)PyGenericOpImpl.Success)
            {

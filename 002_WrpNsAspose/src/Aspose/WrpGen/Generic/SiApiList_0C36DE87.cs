@@ -704,6 +704,27 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
+        /// <summary>
+        /// Kind 0 is a wrapped .NET list. Kind 2 builds a new list from a Python list, and kind 3
+        /// builds one from a Python sequence. Any other kind throws NotSupportedException.
+        /// </summary>
+        internal static unsafe List<Aspose.Finance.Ofx.Bank.StatementEndTransactionResponse> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
+        {
+            if ((*arg).Kind == 0)
+            {
+                return (List<Aspose.Finance.Ofx.Bank.StatementEndTransactionResponse>)GenericMarshaler.ToObjInstance((*arg).Value);
+            }
+            if ((*arg).Kind == 2)
+            {
+                return HlpList_0C36DE87.CreateListFromPyList((*arg).Value, origin);
+            }
+            if ((*arg).Kind == 3)
+            {
+                return HlpList_0C36DE87.CreateListFromPySequence((*arg).Value, origin);
+            }
+            throw new NotSupportedException();
+        }
+
         public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
         {
             try

@@ -398,7 +398,7 @@ namespace Aspose.WrpGen.Generic
 				List<ValidationError> list = (List<ValidationError>)gch.Target;
 
 				object objInst;
-				if (srcPtr->Kind == ArgKind.ObjInstance)
+				if (srcPtr->Kind == VariantKind.Obj)
 				{
 					gch = GCHandle.FromIntPtr(srcPtr->Value);
 					objInst = gch.Target;
@@ -481,7 +481,7 @@ namespace Aspose.WrpGen.Generic
 				List<ValidationError> list = (List<ValidationError>)gch.Target;
 
 				object objInst;
-				if (srcPtr->Kind == ArgKind.ObjInstance)
+				if (srcPtr->Kind == VariantKind.Obj)
 				{
 					gch = GCHandle.FromIntPtr(srcPtr->Value);
 					objInst = gch.Target;
@@ -700,11 +700,11 @@ namespace Aspose.WrpGen.Generic
 		/// </summary>
 		internal static unsafe List<ValidationError> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
 		{
-			if (arg->Kind == ArgKind.ObjInstance)
+			if (arg->Kind == VariantKind.Obj)
 				return (List<ValidationError>)GenericMarshaler.ToObjInstance(arg->Value);
-			if (arg->Kind == ArgKind.PyList)
+			if (arg->Kind == VariantKind.List)
 				return HlpList_7F844B05.CreateListFromPyList(arg->Value, origin);
-			if (arg->Kind == ArgKind.PySeq)
+			if (arg->Kind == VariantKind.Sequence)
 				return HlpList_7F844B05.CreateListFromPySequence(arg->Value, origin);
 			throw new NotImplementedException();
 		}

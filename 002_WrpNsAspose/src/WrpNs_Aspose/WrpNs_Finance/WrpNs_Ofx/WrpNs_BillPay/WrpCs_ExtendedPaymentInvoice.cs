@@ -56,7 +56,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillPay {
         {
             try
             {
-                ((ExtendedPaymentInvoice)GenericMarshaler.ToObjInstance(arg_self)).Invoices = SiApiList<Invoice>.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
+                ((ExtendedPaymentInvoice)GenericMarshaler.ToObjInstance(arg_self)).Invoices = SiApiList_783738D5.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
                 return;
             }
             catch (PyInterruptContextException) { return; }

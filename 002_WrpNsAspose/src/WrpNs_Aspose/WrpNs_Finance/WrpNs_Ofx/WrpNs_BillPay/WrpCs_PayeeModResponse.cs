@@ -171,7 +171,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillPay {
         {
             try
             {
-                ((PayeeModResponse)GenericMarshaler.ToObjInstance(arg_self)).PayeeAccounts = SiApiList<string>.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
+                ((PayeeModResponse)GenericMarshaler.ToObjInstance(arg_self)).PayeeAccounts = SiApiList_CBE911FC.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
                 return;
             }
             catch (PyInterruptContextException) { return; }

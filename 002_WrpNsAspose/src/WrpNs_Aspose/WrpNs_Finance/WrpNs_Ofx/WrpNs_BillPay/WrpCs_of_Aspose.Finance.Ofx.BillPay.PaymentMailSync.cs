@@ -170,7 +170,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillPay
         {
             try
             {
-                ((Aspose.Finance.Ofx.BillPay.PaymentMailSyncRequest)GenericMarshaler.ToObjInstance(arg_self)).PaymentMailTransactionRequests = SiApiList_AAB134D8.ToProtoList<Aspose.Finance.Ofx.BillPay.PaymentMailTransactionRequest>(arg_0, PyExceptionOrigin.PyInterrupt);
+                ((Aspose.Finance.Ofx.BillPay.PaymentMailSyncRequest)GenericMarshaler.ToObjInstance(arg_self)).PaymentMailTransactionRequests = SiApiList_AAB134D8.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException )
             {

@@ -90,7 +90,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery {
     /// </summary>
     public unsafe static void set_BillDetailRows(System.IntPtr arg_self, VariantArg* arg_0) {
       try {
-        ((global::Aspose.Finance.Ofx.BillerDelivery.BillDetailTable)GenericMarshaler.ToObjInstance(arg_self)).BillDetailRows = SiApiList_FFA91808.ToProtoList<List<BillDetailRow>, BillDetailRow>(arg_0, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+        ((global::Aspose.Finance.Ofx.BillerDelivery.BillDetailTable)GenericMarshaler.ToObjInstance(arg_self)).BillDetailRows = SiApiList_FFA91808.ToProtoList(arg_0, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
       } catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) {
       } catch(System.Exception err) {
         ExchangeHost.ReportException(err);

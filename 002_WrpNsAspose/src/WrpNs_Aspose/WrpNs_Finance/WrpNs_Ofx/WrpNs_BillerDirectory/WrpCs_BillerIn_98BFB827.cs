@@ -438,7 +438,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDirectory
         {
             try
             {
-                ((global::Aspose.Finance.Ofx.BillerDirectory.BillerInfo)GenericMarshaler.ToObjInstance(arg_self)).PaymentInstruments = SiApiList_25E7C400.ToProtoList<global::Aspose.Finance.Ofx.BillerDirectory.PaymentInstrument>(arg_0, PyExceptionOrigin.PyInterrupt);
+                ((global::Aspose.Finance.Ofx.BillerDirectory.BillerInfo)GenericMarshaler.ToObjInstance(arg_self)).PaymentInstruments = SiApiList_25E7C400.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {

@@ -659,7 +659,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Loan
       // only after the whole conversion succeeds.
       try
       {
-        ((global::Aspose.Finance.Ofx.Loan.LoanStatementTransaction)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).ImageDatas = global::Aspose.WrpGen.Generic.SiApiList_2EEA6AA5.ToProtoList<global::Aspose.Finance.Ofx.ImageData>(arg_0, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+        ((global::Aspose.Finance.Ofx.Loan.LoanStatementTransaction)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).ImageDatas = global::Aspose.WrpGen.Generic.SiApiList_2EEA6AA5.ToProtoList(arg_0, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
       }
       catch (global::Aspose.WrpGen.Interop.PyInterruptContextException ex)
       {

@@ -151,7 +151,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Profile
         {
             try
             {
-                ((Aspose.Finance.Ofx.Profile.BillPayMessageSetV1)GenericMarshaler.ToObjInstance(arg_self)).ProcessingDaysOffs = SiApiList_38A4E8AC.ToProtoList<Aspose.Finance.Ofx.Profile.DaysEnum>(arg_0, PyExceptionOrigin.PyInterrupt);
+                ((Aspose.Finance.Ofx.Profile.BillPayMessageSetV1)GenericMarshaler.ToObjInstance(arg_self)).ProcessingDaysOffs = SiApiList_38A4E8AC.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException) { return; }
             catch (Exception __ANYEXC) { ExchangeHost.ReportException(__ANYEXC); return; }

@@ -28,7 +28,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signon
     {
       try
       {
-        return new ChallengeRequest().FromNotNullInstance();
+        return GenericMarshaler.FromNotNullInstance(new ChallengeRequest());
       }
       catch (PyInterruptContextException)
       {
@@ -48,7 +48,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signon
       {
         // If FromString itself throws, it raises a PyInterrupt, which the first catch turns into a
         // zero handle.
-        return ((ChallengeRequest)arg_self.ToObjInstance()).UserId.FromString(PyExceptionOrigin.PyInterrupt);
+        return GenericMarshaler.FromString(((ChallengeRequest)GenericMarshaler.ToObjInstance(arg_self)).UserId, PyExceptionOrigin.PyInterrupt);
       }
       catch (PyInterruptContextException)
       {
@@ -70,7 +70,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signon
     {
       try
       {
-        ((ChallengeRequest)arg_self.ToObjInstance()).UserId = GenericMarshaler.ToString(arg_0);
+        ((ChallengeRequest)GenericMarshaler.ToObjInstance(arg_self)).UserId = GenericMarshaler.ToString(arg_0);
       }
       catch (PyInterruptContextException)
       {
@@ -91,7 +91,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signon
     {
       try
       {
-        return ((ChallengeRequest)arg_self.ToObjInstance()).FICertificateId.FromString(PyExceptionOrigin.PyInterrupt);
+        return GenericMarshaler.FromString(((ChallengeRequest)GenericMarshaler.ToObjInstance(arg_self)).FICertificateId, PyExceptionOrigin.PyInterrupt);
       }
       catch (PyInterruptContextException)
       {
@@ -109,7 +109,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signon
     {
       try
       {
-        ((ChallengeRequest)arg_self.ToObjInstance()).FICertificateId = GenericMarshaler.ToString(arg_0);
+        ((ChallengeRequest)GenericMarshaler.ToObjInstance(arg_self)).FICertificateId = GenericMarshaler.ToString(arg_0);
       }
       catch (PyInterruptContextException)
       {
@@ -138,13 +138,13 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signon
           // Null passes as a null handle because the type switch cannot match it.
           if ((object)inst == null)//covers switch for regular class and C#8 nullable
           {
-            (*argOut_1) = inst.FromObjInstance().ToPointer();
+            (*argOut_1) = GenericMarshaler.FromObjInstance(inst).ToPointer();
             return 1;
           }
           switch (inst)
           {
             case ChallengeRequest inst_0:
-              (*argOut_1) = inst_0.FromObjInstance().ToPointer();
+              (*argOut_1) = GenericMarshaler.FromObjInstance(inst_0).ToPointer();
               return 1;
           }
         }
@@ -170,14 +170,14 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signon
     {
       try
       {
-        var instNn = arg_0.ToNotNullInstance();
+        var instNn = GenericMarshaler.ToNotNullInstance(arg_0);
 
         //ObjScan
         {
           switch (instNn)
           {
             case ChallengeRequest inst_0:
-              (*argOut_1) = inst_0.FromObjInstance().ToPointer();
+              (*argOut_1) = GenericMarshaler.FromObjInstance(inst_0).ToPointer();
               return 1;
           }
         }
@@ -201,7 +201,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signon
     /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-      var instNn = arg_0.ToNotNullInstance();
+      var instNn = GenericMarshaler.ToNotNullInstance(arg_0);
 
       if (!(((object)(instNn as ChallengeRequest)) != null))
         return 0;
@@ -216,7 +216,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signon
     {
       try
       {
-        (*argOut_1) = ((ChallengeRequest)(arg_0.ToObjInstance())).FromObjInstance().ToPointer();
+        (*argOut_1) = GenericMarshaler.FromObjInstance(((ChallengeRequest)(GenericMarshaler.ToObjInstance(arg_0)))).ToPointer();
         return 1; //Success.
       }
       catch (PyInterruptContextException)
@@ -235,7 +235,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signon
     {
       try
       {
-        (*argOut_0) = ((typeof(ChallengeRequest))).FromObjInstance().ToPointer();
+        (*argOut_0) = GenericMarshaler.FromObjInstance(((typeof(ChallengeRequest)))).ToPointer();
         return 1; //Success.
       }
       catch (PyInterruptContextException)

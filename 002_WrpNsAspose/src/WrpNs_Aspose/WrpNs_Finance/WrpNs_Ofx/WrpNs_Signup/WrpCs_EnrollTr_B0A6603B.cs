@@ -30,7 +30,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
     {
       try
       {
-        return new EnrollTransactionResponse().FromNotNullInstance();
+        return GenericMarshaler.FromNotNullInstance(new EnrollTransactionResponse());
       }
       catch (PyInterruptContextException)
       {
@@ -52,7 +52,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
       {
         // The cast throws if the handle is not an EnrollTransactionResponse, so a wrong type
         // reaches Python as a reported error, not a crash.
-        return ((EnrollTransactionResponse)arg_self.ToObjInstance()).OfxExtension.FromObjInstance();
+        return GenericMarshaler.FromObjInstance(((EnrollTransactionResponse)GenericMarshaler.ToObjInstance(arg_self)).OfxExtension);
       }
       catch (PyInterruptContextException)
       {
@@ -74,7 +74,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
     {
       try
       {
-        ((EnrollTransactionResponse)arg_self.ToObjInstance()).OfxExtension = (OfxExtensionType)arg_0.ToObjInstance();
+        ((EnrollTransactionResponse)GenericMarshaler.ToObjInstance(arg_self)).OfxExtension = (OfxExtensionType)GenericMarshaler.ToObjInstance(arg_0);
       }
       catch (PyInterruptContextException)
       {
@@ -92,7 +92,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
     {
       try
       {
-        return ((EnrollTransactionResponse)arg_self.ToObjInstance()).EnrollResponse.FromObjInstance();
+        return GenericMarshaler.FromObjInstance(((EnrollTransactionResponse)GenericMarshaler.ToObjInstance(arg_self)).EnrollResponse);
       }
       catch (PyInterruptContextException)
       {
@@ -110,7 +110,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
     {
       try
       {
-        ((EnrollTransactionResponse)arg_self.ToObjInstance()).EnrollResponse = (EnrollResponse)arg_0.ToObjInstance();
+        ((EnrollTransactionResponse)GenericMarshaler.ToObjInstance(arg_self)).EnrollResponse = (EnrollResponse)GenericMarshaler.ToObjInstance(arg_0);
       }
       catch (PyInterruptContextException)
       {
@@ -140,13 +140,13 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
           // never matches null.
           if ((object)inst == null)//covers switch for regular class and C#8 nullable
           {
-            (*argOut_1) = inst.FromObjInstance().ToPointer();
+            (*argOut_1) = GenericMarshaler.FromObjInstance(inst).ToPointer();
             return 1;
           }
           switch (inst)
           {
             case EnrollTransactionResponse inst_0:
-              (*argOut_1) = inst_0.FromObjInstance().ToPointer();
+              (*argOut_1) = GenericMarshaler.FromObjInstance(inst_0).ToPointer();
               return 1;
           }
         }
@@ -173,14 +173,14 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
     {
       try
       {
-        var instNn = arg_0.ToNotNullInstance();
+        var instNn = GenericMarshaler.ToNotNullInstance(arg_0);
 
         //ObjScan
         {
           switch (instNn)
           {
             case EnrollTransactionResponse inst_0:
-              (*argOut_1) = inst_0.FromObjInstance().ToPointer();
+              (*argOut_1) = GenericMarshaler.FromObjInstance(inst_0).ToPointer();
               return 1;
           }
         }
@@ -205,7 +205,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
     /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-      var instNn = arg_0.ToNotNullInstance();
+      var instNn = GenericMarshaler.ToNotNullInstance(arg_0);
 
       if (!(((object)(instNn as EnrollTransactionResponse)) != null))
         return 0;
@@ -220,7 +220,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
     {
       try
       {
-        (*argOut_1) = ((EnrollTransactionResponse)(arg_0.ToObjInstance())).FromObjInstance().ToPointer();
+        (*argOut_1) = GenericMarshaler.FromObjInstance(((EnrollTransactionResponse)(GenericMarshaler.ToObjInstance(arg_0)))).ToPointer();
         return 1; //Success.
       }
       catch (PyInterruptContextException)
@@ -242,7 +242,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
     {
       try
       {
-        (*argOut_0) = ((typeof(EnrollTransactionResponse))).FromObjInstance().ToPointer();
+        (*argOut_0) = GenericMarshaler.FromObjInstance(((typeof(EnrollTransactionResponse)))).ToPointer();
         return 1; //Success.
       }
       catch (PyInterruptContextException)

@@ -29,7 +29,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
     {
       try
       {
-        return new ServiceAdd().FromNotNullInstance();
+        return GenericMarshaler.FromNotNullInstance(new ServiceAdd());
       }
       catch (PyInterruptContextException)
       {
@@ -48,7 +48,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
       try
       {
         // Fails and reports if the handle is not a ServiceAdd.
-        return ((ServiceAdd)arg_self.ToObjInstance()).AccountTo.FromObjInstance();
+        return GenericMarshaler.FromObjInstance(((ServiceAdd)GenericMarshaler.ToObjInstance(arg_self)).AccountTo);
       }
       catch (PyInterruptContextException)
       {
@@ -70,7 +70,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
     {
       try
       {
-        ((ServiceAdd)arg_self.ToObjInstance()).AccountTo = (AbstractAccount)arg_0.ToObjInstance();
+        ((ServiceAdd)GenericMarshaler.ToObjInstance(arg_self)).AccountTo = (AbstractAccount)GenericMarshaler.ToObjInstance(arg_0);
       }
       catch (PyInterruptContextException)
       {
@@ -99,13 +99,13 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
           // Null needs this separate branch because the type switch below never matches null.
           if ((object)inst == null)//covers switch for regular class and C#8 nullable
           {
-            (*argOut_1) = inst.FromObjInstance().ToPointer();
+            (*argOut_1) = GenericMarshaler.FromObjInstance(inst).ToPointer();
             return 1;
           }
           switch (inst)
           {
             case ServiceAdd inst_0:
-              (*argOut_1) = inst_0.FromObjInstance().ToPointer();
+              (*argOut_1) = GenericMarshaler.FromObjInstance(inst_0).ToPointer();
               return 1;
           }
         }
@@ -131,14 +131,14 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
     {
       try
       {
-        var instNn = arg_0.ToNotNullInstance();
+        var instNn = GenericMarshaler.ToNotNullInstance(arg_0);
 
         //ObjScan
         {
           switch (instNn)
           {
             case ServiceAdd inst_0:
-              (*argOut_1) = inst_0.FromObjInstance().ToPointer();
+              (*argOut_1) = GenericMarshaler.FromObjInstance(inst_0).ToPointer();
               return 1;
           }
         }
@@ -162,7 +162,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
     /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-      var instNn = arg_0.ToNotNullInstance();
+      var instNn = GenericMarshaler.ToNotNullInstance(arg_0);
 
       if (!(((object)(instNn as ServiceAdd)) != null))
         return 0;
@@ -177,7 +177,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
     {
       try
       {
-        (*argOut_1) = ((ServiceAdd)(arg_0.ToObjInstance())).FromObjInstance().ToPointer();
+        (*argOut_1) = GenericMarshaler.FromObjInstance(((ServiceAdd)(GenericMarshaler.ToObjInstance(arg_0)))).ToPointer();
         return 1; //Success.
       }
       catch (PyInterruptContextException)
@@ -196,7 +196,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
     {
       try
       {
-        (*argOut_0) = ((typeof(ServiceAdd))).FromObjInstance().ToPointer();
+        (*argOut_0) = GenericMarshaler.FromObjInstance(((typeof(ServiceAdd)))).ToPointer();
         return 1; //Success.
       }
       catch (PyInterruptContextException)

@@ -30,7 +30,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
     {
       try
       {
-        return new ServiceChange().FromNotNullInstance();
+        return GenericMarshaler.FromNotNullInstance(new ServiceChange());
       }
       catch (PyInterruptContextException)
       {
@@ -52,7 +52,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
     {
       try
       {
-        return ((ServiceChange)arg_self.ToObjInstance()).AccountFrom.FromObjInstance();
+        return GenericMarshaler.FromObjInstance(((ServiceChange)GenericMarshaler.ToObjInstance(arg_self)).AccountFrom);
       }
       catch (PyInterruptContextException)
       {
@@ -74,7 +74,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
     {
       try
       {
-        ((ServiceChange)arg_self.ToObjInstance()).AccountFrom = (AbstractAccount)arg_0.ToObjInstance();
+        ((ServiceChange)GenericMarshaler.ToObjInstance(arg_self)).AccountFrom = (AbstractAccount)GenericMarshaler.ToObjInstance(arg_0);
       }
       catch (PyInterruptContextException)
       {
@@ -92,7 +92,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
     {
       try
       {
-        return ((ServiceChange)arg_self.ToObjInstance()).AccountTo.FromObjInstance();
+        return GenericMarshaler.FromObjInstance(((ServiceChange)GenericMarshaler.ToObjInstance(arg_self)).AccountTo);
       }
       catch (PyInterruptContextException)
       {
@@ -113,7 +113,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
     {
       try
       {
-        ((ServiceChange)arg_self.ToObjInstance()).AccountTo = (AbstractAccount)arg_0.ToObjInstance();
+        ((ServiceChange)GenericMarshaler.ToObjInstance(arg_self)).AccountTo = (AbstractAccount)GenericMarshaler.ToObjInstance(arg_0);
       }
       catch (PyInterruptContextException)
       {
@@ -142,13 +142,13 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
           // Null is let through as a null handle because the type switch cannot match it.
           if ((object)inst == null)//covers switch for regular class and C#8 nullable
           {
-            (*argOut_1) = inst.FromObjInstance().ToPointer();
+            (*argOut_1) = GenericMarshaler.FromObjInstance(inst).ToPointer();
             return 1;
           }
           switch (inst)
           {
             case ServiceChange inst_0:
-              (*argOut_1) = inst_0.FromObjInstance().ToPointer();
+              (*argOut_1) = GenericMarshaler.FromObjInstance(inst_0).ToPointer();
               return 1;
           }
         }
@@ -174,14 +174,14 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
     {
       try
       {
-        var instNn = arg_0.ToNotNullInstance();
+        var instNn = GenericMarshaler.ToNotNullInstance(arg_0);
 
         //ObjScan
         {
           switch (instNn)
           {
             case ServiceChange inst_0:
-              (*argOut_1) = inst_0.FromObjInstance().ToPointer();
+              (*argOut_1) = GenericMarshaler.FromObjInstance(inst_0).ToPointer();
               return 1;
           }
         }
@@ -205,7 +205,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
     /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-      var instNn = arg_0.ToNotNullInstance();
+      var instNn = GenericMarshaler.ToNotNullInstance(arg_0);
 
       if (!(((object)(instNn as ServiceChange)) != null))
         return 0;
@@ -220,7 +220,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
     {
       try
       {
-        (*argOut_1) = ((ServiceChange)(arg_0.ToObjInstance())).FromObjInstance().ToPointer();
+        (*argOut_1) = GenericMarshaler.FromObjInstance(((ServiceChange)(GenericMarshaler.ToObjInstance(arg_0)))).ToPointer();
         return 1; //Success.
       }
       catch (PyInterruptContextException)
@@ -239,7 +239,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
     {
       try
       {
-        (*argOut_0) = ((typeof(ServiceChange))).FromObjInstance().ToPointer();
+        (*argOut_0) = GenericMarshaler.FromObjInstance(((typeof(ServiceChange)))).ToPointer();
         return 1; //Success.
       }
       catch (PyInterruptContextException)

@@ -29,7 +29,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
     {
       try
       {
-        return new ServiceDelete().FromNotNullInstance();
+        return GenericMarshaler.FromNotNullInstance(new ServiceDelete());
       }
       catch (PyInterruptContextException)
       {
@@ -48,7 +48,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
       try
       {
         // Fails and reports if the handle is not a ServiceDelete.
-        return ((ServiceDelete)arg_self.ToObjInstance()).AccountFrom.FromObjInstance();
+        return GenericMarshaler.FromObjInstance(((ServiceDelete)GenericMarshaler.ToObjInstance(arg_self)).AccountFrom);
       }
       catch (PyInterruptContextException)
       {
@@ -69,7 +69,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
     {
       try
       {
-        ((ServiceDelete)arg_self.ToObjInstance()).AccountFrom = (AbstractAccount)arg_0.ToObjInstance();
+        ((ServiceDelete)GenericMarshaler.ToObjInstance(arg_self)).AccountFrom = (AbstractAccount)GenericMarshaler.ToObjInstance(arg_0);
       }
       catch (PyInterruptContextException)
       {
@@ -98,13 +98,13 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
           // Null gets its own branch because pattern cases never match null.
           if ((object)inst == null)//covers switch for regular class and C#8 nullable
           {
-            (*argOut_1) = inst.FromObjInstance().ToPointer();
+            (*argOut_1) = GenericMarshaler.FromObjInstance(inst).ToPointer();
             return 1;
           }
           switch (inst)
           {
             case ServiceDelete inst_0:
-              (*argOut_1) = inst_0.FromObjInstance().ToPointer();
+              (*argOut_1) = GenericMarshaler.FromObjInstance(inst_0).ToPointer();
               return 1;
           }
         }
@@ -130,14 +130,14 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
     {
       try
       {
-        var instNn = arg_0.ToNotNullInstance();
+        var instNn = GenericMarshaler.ToNotNullInstance(arg_0);
 
         //ObjScan
         {
           switch (instNn)
           {
             case ServiceDelete inst_0:
-              (*argOut_1) = inst_0.FromObjInstance().ToPointer();
+              (*argOut_1) = GenericMarshaler.FromObjInstance(inst_0).ToPointer();
               return 1;
           }
         }
@@ -161,7 +161,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
     /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-      var instNn = arg_0.ToNotNullInstance();
+      var instNn = GenericMarshaler.ToNotNullInstance(arg_0);
 
       if (!(((object)(instNn as ServiceDelete)) != null))
         return 0;
@@ -176,7 +176,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
     {
       try
       {
-        (*argOut_1) = ((ServiceDelete)(arg_0.ToObjInstance())).FromObjInstance().ToPointer();
+        (*argOut_1) = GenericMarshaler.FromObjInstance(((ServiceDelete)(GenericMarshaler.ToObjInstance(arg_0)))).ToPointer();
         return 1; //Success.
       }
       catch (PyInterruptContextException)
@@ -195,7 +195,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
     {
       try
       {
-        (*argOut_0) = ((typeof(ServiceDelete))).FromObjInstance().ToPointer();
+        (*argOut_0) = GenericMarshaler.FromObjInstance(((typeof(ServiceDelete)))).ToPointer();
         return 1; //Success.
       }
       catch (PyInterruptContextException)

@@ -59,7 +59,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
         // Declared ahead of the branch and assigned only when the type matches.
         ServiceEnum inst_0;
 
-        var instNn = arg_0.ToNotNullInstance();
+        var instNn = GenericMarshaler.ToNotNullInstance(arg_0);
 
         if (instNn is ServiceEnum)
         {
@@ -87,7 +87,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
     /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-      var instNn = arg_0.ToNotNullInstance();
+      var instNn = GenericMarshaler.ToNotNullInstance(arg_0);
 
       if (!(instNn is ServiceEnum))
         return 0;
@@ -102,7 +102,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
     {
       try
       {
-        (*argOut_1) = (Int32)(ServiceEnum)arg_0.ToObjInstance();
+        (*argOut_1) = (Int32)(ServiceEnum)GenericMarshaler.ToObjInstance(arg_0);
         return 1; //Success.
       }
       catch (PyInterruptContextException)
@@ -125,7 +125,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
     {
       try
       {
-        (*argOut_0) = ((object)((ServiceEnum)arg_self)).FromObjInstance().ToPointer();
+        (*argOut_0) = GenericMarshaler.FromObjInstance(((object)((ServiceEnum)arg_self))).ToPointer();
         return 1; //Success.
       }
       catch (PyInterruptContextException)
@@ -144,7 +144,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
     {
       try
       {
-        (*argOut_0) = ((typeof(ServiceEnum))).FromObjInstance().ToPointer();
+        (*argOut_0) = GenericMarshaler.FromObjInstance(((typeof(ServiceEnum)))).ToPointer();
         return 1; //Success.
       }
       catch (PyInterruptContextException)
@@ -167,7 +167,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Signup
     {
       try
       {
-        (*argOut_0) = ((object)((ServiceEnum)arg_self).GetType()).FromObjInstance().ToPointer();
+        (*argOut_0) = GenericMarshaler.FromObjInstance(((object)((ServiceEnum)arg_self).GetType())).ToPointer();
         return 1; //Success.
       }
       catch (PyInterruptContextException)

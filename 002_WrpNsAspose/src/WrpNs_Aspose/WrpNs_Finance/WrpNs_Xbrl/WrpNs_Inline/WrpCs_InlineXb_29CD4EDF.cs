@@ -238,7 +238,7 @@ namespace WrpNs_Aspose.WrpNs_Finance.WrpNs_Xbrl.WrpNs_Inline
         /// interrupt path of the catch below.
         /// </summary>
         public static void  set_ValidationErrors(nint arg_self, VariantArg* arg_0) {
-            try { ((global::Aspose.Finance.Xbrl.Inline.InlineXbrlDocument)GenericMarshaler.ToObjInstance(arg_self)).ValidationErrors = SiApiList_7F844B05.ToProtoList<global::Aspose.Finance.Xbrl.Validator.ValidationError>(arg_0, PyExceptionOrigin.PyInterrupt); }
+            try { ((global::Aspose.Finance.Xbrl.Inline.InlineXbrlDocument)GenericMarshaler.ToObjInstance(arg_self)).ValidationErrors = SiApiList_7F844B05.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt); }
             catch (PyInterruptContextException) { }
             catch (System.Exception ___ex__) { ExchangeHost.ReportException(___ex__); } }
         

@@ -1,0 +1,49 @@
+using System;
+using System.Collections.Generic;
+using Aspose.Finance.Ofx.BillerDelivery;
+using Aspose.WrpGen.Interop;
+using Finance.Tests.Interop;
+using WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery;
+using Xunit;
+
+namespace Finance.Tests.WrappersOfx
+{
+    [Collection(TestHost.Collection)]
+    public unsafe class P5WrapperTests
+    {
+        /// <summary>
+        /// A list property crosses as the library's own list: the host reads a handle to the very
+        /// list the response writes out, and a managed list set from the host replaces it whole.
+        /// A value of a kind the list conversion does not take is reported and changes nothing.
+        /// </summary>
+        [Fact]
+        public void ListPropertyCrossesAsTheLibrarysOwnList()
+        {
+            TestHost.Start();
+            var response = new PresentmentListResponse();
+            var responseId = GenericMarshaler.FromObjInstance(response);
+            var infos = new List<PresentmentBillInfo> { new PresentmentBillInfo() };
+            var infosId = GenericMarshaler.FromObjInstance(infos);
+            var read = new PyCollectionArg();
+
+            WrpCs_Presentm_27C76E57.get_PresentmentBillInfos(responseId, &read);
+            Assert.Equal(VariantKind.Obj, read.Kind);
+            Assert.Same(response.PresentmentBillInfos, GenericMarshaler.ToObjInstance(read.Value.ObjId));
+
+            var managed = new VariantArg { Kind = VariantKind.Obj, Value = infosId };
+            WrpCs_Presentm_27C76E57.set_PresentmentBillInfos(responseId, &managed);
+            Assert.Same(infos, response.PresentmentBillInfos);
+            Assert.Null(TestHost.ErrorType);
+
+            var hostObject = new VariantArg { Kind = VariantKind.Py, Value = TestHost.Add("not a list") };
+            WrpCs_Presentm_27C76E57.set_PresentmentBillInfos(responseId, &hostObject);
+            Assert.Equal(nameof(NotImplementedException), TestHost.ErrorType);
+            Assert.Same(infos, response.PresentmentBillInfos);
+
+            foreach (var id in new[] { responseId, infosId, read.Value.ObjId })
+                HostBootstrap.Release(id);
+            TestHost.ErrorType = null;
+            TestHost.ErrorMessage = null;
+        }
+    }
+}
