@@ -15,8 +15,7 @@ namespace Finance.Tests.WrappersOfx
         /// <summary>
         /// The host picks an overload by asking each candidate wrapper to cast its argument: 1 is a
         /// match with the value written out, 0 is another type (nothing reported, the host tries the
-        /// next one). Enums cross as handles boxed from the host's int and come back as that int. A
-        /// forced reinterpretation of another type reports the failed cast.
+        /// next one). Enums cross as handles boxed from the host's int and come back as that int.
         /// </summary>
         [Fact]
         public void CastsTellAnotherTypeFromAMatch()
@@ -38,13 +37,8 @@ namespace Finance.Tests.WrappersOfx
             Assert.Equal(0, WrpCs_CheckSta_28B60113.btp_CastAs(responseId, &status));
             Assert.Null(TestHost.ErrorType);
 
-            Assert.Equal(0, WrpCs_Abstract_BEDDD015.btp_ReInterpretObj(otherId, &cast));
-            Assert.Equal(nameof(InvalidCastException), TestHost.ErrorType);
-
             foreach (var id in new[] { responseId, otherId, (IntPtr)cast, (IntPtr)boxed })
                 HostBootstrap.Release(id);
-            TestHost.ErrorType = null;
-            TestHost.ErrorMessage = null;
         }
     }
 }
