@@ -122,8 +122,10 @@ internal static unsafe class Program
             SiApiList_7F844B05.SqGetItem(list.Value.ObjId, i, &error);
             Raise();
             int code = WrpCs_ValidationError.get_Code((nint)error);
-            Console.WriteLine("  code " + code + ": " + objects[(int)WrpCs_ValidationError.get_Message((nint)error)]);
             Raise();
+            nint message = WrpCs_ValidationError.get_Message((nint)error);
+            Raise();
+            Console.WriteLine("  code " + code + ": " + objects[(int)message]);
             HostBootstrap.Release((nint)error);
         }
         HostBootstrap.Release(list.Value.ObjId);

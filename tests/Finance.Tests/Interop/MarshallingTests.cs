@@ -114,17 +114,7 @@ namespace Finance.Tests.Interop
         }
 
         [Fact]
-        public void ReleaseFreesTheHandle()
-        {
-            var (handle, target) = NewHandle(VariantArg.KindImplObject);
-
-            HostBootstrap.Release(handle.Value);
-
-            Assert.False(IsAlive(target));
-        }
-
-        [Fact]
-        public void OnlyImplObjectArgumentsPassOwnership()
+        public void OnlyImplObjectArgumentsPassOwnershipAndReleaseFreesTheRest()
         {
             var (owned, ownedTarget) = NewHandle(VariantArg.KindImplObject);
             var (borrowed, borrowedTarget) = NewHandle(VariantArg.KindCallObject);
@@ -139,6 +129,7 @@ namespace Finance.Tests.Interop
             Assert.False(IsAlive(takenTarget));
             Assert.True(IsAlive(borrowedTarget));
             HostBootstrap.Release(borrowed.Value);
+            Assert.False(IsAlive(borrowedTarget));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -99,6 +99,9 @@ namespace Finance.Tests.Ofx
             Assert.StartsWith("OFXHEADER:UTF-8\nDATA:ANYINTU::Anyinstitution\nVERSION:102\n", sgml);
             Assert.Contains("\n\n<OFX><SIGNONMSGSRQV1><SIGNONMSGSRQV1><USERID>user1</USERID><USERPASS>secret</USERPASS><GENUSERKEY>Y</GENUSERKEY><LANGUAGE>FRE</LANGUAGE><FI><ORG>Bank</ORG>", sgml);
             Assert.EndsWith("</BANKMSGSRQV1></OFX>\n", sgml);
+            // White space between tags and before end tags is dropped, inner spaces kept.
+            Assert.Equal("<OFX><A><CODE>0</CODE><NAME>Smith and Sons</NAME><AMT>-10.50</AMT></A></OFX>",
+                OfxRequestDocument.ConvertToSgml("<OFX>\n  <A>\n    <CODE>0   </CODE>\n    <NAME>Smith and Sons  </NAME>\n    <AMT>-10.50</AMT>\n  </A>\n</OFX>"));
         }
 
         [Fact]
@@ -153,13 +156,6 @@ namespace Finance.Tests.Ofx
             // OFXHEADER and VERSION but keeps the other values.
             loaded.BuildSgmlHeader();
             Assert.Equal("<?OFX OFXHEADER=\"ANYBANK\" VERSION=\"100\" SECURITY=\"TYPE1\" ENCODING=\"USASCII\" OLDFILEUID=\"17\"?>", loaded.BuildXmlHeader());
-        }
-
-        [Fact]
-        public void SgmlConversionDropsWhiteSpaceBetweenTagsAndBeforeEndTags()
-        {
-            string xml = "<OFX>\n  <A>\n    <CODE>0   </CODE>\n    <NAME>Smith and Sons  </NAME>\n    <AMT>-10.50</AMT>\n  </A>\n</OFX>";
-            Assert.Equal("<OFX><A><CODE>0</CODE><NAME>Smith and Sons</NAME><AMT>-10.50</AMT></A></OFX>", OfxRequestDocument.ConvertToSgml(xml));
         }
 
         [Fact]

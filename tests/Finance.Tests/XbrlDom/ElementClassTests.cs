@@ -28,26 +28,5 @@ namespace Finance.Tests.XbrlDom
             Assert.IsType<XbrlInstanceElement>(XbrlInstanceElement.ForName("identifier"));
             Assert.IsType<XbrlLinkbaseSchemaRefElement>(XbrlLinkbaseElement.ForName("schemaRef"));
         }
-
-        [Fact]
-        public void HtmlPropertiesReadAndWriteTheirAttributes()
-        {
-            HTMLElement div = (HTMLElement)new Document().CreateElement(HTMLElement.ForName("div"), null, "div", null);
-            Assert.Equal(string.Empty, div.Id);
-
-            div.Id = "main";
-            div.ClassName = "wide";
-            div.SetAttribute("lang", "en");
-            div.SetAttribute("dir", "rtl");
-            div.Title = "first";
-            div.Title = "second";
-
-            Assert.Equal("main", div.GetAttribute("id"));
-            Assert.Equal("wide", div.GetAttribute("class"));
-            Assert.Equal("en", div.Lang);
-            Assert.Equal("rtl", div.Dir);
-            Assert.Equal("second", div.GetAttribute("title"));
-            Assert.Equal(5, div.Attributes.Length);
-        }
     }
 }

@@ -102,45 +102,38 @@ namespace Aspose.Finance.Xbrl
         }
 
         /// <summary>
+        /// The first result that find gives for a schema, in the collection's order; null when
+        /// none gives one.
+        /// </summary>
+        internal T Find<T>(System.Func<SchemaRef, T> find) where T : class
+        {
+            foreach (SchemaRef schemaRef in items)
+            {
+                T found = find(schemaRef);
+                if (found != null)
+                {
+                    return found;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
         /// The concept with this namespace and name in any of the schemas; null when none.
         /// </summary>
         internal Concept FindConcept(string namespaceUri, string name)
         {
-            foreach (SchemaRef schemaRef in items)
-            {
-                Concept concept = schemaRef.FindConcept(delegate (Concept c) { return c.Name == name && c.NamespaceUri == namespaceUri; });
-                if (concept != null)
-                {
-                    return concept;
-                }
-            }
-            return null;
+            return Find(delegate (SchemaRef schemaRef) { return schemaRef.FindConcept(delegate (Concept c) { return c.Name == name && c.NamespaceUri == namespaceUri; }); });
         }
 
         internal RoleType FindRoleType(string uri)
         {
-            foreach (SchemaRef schemaRef in items)
-            {
-                RoleType roleType = schemaRef.GetRoleTypeByURI(uri);
-                if (roleType != null)
-                {
-                    return roleType;
-                }
-            }
-            return null;
+            return Find(delegate (SchemaRef schemaRef) { return schemaRef.GetRoleTypeByURI(uri); });
         }
 
         internal ArcroleType GetArcroleType(string uri)
         {
-            foreach (SchemaRef schemaRef in items)
-            {
-                ArcroleType arcroleType = schemaRef.GetArcroleTypeByURI(uri);
-                if (arcroleType != null)
-                {
-                    return arcroleType;
-                }
-            }
-            return null;
+            return Find(delegate (SchemaRef schemaRef) { return schemaRef.GetArcroleTypeByURI(uri); });
         }
 
         public IEnumerator<SchemaRef> GetEnumerator()

@@ -53,15 +53,7 @@ namespace Aspose.Finance.Xbrl
         /// </summary>
         private void Load(Stream stream)
         {
-            XmlDocument document = new XmlDocument();
-            try
-            {
-                document.Load(stream);
-            }
-            catch (XmlException e)
-            {
-                throw new XbrlException(XbrlExceptionType.InvalidData, e.Message, e);
-            }
+            XmlDocument document = XbrlException.LoadXml(stream);
             XbrlInstance instance = instances[instances.Add()];
             new InstanceLoader(this, document.DocumentElement, instance).LoadAll();
         }

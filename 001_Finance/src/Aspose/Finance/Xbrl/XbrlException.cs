@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Xml;
 
 namespace Aspose.Finance.Xbrl
 {
@@ -29,6 +31,24 @@ namespace Aspose.Finance.Xbrl
         public XbrlExceptionType Code
         {
             get { return code; }
+        }
+
+        /// <summary>
+        /// Reads the stream as XML; input that is not well-formed XML throws XbrlException
+        /// (InvalidData).
+        /// </summary>
+        internal static XmlDocument LoadXml(Stream stream)
+        {
+            XmlDocument document = new XmlDocument();
+            try
+            {
+                document.Load(stream);
+            }
+            catch (XmlException e)
+            {
+                throw new XbrlException(XbrlExceptionType.InvalidData, e.Message, e);
+            }
+            return document;
         }
     }
 }

@@ -234,35 +234,22 @@ namespace Aspose.Finance.Xbrl
 
         public Concept GetConceptById(string id)
         {
-            return FindConcept(delegate (SchemaRef schemaRef) { return schemaRef.GetConceptById(id); });
+            return schemaRefs.Find(delegate (SchemaRef schemaRef) { return schemaRef.GetConceptById(id); });
         }
 
         public Concept GetConceptByName(string name)
         {
-            return FindConcept(delegate (SchemaRef schemaRef) { return schemaRef.GetConceptByName(name); });
+            return schemaRefs.Find(delegate (SchemaRef schemaRef) { return schemaRef.GetConceptByName(name); });
         }
 
         public Concept GetConceptByLoc(Loc loc)
         {
-            return FindConcept(delegate (SchemaRef schemaRef) { return schemaRef.GetConceptByLoc(loc); });
+            return schemaRefs.Find(delegate (SchemaRef schemaRef) { return schemaRef.GetConceptByLoc(loc); });
         }
 
         public Concept GetConceptByUriAndName(string namespaceUri, string name)
         {
             return schemaRefs.FindConcept(namespaceUri, name);
-        }
-
-        private Concept FindConcept(System.Func<SchemaRef, Concept> find)
-        {
-            foreach (SchemaRef schemaRef in schemaRefs)
-            {
-                Concept concept = find(schemaRef);
-                if (concept != null)
-                {
-                    return concept;
-                }
-            }
-            return null;
         }
 
         public RoleType GetRoleTypeByURI(string uri)

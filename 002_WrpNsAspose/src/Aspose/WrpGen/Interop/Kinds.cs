@@ -34,18 +34,20 @@ namespace Aspose.WrpGen.Interop
 
     /// <summary>
     /// Where a failed host call came from. InterruptContext means the host has already raised and
-    /// the wrapper only returns its failure value.
+    /// the wrapper only returns its failure value. Three list wrappers return the other members as
+    /// their status, so those take the list status codes of the other list wrappers: 1 pop from an
+    /// empty list, 2 index out of range, 3 error.
     /// </summary>
     public enum PyExceptionOrigin
     {
-        PyInterrupt,
-        InterruptContext,
-        InterruptException,
-        Unknown,
-        BadInternalCall,
-        IndexError,
-        SequenceIndex,
-        KeyError
+        PyInterrupt = 0,
+        KeyError = 1,
+        IndexError = 2,
+        SequenceIndex = 2,
+        BadInternalCall = 3,
+        InterruptException = 3,
+        Unknown = 3,
+        InterruptContext = 4
     }
 
     /// <summary>
@@ -139,8 +141,9 @@ namespace Aspose.WrpGen.Interop
     }
 
     /// <summary>
-    /// Result of the btp_Cast*/btp_ReInterpretObj/btp_TypeOf entry points: 1 cast (a null source
-    /// included), 0 no cast, -1 an error was reported or the host had already raised.
+    /// Result of the btp_* entry points: 1 cast (a null source included), 0 no cast (also the
+    /// failure answer of btp_ReInterpretObj and btp_TypeOf), -1 an error was reported or the host
+    /// had already raised (btp_CastTo, btp_CastAs).
     /// </summary>
     public static class CastResult
     {

@@ -22,11 +22,6 @@ namespace Aspose.PyGC.WrpValueTypes
     {
         public T Value;
 
-        public SiApiStruct(T value)
-        {
-            Value = value;
-        }
-
         public object Target
         {
             get { return Value; }

@@ -19,7 +19,7 @@ namespace Aspose.Finance.Ofx.Investment
             {
                 if (node.LocalName.Equals("AUCTION"))
                 {
-                    // Conversion of the flag text is delegated to BoolConverter, and the same
+                    // Conversion of the flag text is delegated to BooleanText, and the same
                     // helper turns it back into text on write.
                     auction = BooleanText.ConvertStringToBoolean(node.InnerText);
                     continue;

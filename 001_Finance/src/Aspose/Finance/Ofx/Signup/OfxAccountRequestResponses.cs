@@ -67,9 +67,8 @@ namespace Aspose.Finance.Ofx.Signup
 		internal void WriteAccountTransactionRequest(XmlTextWriter xmlWriter, string element_name)
 		{
 			xmlWriter.WriteStartElement(element_name);
-			// The base class attributes must be written right after the start element and before
-			// any child element, because an XML writer cannot add attributes once child content
-			// has started.
+			// The base class elements are written right after the start element, before the
+			// extension and the payload.
 			WriteTransactionRequestElements(xmlWriter);
 			// The OfxExtension is written before the payload, and null parts are skipped, so a
 			// wrapper with nothing set produces an empty element.
@@ -148,8 +147,7 @@ namespace Aspose.Finance.Ofx.Signup
 		internal void WriteAccountTransactionResponse(XmlTextWriter xmlWriter, string element_name)
 		{
 			xmlWriter.WriteStartElement(element_name);
-			// Attributes have to be written before any child element, since none can be added
-			// after child content begins.
+			// The base class elements come first, before the extension and the payload.
 			WriteTransactionResponseElements(xmlWriter);
 			if (this.OfxExtension != null)
 			{
@@ -780,8 +778,7 @@ namespace Aspose.Finance.Ofx.Signup
 		internal void WriteChangeUserInfoSyncRequest(XmlTextWriter xmlWriter, string element_name)
 		{
 			xmlWriter.WriteStartElement(element_name);
-			// Attributes must come before the extension and the transactions, because the writer
-			// rejects attributes once child content has been written.
+			// The base class elements come before the extension and the transactions.
 			WriteSyncRequestElements(xmlWriter);
 			if (this.OfxExtension != null)
 			{
@@ -952,7 +949,7 @@ namespace Aspose.Finance.Ofx.Signup
 		internal void WriteChangeUserInfoTransactionRequest(XmlTextWriter xmlWriter, string element_name)
 		{
 			xmlWriter.WriteStartElement(element_name);
-			// Attributes must be written before any child element.
+			// The base class elements are written before any other child element.
 			WriteTransactionRequestElements(xmlWriter);
 			if (this.OfxExtension != null)
 			{
@@ -1027,7 +1024,7 @@ namespace Aspose.Finance.Ofx.Signup
 		internal void WriteChangeUserInfoTransactionResponse(XmlTextWriter xmlWriter, string element_name)
 		{
 			xmlWriter.WriteStartElement(element_name);
-			// Attributes must be written before any child element.
+			// The base class elements are written before any other child element.
 			WriteTransactionResponseElements(xmlWriter);
 			if (this.OfxExtension != null)
 			{
@@ -1575,7 +1572,7 @@ namespace Aspose.Finance.Ofx.Signup
 		internal void WriteEnrollTransactionRequest(XmlTextWriter xmlWriter, string element_name)
 		{
 			xmlWriter.WriteStartElement(element_name);
-			// Attributes must be written before the extension and the request.
+			// The base class elements are written before the extension and the request.
 			WriteTransactionRequestElements(xmlWriter);
 			if (this.OfxExtension != null)
 			{
@@ -1650,7 +1647,7 @@ namespace Aspose.Finance.Ofx.Signup
 		internal void WriteEnrollTransactionResponse(XmlTextWriter xmlWriter, string element_name)
 		{
 			xmlWriter.WriteStartElement(element_name);
-			// Attributes must be written before any child element.
+			// The base class elements are written before any other child element.
 			WriteTransactionResponseElements(xmlWriter);
 			if (this.OfxExtension != null)
 			{

@@ -71,15 +71,7 @@ namespace Aspose.Finance.Xbrl.Inline
         /// </summary>
         private void Load(Stream stream)
         {
-            XmlDocument document = new XmlDocument();
-            try
-            {
-                document.Load(stream);
-            }
-            catch (XmlException e)
-            {
-                throw new XbrlException(XbrlExceptionType.InvalidData, e.Message, e);
-            }
+            XmlDocument document = XbrlException.LoadXml(stream);
             namespaces.Clear();
             new InlineXbrlLoader(this, document).ParseDocument();
         }
@@ -202,30 +194,17 @@ namespace Aspose.Finance.Xbrl.Inline
 
         public Concept GetConceptById(string id)
         {
-            return FindConcept(delegate (SchemaRef schemaRef) { return schemaRef.GetConceptById(id); });
+            return references.SchemaRefs.Find(delegate (SchemaRef schemaRef) { return schemaRef.GetConceptById(id); });
         }
 
         public Concept GetConceptByName(string name)
         {
-            return FindConcept(delegate (SchemaRef schemaRef) { return schemaRef.GetConceptByName(name); });
+            return references.SchemaRefs.Find(delegate (SchemaRef schemaRef) { return schemaRef.GetConceptByName(name); });
         }
 
         public Concept GetConceptByLoc(Loc loc)
         {
-            return FindConcept(delegate (SchemaRef schemaRef) { return schemaRef.GetConceptByLoc(loc); });
-        }
-
-        private Concept FindConcept(System.Func<SchemaRef, Concept> find)
-        {
-            foreach (SchemaRef schemaRef in references.SchemaRefs)
-            {
-                Concept concept = find(schemaRef);
-                if (concept != null)
-                {
-                    return concept;
-                }
-            }
-            return null;
+            return references.SchemaRefs.Find(delegate (SchemaRef schemaRef) { return schemaRef.GetConceptByLoc(loc); });
         }
 
         public RoleType GetRoleTypeByURI(string uri)
