@@ -26,7 +26,7 @@ internal static unsafe class Program
     private static int Main(string[] args)
     {
         Start();
-        switch (args.Length == 3 || (args.Length == 2 && args[0] == "validate") ? args[0] : null)
+        switch ((args.Length == 3 && args[0] != "validate") || (args.Length == 2 && args[0] == "validate") ? args[0] : null)
         {
             case "ofx-request":
                 Ofx(args[1], args[2], &WrpCs_OfxReque_BED4A1D8.ctor_001_OfxRequestDocument, &WrpCs_OfxReque_BED4A1D8.call_000_Save);
@@ -54,8 +54,8 @@ internal static unsafe class Program
     /// </summary>
     private static void Ofx(string input, string output, delegate*<PyStringArg*, nint> open, delegate*<nint, PyStringArg*, int, void> save)
     {
-        int version = File.ReadAllText(input).TrimStart().StartsWith("<") ? V1x : V2x;
         nint document = Call(input, open);
+        int version = File.ReadAllText(input).TrimStart().StartsWith("<") ? V1x : V2x;
         fixed (char* p = output)
         {
             var path = new PyStringArg { Ptr = (IntPtr)p, Count = output.Length, Kind = 2 };

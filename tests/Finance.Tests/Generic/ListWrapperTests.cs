@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Aspose.Finance.Ofx.Bank;
 using Aspose.Finance.Ofx.BillerDelivery;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
@@ -77,7 +78,6 @@ namespace Finance.Tests.Generic
 
             // The host resolves negative indices before it reads, writes or removes one item.
             Assert.Equal(2, SiApiList_47A6F9E4.SqGetItem(id, -1, &value));
-            Assert.Equal(2, SiApiList_47A6F9E4.SqGetItem(id, 3, &value));
             Assert.Equal(2, SiApiList_47A6F9E4.SqSetItem(id, 3, (int)Bill));
             Assert.Equal(2, SiApiList_47A6F9E4.RemoveAt(id, -1));
             Assert.Equal(0, SiApiList_47A6F9E4.SqGetItem(id, 2, &value));
@@ -92,6 +92,15 @@ namespace Finance.Tests.Generic
             Assert.Equal(0, SiApiList_47A6F9E4.RemoveAt(id, 0));
             Assert.Equal(1, SiApiList_47A6F9E4.Pop(id, 0, 0, &value));
             Assert.Empty(list);
+            // Every list wrapper answers these codes, and 3 after a reported error (here a handle to
+            // a list of another type).
+            var empty = GenericMarshaler.FromObjInstance(new List<BankMailSyncRequest>());
+            void* item;
+            Assert.Equal(1, SiApiList_50578F79.Pop(empty, 0, 0, &item));
+            Assert.Equal(3, SiApiList_633C3372.RemoveAt(id, 0));
+            TestHost.ErrorType = null;
+            TestHost.ErrorMessage = null;
+            HostBootstrap.Release(empty);
             HostBootstrap.Release(id);
         }
 

@@ -83,6 +83,13 @@ namespace Finance.Tests.Interop
                 table[(int)PyCallbackCategories.Oseq][0] = (delegate* unmanaged<IntPtr, int, VariantArg*, int>)&SequenceGetItem;
                 table[(int)PyCallbackCategories.Oenumerator][0] = (delegate* unmanaged<IntPtr, void**, VariantArg*, int>)&MoveNext;
                 table[(int)PyCallbackCategories.Read][(int)PyReadCallbackType.String] = (delegate* unmanaged<IntPtr, PyStringArg*, int>)&ReadString;
+                // The generic table has a row per element type: row k its list item getter, row
+                // k + 197 its sequence item getter. Only LoanStatementTransaction's (k = 50) is filled.
+                var generic = (void***)NativeMemory.AllocZeroed(2 * 197, size);
+                generic[50] = (void**)NativeMemory.AllocZeroed(1, size);
+                generic[50][0] = (delegate* unmanaged<IntPtr, int, void**, int>)&ListGetObject;
+                generic[50 + 197] = (void**)NativeMemory.AllocZeroed(1, size);
+                generic[50 + 197][0] = (delegate* unmanaged<IntPtr, int, void**, void**, int>)&SequenceGetObject;
                 var buildString = (IntPtr)(delegate* unmanaged<IntPtr, int, IntPtr>)&BuildString;
                 HostBootstrap.Start(
                     (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, void>)&Report,
@@ -91,7 +98,7 @@ namespace Finance.Tests.Interop
                     (IntPtr)(delegate* unmanaged<char*, int, IntPtr>)&BuildU16String,
                     (IntPtr)(delegate* unmanaged<byte*, int, IntPtr>)&BuildBytes,
                     (IntPtr)(delegate* unmanaged<void**, PyStringArg*, int>)&CatchAndClearError,
-                    objApi, table, null);
+                    objApi, table, generic);
                 started = true;
             }
         }
@@ -279,6 +286,34 @@ namespace Finance.Tests.Interop
                 return Fail("IndexError: sequence index out of range");
             refs[(int)items[index]]++;
             *value = ToArg(items[index]);
+            return 0;
+        }
+
+        /// <summary>
+        /// Generic list item getter: the handle of the managed object the item stands for (borrowed).
+        /// </summary>
+        [UnmanagedCallersOnly]
+        private static int ListGetObject(IntPtr id, int index, void** value)
+        {
+            if (!(Get(id) is HostList list) || index >= list.Items.Length || !(Get(list.Items[index]) is ManagedRef item))
+                return Fail("TypeError: object expected");
+            *value = (void*)item.Handle;
+            return 0;
+        }
+
+        /// <summary>
+        /// Generic sequence item getter: the item as a new reference, and the handle of the managed
+        /// object it stands for.
+        /// </summary>
+        [UnmanagedCallersOnly]
+        private static int SequenceGetObject(IntPtr id, int index, void** item, void** value)
+        {
+            var items = ItemsOf(id);
+            if (items == null || index >= items.Length || !(Get(items[index]) is ManagedRef managed))
+                return Fail("TypeError: object expected");
+            refs[(int)items[index]]++;
+            *item = (void*)items[index];
+            *value = (void*)managed.Handle;
             return 0;
         }
 

@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
 using Aspose.Finance.Ofx.BillerDelivery;
+using Aspose.Finance.Ofx.Loan;
 using Aspose.WrpGen.Interop;
 using Finance.Tests.Interop;
 using WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_BillerDelivery;
+using WrpNs_Aspose.WrpNs_Finance.WrpNs_Ofx.WrpNs_Loan;
 using Xunit;
 
 namespace Finance.Tests.WrappersOfx
@@ -44,6 +46,36 @@ namespace Finance.Tests.WrappersOfx
                 HostBootstrap.Release(id);
             TestHost.ErrorType = null;
             TestHost.ErrorMessage = null;
+        }
+
+        /// <summary>
+        /// A host list and a host sequence set into a list property become library lists of the
+        /// objects they hold, read item by item through the host's generic callback table; the
+        /// references the sequence hands out are released.
+        /// </summary>
+        [Fact]
+        public void HostListAndSequenceSetIntoAListPropertyBecomeLibraryLists()
+        {
+            TestHost.Start();
+            var transactions = new LoanTransactionList();
+            var transactionsId = GenericMarshaler.FromObjInstance(transactions);
+            var first = new LoanStatementTransaction();
+            var second = new LoanStatementTransaction();
+            var handles = new[] { GenericMarshaler.FromObjInstance(first), GenericMarshaler.FromObjInstance(second) };
+            var firstRef = TestHost.Add(new TestHost.ManagedRef { Handle = handles[0] });
+            var secondRef = TestHost.Add(new TestHost.ManagedRef { Handle = handles[1] });
+            var hostList = new VariantArg { Kind = VariantKind.List, Value = TestHost.List(firstRef, secondRef) };
+            var hostSequence = new VariantArg { Kind = VariantKind.Sequence, Value = TestHost.Sequence(secondRef) };
+
+            WrpCs_LoanTransactionList.set_LoanStatementTransactions(transactionsId, &hostList);
+            Assert.Equal(new[] { first, second }, transactions.LoanStatementTransactions);
+            WrpCs_LoanTransactionList.set_LoanStatementTransactions(transactionsId, &hostSequence);
+            Assert.Equal(new[] { second }, transactions.LoanStatementTransactions);
+            Assert.Equal(1, TestHost.Refs(secondRef));
+            Assert.Null(TestHost.ErrorType);
+
+            foreach (var id in new[] { transactionsId, handles[0], handles[1] })
+                HostBootstrap.Release(id);
         }
     }
 }

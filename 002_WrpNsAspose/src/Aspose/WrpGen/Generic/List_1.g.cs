@@ -270,7 +270,7 @@ public static class SiApiList_50578F79
             if(list.Count == 0)
             {                
                 // empty list
-                return (int)PyExceptionOrigin.IndexError;
+                return (int)PyExceptionOrigin.KeyError;
             }
             
             if(hasIndex == 0)

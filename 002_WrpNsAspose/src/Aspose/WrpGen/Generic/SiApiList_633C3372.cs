@@ -92,8 +92,8 @@ namespace Aspose.WrpGen.Generic
                 *argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(proto_list[index]).ToPointer();
                 return (int)(B1Imp.Success);
             }
-            catch (PyInterruptContextException ex) { _ = ex; return (int)B1Imp.GenericError; }
-            catch (Exception ex) { ExchangeHost.ReportException(ex); return (int)B1Imp.GenericError; }
+            catch (PyInterruptContextException ex) { _ = ex; return (int)PyExceptionOrigin.Unknown; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return (int)PyExceptionOrigin.Unknown; }
         }
 
         // List<T>::GetIntptrItem
@@ -122,8 +122,8 @@ namespace Aspose.WrpGen.Generic
                 proto_list[index] = ((WrpElement_94919942)GenericMarshaler.ToObjInstance(hvalue));
                 return (int)(B1Imp.Success);
             }
-            catch (PyInterruptContextException ex) { _ = ex; return (int)B1Imp.GenericError; }
-            catch (Exception ex) { ExchangeHost.ReportException(ex); return (int)B1Imp.GenericError; }
+            catch (PyInterruptContextException ex) { _ = ex; return (int)PyExceptionOrigin.Unknown; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return (int)PyExceptionOrigin.Unknown; }
         }
 
         // List<T>::SetIntptrItem
@@ -169,8 +169,8 @@ namespace Aspose.WrpGen.Generic
                 proto_list.RemoveAt(index);  
                 return (int)(B1Imp.Success);
             }
-            catch (PyInterruptContextException ex) { _ = ex; return (int)B1Imp.GenericError; }
-            catch (Exception ex) { ExchangeHost.ReportException(ex); return (int)B1Imp.GenericError; }
+            catch (PyInterruptContextException ex) { _ = ex; return (int)PyExceptionOrigin.Unknown; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return (int)PyExceptionOrigin.Unknown; }
         }
 
         // List<T>::Pop
@@ -196,8 +196,8 @@ namespace Aspose.WrpGen.Generic
                 *argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(val).ToPointer();
                 return (int)(B1Imp.Success);
             }
-            catch (PyInterruptContextException ex) { _ = ex; return (int)B1Imp.GenericError; }
-            catch (Exception ex) { ExchangeHost.ReportException(ex); return (int)B1Imp.GenericError; }
+            catch (PyInterruptContextException ex) { _ = ex; return (int)PyExceptionOrigin.Unknown; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return (int)PyExceptionOrigin.Unknown; }
         }
 
         // List<T>::EnsureCapacity

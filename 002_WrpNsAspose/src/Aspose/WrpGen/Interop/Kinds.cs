@@ -34,7 +34,7 @@ namespace Aspose.WrpGen.Interop
 
     /// <summary>
     /// Where a failed host call came from. InterruptContext means the host has already raised and
-    /// the wrapper only returns its failure value. Three list wrappers return the other members as
+    /// the wrapper only returns its failure value. Four list wrappers return the other members as
     /// their status, so those take the list status codes of the other list wrappers: 1 pop from an
     /// empty list, 2 index out of range, 3 error.
     /// </summary>
