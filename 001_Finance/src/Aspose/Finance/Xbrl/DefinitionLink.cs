@@ -22,7 +22,7 @@ namespace Aspose.Finance.Xbrl
         /// </summary>
         internal DefinitionLink(XmlNode node)
         {
-            string role = XbrlConstants.GetAttributeValue(node, "role");
+            string role = XbrlConstants.GetAttributeValue(node, ElementNames.Role);
             if (!string.IsNullOrEmpty(role))
             {
                 this.role = role;

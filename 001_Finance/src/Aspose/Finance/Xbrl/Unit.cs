@@ -4,13 +4,11 @@ using System.Xml;
 namespace Aspose.Finance.Xbrl
 {
     /// <summary>
-    /// The kinds of units: a list of measures, a product of measures, or a ratio of numerator and
-    /// denominator measures.
+    /// The kinds of units: a list of measures, or a ratio of numerator and denominator measures.
     /// </summary>
     public enum UnitType
     {
         Measures,
-        Multiply,
         Divide
     }
 

@@ -67,7 +67,7 @@ namespace Aspose.Finance.Ofx.BillPay
 			}
 		}
 		/// <summary>
-		/// Base sync attributes go first, then the extension, then each payee request, so they come
+		/// Base sync elements go first, then the extension, then each payee request, so they come
 		/// out in list order.
 		/// </summary>
 		internal void WritePayeeSyncRequest(XmlTextWriter xmlWriter, string elementName)
@@ -77,7 +77,7 @@ namespace Aspose.Finance.Ofx.BillPay
 			if (ofxExtension != null) ofxExtension.WriteXml(xmlWriter, ElementNames.OFXExtensionTag); 
 
 			// An empty or null list writes no PayeeRq elements, only the wrapper and its
-			// attributes.
+			// base sync elements.
 			if (payeeTransactionRequests != null && payeeTransactionRequests.Count > 0)
 			{
 				foreach (PayeeTransactionRequest payeeRq in payeeTransactionRequests)

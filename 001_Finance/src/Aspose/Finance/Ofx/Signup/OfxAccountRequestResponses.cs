@@ -8,7 +8,7 @@ namespace Aspose.Finance.Ofx.Signup
 
 	/// <summary>
 	/// A transaction wrapper around a single AcctInfoRq element, with an optional OfxExtension.
-	/// Reading and writing the common transaction attributes is left to AbstractTransactionRequest.
+	/// Reading and writing the common transaction elements is left to AbstractTransactionRequest.
 	/// </summary>
 	public class AccountTransactionRequest : AbstractTransactionRequest
 	{
