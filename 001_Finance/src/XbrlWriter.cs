@@ -362,7 +362,7 @@ internal sealed class XbrlWriter
     private void WriteTupleNode(Tuple tuple)
     {
         // Tuples recurse through their child facts, so nesting depth follows the tuple tree.
-        _writer.WriteStartElement(tuple.Name.LocalName, tuple.Name.Namespace);
+        _writer.WriteStartElement(tuple.Name.Namespace, tuple.Name.LocalName, tuple.Name.NamespaceUri);
         if (!string.IsNullOrEmpty(tuple.Id))
         {
             _writer.WriteAttributeString(ParserConstants.FactConstants.ID, tuple.Id);

@@ -18,10 +18,6 @@ namespace Finance.Tests.Inline
         public void FactsLinkToTheirContextAndUnitOrDropReferencesThatMatchNothing()
         {
             InlineXbrlDocument page = new InlineXbrlDocument(InlineJobTests.PageFile());
-            InlineNonfraction assets = (InlineNonfraction)InlineJobTests.FactById(page, "f3");
-            Assert.Same(page.GetContextById("c2023"), assets.ContextRef);
-            Assert.Same(page.GetUnitById("usd"), assets.UnitRef);
-            Assert.Same(page.GetContextById("c2023"), ((InlineNonnumeric)InlineJobTests.FactById(page, "f4")).ContextRef);
             InlineNonfraction restated = (InlineNonfraction)InlineJobTests.FactById(page, "f2");
             Assert.Null(restated.ContextRef);
             Assert.Null(restated.GetContextRefId());

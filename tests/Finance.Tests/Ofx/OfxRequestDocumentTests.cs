@@ -10,8 +10,8 @@ using Xunit;
 namespace Finance.Tests.Ofx
 {
     // The public file/stream constructors and Save stop at the licence check, so these tests start
-    // behind it: a document from the parameterless constructor, and the internal steps that Save
-    // and the constructors join (header, body, SGML conversion, Load).
+    // behind it: a document from the parameterless constructor, the writing every Save does after
+    // its check (Write), and the internal steps the constructors join (Load).
     public class OfxRequestDocumentTests
     {
         private static OfxRequestDocument BuildRequest()
@@ -42,16 +42,12 @@ namespace Finance.Tests.Ofx
             return document;
         }
 
-        // What Save writes for each version, from the same steps in the same order.
-        private static string WriteXml(OfxRequestDocument document)
+        // What Save writes behind its licence check.
+        private static string Save(OfxRequestDocument document, OfxVersionEnum version)
         {
-            return DocumentHeaders.XmlDeclaration + "\n" + document.BuildXmlHeader() + "\n" + document.GetBodyXml() + "\n";
-        }
-
-        private static string WriteSgml(OfxRequestDocument document)
-        {
-            string body = OfxRequestDocument.ConvertToSgml(document.GetBodyXml());
-            return document.BuildSgmlHeader() + "\n" + body + "\n";
+            var writer = new StringWriter();
+            document.Write(writer, version);
+            return writer.ToString();
         }
 
         private static OfxRequestDocument Load(string text, OfxVersionEnum version)
@@ -83,7 +79,7 @@ namespace Finance.Tests.Ofx
             OfxRequestDocument document = BuildRequest();
 
             var xml = new XmlDocument();
-            xml.LoadXml(WriteXml(document));
+            xml.LoadXml(Save(document, OfxVersionEnum.V2x));
             Assert.Equal(OfxVersionEnum.V2x, document.GetVersion());
             var header = (XmlProcessingInstruction)xml.ChildNodes[1];
             Assert.Equal("OFX", header.Name);
@@ -94,7 +90,7 @@ namespace Finance.Tests.Ofx
             Assert.Equal("FRE", signon["LANGUAGE"].InnerText);
             Assert.NotNull(xml.DocumentElement["BANKMSGSRQV1"]);
 
-            string sgml = WriteSgml(document);
+            string sgml = Save(document, OfxVersionEnum.V1x);
             Assert.Equal(OfxVersionEnum.V1x, document.GetVersion());
             Assert.StartsWith("OFXHEADER:UTF-8\nDATA:ANYINTU::Anyinstitution\nVERSION:102\n", sgml);
             Assert.Contains("\n\n<OFX><SIGNONMSGSRQV1><SIGNONMSGSRQV1><USERID>user1</USERID><USERPASS>secret</USERPASS><GENUSERKEY>Y</GENUSERKEY><LANGUAGE>FRE</LANGUAGE><FI><ORG>Bank</ORG>", sgml);
@@ -109,9 +105,9 @@ namespace Finance.Tests.Ofx
         {
             // XML as a .ofx file is read (version fixed by the extension); the SGML text is
             // recognised from its content.
-            AssertSameRequest(Load(WriteXml(BuildRequest()), OfxVersionEnum.V2x));
+            AssertSameRequest(Load(Save(BuildRequest(), OfxVersionEnum.V2x), OfxVersionEnum.V2x));
 
-            OfxRequestDocument fromSgml = Load(WriteSgml(BuildRequest()), OfxVersionEnum.Unkown);
+            OfxRequestDocument fromSgml = Load(Save(BuildRequest(), OfxVersionEnum.V1x), OfxVersionEnum.Unkown);
             Assert.Equal(OfxVersionEnum.V1x, fromSgml.GetVersion());
             AssertSameRequest(fromSgml);
         }

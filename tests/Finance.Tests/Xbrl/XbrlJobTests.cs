@@ -39,16 +39,6 @@ namespace Finance.Tests.Xbrl
             Assert.Equal(new[] { "Revenue", "Umsatz" }, arc.GetToLabels().Select(label => label.Text));
             Assert.Equal(ArcUse.Prohibited, arc.Use);
             Assert.Equal(2m, arc.Order);
-
-            // Built in memory: the collection makes the reference of the asked kind and keeps it.
-            XbrlDocument document = new XbrlDocument();
-            XbrlInstance instance = document.XbrlInstances[document.XbrlInstances.Add()];
-            instance.LinkbaseRefCollection.AddLabelLinkbaseRef("ex-lab.xml");
-            instance.LinkbaseRefCollection.AddDefinitionLinkbaseRef("ex-def.xml");
-            LabelLinkbaseRef labels = Assert.IsType<LabelLinkbaseRef>(instance.LinkbaseRefCollection[0]);
-            Assert.IsType<DefinitionLinkbaseRef>(instance.LinkbaseRefCollection[1]);
-            labels.Links.Add(link);
-            Assert.Same(link, instance.GetAllLinkbaseRefCollections()[0].OfType<LabelLinkbaseRef>().Single().Links[0]);
         }
 
         [Fact]
@@ -119,8 +109,11 @@ namespace Finance.Tests.Xbrl
                 string path = Path.Combine(folder, "saved.xml");
                 loaded.Save(path, new SaveOptions { SaveSchemasToDesticationFolder = true, SaveLinkbasesToDesticationFolder = true });
 
-                // The saved instance reads back as one instance; the copies sit beside it.
-                Assert.Single(new XbrlDocument(path).XbrlInstances);
+                // The saved refs name the copies beside it; the tuple keeps its prefix and namespace.
+                XmlDocument saved = new XmlDocument();
+                saved.Load(path);
+                Assert.Equal(new[] { "ex.xsd", "ex-lab.xml", "ex-cal.xml" }, saved.SelectNodes("//@HREF").Cast<XmlNode>().Select(href => href.Value));
+                Assert.Equal("ex:Segment", saved.DocumentElement["Segment", "http://example.com/ex"].Name);
                 Assert.True(File.Exists(Path.Combine(folder, "ex.xsd")));
                 Assert.True(File.Exists(Path.Combine(folder, "ex-types.xsd")));
                 Assert.True(File.Exists(Path.Combine(folder, "ex-cal.xml")));

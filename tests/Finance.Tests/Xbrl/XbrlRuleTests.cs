@@ -1,15 +1,18 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Xml;
 using Aspose.Finance.Xbrl;
+using Aspose.Finance.Xbrl.Inline;
 using Xunit;
 
 namespace Finance.Tests.Xbrl
 {
     /// <summary>
-    /// The rules that loading and saving rest on: period kinds, unit measures, dimension members and
-    /// schema-ref resolution. Inputs use the names the readers compare against (see Data/README.md).
+    /// The rules that loading and saving rest on: period kinds, unit measures, dimension members,
+    /// schema-ref resolution, input that is not well formed. Inputs use the names the readers
+    /// compare against (see Data/README.md).
     /// </summary>
     public class XbrlRuleTests
     {
@@ -123,6 +126,14 @@ namespace Finance.Tests.Xbrl
             Assert.Equal("FR", typedMember.TypedMemberElement.TextContent);
             // A dimension of a namespace no schema declares resolves to no concept.
             Assert.Null(senario.DimensionMemberList[2].DimensionConcept);
+        }
+
+        [Fact]
+        public void InputThatIsNotWellFormedIsInvalidData()
+        {
+            byte[] broken = Encoding.UTF8.GetBytes("<xbrl><unclosed></xbrl>");
+            Assert.Equal(XbrlExceptionType.InvalidData, Assert.Throws<XbrlException>(() => new XbrlDocument(new MemoryStream(broken))).Code);
+            Assert.Equal(XbrlExceptionType.InvalidData, Assert.Throws<XbrlException>(() => new InlineXbrlDocument(new MemoryStream(broken))).Code);
         }
 
         [Fact]

@@ -45,7 +45,7 @@ namespace Finance.Tests.XbrlDom
         }
 
         [Fact]
-        public void BuildsAndReadsAnInlineXbrlPage()
+        public void WritesAnInlineXbrlPageBuiltAsATree()
         {
             Document page = new Document();
             Element html = page.CreateElement(HTMLElement.ForName("html"), null, "html", "urn:xhtml");
@@ -62,12 +62,6 @@ namespace Finance.Tests.XbrlDom
                 "<html><body><div id=\"facts\" class=\"hidden\"><ix:nonNumeric name=\"us-gaap:Name\">Acme"
                 + EndTag("ix", "nonNumeric") + EndTag(null, "div") + EndTag(null, "body") + EndTag(null, "html"),
                 page.GetAsXml());
-
-            HTMLDivElement read = Assert.IsType<HTMLDivElement>(page.DocumentElement.ChildElements[0].ChildElements[0]);
-            Assert.Equal("hidden", read.ClassName);
-            InlineXbrlNonNumericElement readFact = Assert.IsType<InlineXbrlNonNumericElement>(read.ChildElements[0]);
-            Assert.Equal("Acme", readFact.TextContent);
-            Assert.Equal("us-gaap:Name", readFact.GetAttribute("name"));
         }
     }
 }

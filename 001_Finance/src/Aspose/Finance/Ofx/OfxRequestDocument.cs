@@ -755,27 +755,7 @@ namespace Aspose.Finance.Ofx
 				// With Encoding.UTF8 the written text starts with a UTF-8 byte-order mark.
 				using (StreamWriter writer = new StreamWriter(stream, Encoding.UTF8)) 
 				{
-					if (ofxVersion == OfxVersionEnum.V2x)
-					{
-						// DocumentHeaders.XmlDeclaration goes first, then the OFX header, because
-						// GetBodyXml emits no declaration of its own.
-						writer.WriteLine(DocumentHeaders.XmlDeclaration);
-						writer.WriteLine(BuildXmlHeader());
-						writer.WriteLine(GetBodyXml());
-						writer.Flush();                        
-						writer.Close();
-						stream.Close();
-					}
-					else if (ofxVersion == OfxVersionEnum.V1x)
-					{
-						string content = ConvertToSgml(GetBodyXml());
-					
-						writer.WriteLine(BuildSgmlHeader());
-						writer.WriteLine(content);
-						writer.Flush();                        
-						writer.Close();
-						stream.Close();
-					}              
+					Write(writer, ofxVersion);
 				}
 			}
 		}
@@ -795,21 +775,7 @@ namespace Aspose.Finance.Ofx
 			{                
 				using (StreamWriter writer = new StreamWriter(ms, Encoding.UTF8)) 
 				{
-					if (ofxVersion == OfxVersionEnum.V2x)
-					{
-						writer.WriteLine(DocumentHeaders.XmlDeclaration);
-						writer.WriteLine(BuildXmlHeader());
-						writer.WriteLine(GetBodyXml());
-						writer.Flush();                        
-					}
-					else if (ofxVersion == OfxVersionEnum.V1x)
-					{
-						string content = ConvertToSgml(GetBodyXml());
-					
-						writer.WriteLine(BuildSgmlHeader());
-						writer.WriteLine(content);
-						writer.Flush();
-					}              
+					Write(writer, ofxVersion);
 					ms.Seek(0, SeekOrigin.Begin);
 					ms.WriteTo(stream);
 					// The target must be seekable. It is rewound to its start after the copy so a
@@ -833,25 +799,7 @@ namespace Aspose.Finance.Ofx
 			{                
 				using (StreamWriter writer = new StreamWriter(stream, Encoding.UTF8)) 
 				{
-					if (saveOptions.SaveFormat == SaveFormat.XML)
-					{
-						writer.WriteLine(DocumentHeaders.XmlDeclaration);
-						writer.WriteLine(BuildXmlHeader());
-						writer.WriteLine(GetBodyXml());
-						writer.Flush();                        
-						writer.Close();
-						stream.Close();
-					}
-					else if (saveOptions.SaveFormat == SaveFormat.SGML)
-					{
-						string content = ConvertToSgml(GetBodyXml());
-				
-						writer.WriteLine(BuildSgmlHeader());
-						writer.WriteLine(content);
-						writer.Flush();                        
-						writer.Close();
-						stream.Close();
-					}              
+					Write(writer, saveOptions.SaveFormat == SaveFormat.XML ? OfxVersionEnum.V2x : saveOptions.SaveFormat == SaveFormat.SGML ? OfxVersionEnum.V1x : OfxVersionEnum.Unkown);
 				}
 			}
 		}
@@ -869,25 +817,37 @@ namespace Aspose.Finance.Ofx
 			{                
 				using (StreamWriter writer = new StreamWriter(ms, Encoding.UTF8)) 
 				{
-					if (saveOptions.SaveFormat == SaveFormat.XML)
-					{
-						writer.WriteLine(DocumentHeaders.XmlDeclaration);
-						writer.WriteLine(BuildXmlHeader());
-						writer.WriteLine(GetBodyXml());
-						writer.Flush();                        
-					}
-					else if (saveOptions.SaveFormat == SaveFormat.SGML)
-					{
-						string content = ConvertToSgml(GetBodyXml());
-					
-						writer.WriteLine(BuildSgmlHeader());
-						writer.WriteLine(content);
-						writer.Flush();
-					}              
+					Write(writer, saveOptions.SaveFormat == SaveFormat.XML ? OfxVersionEnum.V2x : saveOptions.SaveFormat == SaveFormat.SGML ? OfxVersionEnum.V1x : OfxVersionEnum.Unkown);
 					ms.Seek(0, SeekOrigin.Begin);
 					ms.WriteTo(stream);
 					stream.Seek(0, SeekOrigin.Begin);
 				}
+			}
+		}
+		
+		/// <summary>
+		/// What every Save writes after its licence check: V2x as the XML declaration, the OFX header
+		/// and the body; V1x as the tagged-text header and the converted body; any other version
+		/// writes nothing.
+		/// </summary>
+		internal void Write(TextWriter writer, OfxVersionEnum ofxVersion)
+		{
+			if (ofxVersion == OfxVersionEnum.V2x)
+			{
+				// DocumentHeaders.XmlDeclaration goes first, then the OFX header, because
+				// GetBodyXml emits no declaration of its own.
+				writer.WriteLine(DocumentHeaders.XmlDeclaration);
+				writer.WriteLine(BuildXmlHeader());
+				writer.WriteLine(GetBodyXml());
+				writer.Flush();
+			}
+			else if (ofxVersion == OfxVersionEnum.V1x)
+			{
+				string content = ConvertToSgml(GetBodyXml());
+			
+				writer.WriteLine(BuildSgmlHeader());
+				writer.WriteLine(content);
+				writer.Flush();
 			}
 		}
 		
