@@ -6,8 +6,8 @@ using DocumentFormat.OpenXml;
 using DocumentFormat.OpenXml.Spreadsheet;
 
 // Stand-in for a worksheet of the spreadsheet library that OfxResponseDocument exported its XLSX
-// files with (that library is not available): a named sheet whose cells hold text. Its cells are
-// written through DocumentFormat.OpenXml by RecordTemplateSource.Save.
+// files with (that library is not available; the XBRL XLSX writers use it too): a named sheet whose
+// cells hold text. Its cells are written through DocumentFormat.OpenXml by RecordTemplateSource.Save.
 internal class RecordBuilder {
 	private readonly RecordCells cells = new RecordCells();
 
@@ -15,7 +15,7 @@ internal class RecordBuilder {
 		Name = name;
 	}
 
-	internal string Name { get; }
+	internal string Name { get; set; }
 
 	internal RecordCells GetCells() {
 		return cells;

@@ -5,8 +5,9 @@ using DocumentFormat.OpenXml.Packaging;
 using DocumentFormat.OpenXml.Spreadsheet;
 
 // Stand-in for the workbook of the spreadsheet library that OfxResponseDocument exported its XLSX
-// files with (that library is not available). It holds one worksheet (one RecordBuilder) and
-// writes it as a real .xlsx through DocumentFormat.OpenXml; only the members the export calls.
+// files with (that library is not available); the XBRL XLSX writers use it too. It holds named
+// worksheets (RecordBuilders) and writes them as a real .xlsx through DocumentFormat.OpenXml; only
+// the members the exports call.
 internal class RecordTemplateSource {
 	private readonly RecordBuilderCollection builders = new RecordBuilderCollection();
 
@@ -40,7 +41,7 @@ internal class RecordTemplateSource {
 	}
 }
 
-// The worksheets of a RecordTemplateSource: one, which is the active one.
+// The worksheets of a RecordTemplateSource: "Sheet1", the active one, then those added.
 internal class RecordBuilderCollection {
 	private readonly List<RecordBuilder> list = new List<RecordBuilder> { new RecordBuilder("Sheet1") };
 	private int activeIndex = 0;
@@ -55,5 +56,12 @@ internal class RecordBuilderCollection {
 
 	internal int GetActiveIndex() {
 		return activeIndex;
+	}
+
+	// Adds an empty worksheet of that name after the others.
+	internal RecordBuilder Add(string name) {
+		RecordBuilder builder = new RecordBuilder(name);
+		list.Add(builder);
+		return builder;
 	}
 }

@@ -1,15 +1,16 @@
 namespace Aspose.Finance.Xbrl
 {
     /// <summary>
-    /// Options of the SEC HTML report format; files that the report refers to go to
-    /// AttachedFilesDirectory.
+    /// Save options of the SEC HTML report format: the statement pages go to
+    /// AttachedFilesDirectory, or beside the saved file when it is not set.
     /// </summary>
-    public class SecHtmlReportSaveOption
+    public class SecHtmlReportSaveOption : SaveOptions
     {
         private string attachedFilesDirectory;
 
         public SecHtmlReportSaveOption()
         {
+            SaveFormat = SaveFormat.SEC_HTML_REPORT;
         }
 
         public string AttachedFilesDirectory

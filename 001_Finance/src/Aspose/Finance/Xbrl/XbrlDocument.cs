@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using System.Xml;
 
@@ -91,8 +90,11 @@ namespace Aspose.Finance.Xbrl
 
         /// <summary>
         /// Saves to the stream; taxonomy copies are made only when it is a file stream. IXBRL writes
-        /// all instances as one Inline XBRL page; the other formats have no writer here and throw
-        /// NotSupportedException.
+        /// all instances as one Inline XBRL page, XLSX a workbook of the facts (XbrlXlsxWriter),
+        /// SEC_XLSX_REPORT and SEC_HTML_REPORT the statements of the presentation links
+        /// (XbrlReportWriter: a workbook of one sheet per statement, or a page that links to one
+        /// page per statement, written into SecHtmlReportSaveOption.AttachedFilesDirectory or
+        /// beside the saved file).
         /// </summary>
         public void Save(Stream stream, SaveOptions options)
         {
@@ -101,9 +103,20 @@ namespace Aspose.Finance.Xbrl
                 new InlineXbrlWriter2(this, stream).WriteDocument();
                 return;
             }
-            if (options.SaveFormat != SaveFormat.XBRL)
+            if (options.SaveFormat == SaveFormat.XLSX)
             {
-                throw new NotSupportedException(options.SaveFormat.ToString());
+                XbrlXlsxWriter.Write(this, stream);
+                return;
+            }
+            if (options.SaveFormat == SaveFormat.SEC_XLSX_REPORT)
+            {
+                new XbrlReportWriter(this).WriteWorkbook(stream);
+                return;
+            }
+            if (options.SaveFormat == SaveFormat.SEC_HTML_REPORT)
+            {
+                new XbrlReportWriter(this).WriteHtml(stream, options);
+                return;
             }
             FileStream file = stream as FileStream;
             if (file != null)
