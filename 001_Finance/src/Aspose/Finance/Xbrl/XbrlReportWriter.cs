@@ -8,9 +8,10 @@ namespace Aspose.Finance.Xbrl
 {
     /// <summary>
     /// Writes the statements of an XBRL document: one per presentation link role of each instance,
-    /// titled by the role type's definition, else the role. A statement's rows are the role's concepts in presentation order (named by their label, or
-    /// else their name, and indented by depth), its columns the periods of the facts shown (those
-    /// whose context has neither segment nor scenario), its cells the facts' values.
+    /// titled by the role type's definition, else the role. A statement's rows are the role's
+    /// concepts in presentation order (named by their label, or else their name, and indented by
+    /// depth), its columns the periods of the facts shown (those whose context has neither segment
+    /// nor scenario), its cells the facts' values.
     /// </summary>
     internal class XbrlReportWriter
     {
