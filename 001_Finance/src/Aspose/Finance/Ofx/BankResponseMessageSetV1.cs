@@ -69,14 +69,14 @@ namespace Aspose.Finance.Ofx
                                 {
 					this.StopCheckTransactionResponses.Add(new StopCheckTransactionResponse(cnode));
                                 }
-                                else if (cnode.LocalName.Equals("BILLPAYTRNRS"))
+                                else if (cnode.LocalName.Equals("BANKMAILTRNRS"))
                                 {
-					// BILLPAYTRNRS fills BankMailTransactionResponses, and WriteResponseSet writes
+					// BANKMAILTRNRS fills BankMailTransactionResponses, and WriteResponseSet writes
 					// that list back under the same tag, so reading and then writing keeps the
 					// tag.
 					this.BankMailTransactionResponses.Add(new BankMailTransactionResponse(cnode));
                                 }
-                                else if (cnode.LocalName.Equals("BILLPAYSYNCRS"))
+                                else if (cnode.LocalName.Equals("BANKMAILSYNCRS"))
                                 {
 					this.BankMailSyncResponses.Add(new BankMailSyncResponse(cnode));
                                 }
@@ -338,14 +338,14 @@ namespace Aspose.Finance.Ofx
                         {
                                 foreach (BankMailTransactionResponse bill in bankMailTransactionResponses)
                                 {
-                                        bill.WriteTransactionResponseXml(writer, "BILLPAYTRNRS");
+                                        bill.WriteTransactionResponseXml(writer, "BANKMAILTRNRS");
                                 }
                         }
 			if (bankMailSyncResponses != null && bankMailSyncResponses.Count > 0)
                         {
                                 foreach (BankMailSyncResponse bill in bankMailSyncResponses)
                                 {
-                                        bill.WriteResponseXml(writer, "BILLPAYSYNCRS");
+                                        bill.WriteResponseXml(writer, "BANKMAILSYNCRS");
                                 }
                         }
 			if (stopCheckSyncResponses != null && stopCheckSyncResponses.Count > 0)
