@@ -61,10 +61,10 @@ namespace Aspose.Finance.Ofx.BillPay
                 {
                     _transferAmount = childNode.InnerText;
                 }
-                else if (childNode.LocalName.Equals("PAYEEACCTID"))		//NOI18N
+                else if (childNode.LocalName.Equals("PAYEEID") || childNode.LocalName.Equals("PAYEEACCTID"))		//NOI18N
                 {
-                    // The PAYEEACCTID element is stored in PayeeId, and the writer emits it back
-                    // under the same tag.
+                    // The PAYEEID element (or the older PAYEEACCTID) is stored in PayeeId, and the
+                    // writer emits it as PAYEEID.
                     _payeeId = childNode.InnerText;
                 }
                 else if (childNode.LocalName.Equals("PAYEE"))			//NOI18N
@@ -248,7 +248,7 @@ namespace Aspose.Finance.Ofx.BillPay
             }
             if (_payeeId != null)
             {
-                xtw.WriteElementString("PAYEEACCTID", _payeeId);	//NOI18N
+                xtw.WriteElementString("PAYEEID", _payeeId);	//NOI18N
             }
             if (_payee != null)
             {
