@@ -22,7 +22,7 @@ namespace Aspose.Finance.Ofx.Investment {
 			foreach (XmlNode child in obj.ChildNodes) {
 				if (child.LocalName.Equals("OFXEXTENSION")) { // NOI18N
 					traceOfxExtension = new OfxExtensionType(child);
-				} else if (child.LocalName.Equals("INVSTMTENDTRNRQ")) { // NOI18N
+				} else if (child.LocalName.Equals("INVSTMTENDRQ")) { // NOI18N
 					traceInvestmentStatementEndRequest = new InvestmentStatementEndRequest(child);
 				}
 			}
@@ -50,7 +50,7 @@ namespace Aspose.Finance.Ofx.Investment {
 				this.traceOfxExtension.WriteXml(writer, "OFXEXTENSION"); // NOI18N
 			}
 			if (this.traceInvestmentStatementEndRequest != null) {
-				this.traceInvestmentStatementEndRequest.WriteStatementEndRequest(writer, "INVSTMTENDTRNRQ"); // NOI18N
+				this.traceInvestmentStatementEndRequest.WriteStatementEndRequest(writer, "INVSTMTENDRQ"); // NOI18N
 			}
 			writer.WriteEndElement();
 		}
