@@ -22,7 +22,7 @@ namespace Aspose.Finance.Ofx.Investment {
 			foreach (XmlNode child in obj.ChildNodes) {
 				if (child.LocalName.Equals("OFXEXTENSION")) { // NOI18N
 					traceOfxExtension = new OfxExtensionType(child);
-				} else if (child.LocalName.Equals("INVSTMTENDTRNRS")) { // NOI18N
+				} else if (child.LocalName.Equals("INVSTMTENDRS")) { // NOI18N
 					traceInvestmentStatementEndResponse = new InvestmentStatementEndResponse(child);
 				}
 			}
@@ -51,7 +51,7 @@ namespace Aspose.Finance.Ofx.Investment {
 				this.traceOfxExtension.WriteXml(writer, "OFXEXTENSION"); // NOI18N
 			}
 			if (this.traceInvestmentStatementEndResponse != null) {
-				this.traceInvestmentStatementEndResponse.WriteStatementEndResponse(writer, "INVSTMTENDTRNRS"); // NOI18N
+				this.traceInvestmentStatementEndResponse.WriteStatementEndResponse(writer, "INVSTMTENDRS"); // NOI18N
 			}
 			writer.WriteEndElement();
 		}
