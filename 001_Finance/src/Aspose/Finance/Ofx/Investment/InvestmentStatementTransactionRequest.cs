@@ -22,7 +22,7 @@ namespace Aspose.Finance.Ofx.Investment {
 			foreach (XmlNode child in obj.ChildNodes) {
 				if (child.LocalName.Equals("OFXEXTENSION")) { // NOI18N
 					traceOfxExtension = new OfxExtensionType(child);
-				} else if (child.LocalName.Equals("INVSTMTTRNRQ")) { // NOI18N
+				} else if (child.LocalName.Equals("INVSTMTRQ")) { // NOI18N
 					traceInvestmentStatementRequest = new InvestmentStatementRequest(child);
 				}
 			}
@@ -50,7 +50,7 @@ namespace Aspose.Finance.Ofx.Investment {
 				this.traceOfxExtension.WriteXml(writer, "OFXEXTENSION"); // NOI18N
 			}
 			if (this.traceInvestmentStatementRequest != null) {
-				this.traceInvestmentStatementRequest.WriteStatementRequest(writer, "INVSTMTTRNRQ"); // NOI18N
+				this.traceInvestmentStatementRequest.WriteStatementRequest(writer, "INVSTMTRQ"); // NOI18N
 			}
 			writer.WriteEndElement();
 		}
