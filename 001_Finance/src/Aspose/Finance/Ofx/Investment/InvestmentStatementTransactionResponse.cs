@@ -22,7 +22,7 @@ namespace Aspose.Finance.Ofx.Investment {
 			foreach (XmlNode child in obj.ChildNodes) {
 				if (child.LocalName.Equals("OFXEXTENSION")) { // NOI18N
 					traceOfxExtension = new OfxExtensionType(child);
-				} else if (child.LocalName.Equals("INVSTMTTRNRS")) { // NOI18N
+				} else if (child.LocalName.Equals("INVSTMTRS")) { // NOI18N
 					traceInvestmentStatementResponse = new InvestmentStatementResponse(child);
 				}
 			}
@@ -51,7 +51,7 @@ namespace Aspose.Finance.Ofx.Investment {
 				this.traceOfxExtension.WriteXml(writer, "OFXEXTENSION"); // NOI18N
 			}
 			if (this.traceInvestmentStatementResponse != null) {
-				this.traceInvestmentStatementResponse.WriteStatementResponse(writer, "INVSTMTTRNRS"); // NOI18N
+				this.traceInvestmentStatementResponse.WriteStatementResponse(writer, "INVSTMTRS"); // NOI18N
 			}
 			writer.WriteEndElement();
 		}
