@@ -76,10 +76,11 @@ namespace Aspose.Finance.Ofx
 				else if(n.LocalName.Equals("LOANINTEREST"))
 				{
 					m_LoanInterest = new LoanInterestType(n);
-				}
-				else if(n.LocalName.Equals("LOANINTEREST/RATE"))
-				{
-					m_LoanInterestRate = new LoanRateType(n);
+					XmlNode rate = n["RATE"];
+					if(rate != null)
+					{
+						m_LoanInterestRate = new LoanRateType(rate);
+					}
 				}
 				else if(n.LocalName.Equals("LOANPAYMENT"))
 				{
@@ -479,15 +480,10 @@ namespace Aspose.Finance.Ofx
 				//write BalloonAmount
 				writer.WriteElementString("LOANBALLOON", m_BalloonAmount);
 			}
-			if(m_LoanInterest != null)
+			if(m_LoanInterest != null || m_LoanInterestRate != null)
 			{
-				//write LoanInterest
-				m_LoanInterest.WriteXml(writer, "LOANINTEREST");			
-			}
-			if(m_LoanInterestRate != null)
-			{
-				//write LoanInterestRate
-				m_LoanInterestRate.WriteXml(writer, "LOANINTEREST/RATE");
+				//write LoanInterest, with LoanInterestRate as its RATE
+				(m_LoanInterest ?? new LoanInterestType()).WriteXml(writer, "LOANINTEREST", m_LoanInterestRate);
 			}
 			if(m_LoanPayment != null)
 			{

@@ -85,7 +85,7 @@ namespace Aspose.Finance.Ofx
 		/// Each key passed to ElementNames.fmp here must match the one the constructor reads, or a
 		/// written value would not read back. Null fields are omitted.
 		/// </summary>
-		internal void WriteXml(XmlTextWriter writer, string elementName)
+		internal void WriteXml(XmlTextWriter writer, string elementName, LoanRateType rate = null)
 		{
 			writer.WriteStartElement(elementName);
 			if (interestYearToDate != null)
@@ -103,6 +103,10 @@ namespace Aspose.Finance.Ofx
 			if (dateAsOf != null)
 			{
 				writer.WriteElementString(ElementNames.fmp(-2021701486), dateAsOf);
+			}
+			if (rate != null)
+			{
+				rate.WriteXml(writer, "RATE");
 			}
 			writer.WriteEndElement();
 		}
