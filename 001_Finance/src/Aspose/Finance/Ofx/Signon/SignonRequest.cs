@@ -19,10 +19,9 @@ namespace Aspose.Finance.Ofx.Signon
 		{
 			foreach (XmlNode child in node.ChildNodes)
 			{
-				if (child.LocalName.Equals("CLTCOOKIE"))
+				if (child.LocalName.Equals("DTCLIENT"))
 				{
-				    // The CLTCOOKIE text is stored in clientDate and written back under CLTCOOKIE,
-				    // so the name of the property does not match the element it maps to.
+				    // The DTCLIENT text is stored in clientDate and written back under DTCLIENT.
 				    this.clientDate = child.InnerText;
 				}
 				else if (child.LocalName.Equals("USERID"))
@@ -290,7 +289,7 @@ namespace Aspose.Finance.Ofx.Signon
 			
 			if (this.clientDate != null)
 			{
-				textWriter.WriteElementString("CLTCOOKIE", this.clientDate);
+				textWriter.WriteElementString("DTCLIENT", this.clientDate);
 			}
 			
 			if (this.userId != null)
