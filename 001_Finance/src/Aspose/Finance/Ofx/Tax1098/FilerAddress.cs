@@ -187,10 +187,9 @@ namespace Aspose.Finance.Ofx.Tax1098
         {
             xmlWriter.WriteStartElement(element);
                 
-            // The element name written here is FILERNAME, while the reader matches NAME.
             if (_filerName != null)
             {
-                xmlWriter.WriteElementString("FILERNAME", _filerName);
+                xmlWriter.WriteElementString("NAME", _filerName);
             }
             
             if (_address1 != null)
