@@ -62,7 +62,7 @@ namespace Aspose.Finance.Ofx.Tax1098
                 {
                     _borrowerId = child.InnerText;
                 }
-                else if (child.LocalName.Equals("STUDENTLOANINFEREST"))
+                else if (child.LocalName.Equals("STUDENTLOANINTEREST") || child.LocalName.Equals("STUDENTLOANINFEREST"))
                 {
                     _studentLoanInterest = child.InnerText;
                 }
@@ -235,7 +235,7 @@ namespace Aspose.Finance.Ofx.Tax1098
             {
                 // This element name must stay identical to the one matched in the reader, or the
                 // value will not round-trip.
-                xmlWriter.WriteElementString("STUDENTLOANINFEREST", _studentLoanInterest);
+                xmlWriter.WriteElementString("STUDENTLOANINTEREST", _studentLoanInterest);
             }
 
             if (_loanPriorSeptember2004AndNoLOF_isSpecified)
