@@ -178,7 +178,7 @@ namespace Aspose.Finance.Ofx.Tax1099
 				{
 					this.section409ADeferrals = childNode.InnerText;
 				}
-				else if (childNode.LocalName.Equals("ScheduleNearNegAmountof409AIncome"))
+				else if (childNode.LocalName.Equals("Section409AIncome"))
 				{
 					this.section409AIncome = childNode.InnerText;
 				}
@@ -675,7 +675,7 @@ namespace Aspose.Finance.Ofx.Tax1099
 			// trip keeps the value.
 			if (this.section409AIncome != null)
 			{
-				writer.WriteElementString("ScheduleNearNegAmountof409AIncome", this.section409AIncome);
+				writer.WriteElementString("Section409AIncome", this.section409AIncome);
 			}
 			if (this.payerAddress != null)
 			{
