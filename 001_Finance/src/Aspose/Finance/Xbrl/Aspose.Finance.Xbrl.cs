@@ -47,6 +47,7 @@ namespace Aspose.Finance.Xbrl
         /// </summary>
         internal Arc(XmlNode node)
         {
+            SetXlinkType(XlinkType.Arc);
             string from = XbrlConstants.GetAttributeValue(node, "from");
             if (!String.IsNullOrEmpty(from))
             {
