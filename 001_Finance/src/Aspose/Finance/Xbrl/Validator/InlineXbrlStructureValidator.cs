@@ -328,13 +328,13 @@ namespace Aspose.Finance.Xbrl.Validator
 					fractionLocalName.Remove(element.LocalName);
 				}
 			}
-			// This branch applies when the attribute has the specific value. For example, if both
-			// term kinds are absent the count stays at 2 and one error is recorded. Having only
-			// one of the two is accepted. The same branch also forbids any fraction ancestor.
+			// This branch applies when the attribute has the specific value. For example, if either
+			// term kind is present the count drops below 2 and one error is recorded. Having
+			// neither is accepted. The same branch also forbids any fraction ancestor.
 			bool flag7 = fraction.GetAttribute(ElementNames.Get(-2021751322)) == ElementNames.Get(-2021697143);
 			if (flag7)
 			{
-				bool flag8 = fractionLocalName.Count == 2;
+				bool flag8 = fractionLocalName.Count != 2;
 				if (flag8)
 				{
 					this.AddError(new InlineValidationError(ValidationErrorCode.InlineFractionIllegalChildElement, ElementNames.Get(-2021740710), this.document));
@@ -473,11 +473,11 @@ namespace Aspose.Finance.Xbrl.Validator
 						bool flag5 = element.LocalName == ElementNames.Get(-2021778254);
 						if (flag5)
 						{
-							// An error is raised if any one of the three attributes equals the
-							// parent's value. Because GetAttribute returns null when an attribute
-							// is absent, a pair where both are absent also counts as equal and
-							// triggers the error.
-							bool flag6 = element.GetAttribute(ElementNames.Get(-2021778430)) == nonFraction.GetAttribute(ElementNames.Get(-2021778430)) || element.GetAttribute(ElementNames.Get(-2021778415)) == nonFraction.GetAttribute(ElementNames.Get(-2021778415)) || element.GetAttribute(ElementNames.Get(-2021829485)) == nonFraction.GetAttribute(ElementNames.Get(-2021829485));
+							// An error is raised if any one of the three attributes differs from
+							// the parent's value. Because GetAttribute returns null when an
+							// attribute is absent, a pair where both are absent counts as equal and
+							// passes.
+							bool flag6 = element.GetAttribute(ElementNames.Get(-2021778430)) != nonFraction.GetAttribute(ElementNames.Get(-2021778430)) || element.GetAttribute(ElementNames.Get(-2021778415)) != nonFraction.GetAttribute(ElementNames.Get(-2021778415)) || element.GetAttribute(ElementNames.Get(-2021829485)) != nonFraction.GetAttribute(ElementNames.Get(-2021829485));
 							if (flag6)
 							{
 								this.AddError(new InlineValidationError(ValidationErrorCode.InlineNonFractionIllegalProperties, ElementNames.Get(-2021829472), this.document));
