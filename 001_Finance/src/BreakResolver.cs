@@ -523,7 +523,8 @@ internal sealed class BreakResolver
             return text;
 
         // A hit returns the stored string without scanning the text again.
-        object cached = EscapeCache[text];
+        string key = (escapeBrackets ? "1" : "0") + text;
+        object cached = EscapeCache[key];
         if (cached != null)
             return (string)cached;
 
@@ -614,7 +615,7 @@ internal sealed class BreakResolver
             }
         }
         string text2 = result.ToString();
-        EscapeCache[text] = text2;
+        EscapeCache[key] = text2;
         return text2;
     }
     #endregion
