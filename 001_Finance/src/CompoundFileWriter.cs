@@ -82,7 +82,8 @@ internal sealed class CompoundFileWriter : StructureBase
         if (num4 > 109)
         {
             int num5 = GeneralHelpers.BlockCount(num4 - 109, 127);
-            for (int j = 0; j < num5; j++)
+            num4 = GeneralHelpers.BlockCount(num2 + num3 + num5, 128);
+            for (int j = 0; j < num4 - num3; j++)
             {
                 binaryWriter.Write(4294967293u);
             }
@@ -90,7 +91,6 @@ internal sealed class CompoundFileWriter : StructureBase
             {
                 binaryWriter.Write(4294967292u);
             }
-            num4 = GeneralHelpers.BlockCount(num2 + num3 + num5, 128);
         }
         // bpq must hold the final sector count before the header write below uses options.
         this.options.bpq = num4;
