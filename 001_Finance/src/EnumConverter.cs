@@ -7,12 +7,11 @@ internal sealed class EnumConverter
     }
 
     /// <summary>
-    /// Unknown text maps to NONE rather than throwing; with ignoreCase a null value throws before
-    /// the null check.
+    /// Unknown text and null map to NONE rather than throwing.
     /// </summary>
     internal static LogicalOperator ParseLogicalOperator(string value, bool ignoreCase)
     {
-        if (ignoreCase)
+        if (ignoreCase && value != null)
         {
             // Upper-casing means the stored operator texts must be upper case for case-insensitive
             // matches to succeed.
@@ -81,7 +80,7 @@ internal sealed class EnumConverter
     /// </summary>
     internal static TimeField ParseTimeField(string value, bool ignoreCase)
     {
-        if (ignoreCase)
+        if (ignoreCase && value != null)
         {
             value = value.ToLower();
         }
