@@ -198,9 +198,8 @@ internal sealed class InlineXbrlWriter2
             element.Attributes.lzp(new Attr(ElementNames.fmp(-2021778430), fact.Format.ToString()));
         }
 
-        // Scale is written only when it is positive. A scale of zero or below leaves the attribute
-        // out.
-        if (fact.Scale > 0)
+        // Scale is written only when it is non-zero. A scale of zero leaves the attribute out.
+        if (fact.Scale != 0)
         {
             element.Attributes.lzp(new Attr(ElementNames.fmp(-2021778415), XbrlConstants.ToInvariantString(fact.Scale)));
         }
@@ -570,12 +569,17 @@ internal sealed class InlineXbrlWriter2
         Element scenarioElement = inlineDocument.CreateXbrlInstanceElement(ElementNames.fmp(-2021670547), instancePrefix);
         parent.AppendChild(scenarioElement);
 
-        // The outer loop runs once for each instance. For each instance, member prefixes are
+        // The outer loop finds the instance that owns this scenario. Member prefixes are
         // resolved through that instance's namespace map.
         if (scenario.DimensionMemberList.Count > 0)
         {
             foreach (XbrlInstance instance in document.XbrlInstances)
             {
+                if (!instance.Contexts.Exists(c => c.Scenario == scenario))
+                {
+                    continue;
+                }
+
                 foreach (DimensionMember member in scenario.DimensionMemberList)
                 {
                     if (member.IsExplicit)
@@ -611,6 +615,8 @@ internal sealed class InlineXbrlWriter2
                         typedMember.AppendChild(member.TypedMemberElement);
                     }
                 }
+
+                break;
             }
         }
     }
