@@ -17,31 +17,19 @@ internal class LinkbaseLoader
     internal LinkbaseLoader(string path)
     {
         this.path = path;
-        // Any failure while loading leaves Document or RootNode null; LoadReferences then throws a
-        // NullReferenceException on RootNode.
-        try
-        {
-            Stream stream = LocalCacheService.mgq(path);
+        Stream stream = LocalCacheService.mgq(path);
 
-            Document = new XmlDocument();
-            Document.Load(stream);
+        Document = new XmlDocument();
+        Document.Load(stream);
 
-            // The stream is closed only after Load succeeds; if Load throws, the catch blocks
-            // leave it open.
-            stream?.Close();
+        // The stream is closed only after Load succeeds; if Load throws, it is left open.
+        stream?.Close();
 
-            namespaceManager = new XmlNamespaceManager(Document.NameTable);
-            namespaceManager.AddNamespace(XbrlConstants.NamespacePrefix, XbrlConstants.NamespaceUri);
+        namespaceManager = new XmlNamespaceManager(Document.NameTable);
+        namespaceManager.AddNamespace(XbrlConstants.NamespacePrefix, XbrlConstants.NamespaceUri);
 
-            RootNode = Document.SelectSingleNode(ElementNames.fmp(-2021751261),
-                namespaceManager);
-        }
-        catch (FileNotFoundException)
-        {
-        }
-        catch (Exception)
-        {
-        }
+        RootNode = Document.SelectSingleNode(ElementNames.fmp(-2021751261),
+            namespaceManager);
     }
 
     /// <summary>
