@@ -47,7 +47,7 @@ internal sealed class ModuleDumper {
             writer.ebg(ElementNames.fmp(-2021755045) + NumberFormatter2.eex(index));
             writer.ebg(ElementNames.fmp(-2021755110));
             WriteItemDefinition(writer, item, true);
-            writer.ebf(ElementNames.fmp(-2021676900));
+            writer.ebg(ElementNames.fmp(-2021676900));
         }
     }
     private void WriteBaseStyle(ArgumentWriter writer) {
