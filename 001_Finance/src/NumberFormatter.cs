@@ -506,14 +506,14 @@ internal sealed class NumberFormatter
                     }
                     result.Append(format[index]);
                     break;
-                // '/' beside '?' marks a fraction. The second test is always true when index is
-                // within range, so with index 0 it would read index -1 and throw.
+                // '/' beside '?' marks a fraction. Each test first checks that the neighbouring
+                // index is within range.
                 case '/':
                     if (index + 1 < format.Length && format[index + 1] == '?')
                     {
                         recordFormatType = DateFieldKind.Fraction;
                     }
-                    else if (index - 1 < format.Length && format[index - 1] == '?')
+                    else if (index - 1 >= 0 && format[index - 1] == '?')
                     {
                         recordFormatType = DateFieldKind.Fraction;
                     }
@@ -535,10 +535,10 @@ internal sealed class NumberFormatter
                         {
                             result.Append('\'');
                         }
-                        else if (c1 == '\\')
+                        else if (c1 == '\\' && index + 1 < len)
                         {
-                            // A backslash at the very end of the code indexes past the end here
-                            // and throws.
+                            // A backslash at the very end of the code is not taken into the run
+                            // here.
                             result.Append(format[index + 1]);
                             index++;
                         }
@@ -768,7 +768,7 @@ internal sealed class NumberFormatter
                         {
                             formatSb.Append('\'');
                         }
-                        else if (c == '\\')
+                        else if (c == '\\' && i + 1 < length)
                         {
                             formatSb.Append(format[i + 1]);
                             i++;
@@ -1005,11 +1005,11 @@ internal sealed class NumberFormatter
                     {
                         case TypeCode.Int32:
                             ivalue = (int)obj;
-                            mresult = FormatDoubleWith(ivalue, "# ?/?", "# ?/?");
+                            mresult = FormatFraction("# ?/?", ivalue);
                             break;
                         case TypeCode.Double:
                             cvalue = (double)obj;
-                            mresult = FormatDoubleWith(cvalue, "# ?/?", "# ?/?");
+                            mresult = FormatFraction("# ?/?", cvalue);
                             break;
                     }
 
@@ -1038,7 +1038,7 @@ internal sealed class NumberFormatter
                             break;
                         case TypeCode.Double:
                             cvalue = (double)obj;
-                            mresult = FormatFraction("$ *# ?/?", cvalue);
+                            mresult = FormatFraction("$*# ?/?", cvalue);
                             break;
                     }
 
@@ -1135,12 +1135,12 @@ internal sealed class NumberFormatter
             case 24:
                 if (cvalue >= 0)
                 {
-                    // The leading "[$￥]\\ " is emitted as literal text, not interpreted.
-                    mresult = "[$￥]\\" + " " + cvalue.ToString("#,##0");
+                    // The leading "[$￥]\\ " is shown as the yen sign followed by a space.
+                    mresult = "￥" + " " + cvalue.ToString("#,##0");
                 }
                 else
                 {
-                    mresult = "[$￥]\\" + " " + "(" + dif.ToString("#,##0") + ")";
+                    mresult = "￥" + " " + "(" + dif.ToString("#,##0") + ")";
                 }
                 break;
 
@@ -1148,11 +1148,11 @@ internal sealed class NumberFormatter
             case 26:
                 if (cvalue >= 0)
                 {
-                    mresult = "[$￥]\\" + " " + cvalue.ToString("#,##0.00");
+                    mresult = "￥" + " " + cvalue.ToString("#,##0.00");
                 }
                 else
                 {
-                    mresult = "[$￥]\\" + " " + "(" + dif.ToString("#,##0.00") + ")";
+                    mresult = "￥" + " " + "(" + dif.ToString("#,##0.00") + ")";
                 }
                 break;
             //0.0
@@ -1164,8 +1164,8 @@ internal sealed class NumberFormatter
 
             //_ * #,##0_ ;_ * \-#,##0_ ;_ * "-"_ ;_ @_
             case 41:
-                // Accounting ids print "- " for zero. Negative values pass dif through a
-                // multi-section .NET format.
+                // Accounting ids print "- " for zero. Negative values print a minus sign before
+                // dif.
                 if (cvalue > 0)
                 {
                     mresult = cvalue.ToString("#,##0");
@@ -1176,7 +1176,7 @@ internal sealed class NumberFormatter
                 }
                 else
                 {
-                    mresult = dif.ToString("_) * #,##0\\ ;_) * \\-#,##0\\ ;_) * \"-\"_ ;_) @_ ");
+                    mresult = "-" + dif.ToString("#,##0");
                 }
                 break;
 
@@ -1192,7 +1192,7 @@ internal sealed class NumberFormatter
                 }
                 else
                 {
-                    mresult = NumberFormatInfo.CurrentInfo.CurrencySymbol + "*" + dif.ToString("_) * #,##0\\ ;_) * \\-#,##0\\ ;_) * \"-\"_ ;_) @_ ");
+                    mresult = NumberFormatInfo.CurrentInfo.CurrencySymbol + "-" + dif.ToString("#,##0");
                 }
                 break;
 
@@ -1208,7 +1208,7 @@ internal sealed class NumberFormatter
                 }
                 else
                 {
-                    mresult = dif.ToString("_) * #,##0.00_ ;_) * \\-#,##0.00_ ;_) * \"-\"??_ ;_) @_ ");
+                    mresult = "-" + dif.ToString("#,##0.00");
                 }
                 break;
 
@@ -1224,7 +1224,7 @@ internal sealed class NumberFormatter
                 }
                 else
                 {
-                    mresult = NumberFormatInfo.CurrentInfo.CurrencySymbol + "*" + dif.ToString("_) * #,##0.00_ ;_) * \\-#,##0.00_ ;_) * \"-\"??_ ;_) @_ ");
+                    mresult = NumberFormatInfo.CurrentInfo.CurrencySymbol + "-" + dif.ToString("#,##0.00");
                 }
                 break;
 
@@ -1233,11 +1233,11 @@ internal sealed class NumberFormatter
                 {
                     case TypeCode.Int32:
                         ivalue = (int)obj;
-                        mresult = FormatDoubleWith(ivalue, "# ?/?", "# ?/?");
+                        mresult = FormatFraction("# ?/?", ivalue);
                         break;
                     case TypeCode.Double:
                         cvalue = (double)obj;
-                        mresult = FormatDoubleWith(cvalue, "# ?/?", "# ?/?");
+                        mresult = FormatFraction("# ?/?", cvalue);
                         break;
                 }
                 break;
@@ -1278,7 +1278,7 @@ internal sealed class NumberFormatter
         format = NormalizeDatePattern(format, nlcid, out hasWeekday);
 
         // This exact code after normalization is special-cased to minutes, seconds and tenths.
-        if (format == "[$-409]mm:ss.0;@")
+        if (format == "[$-409]mm:ss.0")
         {
             return dt.ToString("mm:ss.f");
         }
@@ -1383,9 +1383,9 @@ internal sealed class NumberFormatter
         switch (recordFormatType)
         {
             // A code with no placeholders is literal text. It is returned without the value, with
-            // empty quote pairs and char 1000 removed.
+            // quote marks and char 1000 removed.
             case DateFieldKind.None:
-                formatCode = formatCode.Replace("\"\"", null);
+                formatCode = formatCode.Replace("\"", null);
                 formatCode = formatCode.Replace(((char)1000).ToString(), null);
                 return formatCode;
             case DateFieldKind.Text:
@@ -1491,6 +1491,10 @@ internal sealed class NumberFormatter
         int space = format.IndexOf(' ');
 
         prefix = null;
+        if (d < 0)
+        {
+            return "-" + FormatFraction(format, -d);
+        }
         prefixNum = Math.Floor(d);
         double floatPart = d - prefixNum;
         if (space != -1)
@@ -1576,7 +1580,7 @@ internal sealed class NumberFormatter
         diff = (int)(d * denominator + 0.5);
         if (diff == 0)
         {
-            return "0";
+            return prefix != null ? sb.ToString() : "0";
         }
         sb.Append(diff);
         sb.Append('/');
@@ -1585,14 +1589,19 @@ internal sealed class NumberFormatter
 
     }
     /// <summary>
-    /// Entry point. With a format code, Double, Int32 and DateTime values are formatted from the
-    /// code. Everything else, including Decimal or an empty code, falls back to the built-in id in
-    /// section.
+    /// Entry point. Decimal is read as Double. With a format code, Double, Int32 and DateTime
+    /// values are formatted from the code. Everything else, or an empty code, falls back to the
+    /// built-in id in section.
     /// </summary>
     internal static string FormatObject(int section, string formatCode, object obj, bool enableFullDigits, CalendarKind nlcid, CultureInfo culture, bool isDateTime)
     {
         object o = obj;
         TypeCode tc = Type.GetTypeCode(o.GetType());
+        if (tc == TypeCode.Decimal)
+        {
+            obj = (double)(decimal)obj;
+            tc = TypeCode.Double;
+        }
         if (!string.IsNullOrEmpty(formatCode))
         {
             switch (tc)
