@@ -635,6 +635,7 @@ internal sealed class PageWindow
 		}
 
 		string RsRH;
+		bool autoFilter = m_IsAutoFilter;
 		StringBuilder HUn = new StringBuilder(300);
 		// Zero-height groups are dropped as null entries when hidden cells are excluded, so the
 		// list from BuildLabels can hold nulls.
@@ -670,9 +671,8 @@ internal sealed class PageWindow
 						{
 							if (aaSRI.Style.IsTextWrapped() || aaSRI.Style.GetRotation() != 0 || aaSRI.Style.GetHorizontalPattern() == Pattern.Fill)
 							{
-								// This clears a field, not a local, so clipping stays off for
-								// every later group built by this window once one wrapped, rotated
-								// or fill-aligned string is met.
+								// This clears the field for this group only. It is restored
+								// before BuildCell returns, so later groups are still clipped.
 								m_IsAutoFilter = false;
 							}
 						}
@@ -707,11 +707,11 @@ internal sealed class PageWindow
 									aaSwNS.Width = m_Lookup.Measure(aaSwNS.Font, aaSwNS.Text);
 									// Only the first run that crosses the visible width is split,
 									// and the cut mark goes in once. For example, with num 100,
-									// earlier runs totalling 80 and a run 50 wide, the excess
-									// passed on is 30.
+									// earlier runs totalling 80 and a run 50 wide, the remaining
+									// width passed on is 20.
 									if (!sd && hxpt + aaSwNS.Width > num)
 									{
-										int aaSFINaL = hxpt + aaSwNS.Width - num;
+										int aaSFINaL = num - hxpt;
 										int ccal = m_Lookup.Measure(aaSwNS.Font, aaSwNS.Text, aaSFINaL);
 										// A negative count is treated as 0, so the whole run goes
 										// after the cut mark.
@@ -913,6 +913,7 @@ internal sealed class PageWindow
 		}
 		HUn.Append(ElementNames.Get(-2021760526));
 
+		m_IsAutoFilter = autoFilter;
 		return HUn.ToString();
 	}
 
