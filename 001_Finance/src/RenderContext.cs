@@ -85,7 +85,8 @@ internal sealed class RenderContext
 
             // For example, fileName "c:\data\a.xls" gives DirectoryPath "c:\data\" and
             // OutputDirectory "c:\data\a_files\".
-            this.DirectoryPath = Path.GetDirectoryName(fileName) + Path.DirectorySeparatorChar;
+            string dirPart = Path.GetDirectoryName(fileName);
+            this.DirectoryPath = string.IsNullOrEmpty(dirPart) ? "" : dirPart + Path.DirectorySeparatorChar;
             this.OutputDirectory = this.DirectoryPath + this.OutputFolderName + Path.DirectorySeparatorChar;///directory of document + new folder
 
         }
