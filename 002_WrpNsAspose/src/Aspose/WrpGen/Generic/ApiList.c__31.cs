@@ -565,22 +565,22 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var lst = (List<Aspose.Finance.Ofx.BillerDelivery.BillStatusCounts>)GCHandle.FromIntPtr(listPtr).Target;
-                // A step of -1 takes the RemoveRange path, which removes length items starting at
+                // A step of -1 takes the RemoveRange path, which removes length items ending at
                 // start.
                 if (step == -1)
                 {
-                    lst.RemoveRange(start, length);
+                    lst.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // Each RemoveAt shifts the later items left by one, and count then advances by
-                    // step from that shifted position.
+                    // Each RemoveAt shifts the later items left by one, so count then advances by
+                    // step - 1 for a positive step, by step for a negative one.
                     var i = 0;
                     var count = start;
                     while (i < length)
                     {
                         lst.RemoveAt(count);
-                        count += step;
+                        count += step > 0 ? step - 1 : step;
                         i++;
                     }
                 }
@@ -664,7 +664,7 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    end += lst.Count + 1;
+                    end += lst.Count;
                 }
 
                 if (end > lst.Count)
