@@ -565,11 +565,11 @@ namespace Aspose.WrpGen.Generic
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 var   list = (List<ChangeUserInfoSyncResponse>)handle.Target;
                 if (step == - 1) {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else {
                     {
-                        for (int index = 0, subIndex = start; index < length; index++, subIndex += step) {
+                        for (int index = 0, subIndex = start; index < length; index++, subIndex += step > 0 ? step - 1 : step) {
                             list.RemoveAt(subIndex);
                         }
                     }
@@ -653,7 +653,7 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 }
                 if (end < 0) {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count) {
                     end = list.Count;
