@@ -501,11 +501,15 @@ namespace Aspose.WrpGen.Generic
 
 				if (step == -1)
 				{
+					list.RemoveRange(start - length + 1, length);
+				}
+				else if (step == 1)
+				{
 					list.RemoveRange(start, length);
 				}
 				else
 				{
-					for (int i = 0, del = start; i < length; ++i, del += step)
+					for (int i = 0, del = start; i < length; ++i, del += step > 0 ? step - 1 : step)
 					{
 						list.RemoveAt(del);
 					}
@@ -585,7 +589,7 @@ namespace Aspose.WrpGen.Generic
 
 				if (end < 0)
 				{
-					end += list.Count + 1;
+					end += list.Count;
 				}
 
 				if (end > list.Count)
