@@ -686,16 +686,16 @@ namespace Aspose.WrpGen.Generic
                 var gchnd = GCHandle.FromIntPtr(listPtr);
                 var t0 = (List<RecurringInterTransactionResponse>)gchnd.Target;
 
-                // With a step of -1, the same run is removed as one range starting at start.
+                // With a step of -1, the same run is removed as one range ending at start.
                 if (step == -1)
                 {
-                    t0.RemoveRange(start, length);
+                    t0.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
                     // Each RemoveAt shifts the later items down by one, so ix moves through
                     // positions in the shrinking list rather than the original indexes.
-                    for (int i = 0, ix = start; i < length; i++, ix += step)
+                    for (int i = 0, ix = start; i < length; i++, ix += (step > 0 ? step - 1 : step))
                     {
                         t0.RemoveAt(ix);
                     }
@@ -790,10 +790,10 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = t0.Count;
 
-                // A negative end has Count + 1 added to it, so with Count 5 an end of -1 becomes 5
-                // and the search covers up to the last item.
+                // A negative end has Count added to it, so with Count 5 an end of -1 becomes 4
+                // and the search stops before the last item.
                 if (end < 0)
-                    end += t0.Count + 1;
+                    end += t0.Count;
                 if (end > t0.Count)
                     end = t0.Count;
 
