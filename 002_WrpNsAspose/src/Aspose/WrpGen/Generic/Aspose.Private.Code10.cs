@@ -537,16 +537,16 @@ namespace Aspose.WrpGen.Generic
                 // whole range is removed in one call.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // Each removal shifts the items after it down by one; the step given by the
-                    // caller must already allow for that shift.
+                    // Each removal shifts the items after it down by one; a positive step is
+                    // therefore reduced by one to allow for that shift.
                     for (int i = 0, j = start; i < length; i++)
                     {
                         list.RemoveAt(j);
-                        j += step;
+                        j += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -622,7 +622,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 // An end past the list is cut back to Count, so the count passed to IndexOf never
                 // runs past the list.
