@@ -503,7 +503,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<Aspose.Finance.Xbrl.ReferenceLink>)listGch.Target;
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                     return;
                 }
                 {
@@ -512,7 +512,7 @@ namespace Aspose.WrpGen.Generic
                     for (; localIndex < length; localIndex++)
                     {
                         list.RemoveAt(curIndex);
-                        curIndex += step;
+                        curIndex += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -586,7 +586,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
