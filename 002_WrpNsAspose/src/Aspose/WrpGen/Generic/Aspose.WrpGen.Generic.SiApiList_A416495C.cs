@@ -556,16 +556,16 @@ namespace Aspose.WrpGen.Generic
 				var th = GCHandle.FromIntPtr(listPtr);
 				var realPtr = (List<GetMimeTransactionRequest>)th.Target;
 				// A step of -1 removes the same contiguous block in a single call, treating start
-				// as the block's lowest index.
+				// as the block's highest index.
 				if (step == -1)
 				{
-					realPtr.RemoveRange(start, length);
+					realPtr.RemoveRange(start - length + 1, length);
 				}
 				else
 				{
-					// Each RemoveAt shifts later items down by one, so j must already account for
-					// earlier removals; with step 1 and start 2, index 2 is removed length times.
-					for (int i = 0, j = start; i < length; ++i, j += step)
+					// Each RemoveAt shifts later items down by one, so a positive step moves j by
+					// step - 1; with step 1 and start 2, index 2 is removed length times.
+					for (int i = 0, j = start; i < length; ++i, j += step > 0 ? step - 1 : step)
 					{
 						realPtr.RemoveAt(j);
 					}
@@ -651,11 +651,11 @@ namespace Aspose.WrpGen.Generic
 				{
 					end = realPtr.Count;
 				}
-				// A negative end counts from the end plus one, so with Count 5 an end of -1
-				// becomes 5; an end still below zero makes the range empty.
+				// A negative end counts from the end, so with Count 5 an end of -1
+				// becomes 4; an end still below zero makes the range empty.
 				if (end < 0)
 				{
-					end += realPtr.Count + 1;
+					end += realPtr.Count;
 				}
 				if (end > realPtr.Count)
 				{
