@@ -569,13 +569,13 @@ namespace Aspose.WrpGen.Generic
                 var mSelf = (System.Collections.Generic.List<global::Aspose.Finance.Ofx.Email.MailSyncResponse>)gchSelf.Target;
                 if (step == -1)
                 {
-                    // A step of -1 is removed as one contiguous block of length items beginning at
+                    // A step of -1 is removed as one contiguous block of length items ending at
                     // start.
-                    mSelf.RemoveRange(start, length);
+                    mSelf.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    for (int i = 0, j = start; i < length; i++, j += step)
+                    for (int i = 0, j = start; i < length; i++, j += step > 0 ? step - 1 : step)
                     {
                         mSelf.RemoveAt(j);
                     }
@@ -654,7 +654,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += mSelf.Count + 1;
+                    end += mSelf.Count;
                 }
                 // An end beyond the list is clamped, so IndexOf never gets a range past Count.
                 if (end > mSelf.Count)
