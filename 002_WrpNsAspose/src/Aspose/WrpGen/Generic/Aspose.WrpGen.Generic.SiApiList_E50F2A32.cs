@@ -556,19 +556,19 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 global::System.Collections.Generic.List<global::Aspose.Finance.Ofx.Tax1099.ProceedSummary_V100> list = (global::System.Collections.Generic.List<global::Aspose.Finance.Ofx.Tax1099.ProceedSummary_V100>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
-                // A step of -1 is handled as one contiguous RemoveRange starting at start.
+                // A step of -1 is handled as one contiguous RemoveRange ending at start.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                     return;
                 }
 
-                // Each RemoveAt shifts later items down by one, so pos advances by step from the
-                // shifted positions; the host-supplied step must already reflect that.
+                // Each RemoveAt shifts later items down by one, so pos advances by step - 1 for a
+                // positive step; a negative step is applied unchanged.
                 for (int i = 0, pos = start; i < length; i++)
                 {
                     list.RemoveAt(pos);
-                    pos += step;
+                    pos += step > 0 ? step - 1 : step;
                 }
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -642,11 +642,11 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 }
 
-                // A negative end gets Count + 1 added, so with 5 items end -1 becomes 5 and end -2
-                // becomes 4.
+                // A negative end counts from the end, so with 5 items end -1 becomes 4 and end -2
+                // becomes 3.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
 
                 if (end > list.Count)
