@@ -452,17 +452,19 @@ namespace  Aspose.WrpGen.Generic
             try {
                 var handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var list = (List<Aspose.Finance.Ofx.TaxW2.Codes>)handle.Target;
-                // A step of -1 over length items covers one contiguous block, which is removed in
-                // a single RemoveRange call starting at start.
+                // A step of 1 or -1 over length items covers one contiguous block, which is removed
+                // in a single RemoveRange call starting or ending at start.
                 if (step == -1) {
+                    list.RemoveRange(start - length + 1, length);
+                } else if (step == 1) {
                     list.RemoveRange(start, length);
                 } else {
-                    // Each RemoveAt shifts later items down by one, so index += step does not land
-                    // on original positions unless the caller's start and step already account for
-                    // the removals made before it.
+                    // Each RemoveAt shifts later items down by one, so a positive step advances
+                    // index by step - 1 to land on original positions; a negative step needs no
+                    // such adjustment.
                     for (int i = 0, index = start; i < length; i++) {
                         list.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -525,9 +527,9 @@ namespace  Aspose.WrpGen.Generic
                     end = list.Count;
                 }
                 if (end < 0) {
-                    // A negative end has Count + 1 added, not Count; for example end -1 on 5 items
-                    // gives 5, which keeps the last item inside the searched range.
-                    end += list.Count +1 ;
+                    // A negative end has Count added; for example end -1 on 5 items gives 4, which
+                    // leaves the last item outside the searched range.
+                    end += list.Count ;
                 }
                 if (end > list.Count) {
                     end = list.Count;
