@@ -485,17 +485,20 @@ namespace Aspose.WrpGen.Generic
 			{
 				GCHandle slipGch = GCHandle.FromIntPtr(listPtr);
 				List<Aspose.Finance.Ofx.Email.MailSyncRequest> slip = (List<Aspose.Finance.Ofx.Email.MailSyncRequest>) slipGch.Target;
-				// A step of -1 is handled as one contiguous RemoveRange starting at start.
+				// A step of -1 or 1 is handled as one contiguous RemoveRange. For -1 the range ends at start.
 				if (step == -1) {
+					slip.RemoveRange(start - length + 1, length);
+				}
+				else if (step == 1) {
 					slip.RemoveRange(start, length);
 				}
 				else
 				{
 					for (Int32 i = 0, j = start; i < length; ++i)
 					{
-						// Each RemoveAt shifts later elements down one before j advances by step.
+						// Each RemoveAt shifts later elements down one, so j advances by step - 1 for a positive step.
 						slip.RemoveAt(j);
-						j += step;
+						j += step > 0 ? step - 1 : step;
 					}
 				}
 			}
@@ -566,9 +569,9 @@ namespace Aspose.WrpGen.Generic
 				if (hasEnd == 0) {
 					end = slip.Count;
 				}
-				// A negative end adds Count+1, so with Count 5, -1 becomes 5.
+				// A negative end adds Count, so with Count 5, -1 becomes 4.
 				if (end < 0) {
-					end += slip.Count + 1;
+					end += slip.Count;
 				}
 				if (end > slip.Count) {
 					end = slip.Count;
