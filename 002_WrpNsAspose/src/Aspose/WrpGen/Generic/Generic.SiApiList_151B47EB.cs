@@ -501,23 +501,23 @@ namespace Aspose.WrpGen.Generic
             {
                 var list = (List<Aspose.Finance.Ofx.Signup.ChangeUserInfoTransactionRequest>)
                      GCHandle.FromIntPtr(listPtr).Target;
-                // start is taken as the lowest index of the run here, so for step -1 the caller
-                // passes the already normalised lower bound.
+                // start is taken as the highest index of the run here, so for step -1 the range
+                // begins at start - length + 1.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // Every RemoveAt shifts the later items down by one, so advancing n by step
-                    // after each removal assumes the caller has already adjusted start and step
-                    // for that shift; with step -1 the removed run is contiguous and RemoveRange
-                    // deletes it in one call.
+                    // Every RemoveAt shifts the later items down by one, so a positive step
+                    // advances n by step - 1 after each removal to allow for that shift; with
+                    // step -1 the removed run is contiguous and RemoveRange deletes it in one
+                    // call.
                     int n = start;
                     for (int i = 0; i < length; i++)
                     {
                         list.RemoveAt(n);
-                        n += step;
+                        n += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -592,9 +592,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end is shifted by Count + 1, not Count, so -1 becomes Count; the
+                    // A negative end counts back from the end, so -1 becomes Count - 1; the
                     // result is then clamped to Count.
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
