@@ -518,14 +518,14 @@ public static class SiApiList_50578F79
             var list = (_py2)pytpHnd.Target;
             if(step == -1)
             {                
-                list.RemoveRange(start, length);
+                list.RemoveRange(start - length + 1, length);
             }
             else
             {                
                 for(int i = 0, j = start; i < length; ++i)
                 {                    
                     list.RemoveAt(j);
-                    j += step;
+                    j += step > 0 ? step - 1 : step;
                 }
             }
         }
@@ -607,7 +607,7 @@ public static class SiApiList_50578F79
             
             if(end < 0)
             {                
-                end += list.Count + 1;
+                end += list.Count;
             }            
             if(end > list.Count)
             {                
