@@ -384,15 +384,15 @@ namespace Aspose.WrpGen.Generic
             try {
                 List<Aspose.Finance.Ofx.Signup.EnrollTransactionRequest> container = (List<Aspose.Finance.Ofx.Signup.EnrollTransactionRequest>)GCHandle.FromIntPtr(listPtr).Target;
                 // With a step of -1, the slice is removed as one contiguous block of length items
-                // starting at start.
+                // ending at start.
                 if (step == -1) {
-                    container.RemoveRange(start, length);
+                    container.RemoveRange(start - length + 1, length);
                 } else {
-                    // Every RemoveAt shifts later items down by one, so the step given here is
-                    // taken as already allowing for that shift. Errors are reported to the host
+                    // Every RemoveAt shifts later items down by one, so a positive step is
+                    // reduced by one to allow for that shift. Errors are reported to the host
                     // and are not returned.
                     int dstIndex = start;
-                    for (int i = 0; i < length; ++i, dstIndex += step)
+                    for (int i = 0; i < length; ++i, dstIndex += step > 0 ? step - 1 : step)
                     {
                         container.RemoveAt(dstIndex);
                     }
@@ -445,10 +445,10 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) {
                     end = container.Count;
                 }
-                // A negative end is shifted by Count + 1, not by Count. With 5 items an end of -1
-                // becomes 5.
+                // A negative end is shifted by Count. With 5 items an end of -1
+                // becomes 4.
                 if (end < 0) {
-                    end += container.Count + 1;
+                    end += container.Count;
                 }
                 if (end > container.Count) {
                     end = container.Count;
