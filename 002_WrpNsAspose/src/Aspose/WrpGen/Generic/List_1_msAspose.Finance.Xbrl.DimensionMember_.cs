@@ -587,8 +587,8 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Deletes the positions described by start, length and step. Step -1 is handled as one
-        /// contiguous RemoveRange starting at start.
+        /// Deletes the positions described by start, length and step. Steps 1 and -1 are handled as
+        /// one contiguous RemoveRange starting (1) or ending (-1) at start.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
@@ -596,9 +596,9 @@ namespace Aspose.WrpGen.Generic
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<Aspose.Finance.Xbrl.DimensionMember>)handle.Target;
-                if (step == -1)
+                if (step == 1 || step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(step == 1 ? start : start - length + 1, length);
                 }
                 else
                 {
@@ -606,10 +606,10 @@ namespace Aspose.WrpGen.Generic
                     for (var i = 0; i < length; i++)
                     {
 
-                        // Each RemoveAt shifts later items left by one, so j advances by step on
-                        // the already-shortened list.
+                        // Each RemoveAt shifts later items left by one, so for a positive step j
+                        // advances by step - 1 on the already-shortened list.
                         list.RemoveAt(j);
-                        j += step;
+                        j += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -691,9 +691,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // The Count + 1 offset turns a negative end into an exclusive bound. With
-                    // Count 5, end -1 becomes 5, so the last element is still searched.
-                    end = end + (list.Count + 1);
+                    // The Count offset turns a negative end into an exclusive bound. With
+                    // Count 5, end -1 becomes 4, so the last element is not searched.
+                    end = end + list.Count;
                 }
                 if (end > list.Count)
                 {
