@@ -569,12 +569,12 @@ namespace Aspose.WrpGen.Generic
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 List<PendingTransaction> instance = (List<PendingTransaction>)(handle.Target);
 
-                // A step of -1 removes length contiguous items beginning at start in one call.
+                // A step of -1 removes length contiguous items ending at start in one call.
                 // Other steps remove one item at a time at position and then advance position by
-                // step.
+                // step, less one for a positive step.
                 if (step == -1)
                 {
-                    instance.RemoveRange(start, length);
+                    instance.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
@@ -583,7 +583,7 @@ namespace Aspose.WrpGen.Generic
                     for (; index < length; index++)
                     {
                         instance.RemoveAt(position);
-                        position += step;
+                        position += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -669,7 +669,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += instance.Count + 1;
+                    end += instance.Count;
                 }
                 // end is clamped to Count so that IndexOf never gets a range past the list.
                 if (end > instance.Count)
