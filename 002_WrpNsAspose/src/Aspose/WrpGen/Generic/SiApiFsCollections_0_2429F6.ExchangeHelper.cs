@@ -506,15 +506,15 @@ namespace Aspose.WrpGen.Generic
                 var listHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (BTP_T1)listHandle.Target;
                 // A step of -1 covers one contiguous block, so RemoveRange removes it in one call.
-                // Here start must be the lowest index of that block.
+                // Here start is the highest index of that block.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else for (int i = 0, index = start; i < length; i++)
                 {
                     list.RemoveAt(index);
-                    index += step;
+                    index += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)
@@ -586,11 +586,10 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end is offset by Count + 1 here, so for 5 items an end of -1 becomes
-                // 5, not 4.
+                // A negative end is offset by Count here, so for 5 items an end of -1 becomes 4.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
