@@ -384,14 +384,14 @@ public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step
 
         // Any step other than -1 removes the items one at a time, and each removal shifts later
         // items left. With step 2, start 0 and length 2, the calls are RemoveAt(0) and then
-        // RemoveAt(2) on the shortened list.
+        // RemoveAt(1) on the shortened list.
         if (step == -1)
-            l.RemoveRange(start, length);
+            l.RemoveRange(start - length + 1, length);
         else
             for (int i = 0, index = start; i < length; i++)
             {
                 l.RemoveAt(index);
-                index += step;
+                index += step > 0 ? step - 1 : step;
             }
     }
     catch (PyInterruptContextException) { }
@@ -438,11 +438,11 @@ public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, i
             if (start < 0) start = 0;
         }
         if (hasEnd == 0) end = l.Count;
-        // A negative end has Count + 1 added, so with 5 items an end of -1 becomes 5. An end past
+        // A negative end has Count added, so with 5 items an end of -1 becomes 4. An end past
         // Count is clamped to Count.
         if (end < 0)
         {
-            end += l.Count + 1;
+            end += l.Count;
         }
         if (end > l.Count) end = l.Count;
         // An empty or inverted range returns -1, the same value as "not found" and as a failure.
