@@ -601,7 +601,7 @@ namespace Aspose.WrpGen.Generic
                 List<LoanStatementTransaction> list = (List<LoanStatementTransaction>)handle.Target;
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                     return;
                 }
                 for (int i = 0, index = start; i < length; i++)
@@ -610,7 +610,7 @@ namespace Aspose.WrpGen.Generic
                     // take that shift into account; for example a step of 1 would skip every other
                     // element.
                     list.RemoveAt(index);
-                    index += step;
+                    index += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)
@@ -689,9 +689,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end is shifted by Count + 1, not by Count. With Count 5, end -1
-                    // becomes 5, which covers the whole list.
-                    end += list.Count + 1;
+                    // A negative end is shifted by Count. With Count 5, end -1
+                    // becomes 4, which excludes the last element.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
