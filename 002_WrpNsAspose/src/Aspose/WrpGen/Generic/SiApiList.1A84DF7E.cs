@@ -532,14 +532,14 @@ namespace Aspose.WrpGen.Generic
                 var _this = (List<WrpModType>)GCHandle.FromIntPtr(listPtr).Target;
                 if (step == -1)
                 {
-                    _this.RemoveRange(start, length);
+                    _this.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
                     for (var i = 0; i < length; i++)
                     {
                         _this.RemoveAt(start);
-                        start += step;
+                        start += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -619,7 +619,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += _this.Count + 1;
+                    end += _this.Count;
                 }
                 if (end > _this.Count)
                 {
