@@ -579,19 +579,19 @@ namespace Aspose.WrpGen.Generic
 			{
 				var handle = GCHandle.FromIntPtr(listPtr);
 				var list = (List<Aspose.Finance.Ofx.InterTransfer.RecurringInterTransactionRequest>) handle.Target;
-				// With step -1 the range is removed as one block starting at start, so start is
-				// taken as the lowest index of the slice.
+				// With step -1 the range is removed as one block ending at start, so start is
+				// taken as the highest index of the slice.
 				if (step == -1)
 				{
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 				}
 				else
 				{
-					for (int i = 0, j = start; i < length; ++i, j += step)
+					for (int i = 0, j = start; i < length; ++i, j += step > 0 ? step - 1 : step)
 					{
-						// Each removal shifts later items down by one, so j is read against the
-						// list as it stands after earlier removals, not against the original
-						// positions.
+						// Each removal shifts later items down by one, so for a positive step j
+						// advances by step - 1 to follow the list as it stands after earlier
+						// removals; a negative step walks downward and needs no adjustment.
 						list.RemoveAt(j);
 					}
 				}
@@ -683,9 +683,9 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					// A negative end adds Count + 1, so end -1 on 5 items becomes 5 and the last
-					// item stays inside the search range.
-					end = end + (int) (int) list.Count + 1;
+					// A negative end adds Count, so end -1 on 5 items becomes 4 and the last
+					// item is excluded from the search range.
+					end = end + (int) (int) list.Count;
 				}
 				if (end > list.Count)
 				{
