@@ -576,19 +576,19 @@ namespace Aspose.WrpGen.Generic
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<InvestmentMailSyncResponse>)handle.Target;
 
-                // A step of -1 is removed as one contiguous block starting at start.
+                // A step of -1 is removed as one contiguous block ending at start.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // Each RemoveAt shifts the later items down by one, so j moves on from the
-                    // already shifted positions.
+                    // Each RemoveAt shifts the later items down by one, so a positive step moves
+                    // j on by one less to land on the shifted positions.
                     for (int i = 0, j = start; i < length; i++)
                     {
                         list.RemoveAt(j);
-                        j += step;
+                        j += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -680,7 +680,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
