@@ -392,16 +392,16 @@ namespace Aspose.WrpGen.Generic
 			try {
 				var objectHandle = GCHandle.FromIntPtr(listPtr); List<global::Aspose.Finance.Xbrl.FootnoteLink> list_arg = (List<global::Aspose.Finance.Xbrl.FootnoteLink>)objectHandle.Target;
 				// With step -1 the removed positions are contiguous, so one RemoveRange call is
-				// used, which assumes start is already the lowest index of the range.
+				// used, beginning at the lowest index, which lies length - 1 below start.
 				if (step == -1) {
-					list_arg.RemoveRange(start, length);
+					list_arg.RemoveRange(start - length + 1, length);
 				}
 				else {
 					// Each RemoveAt shifts the later items down one place, so for a positive step
 					// the index being walked must already account for the earlier removals.
 					for (int i = 0, j = start; i < length; ++i) {
 						list_arg.RemoveAt(j);
-						j += step;
+						j += step > 0 ? step - 1 : step;
 					}
 				}
 			}
@@ -446,15 +446,14 @@ namespace Aspose.WrpGen.Generic
 				{
 					startIndex_arg = start;
 					// Start and end follow Python slice rules; for a list of 5, start -2 becomes 3
-					// and end -1 becomes 5, so a negative end ends up one past the Python
-					// position.
+					// and end -1 becomes 4, matching the Python position.
 					if (startIndex_arg < 0) {
 						startIndex_arg += list_arg.Count;
 						if (startIndex_arg < 0) { startIndex_arg = 0; }
 					}
 					if (hasEnd == 0) { end = list_arg.Count; }
 					count_arg = end;
-					if (count_arg < 0) { count_arg += list_arg.Count + 1; }
+					if (count_arg < 0) { count_arg += list_arg.Count; }
 					if (count_arg > list_arg.Count) { count_arg = list_arg.Count; }
 					// An empty or inverted range returns -1, meaning not found, before the value
 					// is even marshalled.
