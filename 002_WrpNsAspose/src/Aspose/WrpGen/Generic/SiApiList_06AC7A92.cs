@@ -558,8 +558,8 @@ namespace Aspose.WrpGen.Generic
             {
                 var argPtr = GCHandle.FromIntPtr(listPtr);
                 var self = (List<AbstractInvestmentTransactionBase>)argPtr.Target;
-                // A step of -1 removes length items starting at start as one contiguous block.
-                if (step == -1)
+                // A step of 1 removes length items starting at start as one contiguous block.
+                if (step == 1)
                 {
                     self.RemoveRange(start, length);
                 }
@@ -568,12 +568,12 @@ namespace Aspose.WrpGen.Generic
                     var sliceLength = length;
                     var sliceStep = step;
                     var sliceStart = start;
-                    // Each RemoveAt shifts every later item one place left before the next index
-                    // is used.
+                    // Each RemoveAt shifts every later item one place left, so a positive step
+                    // advances one less.
                     for (var i = 0; i < sliceLength; ++i)
                     {
                         self.RemoveAt(sliceStart);
-                        sliceStart += sliceStep;
+                        sliceStart += sliceStep > 0 ? sliceStep - 1 : sliceStep;
                     }
                 }
             }
@@ -650,11 +650,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = self.Count;
                 }
-                // A negative end has Count + 1 added to it, so with 5 items an end of -1 becomes
-                // 5.
+                // A negative end has Count added to it, so with 5 items an end of -1 becomes
+                // 4.
                 if (end < 0)
                 {
-                    end += self.Count + 1;
+                    end += self.Count;
                 }
                 if (end > self.Count)
                 {
