@@ -551,23 +551,23 @@ namespace Aspose.WrpGen.Generic
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<StatementEndTransactionResponse>)handle.Target;
-                // A step of -1 arrives with start at the lowest index of the run, so the whole run
+                // A step of -1 arrives with start at the highest index of the run, so the whole run
                 // can be removed as one contiguous range.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // Each RemoveAt shifts later items down by one, so advancing j by step after a
-                    // removal depends on the caller already passing a step that accounts for that
-                    // shift.
+                    // Each RemoveAt shifts later items down by one, so after a removal j advances
+                    // by step - 1 for a positive step, which accounts for that shift, and by step
+                    // otherwise.
                     int i = 0;
                     int j = start;
                     for (; i < length; i++)
                     {
                         list.RemoveAt(j);
-                        j += step;
+                        j += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -648,9 +648,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // Adding Count + 1 rather than Count maps end -1 onto Count, so end -1 still
-                    // covers the last item. Example: with 5 items, end -1 becomes 5.
-                    end += (obj.Count + 1);
+                    // Adding Count maps end -1 onto Count - 1, so end -1 excludes the last item.
+                    // Example: with 5 items, end -1 becomes 4.
+                    end += obj.Count;
                 }
                 if (end > obj.Count)
                 {
