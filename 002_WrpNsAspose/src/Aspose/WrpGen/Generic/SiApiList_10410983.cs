@@ -531,7 +531,7 @@ namespace Aspose.WrpGen.Generic
         }
         /// <summary>
         /// Removes length elements starting at start. A step of -1 is handled as one contiguous
-        /// RemoveRange from start.
+        /// RemoveRange ending at start.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, Int32 start, Int32 length, Int32 step)
         {
@@ -540,7 +540,7 @@ namespace Aspose.WrpGen.Generic
                 List<Aspose.Finance.Xbrl.ReferencePart> list = (List<Aspose.Finance.Xbrl.ReferencePart>)GCHandle.FromIntPtr(listPtr).Target;
                 if(step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
@@ -548,10 +548,10 @@ namespace Aspose.WrpGen.Generic
                     int pos = start;
                     for(; cnt < length; ++cnt)
                     {
-                        // Each RemoveAt shifts the later elements down by one before pos advances
-                        // by step.
+                        // Each RemoveAt shifts the later elements down by one, so a positive step
+                        // advances pos by one less.
                         list.RemoveAt(pos);
-                        pos += step;
+                        pos += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -633,8 +633,8 @@ namespace Aspose.WrpGen.Generic
                   end = list.Count;
                 if(end < 0)
                 {
-                    // A negative end is shifted by Count + 1, so -1 on a list of 5 becomes 5.
-                    end += list.Count + 1;
+                    // A negative end counts from the end, so -1 on a list of 5 becomes 4.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                   end = list.Count;
