@@ -589,17 +589,17 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = (System.Collections.Generic.List<global::Aspose.Finance.Ofx.BillPay.PayeeSyncRequest>)System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
-                // A step of -1 is removed as one contiguous block that starts at start and runs
-                // for length items.
+                // A step of -1 is removed as one contiguous block that ends at start and runs
+                // back for length items.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // Each removal shifts later items down by one, so later indexes in the walk
-                    // refer to the shifted list.
-                    for (int i = 0, listIndex = start; i < length; ++i, listIndex += step)
+                    // Each removal shifts later items down by one, so a positive step is reduced
+                    // by one to follow the shifted list.
+                    for (int i = 0, listIndex = start; i < length; ++i, listIndex += step > 0 ? step - 1 : step)
                     {
                         list.RemoveAt(listIndex);
                     }
@@ -689,8 +689,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end adds Count + 1, so with 5 items an end of -1 becomes 5.
-                    end += list.Count + 1;
+                    // A negative end adds Count, so with 5 items an end of -1 becomes 4.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
