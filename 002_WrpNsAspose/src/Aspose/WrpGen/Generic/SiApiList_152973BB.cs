@@ -460,7 +460,7 @@ namespace Aspose.WrpGen.Generic
 		}
 		/// <summary>
 		/// start, length and step come from the host slice. Each RemoveAt shifts later items down,
-		/// so r += step moves through positions that have already shifted.
+		/// so a positive step advances r by step - 1 to allow for the shift.
 		/// </summary>
 		public unsafe static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
 		{
@@ -469,14 +469,14 @@ namespace Aspose.WrpGen.Generic
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
 				List<AccountTransactionRequest> list = (List<AccountTransactionRequest>)handle.Target;
 				// A step of -1 removes one contiguous block, so RemoveRange is used with start
-				// given as the lowest index.
+				// given as the highest index.
 				if (step == -1)
 				{
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 				}
 				else
 				{
-					for (int i = 0, r = start; i < length; ++i, r += step) list.RemoveAt(r);
+					for (int i = 0, r = start; i < length; ++i, r += step > 0 ? step - 1 : step) list.RemoveAt(r);
 				}
 			}
 			catch (PyInterruptContextException)
@@ -545,9 +545,8 @@ namespace Aspose.WrpGen.Generic
 				if (hasEnd == 0) end = list.Count;
 				if (end < 0)
 				{
-					// The + 1 makes end -1 map to Count, not Count - 1, so with 5 items -1 becomes
-					// 5.
-					end += list.Count + 1;
+					// A negative end counts from the end, so with 5 items -1 becomes 4.
+					end += list.Count;
 				}
 				if (end > list.Count)
 				{
