@@ -601,23 +601,23 @@ namespace Aspose.WrpGen.Generic
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
 
                 List<Aspose.Finance.Ofx.Loan.LoanStatementTransactionResponse> list = (List<Aspose.Finance.Ofx.Loan.LoanStatementTransactionResponse>)listHandle.Target;
-                // With step -1 the slice is a contiguous run of length items starting at start, so
+                // With step -1 the slice is a contiguous run of length items ending at start, so
                 // it is removed with one RemoveRange call.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else 
                 {
                     int i = 0;
                     int listIndex = start;
-                    // Each RemoveAt shifts later items left by one, and listIndex then advances by
-                    // step over the shifted list. Example: start 0, step 2, length 2 removes
-                    // original indexes 0 and then 3.
+                    // Each RemoveAt shifts later items left by one, so with a positive step
+                    // listIndex advances by step - 1 over the shifted list. Example: start 0, step 2,
+                    // length 2 removes original indexes 0 and then 2.
                     for (; i < length; ++ i)
                     {
                         list.RemoveAt(listIndex);
-                        listIndex += step;
+                        listIndex += (step > 0) ? step - 1 : step;
                     }
                 }
             }
@@ -700,10 +700,10 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // Example: Count 5, end -1 gives 5. The result is then capped at Count.
+                // Example: Count 5, end -1 gives 4. The result is then capped at Count.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
