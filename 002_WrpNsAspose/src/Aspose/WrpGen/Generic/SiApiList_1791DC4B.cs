@@ -424,13 +424,13 @@ public static unsafe class SiApiList_1791DC4B {
         try {
             var targetHandle = GCHandle.FromIntPtr(listPtr);
             var targetList = (List<global::Aspose.Finance.Xbrl.ReferenceArc>)targetHandle.Target;
-            // A step of -1 removes one contiguous range from start.
+            // A step of -1 removes one contiguous range ending at start.
             if (step == -1) {
-                targetList.RemoveRange(start, length);
+                targetList.RemoveRange(start - length + 1, length);
             } else {
-                // Each removal shifts the later items down, which is why k advances by step after
-                // every RemoveAt.
-                for (int i = 0, k = start; i < length; ++i, k += step) {
+                // Each removal shifts the later items down, which is why with a positive step k
+                // advances by one less than step after every RemoveAt.
+                for (int i = 0, k = start; i < length; ++i, k += step > 0 ? step - 1 : step) {
                     targetList.RemoveAt(k);
                 }
             }
@@ -491,7 +491,7 @@ public static unsafe class SiApiList_1791DC4B {
                 end = targetList.Count;
             }
             if (end < 0) {
-                end += targetList.Count + 1;
+                end += targetList.Count;
             }
             if (end > targetList.Count) {
                 end = targetList.Count;
