@@ -539,11 +539,11 @@ namespace Aspose.WrpGen.Generic
             {
                 var listHnd = GCHandle.FromIntPtr(listPtr);
                 var list = (List<Aspose.Finance.Ofx.BillPay.PayeeSyncResponse>)listHnd.Target;
-                // A step of -1 is treated as one contiguous block of length items starting at
+                // A step of -1 is treated as one contiguous block of length items ending at
                 // start.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
@@ -551,7 +551,7 @@ namespace Aspose.WrpGen.Generic
                     for (; i < length; ++i)
                     {
                         list.RemoveAt(j);
-                        j += step;
+                        j += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -624,7 +624,7 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 }
                 if (end < 0) {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
