@@ -561,10 +561,10 @@ var list = GCHandle.FromIntPtr(listPtr);
             {
 var list = GCHandle.FromIntPtr(listPtr);
                 List<global::Aspose.Finance.Xbrl.LabelLink> listObj = (global::System.Collections.Generic.List<global::Aspose.Finance.Xbrl.LabelLink>)(list.Target);
-                // With step -1, the whole block of length items beginning at start is removed in
-                // one call, so start must be the lowest index of that block.
+                // With step -1, the whole block of length items ending at start is removed in
+                // one call, since start is the highest index of that block.
                 if (step == -1)
-                    listObj.RemoveRange(start, length);
+                    listObj.RemoveRange(start - length + 1, length);
                 else
                 {
                     int current = 0;
@@ -572,7 +572,7 @@ var list = GCHandle.FromIntPtr(listPtr);
                     for (; current < length; current++)
                     {
                         listObj.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -648,9 +648,9 @@ var list = GCHandle.FromIntPtr(listPtr);
                 }
                 if (hasEnd == 0)
                     end = listObj.Count;
-                // A negative end is shifted by Count + 1. For example, with 5 items, -1 becomes 5.
+                // A negative end is shifted by Count. For example, with 5 items, -1 becomes 4.
                 if (end < 0)
-                    end += listObj.Count + 1;
+                    end += listObj.Count;
                 if (end > listObj.Count)
                     end = listObj.Count;
                 if (start < end)
