@@ -631,8 +631,8 @@ namespace Aspose.WrpGen.Generic
         }
         
         /// <summary>
-        /// start, length and step arrive already resolved by the caller. A step of -1 is removed as
-        /// one contiguous range starting at start.
+        /// start, length and step arrive already resolved by the caller. A step of 1 or -1 is
+        /// removed as one contiguous range.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
@@ -641,6 +641,10 @@ namespace Aspose.WrpGen.Generic
                 var sip = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var list = (List<global::Aspose.Finance.Ofx.BillerDelivery.PresentmentDetailTransactionRequest>)sip.Target;
                 if ((step == -1))
+                {
+                    list.RemoveRange((int)(start - length + 1), (int)length);
+                }
+                else if ((step == 1))
                 {
                     list.RemoveRange((int)start, (int)length);
                 }
@@ -651,7 +655,7 @@ namespace Aspose.WrpGen.Generic
                     for(; ((forCounter0 < length)); forCounter0++)
                     {
                         list.RemoveAt((int)forIndex);
-                        forIndex += (int)step;
+                        forIndex += (int)(step > 0 ? step - 1 : step);
                     }
                 }
             }
@@ -746,7 +750,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if ((end < 0))
                 {
-                    end += (int)list.Count + 1;
+                    end += (int)list.Count;
                 }
                 // An end past Count is clamped so IndexOf never gets a range beyond the list.
                 if ((end > list.Count))
