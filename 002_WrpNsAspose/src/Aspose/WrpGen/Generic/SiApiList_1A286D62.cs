@@ -595,7 +595,7 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// Removes length items starting at start and moving by step. Each RemoveAt shifts the
-        /// later items down one place before the next index is used.
+        /// later items down one place, so a positive step advances one less.
         /// </summary>
         public static void MpRemoveItems(
             IntPtr listPtr,
@@ -610,11 +610,11 @@ namespace Aspose.WrpGen.Generic
                 List<InterSyncRequest> list = (List<InterSyncRequest>)handle.Target;
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                     return;
                 }
                 int count = 0;
-                for (int index = start; count < length; ++count, index += step)
+                for (int index = start; count < length; ++count, index += step > 0 ? step - 1 : step)
                 {
                     list.RemoveAt(index);
                 }
@@ -707,11 +707,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end gets Count + 1 added. With 5 items, -1 becomes 5 and -3 becomes
-                // 3. Anything past Count is then capped at Count.
+                // A negative end gets Count added. With 5 items, -1 becomes 4 and -3 becomes
+                // 2. Anything past Count is then capped at Count.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
