@@ -410,16 +410,16 @@ namespace Aspose.WrpGen.Generic
         // call.
         if (step == -1)
         {
-          l.RemoveRange(start, length);
+          l.RemoveRange(start - length + 1, length);
         }
         else
         {
-          // Each RemoveAt shifts the later items left by one, so the caller's step must already
-          // allow for earlier removals; nothing here checks index against Count.
+          // Each RemoveAt shifts the later items left by one, so a positive step is reduced by
+          // one to allow for earlier removals; nothing here checks index against Count.
           for (int i = 0, index = start; i < length; ++i)
           {
             l.RemoveAt(index);
-            index += step;
+            index += step > 0 ? step - 1 : step;
           }
         }
       }
@@ -483,10 +483,10 @@ namespace Aspose.WrpGen.Generic
         {
           end = l.Count;
         }
-        // A negative end gets Count + 1 added, so on 5 items end -1 becomes 5.
+        // A negative end gets Count added, so on 5 items end -1 becomes 4.
         if (end < 0)
         {
-          end += l.Count + 1;
+          end += l.Count;
         }
         if (end > l.Count)
         {
