@@ -562,21 +562,21 @@ namespace Aspose.WrpGen.Generic
                 GCHandle thisHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<_v1>)thisHandle.Target;
 
-                // A step of -1 removes length items as one contiguous range starting at start.
+                // A step of -1 removes length items as one contiguous range ending at start.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // Each RemoveAt shifts later items down one place, so slot advances by step
-                    // from the position after that shift, not from the original indices.
+                    // Each RemoveAt shifts later items down one place, so a positive step advances
+                    // slot by step - 1 to allow for that shift; a negative step is unaffected.
                     int remaining = length;
                     int slot = start;
                     while (remaining > 0)
                     {
                         list.RemoveAt(slot);
-                        slot += step;
+                        slot += step > 0 ? step - 1 : step;
                         --remaining;
                     }
                 }
@@ -655,9 +655,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 else if (end < 0)
                 {
-                    // A negative end gets Count + 1 added, so -1 maps to Count; with 5 items, end
-                    // = -1 becomes 5 and end = -2 becomes 4.
-                    end += list.Count + 1;
+                    // A negative end counts back from the end; with 5 items, end = -1 becomes 4
+                    // and end = -2 becomes 3.
+                    end += list.Count;
                 }
 
                 if (end > list.Count)
