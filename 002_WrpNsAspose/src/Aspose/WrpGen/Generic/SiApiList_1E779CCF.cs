@@ -548,9 +548,9 @@ namespace Aspose.WrpGen.Generic
 		}
 
 		/// <summary>
-		/// The caller supplies a normalized slice. With step -1 a single RemoveRange from start is
-		/// used, which assumes start is already the lowest index. Otherwise, each removal shifts
-		/// the later items down, so a step that ignores that shift would land on the wrong items.
+		/// The caller supplies a normalized slice. With step -1 a single RemoveRange ending at
+		/// start is used, since start is the highest index. Otherwise, each removal shifts the
+		/// later items down, so a positive step is reduced by one to allow for that shift.
 		/// </summary>
 		public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
 		{
@@ -559,12 +559,12 @@ namespace Aspose.WrpGen.Generic
 				var protoList = (List<AccountInfo>)listH.Target;
 
 				if (step == -1) {
-					protoList.RemoveRange(start, length);
+					protoList.RemoveRange(start - length + 1, length);
 				}
 				else {
 					for (int i = 0, index = start; i < length; i++) {
 						protoList.RemoveAt(index);
-						index += step;
+						index += step > 0 ? step - 1 : step;
 					}
 				}
 			}
@@ -639,7 +639,7 @@ namespace Aspose.WrpGen.Generic
 				if (hasEnd == 0)
 					end = protoList.Count;
 				if (end < 0)
-					end += protoList.Count + 1;
+					end += protoList.Count;
 				if (end > protoList.Count)
 					end = protoList.Count;
 				if (start < end)
