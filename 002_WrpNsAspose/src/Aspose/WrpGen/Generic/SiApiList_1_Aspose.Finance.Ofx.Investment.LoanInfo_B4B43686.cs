@@ -556,17 +556,17 @@ using System.Collections.Generic;
       {
         var gchList = GCHandle.FromIntPtr(listPtr);
         var listObj = (List<Aspose.Finance.Ofx.Investment.LoanInfo>)gchList.Target;
-        if(step == -1)
+        if(step == 1 || step == -1)
         {
-            listObj.RemoveRange(start, length);
+            listObj.RemoveRange(step == 1 ? start : start - length + 1, length);
         }
         else
         {
           // Stepping forward is only valid while each removal's shift is accounted for: every
-          // RemoveAt moves later items down one place, so with step 2 from index 0 the removals
-          // hit original items 0, 3, 6. Only step -1 takes the RemoveRange path, and there start
-          // and length are used as given.
-          for(int i = 0, index = start; i < length; i++, index += step)
+          // RemoveAt moves later items down one place, so a forward step advances one less after
+          // each removal and step 2 from index 0 removes original items 0, 2, 4. Only steps 1 and
+          // -1 take the RemoveRange path, and for -1 the range ends at start.
+          for(int i = 0, index = start; i < length; i++, index += (step > 0 ? step - 1 : step))
           {
               listObj.RemoveAt(index);
           }
@@ -652,11 +652,11 @@ using System.Collections.Generic;
         {
             end = listObj.Count;
         }
-        // A negative end adds Count + 1, so on 10 items -1 becomes 10 and the search includes the
+        // A negative end adds Count, so on 10 items -1 becomes 9 and the search excludes the
         // last item.
         if (end < 0)
         {
-            end += listObj.Count + 1;
+            end += listObj.Count;
         }
         if (end > listObj.Count)
         {
