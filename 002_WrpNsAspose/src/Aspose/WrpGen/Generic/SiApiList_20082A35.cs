@@ -471,12 +471,12 @@ namespace Aspose.WrpGen.Generic
                 var slfHandle = GCHandle.FromIntPtr(listPtr);
                 List<Aspose.Finance.Ofx.BillerDelivery.PresentmentMailTransactionResponse> self = (List<Aspose.Finance.Ofx.BillerDelivery.PresentmentMailTransactionResponse>)slfHandle.Target;
                 // A step of -1 is removed as one contiguous block through RemoveRange, so start
-                // and length must describe that block in ascending index order.
+                // is the highest index of that block.
                 if (step == -1)
                 {
-                    self.RemoveRange(start, length);
+                    self.RemoveRange(start - length + 1, length);
                 }
-                else for (int i = 0, j = start; i < length; i++, j += step)
+                else for (int i = 0, j = start; i < length; i++, j += (step > 0 ? step - 1 : step))
                     {
                         self.RemoveAt(j);
                     }
@@ -548,10 +548,10 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = self.Count;
-                // A negative end is shifted by Count + 1, so on 5 items -1 becomes 5. An end past
+                // A negative end is shifted by Count, so on 5 items -1 becomes 4. An end past
                 // Count is clamped to Count.
                 if (end < 0)
-                    end += self.Count + 1;
+                    end += self.Count;
                 if (end > self.Count)
                     end = self.Count;
                 // An empty or inverted window returns -1 without searching, the same value as not
