@@ -601,19 +601,19 @@ namespace Aspose.WrpGen.Generic
 				GCHandle listHnd = GCHandle.FromIntPtr(listPtr);
 				global::System.Collections.Generic.List<global::Aspose.Finance.Ofx.Loan.AmortizationTransactionRequest> arg_0 = (global::System.Collections.Generic.List<global::Aspose.Finance.Ofx.Loan.AmortizationTransactionRequest>)listHnd.Target;
 
-				// With step -1 the caller's start is taken as the first index of one contiguous
+				// With step -1 the caller's start is taken as the last index of one contiguous
 				// range of length items, and the range is removed in a single call.
 				if (step == -1)
 				{
-					arg_0.RemoveRange(start, length);
+					arg_0.RemoveRange(start - length + 1, length);
 				}
 				else
 				{
 					// Each RemoveAt shifts the later items down by one, so after every removal
-					// removeIdx moves on by step from the shifted positions. With start 0, step 2
-					// and length 2 it removes the items first at 0 and 3.
+					// removeIdx moves on by step - 1 for a positive step. With start 0, step 2
+					// and length 2 it removes the items first at 0 and 2.
 					int i = 0;
-					for (Int32 removeIdx = start; i < length; ++i, removeIdx += step)
+					for (Int32 removeIdx = start; i < length; ++i, removeIdx += step > 0 ? step - 1 : step)
 					{
 						arg_0.RemoveAt(removeIdx);
 					}
@@ -705,9 +705,9 @@ namespace Aspose.WrpGen.Generic
 				}
 				else if (end < 0)
 				{
-					// A negative end gets Count + 1 added rather than Count. For Count 5 and end
-					// -1, the search stops before index 5.
-					end += arg_0.Count + 1;
+					// A negative end counts from the end. For Count 5 and end -1, the search
+					// stops before index 4.
+					end += arg_0.Count;
 				}
 				if (end > arg_0.Count) { end = arg_0.Count; }
 
