@@ -414,7 +414,7 @@ namespace Aspose.WrpGen.Generic {
 		}
 
 		/// <summary>
-		/// With a step of -1 the range from start onward is removed in a single call. For other
+		/// With a step of -1 the range ending at start is removed in a single call. For other
 		/// steps each RemoveAt shifts later items left, so the next index in cIndex is taken on the
 		/// already shortened list.
 		/// </summary>
@@ -423,12 +423,12 @@ namespace Aspose.WrpGen.Generic {
 				var listHnd = GCHandle.FromIntPtr(listPtr);
 				var list = (List<PaymentInstrument>)listHnd.Target;
 				if(step == -1) {
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 				} else {
 					int index = 0, cIndex = start;
 					while(index < length) {
 						list.RemoveAt(cIndex);
-						cIndex += step;
+						cIndex += step > 0 ? step - 1 : step;
 						index++;
 					}
 				}
@@ -472,8 +472,8 @@ namespace Aspose.WrpGen.Generic {
 		/// <summary>
 		/// Python index(x, start, end) semantics: negative bounds count from the end, and end is
 		/// clamped to Count. Returns -1 both when the item is not found and on failure, so the
-		/// caller cannot tell these apart from the return value alone. A negative end has 1 added,
-		/// so -1 on five items gives 5, not 4.
+		/// caller cannot tell these apart from the return value alone. A negative end has Count
+		/// added, so -1 on five items gives 4.
 		/// </summary>
 		public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr arg_0) {
 			try {
@@ -488,7 +488,7 @@ namespace Aspose.WrpGen.Generic {
 				if(hasEnd == 0)
 					end = list.Count;
 				else if(end < 0) {
-					end = list.Count + end + 1;
+					end = list.Count + end;
 				}
 
 				if(end > list.Count)
