@@ -361,18 +361,18 @@ Value).Target).Target;
 				GCHandle listPtrHandle_6 = GCHandle.FromIntPtr(listPtr);
 				List<AbstractTaxW2> list_23 = (List<AbstractTaxW2>) listPtrHandle_6.Target;
 				// A step of -1 removes a contiguous run, so RemoveRange is used with start as the
-				// lowest index of the run.
-				if (step == -1) { list_23.RemoveRange(start, length); }
+				// highest index of the run.
+				if (step == -1) { list_23.RemoveRange(start - length + 1, length); }
 				else
 				{
 					var count_12 = 0;
 					var index_13 = start;
-					// Each removal shifts later items down by one, so index advances by step from
-					// the already shifted position.
+					// Each removal shifts later items down by one, so a positive step advances by
+					// step - 1 from the already shifted position; a negative step is unaffected.
 					while (count_12++ < length)
 					{
 						list_23.RemoveAt(index_13);
-						index_13 += step;
+						index_13 += step > 0 ? step - 1 : step;
 					}
 				}
 			}
@@ -418,8 +418,8 @@ Value).Target).Target;
 					if (start < 0) { start = 0; }
 				}
 				if (hasEnd == 0) { end = list_23.Count; }
-				// A negative end is shifted by Count + 1, so -1 on 5 items becomes 5.
-				if (end < 0) { end += list_23.Count + 1; }
+				// A negative end is shifted by Count, so -1 on 5 items becomes 4.
+				if (end < 0) { end += list_23.Count; }
 				if (end > list_23.Count) { end = list_23.Count; }
 				// An empty or inverted range finds nothing and returns -1, the same value used for
 				// errors.
