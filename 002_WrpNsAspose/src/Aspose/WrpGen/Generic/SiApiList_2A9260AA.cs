@@ -588,12 +588,16 @@ namespace Aspose.WrpGen.Generic
 			{
 				var listGch = GCHandle.FromIntPtr(listPtr);
 				var list = (List<global::Aspose.Finance.Ofx.Image.ImageTransactionRequest> )listGch.Target;
-				                				// A step of -1 removes the contiguous block of
-				                				// length items beginning at start with a single
+				                				// A step of 1 or -1 removes the contiguous block of
+				                				// length items starting or ending at start with a single
 				                				// RemoveRange.
-				                				if (step == -1)
+				                				if (step == 1)
                 				{
                 					list.RemoveRange(start, length);
+                				}
+                				else if (step == -1)
+                				{
+                					list.RemoveRange(start - length + 1, length);
                 				}
                 				else
                 				{
@@ -601,7 +605,7 @@ namespace Aspose.WrpGen.Generic
                 					for (var i = 0; i < length; i++)
                 					{
                 						list.RemoveAt(index);
-                						index += step;
+                						index += step > 0 ? step - 1 : step;
                 					}
                 				}
                 				return;
@@ -692,11 +696,11 @@ namespace Aspose.WrpGen.Generic
                 				{
                 					end = list.Count;
                 				}
-                				// A negative end adds Count + 1, so -1 on 5 items gives 5, and the
+                				// A negative end adds Count, so -1 on 5 items gives 4, and the
                 				// result is then capped at Count.
                 				if (end < 0)
                 				{
-                					end += list.Count + 1;
+                					end += list.Count;
                 				}
                 				if (end > list.Count)
                 				{
