@@ -641,7 +641,7 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// Deletes the positions described by start, length and step. A step of -1 is treated as a
-        /// contiguous run beginning at start and handled by RemoveRange.
+        /// contiguous run ending at start and handled by RemoveRange.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
@@ -651,7 +651,7 @@ namespace Aspose.WrpGen.Generic
                 List<ArcroleReference> list_1 = (List<ArcroleReference>)handle_1.Target;
                 if (step == -1)
                 {
-                    list_1.RemoveRange(start, length);
+                    list_1.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
@@ -660,7 +660,7 @@ namespace Aspose.WrpGen.Generic
                     // Each RemoveAt shifts the later elements left by one, so the next target
                     // index is computed on the already shortened list.
                     for (removedCount = 0, newIndex = start;
-                            removedCount < length; ++removedCount, newIndex += step)
+                            removedCount < length; ++removedCount, newIndex += (step > 0 ? step - 1 : step))
                     {
                         list_1.RemoveAt(newIndex);
                     }
