@@ -618,19 +618,19 @@ namespace Aspose.WrpGen.Generic
 
                 if (step == -1)
                 {
-                    // Step -1 removes the same elements as a contiguous range starting at start,
-                    // so the host must pass the low end as start here.
-                    list.RemoveRange(start, length);
+                    // Step -1 removes the same elements as a contiguous range ending at start,
+                    // since the host passes the high end as start here.
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // Each removal shifts later elements left by one, so i += step moves over the
-                    // remaining elements.
+                    // Each removal shifts later elements left by one, so a positive step advances
+                    // by step - 1 over the remaining elements.
                     for (int repetitions = 0, i = start; repetitions < length; repetitions++)
                     {
                         list.RemoveAt(i);
 
-                        i += step;
+                        i += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -728,9 +728,9 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    // The +1 makes end -1 equal to Count. With Count 5, end -1 gives 5 and end -2
-                    // gives 4.
-                    end += list.Count + 1;
+                    // Negative end is taken from the end. With Count 5, end -1 gives 4 and end -2
+                    // gives 3.
+                    end += list.Count;
                 }
 
                 if (end > list.Count)
