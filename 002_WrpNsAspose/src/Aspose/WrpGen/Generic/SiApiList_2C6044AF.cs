@@ -542,8 +542,8 @@ namespace Aspose.WrpGen.Generic
 
 
 		/// <summary>
-		/// Step -1 removes a contiguous range starting at start; otherwise each RemoveAt shifts
-		/// later items down, so pos and step are taken as indexes into the list as it shrinks.
+		/// Step -1 removes a contiguous range ending at start; otherwise each RemoveAt shifts
+		/// later items down, so a positive step advances pos by step - 1.
 		/// </summary>
 		public static void MpRemoveItems(IntPtr listPtr, Int32 start, Int32 length, Int32 step)
 		{
@@ -552,11 +552,11 @@ namespace Aspose.WrpGen.Generic
 				var list = GCHandle.FromIntPtr(listPtr).Target as System.Collections.Generic.List<Aspose.Finance.Xbrl.SchemaRef>;
 				if (step == -1)
 				{
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 				}
 				else
 				{
-					for (int p = 0, pos = start; p < length; ++p, pos += step)
+					for (int p = 0, pos = start; p < length; ++p, pos += step > 0 ? step - 1 : step)
 					{
 						list.RemoveAt(pos);
 					}
@@ -640,9 +640,9 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					// A negative end is shifted by Count + 1, not Count: with 5 items, -1 becomes
-					// 5.
-					end += (list.Count + 1);
+					// A negative end is shifted by Count: with 5 items, -1 becomes
+					// 4.
+					end += list.Count;
 				}
 				if (end > list.Count)
 				{
