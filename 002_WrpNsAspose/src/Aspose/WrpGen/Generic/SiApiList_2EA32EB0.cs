@@ -525,21 +525,22 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 sdkNamespace list = (sdkNamespace)GCHandle.FromIntPtr(listPtr).Target;
-                // With step -1 the caller's start and length are passed straight to RemoveRange,
-                // so start must already be the lowest index of the range.
+                // With step -1 start is the highest index of the range, so RemoveRange begins
+                // at start - length + 1.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // Each removal shifts the later items down by one, so step here is the
-                    // distance between removals in the shrinking list and not in the original one.
+                    // Each removal shifts the later items down by one, so a positive step is
+                    // reduced by one to stay on the original positions; a negative step moves
+                    // towards items that have not shifted.
                     int index = start;
                     for (int i = 0; i < length; i++)
                     {
                         list.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -613,9 +614,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end is shifted by Count + 1, not by Count. Example: with 5 items
-                    // an end of -1 becomes 5.
-                    end += list.Count + 1;
+                    // A negative end counts from the end. Example: with 5 items an end of -1
+                    // becomes 4.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
