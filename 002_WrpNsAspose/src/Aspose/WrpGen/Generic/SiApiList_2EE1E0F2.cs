@@ -523,9 +523,8 @@ namespace Aspose.WrpGen.Generic
 
 		/// <summary>
 		/// Deletes a resolved slice. A step of -1 is treated as one contiguous block of length
-		/// items starting at start. Any other step removes items one by one, and each removal
-		/// shifts the later items down. The positions therefore refer to the list as it is at that
-		/// moment, not to the original indices.
+		/// items ending at start. Any other step removes items one by one, and each removal
+		/// shifts the later items down, so a positive step advances the position by step - 1.
 		/// </summary>
 		public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
 		{
@@ -535,11 +534,11 @@ namespace Aspose.WrpGen.Generic
 				List<Aspose.Finance.Ofx.Signup.AccountSyncRequest> list = (List<Aspose.Finance.Ofx.Signup.AccountSyncRequest>)handle.Target;
 				if (step == -1)
 				{
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 				}
 				else
 				{
-					for (int i = 0, pos = start; i < length; ++i, pos += step)
+					for (int i = 0, pos = start; i < length; ++i, pos += step > 0 ? step - 1 : step)
 					{
 						list.RemoveAt(pos);
 					}
@@ -626,8 +625,8 @@ namespace Aspose.WrpGen.Generic
 				if (hasEnd == 0) end = list.Count;
 				if (end < 0)
 				{
-					// A negative end is shifted by Count + 1 rather than by Count.
-					end += (list.Count + 1);
+					// A negative end is shifted by Count.
+					end += list.Count;
 				}
 				if (end > list.Count) end = list.Count;
 				if (start < end)
