@@ -429,8 +429,8 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Deletes an extended slice. With step -1 the caller passes start as the lowest index. For
-        /// example, c[5:1:-1] arrives as start 1, length 4, so a single RemoveRange covers the same
+        /// Deletes an extended slice. With step -1 the caller passes start as the highest index. For
+        /// example, c[5:1:-1] arrives as start 5, length 4, so a single RemoveRange covers the same
         /// items.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step) {
@@ -438,20 +438,19 @@ namespace Aspose.WrpGen.Generic
                 try {
                     var protoList = (List<Aspose.Finance.Ofx.TaxW2.LocalInfo>)GCHandle.FromIntPtr(listPtr).Target;
                     if (step == -1) {
-                        // delete a slice like c[5:1:-1] is equal to protoList.RemoveRange(1, 5-1)
-                        protoList.RemoveRange(start, length);
+                        // delete a slice like c[5:1:-1] is equal to protoList.RemoveRange(2, 5-1)
+                        protoList.RemoveRange(start - length + 1, length);
                     } else {
                         // n' = n / step, where n is: length, n' is the length of new indexs
                         // but here, we donot need n'
                         int index = start;
                         // Each RemoveAt shifts later items left by one, so the next target sits at
-                        // index + step - 1 in the shifted list. This loop adds the full step
-                        // instead, which assumes the caller has already adjusted start and step
-                        // for that shift.
+                        // index + step - 1 in the shifted list. A negative step is added
+                        // in full, since the items before index do not shift.
                         int count = 0;
                         while (count < length) {
                             protoList.RemoveAt(index);
-                            index += step;
+                            index += step > 0 ? step - 1 : step;
                             count += 1;
                         }
                     }
@@ -520,9 +519,9 @@ namespace Aspose.WrpGen.Generic
                     // normalize end
 
                     if (end < 0) {
-                        // A negative end adds Count + 1, not Count. For example, with Count 5 and
-                        // end -1, end becomes 5.
-                        end += protoList.Count + 1;
+                        // A negative end counts from the end. For example, with Count 5 and
+                        // end -1, end becomes 4.
+                        end += protoList.Count;
                     }
 
                     if (end > protoList.Count) {
