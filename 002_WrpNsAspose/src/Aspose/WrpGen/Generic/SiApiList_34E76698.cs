@@ -409,24 +409,24 @@ namespace Aspose.WrpGen.Generic
 		}
 		
 		/// <summary>
-		/// A step of -1 is handled as a single RemoveRange of length items beginning at start. For
-		/// any other step, each RemoveAt shifts the later items down by one before index advances.
-		/// With start 0, step 2 and length 2, index 0 is removed first, then index 2 of the
-		/// shortened list.
+		/// A step of -1 is handled as a single RemoveRange of length items ending at start. For
+		/// any other step, each RemoveAt shifts the later items down by one, so a positive step
+		/// advances index by step - 1. With start 0, step 2 and length 2, index 0 is removed first,
+		/// then index 1 of the shortened list.
 		/// </summary>
 		public static void MpRemoveItems (nint listPtr, int start, int length, int step)
 		{
 			try {
 				var list = (system_collections_generic.List<aspose_finance_ofx_billerdelivery.ColumnDefinition>)GCHandle.FromIntPtr(listPtr).Target;
 				if (step == -1)
-					list.RemoveRange (start, length);
+					list.RemoveRange (start - length + 1, length);
 				else
 				{
 					var i = 0;
 					for (var index = start; i < length; ++i)
 					{
 						list.RemoveAt (index);
-						index += step;
+						index += step > 0 ? step - 1 : step;
 					}
 				}
 			} catch (interop.PyInterruptContextException) {
@@ -484,10 +484,10 @@ namespace Aspose.WrpGen.Generic
 				if (hasEnd == 0)
 					end = list.Count;
 				
-				// A negative end is offset by Count + 1. With 5 items, end -1 becomes 5 and end -3
-				// becomes 3.
+				// A negative end counts from the end. With 5 items, end -1 becomes 4 and end -3
+				// becomes 2.
 				if (end < 0)
-					end += list.Count + 1;
+					end += list.Count;
 				
 				if (end > list.Count)
 					end = list.Count;
