@@ -568,20 +568,20 @@ namespace Aspose.WrpGen.Generic
 			{
 				var list = (List<OfxElementType>)GCHandle.FromIntPtr(listPtr).Target;
 
-				// A step of -1 deletes a contiguous run, and RemoveRange takes start as the lowest
-				// index of that run.
+				// A step of -1 deletes a contiguous run ending at start, and RemoveRange takes the
+				// lowest index of that run.
 				if (-1 == step)
 				{
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 				}
 				else
 				{
-					// Each RemoveAt shifts later items left by one, so j advances by step from the
-					// shifted positions rather than the original ones.
+					// Each RemoveAt shifts later items left by one, so for a positive step j
+					// advances by step - 1 to reach the next original item.
 					for (int i = 0, j = start; i < length; ++i)
 					{
 						list.RemoveAt(j);
-						j += step;
+						j += step > 0 ? step - 1 : step;
 					}
 				}
 			}
@@ -660,9 +660,9 @@ namespace Aspose.WrpGen.Generic
 
 				if (end < 0)
 				{
-					// Negative end adds Count + 1, so -1 maps to Count. Example: Count 5, end -2
-					// gives 4.
-					end += list.Count + 1;
+					// Negative end adds Count, so -1 maps to Count - 1. Example: Count 5, end -2
+					// gives 3.
+					end += list.Count;
 				}
 
 				if (end > list.Count)
