@@ -498,20 +498,20 @@ public static class SiApiList_38A4E8AC
             var handle = GCHandle.FromIntPtr(listPtr);  
             List<DaysEnum> lst = (List<DaysEnum>)handle.Target;
 
-            // A step of -1 is treated as one contiguous block of length items starting at start.
+            // A step of -1 is treated as one contiguous block of length items ending at start.
             if (step == -1)
             {
-                lst.RemoveRange(start, length);
+                lst.RemoveRange(start - length + 1, length);
             }
             else
             {
                 int i = 0, idx = start;
                 for (; i < length; i++)
                 {
-                    // Each RemoveAt moves later items down one place, so the next index follows
-                    // from positions after that shift.
+                    // Each RemoveAt moves later items down one place, so a positive step
+                    // advances idx by step - 1.
                     lst.RemoveAt(idx);  
-                    idx += step;
+                    idx += step > 0 ? step - 1 : step;
                 }
             }
         }
@@ -588,10 +588,9 @@ public static class SiApiList_38A4E8AC
             {
                 if (end < 0)
                 {
-                    // A negative end is shifted by Count+1, not Count, so it stays one past the
-                    // slot it names; e.g. Count 5, end -1 gives 5, which takes in the last
-                    // element.
-                    end += lst.Count + 1;//exclusive
+                    // A negative end is shifted by Count and stays exclusive; e.g. Count 5,
+                    // end -1 gives 4, which leaves out the last element.
+                    end += lst.Count;//exclusive
                 }
 
                 if (end > lst.Count)
