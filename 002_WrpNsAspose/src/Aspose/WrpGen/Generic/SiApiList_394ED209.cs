@@ -495,21 +495,20 @@ namespace Aspose.WrpGen.Generic
             try{
                 List<BankMailTransactionResponse> list;
                 {GCHandle l0;l0 = GCHandle.FromIntPtr(listPtr);list=(List<BankMailTransactionResponse>)l0.Target;}
-                // A step of -1 removes the contiguous run of length items beginning at start,
-                // taking start as the lowest index of the run.
+                // A step of -1 removes the contiguous run of length items ending at start,
+                // taking start as the highest index of the run.
                 if (step == -1)
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 else
                 {
                     // Each RemoveAt shifts the later items down by one, so for a step of 2 the
                     // next target sits only one place past the current index in the shrunken list.
-                    // The caller's start and step must already take this shift into account.
                     int index = start;
                     
                     for (int count = 0; count < length; ++count)
                     {
                         list.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -583,10 +582,10 @@ namespace Aspose.WrpGen.Generic
                 // An omitted end means the end of the list.
                 if (hasEnd == 0)
                     end = list.Count;
-                // A negative end gets Count+1 added rather than Count, so with 5 items an end of
-                // -1 becomes 5. The result is then clamped to Count.
+                // A negative end counts from the end, so with 5 items an end of -1 becomes 4.
+                // The result is then clamped to Count.
                 if (end < 0)
-                    end += (list.Count + 1);
+                    end += list.Count;
                 if (end > list.Count)
                     end = list.Count;
                 // An empty or inverted range returns -1, the same value as "not found" and as a
