@@ -531,20 +531,20 @@ namespace Aspose.WrpGen.Generic
             {
                 var self = GCHandle.FromIntPtr(listPtr);
                 var target = (List<Aspose.Finance.Ofx.BillerDelivery.PresentmentNotifyTransactionResponse>)self.Target;
-                // A step of -1 removes one contiguous block beginning at start, so start is taken
-                // as the lowest index of the block.
+                // A step of -1 removes one contiguous block ending at start, so start is taken
+                // as the highest index of the block.
                 if (step == -1)
                 {
-                    target.RemoveRange(start, length);
+                    target.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
                     for (int i = 0, j = start; i < length; ++i)
                     {
-                        // Each removal shifts the later items down by one. j therefore moves over
-                        // the list as it is after the earlier removals.
+                        // Each removal shifts the later items down by one. j therefore moves by
+                        // step - 1 for a positive step.
                         target.RemoveAt(j);
-                        j += step;
+                        j += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -626,9 +626,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end is shifted by Count + 1, not by Count. With 5 items, an end
-                    // of -1 becomes 5.
-                    end += target.Count + 1;
+                    // A negative end is shifted by Count. With 5 items, an end
+                    // of -1 becomes 4.
+                    end += target.Count;
                 }
 
                 if (end > target.Count)
