@@ -596,24 +596,27 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle listHd = GCHandle.FromIntPtr(listPtr);
                 GenericListOf_btp_t list = (GenericListOf_btp_t)listHd.Target;
-                // step -1 removes a contiguous run starting at start, so start is expected to be
-                // the lowest index of the range.
+                // step -1 removes a contiguous run ending at start, so start is the highest index
+                // of the range. step 1 removes a contiguous run starting at start.
                 if (step == -1)
+                {
+                    list.RemoveRange(start - length + 1, length);
+                }
+                else if (step == 1)
                 {
                     list.RemoveRange(start, length);
                 }
                 else
                 {
-                    // Each RemoveAt shifts later items down by one, so p advances by step against
-                    // the already shrunk list. Example: start 0, step 2, length 2 on [a,b,c,d]
-                    // removes a, then c (now at index 1 is b, index 2 is d), leaving [b,d]? No:
-                    // after removing a, index 2 is d, so the result is [b,c].
+                    // Each RemoveAt shifts later items down by one, so for a positive step p advances
+                    // by step - 1. Example: start 0, step 2, length 2 on [a,b,c,d] removes a, then c
+                    // (now at index 1), leaving [b,d].
                     int v = 0;
                     int p = start;
                     for (; v < length; v++)
                     {
                         list.RemoveAt(p);
-                        p += step;
+                        p += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -693,11 +696,11 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 }
 
-                // A negative end adds Count+1 rather than Count. Example: Count 5 with end -1
-                // gives 5, so the search runs to the end of the list.
+                // A negative end adds Count. Example: Count 5 with end -1
+                // gives 4, so the search stops before the last item.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
 
                 if (end > list.Count)
