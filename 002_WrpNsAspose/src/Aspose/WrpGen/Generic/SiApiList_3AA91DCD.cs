@@ -496,13 +496,13 @@ namespace Aspose.WrpGen.Generic
             {
                 var gcHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<Tax1098TransactionRequest>)(gcHandle.Target);
-				// With step -1 the host passes the lowest index as start, so the range is removed
-				// in one call. Otherwise each removal shifts later items down by one, and the
-				// host's step has to allow for that.
+				// With step -1 the host passes the highest index as start, so the range is removed
+				// in one call. Otherwise each removal shifts later items down by one, so a
+				// positive step advances by step - 1.
 				if (step == -1)
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 				else
-				for (int count = 0, i = start; count < length; ++count, i += step)
+				for (int count = 0, i = start; count < length; ++count, i += step > 0 ? step - 1 : step)
 					list.RemoveAt(i);
             }
             catch (PyInterruptContextException)
@@ -573,9 +573,9 @@ namespace Aspose.WrpGen.Generic
 			   end = list.Count;
 			if (end < 0)
 			{
-				// A negative end gets Count + 1 added, one more than start does. For example, end
-				// -1 on a 5-item list becomes 5, so the last item stays in range.
-				end += list.Count + 1;
+				// A negative end gets Count added, the same as start does. For example, end
+				// -1 on a 5-item list becomes 4, so the last item is excluded.
+				end += list.Count;
 			}
 			if (end > list.Count)
 				end = list.Count;
