@@ -538,20 +538,21 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 List<Aspose.Finance.Ofx.AbstractStringType> seq = (List<Aspose.Finance.Ofx.AbstractStringType>)GCHandle.FromIntPtr(listPtr).Target!;
-                // A step of -1 is handled as one contiguous RemoveRange starting at start, so
-                // start here is taken as the lowest index of the range.
+                // A step of -1 is handled as one contiguous RemoveRange ending at start, so
+                // start here is taken as the highest index of the range.
                 if (step == -1)
                 {
-                    seq.RemoveRange(start, length);
+                    seq.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // Each RemoveAt shifts later items down by one, so j advancing by step lands
-                    // on the index as it is after the earlier removals, not in the original list.
+                    // Each RemoveAt shifts later items down by one, so with a positive step j
+                    // advances by step - 1 to land on the index as it is after the earlier
+                    // removals, not in the original list.
                     for (int i = 0, j = start; i < length; i++)
                     {
                         seq.RemoveAt(j);
-                        j += step;
+                        j += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -623,10 +624,10 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end has Count + 1 added; with 5 items an end of -1 becomes 5.
+                // A negative end has Count added; with 5 items an end of -1 becomes 4.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
