@@ -497,20 +497,20 @@ namespace Aspose.WrpGen.Generic
         GCHandle handle = GCHandle.FromIntPtr(listPtr);
         var list = (List<Aspose.Finance.Ofx.Profile.PresentmentDlvMessageSetV1>)handle.Target;
         // A step of -1 goes through the range back to front; the contiguous block is removed at
-        // once, which assumes start is its lowest index.
+        // once, and since start is its highest index the block begins at start - length + 1.
         if (step == -1)
         {
-          list.RemoveRange(start, length);
+          list.RemoveRange(start - length + 1, length);
         }
         else
         {
           int i = 0, n = start;
           for (; i < length; i++)
           {
-            // Each removal shifts later items down by one, so the next index is taken after the
-            // shift.
+            // Each removal shifts later items down by one, so a positive step advances n by
+            // step - 1.
             list.RemoveAt(n);
-            n += step;
+            n += step > 0 ? step - 1 : step;
           }
         }
       }
@@ -573,9 +573,9 @@ namespace Aspose.WrpGen.Generic
         // searches from the front.
         if (start < 0) { start += list.Count; if (start < 0) { start = 0; } }
         if (hasEnd == 0) { end = list.Count; }
-        // A negative end has Count + 1 added, so -1 in a list of 5 becomes 5 and includes the last
+        // A negative end has Count added, so -1 in a list of 5 becomes 4 and excludes the last
         // item.
-        if (end < 0) { end += list.Count + 1; }
+        if (end < 0) { end += list.Count; }
         if (end > list.Count) { end = list.Count; }
         // IndexOf takes a start and a count, so end - start is the number of slots searched; an
         // empty or inverted range returns -1 without searching.
