@@ -590,7 +590,7 @@ namespace Aspose.WrpGen.Generic
         
         /// <summary>
         /// Deletes a slice by walking start, start+step and onward for length items. A step of -1
-        /// takes the RemoveRange path with start and length as given.
+        /// takes the RemoveRange path for the length items ending at start.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
@@ -600,13 +600,13 @@ namespace Aspose.WrpGen.Generic
                 var localList = (List<Aspose.Finance.Ofx.CreditCard.CreditCardStatementTransactionResponse>)handleList.Target;
                 if (step == -1)
                 {
-                    localList.RemoveRange(start, length);
+                    localList.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
                     // Each RemoveAt shifts later items down by one, so the index i refers to the
                     // list after the earlier removals.
-                    for (int i = start, j = 0; j < length; j++, i += step)
+                    for (int i = start, j = 0; j < length; j++, i += (step > 0 ? step - 1 : step))
                     {
                         localList.RemoveAt(i);
                     }
@@ -696,7 +696,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += localList.Count + 1;
+                    end += localList.Count;
                 }
                 // The end is capped at the count, so IndexOf is never asked to search past the
                 // last item.
