@@ -601,17 +601,18 @@ namespace Aspose.WrpGen.Generic
 				try
 				{
 					var list = (List<InvestmentStatementTransactionRequest>) GCHandle.FromIntPtr(listPtr).Target;
-					// A step of -1 removes the block start..start+length-1 in one call. Other
+					// A step of 1 or -1 removes the contiguous block in one call. Other
 					// steps remove one index at a time, and each removal shifts the later elements
 					// left before start2 advances.
-					if (step == -1) list.RemoveRange(start, length);
+					if (step == 1) list.RemoveRange(start, length);
+					else if (step == -1) list.RemoveRange(start - length + 1, length);
 					else
 					{
 						var start2 = start;
 						for (var i = 0; i < length; i++)
 						{
 							list.RemoveAt(start2);
-							start2 += step;
+							start2 += step > 0 ? step - 1 : step;
 						}
 					}
 				}
@@ -700,9 +701,9 @@ namespace Aspose.WrpGen.Generic
 					}
 					if (end < 0)
 					{
-						// A negative end is offset by Count + 1, so with Count 5 an end of -1
-						// becomes 5.
-						end = end + (list.Count + 1);
+						// A negative end is offset by Count, so with Count 5 an end of -1
+						// becomes 4.
+						end = end + list.Count;
 					}
 					if (end > list.Count)
 					{
