@@ -626,17 +626,17 @@ namespace Aspose.WrpGen.Generic
                 var list = (SClrObject)listHandle.Target;
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // Each RemoveAt shifts later items left by one, so index moves forward by step
-                    // on a list that has already shrunk.
+                    // Each RemoveAt shifts later items left by one, so for a positive step index
+                    // moves forward by step - 1 on a list that has already shrunk.
                     int offset = 0, index = start;
                     for (; offset < length; offset++)
                     {
                         list.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -726,11 +726,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end is shifted by Count+1 rather than Count. For example, with Count
-                // 5, end -1 becomes 5, so the last item is still searched.
+                // A negative end is shifted by Count. For example, with Count
+                // 5, end -1 becomes 4, so the last item is not searched.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
