@@ -510,10 +510,12 @@ namespace Aspose.WrpGen.Generic
                 
                 // Removing from low to high, each RemoveAt shifts the later items down by one, so
                 // a step of s reaches the next target at i + s - 1 in the shifted list; with step
-                // -1 the targets are next to each other, which is the case RemoveRange handles in
-                // one call.
-                if(step == -1)
+                // 1 or -1 the targets are next to each other, which is the case RemoveRange handles
+                // in one call.
+                if(step == 1)
                     list.RemoveRange(start, length);
+                else if(step == -1)
+                    list.RemoveRange(start - length + 1, length);
                 else
                 {
                     int i = start;
@@ -522,7 +524,7 @@ namespace Aspose.WrpGen.Generic
                         // Indices are not checked here, so an index out of range throws and is
                         // reported, and any items removed before it stay removed.
                         list.RemoveAt(i);
-                        i += step;
+                        i += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -593,9 +595,9 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 
                 if (end < 0) {
-                    // The end is shifted by Count + 1, so -1 on 5 items gives 5 rather than
-                    // Python's 4, and the last item stays inside the searched range.
-                    end += list.Count + 1;
+                    // The end is shifted by Count, so -1 on 5 items gives 4 as in
+                    // Python, and the last item is left out of the searched range.
+                    end += list.Count;
                 }
 
                 if (end > list.Count) 
