@@ -595,23 +595,22 @@ namespace Aspose.WrpGen.Generic
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
 				{
 					System.Collections.Generic.List<Aspose.Finance.Ofx.Bank.StopCheckSyncRequest > me__ = (System.Collections.Generic.List<Aspose.Finance.Ofx.Bank.StopCheckSyncRequest >)handle.Target;
-					// A step of -1 arrives with start already at the lowest index of the run, so
-					// the items form one contiguous range. Example: start 2, length 3 removes
+					// A step of -1 arrives with start at the highest index of the run, so
+					// the items form one contiguous range. Example: start 4, length 3 removes
 					// indices 2, 3 and 4.
 					if (step == -1)
 					{
-						me__.RemoveRange(start, length);
+						me__.RemoveRange(start - length + 1, length);
 					}
 					else
 					{
-						// For other steps, each RemoveAt shifts later items down by one, so the
-						// caller's step must already allow for that shift; otherwise the wrong
-						// items are removed or the index runs past the end.
+						// For other steps, each RemoveAt shifts later items down by one, so a
+						// positive step advances cur_arg by step - 1.
 						var cur_arg = start;
 						for (var i = 0; i < length; i++)
 						{
 							me__.RemoveAt(cur_arg);
-							cur_arg += step;
+							cur_arg += step > 0 ? step - 1 : step;
 						}
 					}
 				}
@@ -700,11 +699,11 @@ namespace Aspose.WrpGen.Generic
 					{
 						end = me__.Count;
 					}
-					// A negative end has Count+1 added, not Count. Example: with 5 items, end -1
-					// becomes 5, so the last item is still searched.
+					// A negative end counts from the end. Example: with 5 items, end -1
+					// becomes 4, so the last item is not searched.
 					if (end < 0)
 					{
-						end += me__.Count + 1;
+						end += me__.Count;
 					}
 					if (end > me__.Count)
 					{
