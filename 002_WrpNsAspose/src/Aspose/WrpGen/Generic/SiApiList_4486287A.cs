@@ -570,16 +570,16 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
                 List<global::Aspose.Finance.Xbrl.Loc> list = (List<global::Aspose.Finance.Xbrl.Loc>)listHandle.Target;
-                // With step -1 the positions form one contiguous run, so they are removed in a
-                // single call; start is read as its lowest index.
-                if (step == -1)
+                // With step -1 or 1 the positions form one contiguous run, so they are removed in a
+                // single call; for step -1 start is read as its highest index.
+                if (step == -1 || step == 1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(step == -1 ? start - length + 1 : start, length);
                     return;
                 }
-                // Every RemoveAt shifts the later items left by one, so idx counts positions in
-                // the list as it is after the earlier removals, not in the list as it was before.
-                for (int i = 0, idx = start; i < length; i++, idx += step)
+                // Every RemoveAt shifts the later items left by one, so a positive step advances idx
+                // by step - 1 in the list as it is after the earlier removals.
+                for (int i = 0, idx = start; i < length; i++, idx += step > 0 ? step - 1 : step)
                 {
                     list.RemoveAt(idx);
                 }
@@ -655,8 +655,8 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
                 List<global::Aspose.Finance.Xbrl.Loc> list = (List<global::Aspose.Finance.Xbrl.Loc>)listHandle.Target;
-                // Only start is shifted by Count when negative. end is shifted by Count + 1, so
-                // over five items end = -1 becomes 5, not 4. hasStart is never read.
+                // A negative start or end is shifted by Count, so
+                // over five items end = -1 becomes 4. hasStart is never read.
                 if (start < 0)
                 {
                     start += list.Count;
@@ -671,7 +671,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     // An end that is still negative after the shift leaves start < end false, so
                     // -1 is returned.
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
