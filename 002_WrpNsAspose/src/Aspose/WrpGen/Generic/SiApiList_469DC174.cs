@@ -601,11 +601,11 @@ namespace Aspose.WrpGen.Generic
             {
                 var gch = GCHandle.FromIntPtr(listPtr);
                 var list = (List<Aspose.Finance.Ofx.BillerDirectory.FindBillerTransactionRequest>)gch.Target;
-                // With a step of -1 the caller's start is used as the lowest index of a contiguous
+                // With a step of -1 the caller's start is used as the highest index of a contiguous
                 // range.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
@@ -616,7 +616,7 @@ namespace Aspose.WrpGen.Generic
                         // Each RemoveAt shifts later items left by one, so the next index is
                         // computed against the already shortened list.
                         list.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -698,9 +698,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if(end < 0)
                 {
-                    // A negative end becomes Count + 1 + end. For example, with Count 5, an end of
-                    // -1 becomes 5.
-                    end += list.Count + 1;   // +1 to respect offset for zero index based
+                    // A negative end becomes Count + end. For example, with Count 5, an end of
+                    // -1 becomes 4.
+                    end += list.Count;
                 }
                 if(end > list.Count)
                 {
