@@ -492,17 +492,17 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				List<global::Aspose.Finance.Ofx.BillerDelivery.BillTypeEnum> ptr = (List<global::Aspose.Finance.Ofx.BillerDelivery.BillTypeEnum>) GCHandle.FromIntPtr(listPtr).Target;
-				// A step of -1 is removed with one RemoveRange over length items starting at
+				// A step of -1 is removed with one RemoveRange over length items ending at
 				// start.
 				if(step == -1)
-				ptr.RemoveRange(start, length);
+				ptr.RemoveRange(start - length + 1, length);
 				else
 				for(int i = 0, index = start; i < length; i++)
 				{
-					// Each removal shifts later items down by one, so index advances by step over
-					// the already shortened list.
+					// Each removal shifts later items down by one, so index advances by step - 1 over
+					// the already shortened list for a positive step.
 					ptr.RemoveAt(index);
-					index += step;
+					index += step > 0 ? step - 1 : step;
 				}
 			}
 			catch(PyInterruptContextException)
@@ -566,9 +566,9 @@ namespace Aspose.WrpGen.Generic
 				}
 				if(hasEnd == 0)
 					end = ptr.Count;
-				// A negative end has Count + 1 added, so -1 maps to Count rather than Count - 1.
+				// A negative end has Count added, so -1 maps to Count - 1.
 				if(end < 0)
-					end += ptr.Count + 1;
+					end += ptr.Count;
 				if(end > ptr.Count)
 					end = ptr.Count;
 				// An empty or inverted range yields -1, the same value returned on failure.
