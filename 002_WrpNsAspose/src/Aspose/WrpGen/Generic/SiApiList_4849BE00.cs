@@ -571,13 +571,13 @@ namespace Aspose.WrpGen.Generic
                 {
                     var m_item = (List<BillStatus>)handle.Target;
                     // Step -1 with a start position is treated as one contiguous run of length
-                    // items beginning at start, which RemoveRange removes in a single call.
+                    // items ending at start, which RemoveRange removes in a single call.
                     if (step == -1) {
-                        m_item.RemoveRange(start, length);
+                        m_item.RemoveRange(start - length + 1, length);
                     } else {
-                        // Each RemoveAt shifts later items left by one, so pos advances by step
-                        // over the list as it now stands, not over the original indices.
-                        for(int i=0, pos=start; i<length; ++i, pos+=step) {
+                        // Each RemoveAt shifts later items left by one, so a positive step advances
+                        // pos by step - 1 to reach the next original index.
+                        for(int i=0, pos=start; i<length; ++i, pos+=(step > 0 ? step - 1 : step)) {
                             m_item.RemoveAt(pos);
                         }
                     }
@@ -666,9 +666,9 @@ namespace Aspose.WrpGen.Generic
 
                     if (end < 0)
                     {
-                        // This adds Count + 1, not Count, so end -1 on 5 items becomes 5 and the
-                        // search still includes the last item.
-                        end += m_item.Count + 1;
+                        // This adds Count, so end -1 on 5 items becomes 4 and the search excludes
+                        // the last item.
+                        end += m_item.Count;
                     }
 
                     if (end > m_item.Count)
