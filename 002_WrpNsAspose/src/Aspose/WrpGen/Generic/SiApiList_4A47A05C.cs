@@ -577,11 +577,11 @@ namespace Aspose.WrpGen.Generic
             {
                 var gch = GCHandle.FromIntPtr(listPtr);
                 var _list = (List<BankMailSyncResponse>)gch.Target;
-                // A step of -1 removes the block with one RemoveRange call of length items from
-                // start.
+                // A step of -1 removes the block with one RemoveRange call of length items ending
+                // at start.
                 if (step == -1)
                 {
-                    _list.RemoveRange(start, length);
+                    _list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
@@ -590,7 +590,7 @@ namespace Aspose.WrpGen.Generic
                     for ( ; i < length; ++i)
                     {
                         _list.RemoveAt(current_pos);
-                        current_pos += step;
+                        current_pos += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -673,7 +673,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += _list.Count + 1;
+                    end += _list.Count;
                 }
                 if (end > _list.Count)
                 {
