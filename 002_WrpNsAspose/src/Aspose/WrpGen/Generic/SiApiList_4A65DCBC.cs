@@ -535,18 +535,18 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = (List<WireSyncRequest>) GCHandle.FromIntPtr(listPtr).Target;
-                // When step is -1, the range is removed in one call starting at start, so start is
-                // taken as the lowest index of the range.
+                // When step is -1, the range is removed in one call ending at start, so start is
+                // taken as the highest index of the range.
                 if (step == -1)
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 else
                 {
-                    // Each RemoveAt shifts the later elements left by one, so j advances by step
-                    // over the shrinking list.
+                    // Each RemoveAt shifts the later elements left by one, so a positive step
+                    // advances j by one less over the shrinking list.
                     for (int i = 0, j = start; i < length; ++i)
                     {
                         list.RemoveAt(j);
-                        j += step;
+                        j += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -622,10 +622,10 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = list.Count;
-                // A negative end gets Count+1 added, not Count. For example, with 5 items, -1
-                // becomes 5.
+                // A negative end gets Count added. For example, with 5 items, -1
+                // becomes 4.
                 if (end < 0)
-                    end += list.Count + 1;
+                    end += list.Count;
                 if (end > list.Count)
                     end = list.Count;
 
