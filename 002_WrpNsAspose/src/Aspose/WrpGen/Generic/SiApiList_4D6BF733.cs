@@ -548,11 +548,11 @@ public static class SiApiList_4D6BF733
             GCHandle handle = GCHandle.FromIntPtr(listPtr);
             var list = (List<global::Aspose.Finance.Ofx.Profile.AbstractMessageSet>)handle.Target;
 
-            // A step of -1 is removed with a single RemoveRange call; start and length must then
-            // already describe the ascending block of the slice.
+            // A step of -1 is removed with a single RemoveRange call over the length items
+            // ending at start.
             if (step == -1)
             {
-                list.RemoveRange(start, length);
+                list.RemoveRange(start - length + 1, length);
             }
             else
             {
@@ -561,7 +561,7 @@ public static class SiApiList_4D6BF733
                 for (int i = 0, index = start; i < length; ++i)
                 {
                     list.RemoveAt(index);
-                    index += step;
+                    index += step > 0 ? step - 1 : step;
                 }
             }
         }
@@ -648,11 +648,11 @@ public static class SiApiList_4D6BF733
             {
                 end = list.Count;
             }
-            // A negative end has Count + 1 added, so with 5 items an end of -1 becomes 5 and the
-            // search still covers the last item.
+            // A negative end has Count added, so with 5 items an end of -1 becomes 4 and the
+            // last item is not searched.
             if (end < 0)
             {
-                end += list.Count + 1;
+                end += list.Count;
             }
             if (end > list.Count)
             {
