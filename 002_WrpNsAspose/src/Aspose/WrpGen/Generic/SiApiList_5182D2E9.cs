@@ -372,16 +372,16 @@ public static unsafe int MpSetItems(IntPtr /* OpaqPointer */ listPtr, VariantArg
     }
 }
 public static void MpRemoveItems(IntPtr /* OpaqPointer */ listPtr, int start, int length, int step) { try { var list = (List<Aspose.Finance.Ofx.WireTransfer.WireTransactionRequest>)GCHandle.FromIntPtr( listPtr ).Target;
-                // A step of -1 removes a block with one RemoveRange call starting at start. Any
+                // A step of -1 removes a block with one RemoveRange call ending at start. Any
                 // other step removes items one by one at start, start + step and so on.
                 if (step == -1) {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 } else {
                     int k = 0;
                     int trx = start;
                     while (k < length) {
                         list.RemoveAt(trx);
-                        trx += step;
+                        trx += step > 0 ? step - 1 : step;
                         ++ k;
                     }
                 }
@@ -423,9 +423,9 @@ static IComparer<Aspose.Finance.Ofx.WireTransfer.WireTransactionRequest> btp_mHi
                 if (hasEnd == 0)
                     end = list.Count;
                 if (end < 0) {
-                    // A negative end is shifted by Count + 1, so -1 on a 5-item list becomes 5.
+                    // A negative end counts from the end, so -1 on a 5-item list becomes 4.
                     // Any end past Count is clamped to Count.
-                    end += list.Count + 1; // inclusive
+                    end += list.Count;
                 }
                 if (end > list.Count)
                     end = list.Count;
