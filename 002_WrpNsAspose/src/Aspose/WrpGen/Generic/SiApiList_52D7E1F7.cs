@@ -487,11 +487,11 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				var list = (List<InlineFact>) GCHandle.FromIntPtr(listPtr).Target;
-				// A step of -1 removes the block of length items from start in one RemoveRange
+				// A step of -1 removes the block of length items ending at start in one RemoveRange
 				// call. Any other step removes one item at a time at idx.
 				if (step == -1)
 				{
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 				}
 				else
 				{
@@ -499,7 +499,7 @@ namespace Aspose.WrpGen.Generic
 					for (int i = 0; i < length; ++i)
 					{
 						list.RemoveAt(idx);
-						idx += step;
+						idx += step > 0 ? step - 1 : step;
 					}
 				}
 
@@ -576,7 +576,7 @@ namespace Aspose.WrpGen.Generic
 				if (hasEnd == 0) end = list.Count;
 				if (end < 0)
 				{
-					end += list.Count + 1;
+					end += list.Count;
 				}
 				if (end > list.Count) end = list.Count;
 
