@@ -364,18 +364,18 @@ namespace Aspose.WrpGen.Generic
 			try {
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
 				List<PresentmentListTransactionResponse> source = (List<PresentmentListTransactionResponse>) handle.Target;
-				// With step -1, start and length are handed straight to RemoveRange as one
-				// contiguous block.
+				// With step -1, start is the highest index of the slice, so the contiguous block
+				// handed to RemoveRange begins length - 1 below it.
 				if (step == -1) {
-					source.RemoveRange(start, length);
+					source.RemoveRange(start - length + 1, length);
 					return;
 				}
-				// Each RemoveAt shifts later elements left by one, so the next index is j + step
-				// measured after the shift. For start 0, step 2, length 2, indices 0 and 2 are
-				// removed, which are elements 0 and 3 of the old list.
+				// Each RemoveAt shifts later elements left by one, so with a positive step the next
+				// index is j + step - 1 measured after the shift. For start 0, step 2, length 2,
+				// indices 0 and 1 are removed, which are elements 0 and 2 of the old list.
 				for (int i = 0, j = start; i < length; ++i) {
 					source.RemoveAt(j);
-					j += step;
+					j += step > 0 ? step - 1 : step;
 				}
 			} catch (PyInterruptContextException){ return;
 			} catch (Exception e) { ExchangeHost.ReportException(e); return;}
@@ -432,8 +432,8 @@ namespace Aspose.WrpGen.Generic
 					end = source.Count;
 				}
 				if (end < 0) {
-					// A negative end is shifted by Count + 1, so -1 becomes Count.
-					end += source.Count + 1;
+					// A negative end is shifted by Count, so -1 becomes Count - 1.
+					end += source.Count;
 				}
 				if (end > source.Count) {
 					end = source.Count;
