@@ -553,18 +553,18 @@ namespace Aspose.WrpGen.Generic
 			{
 				GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
 				List<global::Aspose.Finance.Xbrl.Context> ExtManagedList = (List<global::Aspose.Finance.Xbrl.Context>)listHandle.Target;
-				// With step -1, the host's start and length are taken to describe one contiguous
-				// block, so the whole block is removed in a single RemoveRange call.
+				// With step -1, start is the high end of one contiguous block of length items,
+				// so the whole block is removed in a single RemoveRange call.
 				if (step == -1)
 				{
-					ExtManagedList.RemoveRange(start, length);
+					ExtManagedList.RemoveRange(start - length + 1, length);
 				}
 				else
 				{
 					for (int arrayIndex=start, i=0; i<length; ++i)
 					{
 						ExtManagedList.RemoveAt(arrayIndex);
-						arrayIndex += step;
+						arrayIndex += (step > 0) ? step - 1 : step;
 					}
 				}
 				return;
@@ -646,9 +646,8 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					// A negative end here gets Count + 1 added, so -1 maps to Count rather than to
-					// Count - 1.
-					end += ExtManagedList.Count + 1;
+					// A negative end here gets Count added, so -1 maps to Count - 1.
+					end += ExtManagedList.Count;
 				}
 				if (end > ExtManagedList.Count)
 				{
