@@ -577,11 +577,11 @@ namespace Aspose.WrpGen.Generic
                 GCHandle handleObj = GCHandle.FromIntPtr(listPtr);
                 List<Aspose.Finance.Ofx.Signon.MFAChallenge> list = (List<Aspose.Finance.Ofx.Signon.MFAChallenge>)handleObj.Target;
 
-                // A step of -1 removes a contiguous run. In that case start is taken as the lowest
+                // A step of -1 removes a contiguous run. In that case start is taken as the highest
                 // index of the run, so one RemoveRange call is enough.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
@@ -591,7 +591,7 @@ namespace Aspose.WrpGen.Generic
                     for (int i = 0; i < length; ++i)
                     {
                         list.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -691,9 +691,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end gets Count + 1 added, not Count. For example, with Count 5
-                    // and end -1, the search stops at index 5.
-                    end += list.Count + 1;
+                    // A negative end gets Count added. For example, with Count 5
+                    // and end -1, the search stops at index 4.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
