@@ -532,10 +532,10 @@ namespace Aspose.WrpGen.Generic
                 var _listHnd = GCHandle.FromIntPtr(listPtr);
                 var _list = ((List<global::Aspose.Finance.Xbrl.FootnoteArc>)_listHnd.Target);
                 // A step of -1 removes a contiguous block via RemoveRange, with start taken as the
-                // lowest index of the block.
+                // highest index of the block.
                 if (step == -1)
                 {
-                    _list.RemoveRange(start, length);
+                    _list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
@@ -543,7 +543,7 @@ namespace Aspose.WrpGen.Generic
                     for (; i < length; i++)
                     {
                         _list.RemoveAt(j);
-                        j += step;
+                        j += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -622,11 +622,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = _list.Count;
                 }
-                // Negative end is shifted by Count + 1, so -1 maps to Count; for 5 items an end of
-                // -2 becomes 4.
+                // Negative end counts from the end, so -1 maps to Count - 1; for 5 items an end of
+                // -2 becomes 3.
                 if (end < 0)
                 {
-                    end += _list.Count + 1;
+                    end += _list.Count;
                 }
                 if (end > _list.Count)
                 {
