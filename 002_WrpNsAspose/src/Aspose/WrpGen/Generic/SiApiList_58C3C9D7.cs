@@ -562,19 +562,19 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<StopCheckTransactionResponse>)gch.Target;
 
                 // With step -1 the removed run is contiguous, so one RemoveRange is used; start is
-                // then expected to be the lowest index of the run.
+                // then the highest index of the run.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);  // [start - length + 1, start]
+                    list.RemoveRange(start - length + 1, length);  // [start - length + 1, start]
                     return;
                 }
 
-                // Each RemoveAt shifts later items down by one, so start is advanced by step from
-                // the already shifted list; the caller must pass a step that accounts for this.
+                // Each RemoveAt shifts later items down by one, so a positive step advances start by
+                // step - 1 in the already shifted list.
                 for (var i = 0; i < length; i++)
                 {
                     list.RemoveAt(start);
-                    start += step;
+                    start += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)
@@ -659,9 +659,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end gets Count + 1 added, not Count; e.g. with 5 items an end of
-                    // -1 becomes 5, so the last item stays in range.
-                    end += list.Count + 1;
+                    // A negative end gets Count added; e.g. with 5 items an end of -1 becomes 4,
+                    // so the last item is excluded.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
