@@ -548,11 +548,11 @@ namespace Aspose.WrpGen.Generic
 
                 if (step == -1)
                 {
-                    list_1.RemoveRange(start, length);
+                    list_1.RemoveRange(start - length + 1, length);
                     return;
                 }
 
-                for (int count_2 = 0, index = start; count_2 < length; ++count_2, index += step)
+                for (int count_2 = 0, index = start; count_2 < length; ++count_2, index += step > 0 ? step - 1 : step)
                 {
                     list_1.RemoveAt(index);
                 }
@@ -640,7 +640,7 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    end += list_1.Count + 1;
+                    end += list_1.Count;
                 }
 
                 if (end > list_1.Count)
