@@ -668,20 +668,20 @@ public static  class SiApiList_5A4E82FA
                 = (System.Collections.Generic.List<Aspose.Finance.Ofx.Investment.AbstractPositionBase>)wrp_self_ptr_0.Target;
 
             // step -1 describes a contiguous block walked backwards, and the caller passes its
-            // lowest index as start, so the items can be removed in one range.
+            // highest index as start, so the items can be removed in one range.
             if (step == -1)
             {
-                wrp_self_0.RemoveRange(start, length);
+                wrp_self_0.RemoveRange(start - length + 1, length);
             }
             else
             {
-                // Each RemoveAt shifts later items down by one, so the caller's step has to allow
-                // for removals already made. For example, to remove original indices 0, 2 and 4,
-                // the calls are start 0 and step 1, which remove current indices 0, 1 and 2.
+                // Each RemoveAt shifts later items down by one, so a positive step advances start by
+                // step - 1. For example, to remove original indices 0, 2 and 4,
+                // start 0 and step 2 remove current indices 0, 1 and 2.
                 for (int i = 0; i < length; i++)
                 {
                     wrp_self_0.RemoveAt(start);
-                    start += step;
+                    start += step > 0 ? step - 1 : step;
                 }
             }
         }
@@ -784,11 +784,11 @@ public static  class SiApiList_5A4E82FA
             {
                 end = wrp_self_0.Count;
             }
-            // A negative end is moved by Count + 1, not by Count. With Count 5, end -1 becomes 5
-            // and so reaches the last item.
+            // A negative end is moved by Count. With Count 5, end -1 becomes 4
+            // and so excludes the last item.
             if (end < 0)
             {
-                end += wrp_self_0.Count + 1;
+                end += wrp_self_0.Count;
             }
             if (end > wrp_self_0.Count)
             {
