@@ -598,14 +598,18 @@ namespace Aspose.WrpGen.Generic
                 List<Aspose.Finance.Ofx.BillerDelivery.PresentmentBillInfo> list = (List<Aspose.Finance.Ofx.BillerDelivery.PresentmentBillInfo>)(handle.Target);
 
                 // A step of -1 removes a contiguous run, so RemoveRange takes the whole range in
-                // one call, starting from start.
+                // one call, ending at start.
                 if (step == -1)
+                {
+                    list.RemoveRange(start - length + 1, length);
+                }
+                else if (step == 1)
                 {
                     list.RemoveRange(start, length);
                 }
                 else
                 {
-                    for (int i = 0, idx = start; i < length; ++ i, idx += step)
+                    for (int i = 0, idx = start; i < length; ++ i, idx += step > 0 ? step - 1 : step)
                     {
                         list.RemoveAt(idx);
                     }
@@ -688,11 +692,11 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 }
 
-                // The end bound is shifted by Count + 1 here. On a five-item list, end -1 becomes
-                // 5.
+                // The end bound is shifted by Count here. On a five-item list, end -1 becomes
+                // 4.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
 
                 if (end > list.Count)
