@@ -580,13 +580,13 @@ namespace Aspose.WrpGen.Generic
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
                 List<Aspose.Finance.Ofx.Tax1099.LocalTaxWithheldAggregate> list = (List<Aspose.Finance.Ofx.Tax1099.LocalTaxWithheldAggregate>) listHandle.Target;
 
-                // A step of -1 is treated as one contiguous block of length elements starting at
+                // A step of -1 is treated as one contiguous block of length elements ending at
                 // start, and is removed in a single RemoveRange call.
                 if (step == -1)
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 else
                 {
-                    for (int i = 0, j = start; i < length; i++, j += step)
+                    for (int i = 0, j = start; i < length; i++, j += step > 0 ? step - 1 : step)
                     {
                         list.RemoveAt(j);
                     }
@@ -668,11 +668,11 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 }
 
-                // A negative end is offset by Count + 1. With 5 elements, -1 becomes 5 and -3
-                // becomes 3.
+                // A negative end is offset by Count. With 5 elements, -1 becomes 4 and -3
+                // becomes 2.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
 
                 if (end > list.Count)
