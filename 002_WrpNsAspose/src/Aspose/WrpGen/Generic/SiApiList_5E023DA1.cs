@@ -636,9 +636,9 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// A step of -1 is handled as one contiguous RemoveRange of length items starting at start.
+        /// A step of -1 is handled as one contiguous RemoveRange of length items ending at start.
         /// Any other step removes items one at a time. Each RemoveAt shifts the later items left by
-        /// one before itemIndex moves on by step.
+        /// one, so a positive step moves itemIndex on by step - 1.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
@@ -649,7 +649,7 @@ namespace Aspose.WrpGen.Generic
                     >)hList.Target;
                 if (step == -1)
                 {
-                    vInstance.RemoveRange(start, length);
+                    vInstance.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
@@ -658,7 +658,7 @@ namespace Aspose.WrpGen.Generic
                     while (repeatCounter < length)
                     {
                         vInstance.RemoveAt(itemIndex);
-                        itemIndex = itemIndex + step;
+                        itemIndex = itemIndex + (step > 0 ? step - 1 : step);
                         ++repeatCounter;
                     }
                 }
@@ -746,10 +746,10 @@ namespace Aspose.WrpGen.Generic
                     end = vInstance.Count;
                 }
 
-                // A negative end gets Count + 1 added. For Count 5, -1 becomes 5 and -3 becomes 3.
+                // A negative end gets Count added. For Count 5, -1 becomes 4 and -3 becomes 2.
                 if (end < 0)
                 {
-                    end = end + vInstance.Count + 1;
+                    end = end + vInstance.Count;
                 }
 
                 if (end > vInstance.Count)
