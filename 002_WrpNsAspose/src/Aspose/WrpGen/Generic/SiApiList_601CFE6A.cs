@@ -622,24 +622,25 @@ namespace Aspose.WrpGen.Generic
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<Aspose.Finance.Ofx.LanguageEnum>)handle.Target;
-                // With step -1, start is taken as the lowest index of a contiguous run and the run
-                // is removed in one call. For example, start 2 and length 3 remove indices 2, 3
+                // With step -1, start is taken as the highest index of a contiguous run and the run
+                // is removed in one call. For example, start 4 and length 3 remove indices 2, 3
                 // and 4.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // Each RemoveAt shifts the later items left by one, so k keeps moving by the
-                    // raw step over a list that is shrinking. A run that goes past the end throws
-                    // ArgumentOutOfRangeException, which is then reported.
+                    // Each RemoveAt shifts the later items left by one, so a positive step moves k
+                    // by one less than the raw step, while a negative step moves by the raw step. A
+                    // run that goes past the end throws ArgumentOutOfRangeException, which is then
+                    // reported.
                     int i = 0;
                     int k = start;
                     while (i < length)
                     {
                         list.RemoveAt(k);
-                        k += step;
+                        k += step > 0 ? step - 1 : step;
                         ++i;
                     }
                 }
@@ -733,10 +734,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 else if (end < 0)
                 {
-                    // A negative end becomes end + Count + 1, so -1 gives Count, which differs
-                    // from host slicing, where -1 gives Count - 1. For example, with Count 5, end
-                    // -2 becomes 4.
-                    end += obj.Count + 1;
+                    // A negative end becomes end + Count, so -1 gives Count - 1, as in host
+                    // slicing. For example, with Count 5, end -2 becomes 3.
+                    end += obj.Count;
                 }
                 if (end > obj.Count)
                 {
