@@ -514,15 +514,15 @@ namespace Aspose.WrpGen.Generic
 			{
 				GCHandle h_list = GCHandle.FromIntPtr(listPtr);
 				List<OfxItem> list = (List<OfxItem>)h_list.Target;
-				// A step of -1 covers a contiguous block, so start is taken as its lowest index
+				// A step of -1 covers a contiguous block, so start is taken as its highest index
 				// and the block is removed in one call.
 				if (step == -1) // reversed step
 				{
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 				}
 				else for (int i = 0, pos = start; i < length; i++, pos += step)
 				{
-					list.RemoveAt(pos);
+					list.RemoveAt(step > 0 ? pos - i : pos);
 				}
 			}
 			catch (PyInterruptContextException) { }
@@ -589,8 +589,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end adds Count + 1: for 5 items, -1 becomes 5.
-                    end += list.Count + 1;
+                    // A negative end adds Count: for 5 items, -1 becomes 4.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
