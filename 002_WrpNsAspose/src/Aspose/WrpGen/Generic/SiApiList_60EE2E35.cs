@@ -602,7 +602,7 @@ namespace Aspose.WrpGen.Generic
                 List<Aspose.Finance.Ofx.BillerDelivery.PresentmentNotifyTransactionRequest> list = (List<Aspose.Finance.Ofx.BillerDelivery.PresentmentNotifyTransactionRequest>)handle.Target;
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
@@ -610,10 +610,10 @@ namespace Aspose.WrpGen.Generic
                     int k = start;
                     for (; i < length; i++)
                     {
-                        // Each RemoveAt shifts later entries down by one before k advances by
-                        // step.
+                        // Each RemoveAt shifts later entries down by one, so a positive step
+                        // advances k by one less.
                         list.RemoveAt(k);
-                        k += step;
+                        k += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -696,7 +696,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
