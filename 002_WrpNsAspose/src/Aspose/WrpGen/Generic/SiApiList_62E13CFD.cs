@@ -599,18 +599,18 @@ namespace Aspose.WrpGen.Generic
 		    {
 			    var gch = GCHandle.FromIntPtr(listPtr);
                 var list = (System.Collections.Generic.List<Aspose.Finance.Ofx.CreditCard.CreditCardStatementEndTransactionResponse>)gch.Target;
-                // A step of -1 arrives as a plain range starting at start, so it is removed in one
+                // A step of -1 arrives as a plain range ending at start, so it is removed in one
                 // RemoveRange call.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // Each RemoveAt shifts later items down by one, so with a step of 2 from index
-                    // 1 the second removal lands on what was originally index 4, not 3. The caller
-                    // must supply start and step values that already allow for this shift.
-                    for (int i = 0, index = start; i < length; ++i, index += step)
+                    // Each RemoveAt shifts later items down by one, so a positive step advances index
+                    // by step - 1; with a step of 2 from index 1 the second removal lands on what was
+                    // originally index 3.
+                    for (int i = 0, index = start; i < length; ++i, index += step > 0 ? step - 1 : step)
                     {
                         list.RemoveAt(index);
                     }
@@ -696,9 +696,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // The added 1 makes end = -1 resolve to list.Count, not list.Count - 1. For a
-                    // count of 5, end = -1 becomes 5 and end = -2 becomes 4.
-                    end += list.Count + 1;
+                    // A negative end counts from the end. For a count of 5, end = -1 becomes 4
+                    // and end = -2 becomes 3.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
