@@ -355,19 +355,19 @@ namespace Aspose.WrpGen.Generic
                 GCHandle hsrcList = GCHandle.FromIntPtr(listPtr);
                 WrpList_633C3372 proto_list = (WrpList_633C3372)hsrcList.Target;
                 // A step of -1 removes one contiguous run, so RemoveRange is used; the caller is
-                // expected to pass start as the lowest index of that run.
+                // expected to pass start as the highest index of that run.
                 if (step == -1)
                 {
-                    proto_list.RemoveRange(start, length);
+                    proto_list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
                     for (var i = 0; i < length; ++i)
                     {
-                        // Each removal shifts later items down by one, so start moves by step on
-                        // top of that shift; for step 2 starting at 0 with length 2 the second
-                        // removal takes the item that was at index 3.
-                        proto_list.RemoveAt(start); start += step;
+                        // Each removal shifts later items down by one, so a positive step moves
+                        // start by step less one; for step 2 starting at 0 with length 2 the second
+                        // removal takes the item that was at index 2.
+                        proto_list.RemoveAt(start); start += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -424,9 +424,9 @@ namespace Aspose.WrpGen.Generic
                 // Without an end the search runs to the end of the list; start is used whenever it
                 // is given, and zero is the usual value when it is not.
                 if (hasEnd == 0) { end = proto_list.Count; }
-                // A negative end is counted from the end with one added, so with Count 5 an end of
-                // -1 becomes 5, not 4.
-                if (end < 0) { end += proto_list.Count + 1; }
+                // A negative end is counted from the end, so with Count 5 an end of
+                // -1 becomes 4.
+                if (end < 0) { end += proto_list.Count; }
                 if (end > proto_list.Count) { end = proto_list.Count; }
                 // An empty or inverted range returns -1 without searching, the same value as not
                 // found and as an error.
