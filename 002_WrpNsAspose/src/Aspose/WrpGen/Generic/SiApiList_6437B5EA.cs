@@ -436,13 +436,13 @@ namespace Aspose.WrpGen.Generic {
 		
 				list = (List<AmortizationTransaction>)callerHandle.Target;
 				
-				// A step of -1 is handled as one contiguous range removal starting at start.
+				// A step of -1 is handled as one contiguous range removal ending at start.
 				if (step == -1) {
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 				} else {
-					// Each removal shifts later items down by one, so the index advances by step
-					// from the shifted positions.
-					for (int it = 0, i = start; it < length; it ++, i += step) {
+					// Each removal shifts later items down by one, so a positive step advances by
+					// one less than step from the shifted positions.
+					for (int it = 0, i = start; it < length; it ++, i += (step > 0 ? step - 1 : step)) {
 						list.RemoveAt(i);
 					}
 				}
@@ -512,9 +512,9 @@ namespace Aspose.WrpGen.Generic {
 					end = list.Count;
 				
 				if (end < 0) {
-					// The end bound has one added beyond Count, so with Count 5 an end of -1
-					// becomes 5.
-					end += list.Count + 1;
+					// The end bound counts from Count, so with Count 5 an end of -1
+					// becomes 4.
+					end += list.Count;
 				}
 				
 				if (end > list.Count)
