@@ -550,22 +550,22 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 var @this = (System.Collections.Generic.List<Aspose.Finance.Ofx.SecuritiesList.SecurityListTransactionRequest>)handle.Target;
-                // A step of -1 takes the whole run with one RemoveRange call, so `start` and
-                // `length` must already describe that run as a forward range.
+                // A step of -1 takes the whole run with one RemoveRange call; `start` is the
+                // highest index of the run, so the forward range begins `length - 1` below it.
                 if(step == -1)
                 {
-                    @this.RemoveRange(start, length);
+                    @this.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
                     // Other steps remove one item at a time; each RemoveAt shifts the later items
-                    // down by one before the next index is used.
+                    // down by one, so a positive step moves one less to allow for that shift.
                     int n = 0;
                     int i = start;
                     while(n < length)
                     {
                         @this.RemoveAt(i);
-                        i += step;
+                        i += (step > 0) ? step - 1 : step;
                         ++n;
                     }
                 }
@@ -644,9 +644,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if(end < 0)
                 {
-                    // A negative end counts from Count + 1, not from Count; for example with 5
-                    // items an end of -1 becomes 5.
-                    end += @this.Count + 1;
+                    // A negative end counts back from Count; for example with 5 items an end of
+                    // -1 becomes 4.
+                    end += @this.Count;
                 }
                 if(end > @this.Count)
                 {
