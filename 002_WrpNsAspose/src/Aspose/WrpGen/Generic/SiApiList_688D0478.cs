@@ -547,7 +547,7 @@ namespace Aspose.WrpGen.Generic
         /// <summary>
         /// Deletes the slice whose start, length and step were resolved by the host. With a step of
         /// -1 the removed indices form one contiguous block, so a single RemoveRange call is
-        /// enough. In that case start is taken as the lowest index of the block.
+        /// enough. In that case start is taken as the highest index of the block.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
@@ -557,7 +557,7 @@ namespace Aspose.WrpGen.Generic
                 var target = (List<global::Aspose.Finance.Ofx.Investment.InvestmentMailSyncRequest>)listGc.Target;
                 if (step == -1)
                 {
-                    target.RemoveRange(start, length);
+                    target.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
@@ -568,7 +568,7 @@ namespace Aspose.WrpGen.Generic
                         // Each RemoveAt shifts the later elements down, so j refers to positions
                         // in the list as it shrinks.
                         target.RemoveAt(j);
-                        j += step;
+                        j += (step > 0) ? step - 1 : step;
                         i++;
                     }
                 }
@@ -649,8 +649,8 @@ namespace Aspose.WrpGen.Generic
             }
             if (end < 0)
             {
-                // A negative end has Count + 1 added to it. With Count 5, an end of -1 becomes 5.
-                end += target.Count + 1;
+                // A negative end has Count added to it. With Count 5, an end of -1 becomes 4.
+                end += target.Count;
             }
             if (end > target.Count)
             {
@@ -664,7 +664,7 @@ namespace Aspose.WrpGen.Generic
         /// Implements index(value, start, end) over the clamped range and returns the absolute
         /// position. It returns -1 both when the value is not found and when an exception occurs.
         /// The bounds are clamped here and then again inside SliceIndexSequence. Because an end
-        /// that is still negative gains Count + 1 on each pass, the second pass can change it
+        /// that is still negative gains Count on each pass, the second pass can change it
         /// again.
         /// </summary>
         public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr arg_0) {
@@ -685,7 +685,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += target.Count + 1;
+                    end += target.Count;
                 }
                 if (end > target.Count)
                 {
