@@ -583,7 +583,7 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// Removes a slice. Start, length and step come from the caller. With step -1, the code
-        /// takes start as the lowest index of the run and removes length contiguous items.
+        /// takes start as the highest index of the run and removes length contiguous items.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
@@ -592,14 +592,13 @@ namespace Aspose.WrpGen.Generic
                 var list = (System.Collections.Generic.List<Aspose.Finance.Ofx.BillPay.ExtendedPayment>)GCHandle.FromIntPtr(listPtr).Target;
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // Each RemoveAt shifts later items down by one, so j moving by step targets
-                    // the intended items only when step already allows for earlier removals. A
-                    // caller asking for indices 0, 2 and 4 must pass step 1.
-                    for (int i = 0, j = start; i < length; ++i, j += step)
+                    // Each RemoveAt shifts later items down by one, so a positive step moves j by
+                    // step - 1. A caller asking for indices 0, 2 and 4 passes step 2.
+                    for (int i = 0, j = start; i < length; ++i, j += step > 0 ? step - 1 : step)
                         list.RemoveAt(j);
                 }
             }
@@ -673,9 +672,9 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    // The end offset adds Count + 1, not Count, so on a list of 5 an end of -1
-                    // becomes 5.
-                    end += list.Count + 1;
+                    // A negative end counts from the end, so on a list of 5 an end of -1
+                    // becomes 4.
+                    end += list.Count;
                 }
 
                 if (end > list.Count)
