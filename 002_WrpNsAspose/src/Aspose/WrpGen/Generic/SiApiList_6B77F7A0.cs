@@ -511,13 +511,15 @@ namespace Aspose.WrpGen.Generic
                 GCHandle listGch = GCHandle.FromIntPtr(listPtr);
                 var list = (List<RecurringPaymentSyncResponse>)listGch.Target;
                 if (step == -1)
+                    list.RemoveRange(start - length + 1, length);
+                else if (step == 1)
                     list.RemoveRange(start, length);
                 else
                 {
                     for (int i = 0, index = start; i < length; ++i)
                     {
                         list.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -584,8 +586,8 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) end = list.Count;
                 if (end < 0)
                 {
-                    // For 5 items, end -1 becomes 5.
-                    end += list.Count + 1; // bacause -1 is the last before the end
+                    // For 5 items, end -1 becomes 4.
+                    end += list.Count;
                 }
                 if (end > list.Count) end = list.Count;
 
