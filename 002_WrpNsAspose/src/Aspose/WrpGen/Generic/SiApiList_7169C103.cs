@@ -634,14 +634,14 @@ namespace Aspose.WrpGen.Generic
 				if (step == -1)
 				{
 					// A step of -1 removes one contiguous block through a single RemoveRange call.
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 				}
 				else
 				{
 					for (int i = 0, j = start; i < length; i++)
 					{
 						list.RemoveAt(j);
-						j += step;
+						j += step > 0 ? step - 1 : step;
 					}
 				}
 
@@ -733,7 +733,7 @@ namespace Aspose.WrpGen.Generic
 				{ end = list.Count; }
 
 				if (end < 0)
-				{ end += list.Count + 1; }
+				{ end += list.Count; }
 				// End is capped at Count, so IndexOf always gets a range that lies inside the
 				// list.
 				if (end > list.Count)
