@@ -560,22 +560,22 @@ namespace Aspose.WrpGen.Generic
             try {
                 var list = (List<Aspose.Finance.Ofx.Investment.InvestmentStatementEndTransactionResponse>)GCHandle.FromIntPtr(listPtr).Target;
                 // With step -1 the removed slots form one contiguous block of length items
-                // starting at start, so a single RemoveRange covers them.
+                // ending at start, so a single RemoveRange covers them.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
                     var i = 0;
                     var j = start;
-                    // j is not moved back after a removal, so each RemoveAt shifts later items one
-                    // slot left. Example: start 0, step 2, length 2 removes the items first at 0
-                    // and 3.
+                    // Each RemoveAt shifts later items one slot left, so a positive step advances
+                    // j by step - 1. Example: start 0, step 2, length 2 removes the items first at
+                    // 0 and 2.
                     for (; i < length; i++)
                     {
                         list.RemoveAt(j);
-                        j += step;
+                        j += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -661,9 +661,9 @@ namespace Aspose.WrpGen.Generic
                 {
                     if (end < 0)
                     {
-                        // A negative end has list.Count + 1 added. Example: end -1 with 5 items
-                        // gives 5, so the search runs to the end of the list.
-                        end += list.Count + 1;
+                        // A negative end has list.Count added. Example: end -1 with 5 items
+                        // gives 4, so the last item is not searched.
+                        end += list.Count;
                     }
                     if (end > list.Count)
                     {
