@@ -612,15 +612,15 @@ namespace Aspose.WrpGen.Generic
                 if (step == -1)
                 {
                     // With step -1, the items removed are the contiguous run of length items
-                    // beginning at start.
-                    list.RemoveRange(start, length);
+                    // ending at start.
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    for (int i = 0, index = start; i < length; index += step, i++)
+                    for (int i = 0, index = start; i < length; index += step > 0 ? step - 1 : step, i++)
                     {
                         // Every RemoveAt shifts the later items down by one before the next index
-                        // is computed.
+                        // is computed, so a positive step advances the index by step - 1.
                         list.RemoveAt(index);
                     }
                 }
@@ -719,7 +719,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 else if (end < 0)
                 {
-                    end = end + list.Count + 1; //wrap negative indices
+                    end = end + list.Count; //wrap negative indices
                 }
 
                 // end is capped at Count so that IndexOf never receives a range running past the
