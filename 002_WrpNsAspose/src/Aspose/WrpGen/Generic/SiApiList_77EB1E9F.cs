@@ -403,17 +403,17 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle thisPtr = GCHandle.FromIntPtr(listPtr);
                 List<AccountTransactionResponse> thisRef = (List<AccountTransactionResponse>)thisPtr.Target;
-                // A step of -1 is treated as one contiguous run that starts at `start` and holds
+                // A step of -1 is treated as one contiguous run that ends at `start` and holds
                 // `length` items, so it goes to RemoveRange in a single call.
                 if(step == -1) 
                 {
-                    thisRef.RemoveRange(start, length);
+                    thisRef.RemoveRange(start - length + 1, length);
                     return;
                 }
-                // Each RemoveAt shifts the later items down by one, so `index` moves by `step`
-                // against the list as it stands after the earlier removals, not against the
-                // original positions.
-                for(int index = start, count = 0; count < length; count++, index += step)
+                // Each RemoveAt shifts the later items down by one, so for a positive step `index`
+                // moves by `step - 1` against the list as it stands after the earlier removals,
+                // which matches `step` in the original positions.
+                for(int index = start, count = 0; count < length; count++, index += (step > 0 ? step - 1 : step))
                 {
                     thisRef.RemoveAt(index);
                 }
@@ -468,12 +468,12 @@ namespace Aspose.WrpGen.Generic
                     start += thisRef.Count;
                     if (start < 0) start = 0;
                 }
-                // Without an end the search runs to Count. A negative end is shifted by Count + 1,
-                // so with 5 items -1 becomes 5, then it is clamped to Count.
+                // Without an end the search runs to Count. A negative end is shifted by Count,
+                // so with 5 items -1 becomes 4, then it is clamped to Count.
                 if(hasEnd == 0) end = thisRef.Count;
                 if(end < 0) 
                 {
-                    end += thisRef.Count + 1;
+                    end += thisRef.Count;
                 }
                 if(end > thisRef.Count) end = thisRef.Count;
                 // An empty or inverted range gives -1 without searching, the same value as "not
