@@ -410,19 +410,19 @@ namespace Aspose.WrpGen.Generic {
             try {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<Aspose.Finance.Ofx.Invoice>) handle.Target;
-                // A step of -1 is removed as one contiguous RemoveRange starting at start, so
-                // start is expected to be the lowest index of the run. Other steps remove one item
-                // at a time, and each removal shifts later items down by one before index advances
-                // by step.
+                // A step of -1 is removed as one contiguous RemoveRange ending at start, so
+                // start is expected to be the highest index of the run. Other steps remove one item
+                // at a time, and each removal shifts later items down by one, so a positive step
+                // advances index by one less than step.
                 if (step == -1) {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                     return;
                 }
                 var i = 0;
                 var index = start;
                 for (; i < length; ++i) {
                     list.RemoveAt(index);
-                    index += step;
+                    index += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException) {
@@ -483,9 +483,9 @@ namespace Aspose.WrpGen.Generic {
                 // start is normalized even when hasStart is 0, so the caller is expected to pass 0
                 // in that case.
                 if (hasEnd == 0) end = list.Count;
-                // A negative end has the count plus one added to it, so with 5 items an end of -1
-                // becomes 5. The result is then capped at the count.
-                if (end < 0) end += list.Count + 1;
+                // A negative end has the count added to it, so with 5 items an end of -1
+                // becomes 4. The result is then capped at the count.
+                if (end < 0) end += list.Count;
                 if (end > list.Count) {
                     end = list.Count;
                 }
