@@ -559,21 +559,20 @@ public static class SiApiList_7896182A
         {
             GCHandle handle = GCHandle.FromIntPtr(listPtr);
             var list = (List<Aspose.Finance.Ofx.Investment.InvestmentStatementEndTransactionRequest>) handle.Target;
-            // With step -1 the caller passes start as the lowest index, so the run is contiguous
+            // With step -1 the caller passes start as the highest index, so the run is contiguous
             // and removed in one call.
             if (step == -1)
             {
-                list.RemoveRange(start, length);
+                list.RemoveRange(start - length + 1, length);
             }
             else
             {
-                // Each removal shifts later elements down by one, so currentIndex advances by step
-                // on the shortened list; the caller's start and step must already account for
-                // this.
+                // Each removal shifts later elements down by one, so currentIndex advances by step - 1
+                // on the shortened list for a positive step.
                 for (int i = 0, currentIndex = start; i < length; ++i)
                 {
                     list.RemoveAt(currentIndex);
-                    currentIndex += step;
+                    currentIndex += step > 0 ? step - 1 : step;
                 }
             }
         }
@@ -653,10 +652,10 @@ public static class SiApiList_7896182A
             {
                 end = list.Count;
             }
-            // A negative end is shifted by Count + 1, so end -1 on Count 5 becomes 5, not 4.
+            // A negative end counts from the end, so end -1 on Count 5 becomes 4.
             if (end < 0)
             {
-                end += list.Count + 1;
+                end += list.Count;
             }
             if (end > list.Count)
             {
