@@ -512,8 +512,8 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Removes a slice of length items. With step -1 the caller is expected to pass start as
-        /// the lowest index, so the run is removed in one RemoveRange.
+        /// Removes a slice of length items. With step -1 the caller passes start as the highest
+        /// index, so the run ending there is removed in one RemoveRange.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, Int32 start, Int32 length, Int32 step)
         {
@@ -522,18 +522,17 @@ namespace Aspose.WrpGen.Generic
                 var d_lst_0 = (List<Aspose.Finance.Xbrl.RoleReference>)GCHandle.FromIntPtr(listPtr).Target;
                 if (step == -1)
                 {
-                    d_lst_0.RemoveRange(start, length);
+                    d_lst_0.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
                     for (var i = 0; i < length; ++i)
                     {
-                        // Each RemoveAt shifts the later items left by one. For steps above 1 the
-                        // next start therefore lands one past the intended item. Example: start 0,
-                        // step 2, length 2 on [a,b,c,d] removes a, then the item now at index 2,
-                        // which is d.
+                        // Each RemoveAt shifts the later items left by one, so for positive steps
+                        // the next start moves by step - 1. Example: start 0, step 2, length 2 on
+                        // [a,b,c,d] removes a, then the item now at index 1, which is c.
                         d_lst_0.RemoveAt(start);
-                        start += step;
+                        start += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -610,9 +609,9 @@ namespace Aspose.WrpGen.Generic
                     end = d_list_0.Count;
                 if (end < 0)
                 {
-                    // A negative end gets Count+1 added, not Count. Example: Count 5 and end -1
-                    // gives end 5, so the last item stays inside the search.
-                    end += d_list_0.Count + 1;
+                    // A negative end gets Count added. Example: Count 5 and end -1 gives end 4,
+                    // so the last item is outside the search.
+                    end += d_list_0.Count;
                 }
                 if (end > d_list_0.Count)
                     end = d_list_0.Count;
