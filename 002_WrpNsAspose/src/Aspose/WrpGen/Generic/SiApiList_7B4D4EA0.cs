@@ -556,21 +556,21 @@ namespace Aspose.WrpGen.Generic
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<InlineContinuation>) handle.Target;
-                // A step of -1 is removed as one contiguous run from start, so start is taken as
-                // the lowest index of the run.
+                // A step of -1 is removed as one contiguous run ending at start, so start is taken
+                // as the highest index of the run.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // For other steps, each removal shifts the later elements down by one, so the
-                    // step applies to the list as it is after the previous removal.
+                    // For other steps, each removal shifts the later elements down by one, so a
+                    // positive step is reduced by one after each removal.
                     var pos = start;
                     for (var i = 0; i < length; i++)
                     {
                         list.RemoveAt(pos);
-                        pos += step;
+                        pos += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -646,11 +646,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end has Count + 1 added, so with 5 elements an end of -1 becomes 5
-                // and -2 becomes 4.
+                // A negative end has Count added, so with 5 elements an end of -1 becomes 4
+                // and -2 becomes 3.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
