@@ -483,11 +483,11 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle pin = GCHandle.FromIntPtr(listPtr);
 				PList list = (PList)(pin.Target);
-				// A step of -1 is treated as a contiguous block of `length` items beginning at
+				// A step of -1 is treated as a contiguous block of `length` items ending at
 				// `start`. RemoveRange takes that block in a single call.
 				if (step == -1)
 				{
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 				}
 				else
 				{
@@ -495,11 +495,11 @@ namespace Aspose.WrpGen.Generic
 					int index = start;
 					while (num < length)
 					{
-						// Each removal shifts the later elements down by one, so `index` moves by
-						// `step` over the list as it is after the previous removal. The caller's
-						// start and step must already allow for that shift.
+						// Each removal shifts the later elements down by one, so for a positive
+						// `step` the `index` moves by `step - 1`; a negative step needs no such
+						// allowance.
 						list.RemoveAt(index);
-						index += step;
+						index += step > 0 ? step - 1 : step;
 						++num;
 					}
 				}
@@ -584,9 +584,9 @@ namespace Aspose.WrpGen.Generic
 
 				if (end < 0)
 				{
-					// A negative end has Count + 1 added, so with 5 items an end of -1 becomes 5.
+					// A negative end has Count added, so with 5 items an end of -1 becomes 4.
 					// A missing end means the whole rest of the list.
-					end += (list.Count + 1);
+					end += list.Count;
 				}
 
 				if (end > list.Count)
