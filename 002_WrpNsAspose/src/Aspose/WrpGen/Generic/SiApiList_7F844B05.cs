@@ -552,21 +552,21 @@ namespace Aspose.WrpGen.Generic
 				GCHandle gch = GCHandle.FromIntPtr(listPtr);
 				List<ValidationError> list = (List<ValidationError>)gch.Target;
 				
-				// A step of -1 covers a contiguous range, so it is removed in one call starting at
-				// start, which relies on the host passing the lowest index as start.
+				// A step of -1 covers a contiguous range, so it is removed in one call ending at
+				// start, which relies on the host passing the highest index as start.
 				if (step == -1)
 				{
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 					return;
 				}
 				
-				// Each RemoveAt shifts later items left by one, so i advances by step on the
-				// already shortened list. For example start 0, step 2, length 3 on [a,b,c,d,e,f]
-				// removes a, c and e.
+				// Each RemoveAt shifts later items left by one, so with a positive step i advances
+				// by step - 1 on the already shortened list. For example start 0, step 2, length 3
+				// on [a,b,c,d,e,f] removes a, c and e.
 				for (Int32 index = 0, i = start; index < length; ++index)
 				{
 					list.RemoveAt(i);
-					i += step;
+					i += (step > 0) ? step - 1 : step;
 				}
 			}
 			catch (PyInterruptContextException)
@@ -637,9 +637,9 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					// A negative end gets one more than Count added, so -1 maps to Count and the
-					// last item stays in range. This differs from start handling.
-					end += list.Count + 1;
+					// A negative end gets Count added, so -1 maps to Count - 1 and the last item
+					// is out of range. This matches start handling.
+					end += list.Count;
 				}
 				if (end > list.Count)
 				{
