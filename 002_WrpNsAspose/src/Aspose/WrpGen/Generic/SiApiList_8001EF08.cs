@@ -582,20 +582,20 @@ public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step
     {
         GCHandle managedHandle = GCHandle.FromIntPtr(listPtr);
         List<LoanMailSyncRequest> list = (List<LoanMailSyncRequest>)(managedHandle.Target);
-        // A step of -1 goes straight to RemoveRange(start, length), with start taken as the lowest
-        // index of the range.
-        if(step == -1)
+        // A step of 1 or -1 goes straight to one RemoveRange, with start taken as the lowest
+        // index of the range for 1 and the highest for -1.
+        if(step == -1 || step == 1)
         {
-            list.RemoveRange(start, length);
+            list.RemoveRange(step == 1 ? start : start - length + 1, length);
         }
         else
         {
-            // Each RemoveAt shifts the later items left by one, so curIdx advances over the
-            // shortened list and not over the original positions.
+            // Each RemoveAt shifts the later items left by one, so a positive step is reduced by
+            // one to reach the next original position.
             for(int i = 0, curIdx = start; i < length; ++i)
             {
                 list.RemoveAt(curIdx);
-                curIdx += step;
+                curIdx += step > 0 ? step - 1 : step;
             }
         }
     }
@@ -680,7 +680,7 @@ public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, i
 
         if(end < 0)
         {
-            end += list.Count + 1;
+            end += list.Count;
         }
 
         if(end > list.Count)
