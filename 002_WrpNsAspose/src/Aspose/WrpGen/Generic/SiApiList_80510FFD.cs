@@ -463,7 +463,7 @@ namespace Aspose.WrpGen.Generic {
 	
 		/// <summary>
 		/// Removes length items from start. A step of -1 is treated as one contiguous range
-		/// starting at start.
+		/// ending at start.
 		/// </summary>
 		public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step) {
 			try {
@@ -471,15 +471,15 @@ namespace Aspose.WrpGen.Generic {
 				List<Tax1098TransactionResponse> targetList = (List<Tax1098TransactionResponse>)lst.Target;
 	
 				if (step == -1) {
-					targetList.RemoveRange(start, length);
+					targetList.RemoveRange(start - length + 1, length);
 				}
 				else {
-					// Each RemoveAt shifts the later items left by one, so j advances by step from
-					// the shifted positions. For example, start 0, step 2 and length 2 on
-					// [a,b,c,d] removes a at 0, then c at 2 of [b,c,d], leaving [b,d].
+					// Each RemoveAt shifts the later items left by one, so for a positive step j
+					// advances by step - 1 from the shifted positions. For example, start 0, step 2
+					// and length 2 on [a,b,c,d] removes a at 0, then c at 1 of [b,c,d], leaving [b,d].
 					for (int i = 0, j = start; i < length; i++) {
 						targetList.RemoveAt(j);
-						j += step;
+						j += step > 0 ? step - 1 : step;
 					}
 				}
 			}
@@ -541,10 +541,10 @@ namespace Aspose.WrpGen.Generic {
 				if (hasEnd == 0) {
 					end = targetList.Count;
 				}
-				// A negative end gets Count+1 added here, not Count. For example, Count 5 and end
-				// -1 gives end 5.
+				// A negative end gets Count added here. For example, Count 5 and end
+				// -1 gives end 4.
 				if (end < 0) {
-					end += targetList.Count + 1;
+					end += targetList.Count;
 				}
 				if (end > targetList.Count) {
 					end = targetList.Count;
