@@ -472,9 +472,9 @@ namespace Aspose.WrpGen.Generic
             }
         }
         /// <summary>
-        /// Removes length items of a slice. Step -1 removes the contiguous range [start,
-        /// start+length). For any other step each removal shifts later items down by one, so cpos
-        /// advances by step from the already shortened list.
+        /// Removes length items of a slice. Step -1 removes the contiguous range (start-length,
+        /// start]. For any other step each removal shifts later items down by one, so a
+        /// positive step advances cpos by step - 1 in the already shortened list.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
@@ -482,12 +482,12 @@ namespace Aspose.WrpGen.Generic
             {
                 List<Closing> list = (List<Closing>)GCHandle.FromIntPtr(listPtr).Target;
                 if (step == -1)
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 else
                     for(int i = 0, cpos = start; i < length; ++i)
                     {
                         list.RemoveAt(cpos);
-                        cpos += step;
+                        cpos += step > 0 ? step - 1 : step;
                     }
             }
             catch (PyInterruptContextException)
@@ -554,9 +554,9 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 if (end < 0)
                 {
-                    // Count + 1 is added to a negative end, so with 5 items an end of -1 becomes 5
-                    // and the last item stays in range.
-                    end += (list.Count + 1);
+                    // Count is added to a negative end, so with 5 items an end of -1 becomes 4
+                    // and the last item is excluded.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                     end = list.Count;
