@@ -579,7 +579,7 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Removes length elements of a slice. When step is -1, start is taken as the lowest index
+        /// Removes length elements of a slice. When step is -1, start is taken as the highest index
         /// of the run, so RemoveRange can remove the whole contiguous block in one call.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
@@ -590,18 +590,17 @@ namespace Aspose.WrpGen.Generic
                 List<Aspose.Finance.Ofx.Investment.ContributionSecurity> a = (List<Aspose.Finance.Ofx.Investment.ContributionSecurity>)h.Target;
                 if (step == -1)
                 {
-                    a.RemoveRange(start, length);
+                    a.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // Each RemoveAt shifts the later elements down by one, so dstIndex has to
-                    // advance by step as it was passed in. Adjusting step for the shift is the
-                    // caller's job.
+                    // Each RemoveAt shifts the later elements down by one, so for a positive
+                    // step dstIndex advances by step - 1 to allow for the shift.
                     int dstIndex = start;
                     for (int i = 0; i < length; i++)
                     {
                         a.RemoveAt(dstIndex);
-                        dstIndex += step;
+                        dstIndex += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -681,11 +680,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = a.Count;
                 }
-                // A negative end gets Count + 1 added. With 5 items an end of -1 becomes 5, so the
-                // window reaches the end of the list.
+                // A negative end gets Count added. With 5 items an end of -1 becomes 4, so the
+                // last element is left out of the window.
                 if (end < 0)
                 {
-                    end += a.Count + 1;
+                    end += a.Count;
                 }
                 if (end > a.Count)
                 {
