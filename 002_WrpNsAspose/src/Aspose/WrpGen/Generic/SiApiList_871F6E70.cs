@@ -441,20 +441,20 @@ namespace Aspose.WrpGen.Generic {
         public static void MpRemoveItems(System.IntPtr listPtr, int start, int length, int step) {
             try {
                 System.Collections.Generic.List<Aspose.Finance.Ofx.Loan.LoanStatementTransactionRequest> list = ((System.Collections.Generic.List<Aspose.Finance.Ofx.Loan.LoanStatementTransactionRequest>)(GCHandle.FromIntPtr(listPtr).Target));
-                // A step of -1 removes a contiguous block, so RemoveRange(start, length) does it
-                // in one call. Any other step removes one item at a time at the positions int1
+                // A step of -1 removes a contiguous block ending at start, so one RemoveRange does
+                // it in one call. Any other step removes one item at a time at the positions int1
                 // walks.
                 if ((step == -1)) {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(((start - length) + 1), length);
                 }
                 else {
                     for (int int0 = 0, int1 = start; (int0 < length); 
                         int0 = (int0 + 1)) {
-                        // Each RemoveAt shifts the later items one place left before int1 advances
-                        // by step. With start 0, step 2 and length 2, the removals hit index 0 and
-                        // then index 2 of the already shortened list.
+                        // Each RemoveAt shifts the later items one place left, so a positive step
+                        // advances int1 by step - 1. With start 0, step 2 and length 2, the removals
+                        // hit index 0 and then index 1 of the already shortened list.
                         list.RemoveAt(int1);
-                        int1 = (int1 + step);
+                        int1 = (int1 + ((step > 0) ? (step - 1) : step));
                     }
                 }
             }
@@ -516,9 +516,9 @@ namespace Aspose.WrpGen.Generic {
                     end = list.Count;
                 }
                 if ((end < 0)) {
-                    // Adds Count + 1, not Count, so a negative end maps one place further right
-                    // than a negative start. With 5 items, an end of -1 becomes 5.
-                    end = (end + (list.Count + 1));
+                    // Adds Count, so a negative end maps the same way as a negative start.
+                    // With 5 items, an end of -1 becomes 4.
+                    end = (end + list.Count);
                 }
                 if ((end > list.Count)) {
                     end = list.Count;
