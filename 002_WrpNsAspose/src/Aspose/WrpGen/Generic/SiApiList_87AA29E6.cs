@@ -558,21 +558,21 @@ public static class SiApiList_87AA29E6
       System.Collections.Generic.List<Aspose.Finance.Ofx.Investment.ContributionPct> __self_0_0;
       __self_0_0 = (System.Collections.Generic.List<Aspose.Finance.Ofx.Investment.ContributionPct>)
                          GCHandle.FromIntPtr(__arg_ptr_0).Target;
-      // With step -1 the host passes start as the lowest index of the run, so a single RemoveRange
-      // covers the slice.
+      // With step -1 the host passes start as the highest index of the run, so a single RemoveRange
+      // ending there covers the slice.
       if (step == -1)
       {
-        __self_0_0.RemoveRange(start, length);
+        __self_0_0.RemoveRange(start - length + 1, length);
       }
       else
       {
-        // Each RemoveAt shifts the later elements left by one, so start + step after a removal
-        // refers to the original index start + step + 1. For example, start 0, step 1 and length 3
-        // on [a,b,c,d,e,f] removes a, c and e.
+        // Each RemoveAt shifts the later elements left by one, so a positive step advances start by
+        // step - 1 to reach the next original index. For example, start 0, step 1 and length 3
+        // on [a,b,c,d,e,f] removes a, b and c.
         for (var i = 0; i < length; i++)
         {
           __self_0_0.RemoveAt(start);
-          start += step;
+          start += step > 0 ? step - 1 : step;
         }
       }
     }
@@ -653,9 +653,9 @@ public static class SiApiList_87AA29E6
       }
       if (end < 0)
       {
-        // A negative end is offset by Count + 1, not by Count, so -1 on 5 elements gives 5. The
-        // search range therefore includes the last element.
-        end += __self_0_0.Count + 1;
+        // A negative end is offset by Count, so -1 on 5 elements gives 4. The search range
+        // therefore excludes the last element.
+        end += __self_0_0.Count;
       }
       if (end > __self_0_0.Count)
       {
