@@ -607,7 +607,7 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// Removes the items of an already-normalised slice. Step -1 is served by a single
-        /// RemoveRange over the length items starting at start. Any other step removes one index at
+        /// RemoveRange over the length items ending at start. Any other step removes one index at
         /// a time. Out-of-range indexes throw from List and are reported, with no status returned.
         /// </summary>
         public static void MpRemoveItems(System.IntPtr listPtr, int start, int length, int step)
@@ -619,13 +619,13 @@ namespace Aspose.WrpGen.Generic
                 var list = (System.Collections.Generic.List<Aspose.Finance.Ofx.Tax1099.StateTaxWithheldAggregate>)handle.Target;
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
                     for (int cnt = 0, j = start; cnt < length; ++cnt, j += step)
                     {
-                        list.RemoveAt(j);
+                        list.RemoveAt(step > 0 ? j - cnt : j);
                     }
                 }
             }
@@ -714,7 +714,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (0 > end)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (list.Count < end)
                 {
