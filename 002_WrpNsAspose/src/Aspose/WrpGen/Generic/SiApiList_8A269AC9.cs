@@ -503,18 +503,18 @@ namespace Aspose.WrpGen.Generic
             {
                 var __inInst = (System.Collections.Generic.List<Aspose.Finance.Ofx.Tax1099.Tax1099TransactionRequest>)System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
                 // With a step of -1 the elements form one contiguous block, so it is removed in a
-                // single call beginning at start.
+                // single call ending at start.
                 if (step == -1)
                 {
-                    __inInst.RemoveRange(start, length);
+                    __inInst.RemoveRange(start - length + 1, length);
                     return;
                 }
-                // Each RemoveAt shifts the later items left by one place, so step is applied to
-                // the already shortened list.
+                // Each RemoveAt shifts the later items left by one place, so a positive step is
+                // reduced by one when applied to the already shortened list.
                 for (int i = 0; i < length; ++i)
                 {
                     __inInst.RemoveAt(start);
-                    start += step;
+                    start += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)
@@ -582,10 +582,10 @@ namespace Aspose.WrpGen.Generic
 
                 if (hasEnd == 0)
                     end = __inInst.Count;
-                // A negative end gets Count + 1 added to it, so with 5 items an end of -1 becomes
-                // 5 and an end of -2 becomes 4.
+                // A negative end gets Count added to it, so with 5 items an end of -1 becomes
+                // 4 and an end of -2 becomes 3.
                 if (end < 0)
-                    end += __inInst.Count + 1;
+                    end += __inInst.Count;
                 if (end > __inInst.Count)
                     end = __inInst.Count;
 
