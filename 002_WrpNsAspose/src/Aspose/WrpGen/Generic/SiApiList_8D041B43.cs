@@ -511,21 +511,21 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var self = (List<Aspose.Finance.Ofx.Investment.InvestmentStatementTransactionResponse>)GCHandle.FromIntPtr(listPtr).Target;
-                // A step of -1 is removed as one contiguous range beginning at start, so the
-                // caller is expected to pass the lowest index of that run as start.
+                // A step of -1 is removed as one contiguous range ending at start, since start is
+                // the highest index of that run.
                 if (step == -1)
                 {
-                    self.RemoveRange(start, length);
+                    self.RemoveRange(start - length + 1, length);
                     return;
                 }
                 var i = 0;
                 var j = start;
                 for (; i < length; i++)
                 {
-                    // Each RemoveAt shifts later elements down by one, so j advances by step on
-                    // the list as it stands after the previous removal.
+                    // Each RemoveAt shifts later elements down by one, so a positive step advances
+                    // j by one less; a negative step moves below the removed index and is unaffected.
                     self.RemoveAt(j);
-                    j += step;
+                    j += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)
@@ -597,9 +597,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end is shifted by Count plus one rather than Count, so end -1
-                    // maps to Count and the last element stays inside the searched window.
-                    end += self.Count + 1;
+                    // A negative end is shifted by Count, so end -1 maps to Count - 1 and the
+                    // last element lies outside the searched window.
+                    end += self.Count;
                 }
                 if (end > self.Count)
                 {
