@@ -534,22 +534,22 @@ namespace Aspose.WrpGen.Generic
             {
                 var list = (List<Aspose.Finance.Ofx.Investment.InvestmentBankTransaction>)GCHandle.FromIntPtr(listPtr).Target;
                 // Callers pass step -1 for a range that can be removed in one block, so
-                // RemoveRange takes start and length directly.
+                // RemoveRange takes the length items ending at start.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
                     var li = 0;
                     var ri = start;
-                    // Each RemoveAt shifts the later items down by one. The step passed in must
-                    // already allow for that shift. For example, removing every 2nd item starting
-                    // at 0 needs ri to advance by 1 each time.
+                    // Each RemoveAt shifts the later items down by one, so a positive step is
+                    // reduced by one to allow for that shift. For example, removing every 2nd item
+                    // starting at 0 advances ri by 1 each time.
                     for (; li < length; li++)
                     {
                         list.RemoveAt(ri);
-                        ri += step;
+                        ri += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -614,9 +614,9 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = (List<Aspose.Finance.Ofx.Investment.InvestmentBankTransaction>)GCHandle.FromIntPtr(listPtr).Target;
-                // Start and end are clamped like slice bounds. Only end gets +1 when it is
-                // negative, so with 5 items end = -1 becomes 5 and the search runs to the end of
-                // the list. The -1 result for "not found" is the same value returned for a
+                // Start and end are clamped like slice bounds. A negative end counts from the
+                // end, so with 5 items end = -1 becomes 4 and the last item is not searched.
+                // The -1 result for "not found" is the same value returned for a
                 // reported failure.
                 if (start < 0)
                 {
@@ -632,7 +632,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
