@@ -564,7 +564,7 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// A step of -1 removes the contiguous block of length items that begins at start. Any
+        /// A step of 1 removes the contiguous block of length items that begins at start. Any
         /// other step removes one item per iteration at start, start+step, and so on.
         /// </summary>
         public static void MpRemoveItems(nint listPtr, int start, int length, int step)
@@ -573,7 +573,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle gch = GCHandle.FromIntPtr(listPtr);
                 List<LinkbaseRef> list = (List<LinkbaseRef>)gch.Target;
-                if (step == -1)
+                if (step == 1)
                 {
                     list.RemoveRange(start, length);
                 }
@@ -582,7 +582,7 @@ namespace Aspose.WrpGen.Generic
                     for (int i = 0, j = start; i < length; i++)
                     {
                         list.RemoveAt(j);
-                        j += step;
+                        j += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -649,7 +649,7 @@ namespace Aspose.WrpGen.Generic
         /// <summary>
         /// The start and end bounds are normalised Python style before searching. A negative start
         /// counts from the end and is clamped at 0. For example, start -2 with 5 items gives 3. A
-        /// negative end has Count+1 added, so end -1 with 5 items gives 5. An end past the list is
+        /// negative end has Count added, so end -1 with 5 items gives 4. An end past the list is
         /// clamped to Count. A missing end means Count. An empty or inverted range returns -1, the
         /// same value as not found.
         /// </summary>
@@ -671,7 +671,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     if (end < 0)
                     {
-                        end += list.Count + 1;
+                        end += list.Count;
                     }
                     if (end > list.Count)
                     {
