@@ -544,10 +544,10 @@ namespace Aspose.WrpGen.Generic
 			{
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
 				List<Aspose.Finance.Ofx.BillPay.PaymentMailTransactionResponse> list = (List<Aspose.Finance.Ofx.BillPay.PaymentMailTransactionResponse>)handle.Target;
-				// A step of -1 is removed as one contiguous range that starts at start.
+				// A step of -1 is removed as one contiguous range that ends at start.
 				if (step == -1)
 				{
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 				}
 				else
 				{
@@ -555,10 +555,10 @@ namespace Aspose.WrpGen.Generic
 					int current = start;
 					while (count-- > 0)
 					{
-						// Each RemoveAt shifts later items down by one. current therefore advances
-						// through the list as it stands after the previous removal.
+						// Each RemoveAt shifts later items down by one, so a positive step advances
+						// one index less through the list as it stands after the previous removal.
 						list.RemoveAt(current);
-						current += step;
+						current += step > 0 ? step - 1 : step;
 					}
 				}
 			}
@@ -633,7 +633,7 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					end += list.Count + 1;
+					end += list.Count;
 				}
 				if (end > list.Count)
 				{
