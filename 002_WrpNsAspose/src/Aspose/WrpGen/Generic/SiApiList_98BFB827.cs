@@ -495,18 +495,17 @@ public static class SiApiList_98BFB827
             var list = (System.Collections.Generic.List<global::Aspose.Finance.Ofx.BillerDirectory.BillerInfo>) GCHandle.FromIntPtr(listPtr).Target;
 
             // A step of -1 removes a contiguous block, so one RemoveRange call is used. The caller
-            // must pass start as the lowest index of that block.
+            // must pass start as the highest index of that block.
             if(step == -1)
-                list.RemoveRange(start, length);
+                list.RemoveRange(start - length + 1, length);
             else
             {
-                // Each RemoveAt shifts the later items one place left, so j is advanced by step
-                // from the shifted positions. Callers must account for that shift when choosing
-                // start and step.
+                // Each RemoveAt shifts the later items one place left, so for a positive step j
+                // is advanced by step - 1 from the shifted positions.
                 for(int i = 0, j = start; i < length; i++)
                 {
                     list.RemoveAt(j);
-                    j += step;
+                    j += step > 0 ? step - 1 : step;
                 }
             }
         }
@@ -580,9 +579,9 @@ public static class SiApiList_98BFB827
                 end = list.Count;
             if(end < 0)
             {
-                // The end bound gets Count + 1 added, one more than the start bound. With Count 5
-                // and end -1 this gives 5, which the next check keeps within Count.
-                end += list.Count + 1;
+                // The end bound gets Count added, as the start bound does. With Count 5 and end -1
+                // this gives 4, so the last element lies outside the range.
+                end += list.Count;
             }
             if(end > list.Count)
                 end = list.Count;
