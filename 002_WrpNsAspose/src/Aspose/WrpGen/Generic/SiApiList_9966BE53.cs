@@ -590,11 +590,11 @@ namespace Aspose.WrpGen.Generic
          {
             GCHandle selfHandle = GCHandle.FromIntPtr(listPtr);
             List<Aspose.Finance.Ofx.BillPay.PayeeTransactionRequest> listObj = (List<Aspose.Finance.Ofx.BillPay.PayeeTransactionRequest>)selfHandle.Target;
-            // With step -1, the start and length passed in are treated as one contiguous range and
+            // With step -1, the length items ending at start are treated as one contiguous range and
             // removed in a single call.
             if (step == -1)
             {
-               listObj.RemoveRange(start, length);
+               listObj.RemoveRange(start - length + 1, length);
             }
             else
             {
@@ -602,10 +602,10 @@ namespace Aspose.WrpGen.Generic
                int pos = start;
                for (; cnt < length; cnt++)
                {
-                  // Each RemoveAt shifts the later items down by one, so the positions reached
-                  // afterwards refer to the list as it is after the earlier removals.
+                  // Each RemoveAt shifts the later items down by one, so a positive step moves
+                  // pos one less to reach the next item of the slice.
                   listObj.RemoveAt(pos);
-                  pos += step;
+                  pos += step > 0 ? step - 1 : step;
                }
             }
          }
@@ -689,8 +689,8 @@ namespace Aspose.WrpGen.Generic
             }
             if (end < 0)
             {
-               // A negative end has Count + 1 added, so for 5 items an end of -1 becomes 5.
-               end += listObj.Count + 1;
+               // A negative end has Count added, so for 5 items an end of -1 becomes 4.
+               end += listObj.Count;
             }
             if (end > listObj.Count)
             {
