@@ -393,22 +393,21 @@ namespace Aspose.WrpGen.Generic
 		{
 			try {
 				var list = (List<PresentmentMailTransactionRequest>)GCHandle.FromIntPtr(listPtr).Target;
-				// The range is removed in one call, so the caller must pass start as the lowest
-				// index of the slice, not its first visited element. A step of -1 visiting indices
-				// 5,4,3 must arrive as start 3, length 3.
+				// The range is removed in one call ending at start, which the caller passes as the
+				// highest index of the slice, its first visited element. A step of -1 visiting indices
+				// 5,4,3 arrives as start 5, length 3.
 				if (step == -1) {
 					// Optimize when step is negative one.
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 				}
 				else {
-					// Each RemoveAt shifts later items down by one, so index advances by step on
-					// the shortened list. With start 0, step 2 and length 2, items at original
-					// indices 0 and 3 go, not 0 and 2; the caller's start and step must already
-					// allow for this shift.
+					// Each RemoveAt shifts later items down by one, so a positive step advances index
+					// by step - 1 on the shortened list. With start 0, step 2 and length 2, items at
+					// original indices 0 and 2 go.
 					var index = start;
 					for (var i = 0; i < length; ++i) {
 						list.RemoveAt(index);
-						index += step;
+						index += step > 0 ? step - 1 : step;
 					}
 				}
 			} catch (PyInterruptContextException) {
@@ -463,9 +462,9 @@ namespace Aspose.WrpGen.Generic
 					end = list.Count;
 				}
 				if (end < 0) {
-					// The +1 here shifts a negative end one place further right than start is
-					// shifted: with 5 items, end -1 becomes 5, not 4.
-					end += list.Count + 1;
+					// A negative end is shifted the same way as start: with 5 items, end -1
+					// becomes 4.
+					end += list.Count;
 				}
 				if (end > list.Count) {
 					end = list.Count;
