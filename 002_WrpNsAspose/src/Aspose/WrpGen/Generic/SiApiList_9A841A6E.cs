@@ -597,14 +597,18 @@ namespace Aspose.WrpGen.Generic
             {
                 var listRaw = GCHandle.FromIntPtr(listPtr);
                 List<global::Aspose.Finance.Ofx.Profile.ProfileTransactionRequest> _self = (List<global::Aspose.Finance.Ofx.Profile.ProfileTransactionRequest>)(listRaw.Target);
-                // A step of -1 removes one contiguous block of length items starting at start.
+                // A step of -1 removes one contiguous block of length items ending at start.
                 if (step == -1)
+                {
+                    _self.RemoveRange((Int32)(start - length + 1), (Int32)(length));
+                }
+                else if (step == 1)
                 {
                     _self.RemoveRange((Int32)(start), (Int32)(length));
                 }
                 else
                 {
-                    for (int i = 0, j = start; i < length; i++, j += step)
+                    for (int i = 0, j = start; i < length; i++, j += step > 0 ? step - 1 : step)
                     {
                         _self.RemoveAt(j);
                     }
@@ -691,7 +695,7 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    end += _self.Count + 1;
+                    end += _self.Count;
                 }
 
                 if (end > _self.Count)
