@@ -602,23 +602,22 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle p0 = GCHandle.FromIntPtr(listPtr);
                 List<PaymentMailSyncResponse> selfL = (List<PaymentMailSyncResponse>)(p0.Target);
-                // With step -1, a contiguous block of `length` items starting at `start` is
-                // removed in one call. For this to match the slice, the host must pass the lowest
+                // With step -1, a contiguous block of `length` items ending at `start` is
+                // removed in one call. For this to match the slice, the host passes the highest
                 // index as `start`.
                 if (step == -1)
                 {
-                    selfL.RemoveRange(start, length);
+                    selfL.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // Each removal shifts the later items left by one, so `start` must advance by
-                    // the step less one for the right items to be hit. The host is expected to
-                    // pass a step already adjusted that way. For example, deleting indices 1,3,5
-                    // needs step 1: remove 1, then 2, then 3.
+                    // Each removal shifts the later items left by one, so for a positive step
+                    // `start` advances by the step less one for the right items to be hit. For
+                    // example, deleting indices 1,3,5 with step 2 removes 1, then 2, then 3.
                     for (var i = 0; i < length; ++i)
                     {
                         selfL.RemoveAt(start);
-                        start += step;
+                        start += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -705,9 +704,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end adds Count + 1 here, not Count. For example, with Count 5,
-                    // end -1 becomes 5 rather than 4.
-                    end += selfL.Count + 1;
+                    // A negative end counts from the end. For example, with Count 5, end -1
+                    // becomes 4.
+                    end += selfL.Count;
                 }
                 if (end > selfL.Count)
                 {
