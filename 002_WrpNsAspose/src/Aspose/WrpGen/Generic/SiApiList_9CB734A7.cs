@@ -546,19 +546,19 @@ namespace Aspose.WrpGen.Generic
                 GCHandle pin_list = GCHandle.FromIntPtr(listPtr);
                 List<InvestmentClosing> list = (List<InvestmentClosing>)pin_list.Target;
                 // A step of -1 is treated as one contiguous block of length items removed from
-                // start onward.
+                // start downward.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                     return;
                 }
                 int pass = 0, passIdx = start;
                 for (; pass < length; ++pass)
                 {
-                    // Each removal shifts later items left by one before passIdx is advanced by
-                    // step.
+                    // Each removal shifts later items left by one, so a positive step advances
+                    // passIdx by step - 1.
                     list.RemoveAt(passIdx);
-                    passIdx += step;
+                    passIdx += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)
@@ -635,9 +635,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end is offset by Count + 1. With Count 5, an end of -1 becomes 5
-                    // and an end of -3 becomes 3.
-                    end += (list.Count + 1);
+                    // A negative end is offset by Count. With Count 5, an end of -1 becomes 4
+                    // and an end of -3 becomes 2.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
