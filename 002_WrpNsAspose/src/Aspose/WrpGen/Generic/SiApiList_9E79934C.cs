@@ -467,13 +467,14 @@ public static  class SiApiList_9E79934C
     {
       GCHandle list = GCHandle.FromIntPtr(listPtr);
       List<SecurityListTransactionResponse> collection = (List<SecurityListTransactionResponse>) list.Target;
-      // With step -1 the range is taken as a contiguous block from start. For other steps, each
-      // RemoveAt shifts the later items down, so the indices are walked as the caller computed
-      // them.
+      // With step 1 or -1 the range is removed as one contiguous block. For other steps, each
+      // RemoveAt shifts the later items down, so a positive step is walked one index shorter.
       if (step == -1)
+        collection.RemoveRange(start - length + 1, length);
+      else if (step == 1)
         collection.RemoveRange(start, length);
       else
-        for (Int32 cnt = 0, end = start; cnt < length; end += step, ++cnt)
+        for (Int32 cnt = 0, end = start; cnt < length; end += step > 0 ? step - 1 : step, ++cnt)
           collection.RemoveAt(end);
     }
     catch (PyInterruptContextException)
@@ -546,8 +547,8 @@ public static  class SiApiList_9E79934C
         end = collection.Count;
       if (end < 0)
       {
-        // Negative ends add Count + 1, not Count. For example, with 5 items, -1 becomes 5.
-        end += collection.Count + 1;
+        // Negative ends count back from the end. For example, with 5 items, -1 becomes 4.
+        end += collection.Count;
       }
       if (end > collection.Count)
         end = collection.Count;
