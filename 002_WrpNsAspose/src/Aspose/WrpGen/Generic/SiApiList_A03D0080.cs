@@ -521,21 +521,21 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle h = GCHandle.FromIntPtr(listPtr);
                 var self = (List<Aspose.Finance.Ofx.InterTransfer.InterSyncResponse>)h.Target;
-                // With a step of -1 the elements to remove form one contiguous run, so a single
-                // RemoveRange from start handles it.
+                // With a step of -1 the elements to remove form one contiguous run ending at start,
+                // so a single RemoveRange handles it.
                 if (step == -1)
                 {
-                    self.RemoveRange(start, length);
+                    self.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // Each RemoveAt shifts the later elements left by one, so start += step must
-                    // allow for that shift. Example: removing indices 1, 3 and 5 needs start 1 and
-                    // step 2 if the step already takes the shift into account.
+                    // Each RemoveAt shifts the later elements left by one, so a positive step is
+                    // reduced by one to allow for that shift. Example: removing indices 1, 3 and 5
+                    // uses start 1 and step 2, removing at 1, 2 and 3.
                     for (var i = 0; i < length; ++i)
                     {
                         self.RemoveAt(start);
-                        start += step;
+                        start += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -618,11 +618,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = self.Count;
                 }
-                // A negative end counts from one past the end, so -1 maps to Count. This differs
-                // from how start is adjusted.
+                // A negative end counts from the end, so -1 maps to Count - 1. This matches
+                // how start is adjusted.
                 if (end < 0)
                 {
-                    end += self.Count + 1;
+                    end += self.Count;
                 }
                 if (end > self.Count)
                 {
