@@ -675,17 +675,18 @@ namespace Aspose.WrpGen.Generic
                 GCHandle _self_handle = GCHandle.FromIntPtr(listPtr);
                 List<Aspose.Finance.Ofx.BillerDelivery.PresentmentDetailTransactionResponse> _self = (List<Aspose.Finance.Ofx.BillerDelivery.PresentmentDetailTransactionResponse>)_self_handle.Target;
 
-                // When the step is -1, the caller's start and length describe one contiguous
-                // block, so a single RemoveRange call removes it.
+                // When the step is -1, the length items ending at the caller's start form one
+                // contiguous block, so a single RemoveRange call removes it.
                 if (step == -1)
                 {
-                    _self.RemoveRange(start, length);
+                    _self.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // Each RemoveAt shifts the later items left by one, so j advances over the
-                    // list as it is after the earlier removals.
-                    for (int i = 0, j = start; i < length; i++, j += step)
+                    // Each RemoveAt shifts the later items left by one, so with a positive step j
+                    // advances by one less than the step over the list as it is after the earlier
+                    // removals.
+                    for (int i = 0, j = start; i < length; i++, j += step > 0 ? step - 1 : step)
                     {
                         _self.RemoveAt(j);
                     }
@@ -784,7 +785,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += _self.Count + 1;
+                    end += _self.Count;
                 }
 
                 if (end > _self.Count)
