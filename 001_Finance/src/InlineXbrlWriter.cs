@@ -368,9 +368,9 @@ internal sealed class InlineXbrlWriter
 
 
 
-		// Scale and order are written only when positive, so a zero or negative value is the same
-		// as not set.
-		if (item.Scale > 0) 
+		// Scale is written only when non-zero and order only when positive, so a zero value is the
+		// same as not set.
+		if (item.Scale != 0) 
 
 		{
 
