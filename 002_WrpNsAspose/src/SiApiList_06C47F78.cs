@@ -172,16 +172,15 @@ j += step; } if (srcEnum.MoveNext() == true) { throw new ArgumentException("the 
 }
 
 /// <summary>
-/// Removes length items starting at start and moving by step. With a step of -1 the caller is
-/// expected to pass start as the lowest index, so one RemoveRange covers the block. Otherwise each
-/// RemoveAt shifts the later items down by one, so index+step lands on the next target only when
-/// the caller has already adjusted step for that shift.
+/// Removes length items starting at start and moving by step. With a step of -1 the caller
+/// passes start as the highest index, so one RemoveRange covers the block. Otherwise each
+/// RemoveAt shifts the later items down by one, so a positive step advances index by step - 1.
 /// </summary>
 public static  void MpRemoveItems(nint listPtr, int start, int length, int step) {
 try{ List<global::Aspose.Finance.Ofx.Bank.@StatementEndTransactionRequest> objList = (List<global::Aspose.Finance.Ofx.Bank.@StatementEndTransactionRequest>)GCHandle.FromIntPtr(listPtr).Target!;
 if (step == -1) {
-objList.RemoveRange(start, length);} else { int i = 0, index = start; for (; i < length; ++i) { objList.RemoveAt(index);
-index += step;}} }catch(PyInterruptContextException) {}catch (Exception exc){ ExchangeHost.ReportException(exc); }}
+objList.RemoveRange(start - length + 1, length);} else { int i = 0, index = start; for (; i < length; ++i) { objList.RemoveAt(index);
+index += step > 0 ? step - 1 : step;}} }catch(PyInterruptContextException) {}catch (Exception exc){ ExchangeHost.ReportException(exc); }}
 
 public static  void Reverse(nint listPtr) { try { ((List<global::Aspose.Finance.Ofx.Bank.@StatementEndTransactionRequest>)GCHandle.FromIntPtr(listPtr).Target!).Reverse(); }catch(PyInterruptContextException) {}catch (Exception exc){ ExchangeHost.ReportException(exc); }}
 
@@ -200,7 +199,7 @@ public static int IndexBy(nint listPtr, int hasStart, int start, int hasEnd, int
 // Python index(x, start, end) semantics. Negative bounds count from the end and are clamped to
 // 0..Count, and an empty range gives -1. Note that hasStart is not read here. The -1 result is
 // shared with the exception path.
-if (start < 0) { start += objList.Count; if (start < 0) { start = 0; } } if (hasEnd == 0) { end = objList.Count; } if (end < 0) { end += (objList.Count + 1); } if (end > objList.Count) { end = objList.Count; } if (start < end)
+if (start < 0) { start += objList.Count; if (start < 0) { start = 0; } } if (hasEnd == 0) { end = objList.Count; } if (end < 0) { end += objList.Count; } if (end > objList.Count) { end = objList.Count; } if (start < end)
 { return objList.IndexOf((((global::Aspose.Finance.Ofx.Bank.@StatementEndTransactionRequest)GenericMarshaler.ToObjInstance(@arg_0)!)), start, end - start); }return -1;}
 catch (PyInterruptContextException) { return -1; }catch (Exception exc){ ExchangeHost.ReportException(exc); return -1; }
 }

@@ -579,22 +579,22 @@ arg_0AsList.Remove(((StatementTransactionRequest)GenericMarshaler.ToObjInstance(
       {
         GCHandle h = GCHandle.FromIntPtr(listPtr); List<StatementTransactionRequest> list = (List<StatementTransactionRequest>)h.Target;
         // A step of -1 covers a contiguous run, which is removed in one RemoveRange call; start is
-        // then the lowest index of the run.
+        // then the highest index of the run.
         if (step == -1)
         {
           // PORT NOTE: https://github.com/python/cpython/blob/b329ae0dd4b38838486bc8d5b90fc15c1cc4158f/Objects/listobject.c#L536
-          list.RemoveRange(start, length);
+          list.RemoveRange(start - length + 1, length);
           return;
         }
 
-        // Each RemoveAt shifts later items down by one, so the next target sits at i + step in the
-        // shrunken list; the caller's start, length and step must already account for that shift.
+        // Each RemoveAt shifts later items down by one, so the next target sits at i + step - 1 in
+        // the shrunken list for a positive step; a negative step is not shifted, so i + step.
         int j = 0;
         int i = start;
         for (; j < length; j++)
         {
           list.RemoveAt(i);
-          i += step;
+          i += step > 0 ? step - 1 : step;
         }
       }
       catch (PyInterruptContextException)
@@ -676,8 +676,8 @@ arg_0AsList.Remove(((StatementTransactionRequest)GenericMarshaler.ToObjInstance(
           }
           if (end < 0)
           {
-            // For end the shown code adds Count + 1, so end -1 on Count 5 becomes 5.
-            end = end + li.Count + 1;
+            // For end the shown code adds Count, so end -1 on Count 5 becomes 4.
+            end = end + li.Count;
           }
           if (end > li.Count)
           {

@@ -673,22 +673,22 @@ namespace Aspose.WrpGen.Generic
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
                 System.Collections.Generic.List<Aspose.Finance.Ofx.Email.MailTransactionRequest> list = (System.Collections.Generic.List<Aspose.Finance.Ofx.Email.MailTransactionRequest>)listHandle.Target;
 
-                // A step of -1 is handled as one contiguous RemoveRange starting at start, so the
-                // caller must pass the lowest index of the run for that case.
+                // A step of -1 is handled as one contiguous RemoveRange ending at start, since
+                // start is the highest index of the run for that case.
                 if(step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
                     int i = 0;
                     int j = start;
-                    // Each RemoveAt shifts later items down by one, so step is applied to the
-                    // post-removal positions the caller computed.
+                    // Each RemoveAt shifts later items down by one, so a positive step is applied
+                    // as step - 1; a negative step is applied unchanged.
                     for(; i < length; i++)
                     {
                         list.RemoveAt(j);
-                        j += step;
+                        j += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -777,9 +777,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if(end < 0)
                 {
-                    // A negative end counts from Count plus 1. With Count 5, end -1 becomes 5,
-                    // which covers the last item.
-                    end += (list.Count + 1);
+                    // A negative end counts from Count. With Count 5, end -1 becomes 4,
+                    // which excludes the last item.
+                    end += list.Count;
                 }
                 if(end > list.Count)
                 {

@@ -523,10 +523,10 @@ namespace Aspose.WrpGen.Generic
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<MFAChallengeAnswer>)handle.Target;
-                // A step of -1 removes one contiguous block of length items starting at start.
+                // A step of -1 removes one contiguous block of length items ending at start.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
@@ -535,7 +535,7 @@ namespace Aspose.WrpGen.Generic
                     for (int i = 0, j = start; i < length; i++)
                     {
                         list.RemoveAt(j);
-                        j += step;
+                        j += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -609,10 +609,10 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = list.Count;
-                // A negative end has Count + 1 added. With 5 items, -1 becomes 5.
+                // A negative end has Count added. With 5 items, -1 becomes 4.
                 if (end < 0)
                 {
-                    end += (list.Count + 1);
+                    end += list.Count;
                 }
                 if (end > list.Count)
                     end = list.Count;

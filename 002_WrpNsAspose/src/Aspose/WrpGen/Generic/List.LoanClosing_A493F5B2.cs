@@ -541,18 +541,18 @@ public static partial class SiApiList_A493F5B2
         {
             GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
             var list = (List<LoanClosing>)listHandle.Target;
-            // A step of -1 is removed as one contiguous range starting at start.
+            // A step of -1 is removed as one contiguous range ending at start.
             if (step == -1)
             {
-                list.RemoveRange(start, length);
+                list.RemoveRange(start - length + 1, length);
             }
             else
             {
-                // Each RemoveAt shifts later elements left, so j += step lands on the next target
-                // only when the host has adjusted start and step for that shift.
+                // Each RemoveAt shifts later elements left, so a positive step advances j by
+                // step - 1 to land on the next target.
                 for (int i = 0, j = start; i < length; i++)
                 {
-                    list.RemoveAt(j); j += step;
+                    list.RemoveAt(j); j += step > 0 ? step - 1 : step;
                 }
             }
         }
@@ -633,9 +633,8 @@ public static partial class SiApiList_A493F5B2
             }
             if (end < 0)
             {
-                // A negative end is shifted by Count + 1, so -1 maps to Count rather than Count -
-                // 1.
-                end += list.Count + 1;
+                // A negative end is shifted by Count, so -1 maps to Count - 1.
+                end += list.Count;
             }
             if (end > list.Count)
             {

@@ -613,21 +613,21 @@ namespace Aspose.WrpGen.Generic
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var @this = ((List<BillStatusModTransactionResponse>)handle.Target);
 
-                // A step of -1 removes a contiguous range, so start is taken as the lowest index
+                // A step of -1 removes a contiguous range, so start is taken as the highest index
                 // of that range and length as the number of items.
                 if (step == -1)
                 {
-                    @this.RemoveRange(start, length);
+                    @this.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // Each RemoveAt shifts the later items down by one. The step passed in must
-                    // already account for this shift, otherwise the wrong items are removed.
+                    // Each RemoveAt shifts the later items down by one. A positive step is
+                    // therefore reduced by one to account for this shift.
                     int idx = start;
                     for (int i = 0; i < length; ++i)
                     {
                         @this.RemoveAt(idx);
-                        idx += step;
+                        idx += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -725,10 +725,9 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = @this.Count;
 
-                // A negative end is shifted by Count + 1 rather than by Count, so with 5 items an
-                // end of -1 becomes 5, not 4.
+                // A negative end is shifted by Count, so with 5 items an end of -1 becomes 4.
                 if (end < 0)
-                    end += @this.Count + 1; // slice indicies are zero-based, count is one-based.
+                    end += @this.Count;
 
                 if (end > @this.Count)
                     end = @this.Count;

@@ -286,10 +286,10 @@ var list = ((List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>)GCH
 
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step) {
             try {
-// A step of -1 is handled as one RemoveRange, so start must already be the lowest index of the
-// run. For other steps each RemoveAt shifts later items left by one. Callers must give start and
-// step with that shift in mind.
-var list = ((List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>)GCHandle.FromIntPtr(listPtr).Target); if (step == (-1)) { list.RemoveRange(start, length); } else {  int i = 0; int indx = start; for (; i < length; i++) { list.RemoveAt(indx); indx += step; }  }
+// A step of -1 is handled as one RemoveRange, with start as the highest index of the
+// run. For other steps each RemoveAt shifts later items left by one, so a positive
+// step advances by step - 1.
+var list = ((List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>)GCHandle.FromIntPtr(listPtr).Target); if (step == (-1)) { list.RemoveRange(start - length + 1, length); } else {  int i = 0; int indx = start; for (; i < length; i++) { list.RemoveAt(indx); indx += step > 0 ? step - 1 : step; }  }
             } catch (PyInterruptContextException exObj) {
             } catch (Exception exObj) {
                 ExchangeHost.ReportException(exObj);
@@ -322,9 +322,9 @@ var list = ((List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>)GCH
         public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr arg_0) {
             try {
 // Python index(x, start, end) semantics: a negative start counts from the end and clamps at 0, and
-// a missing end means Count. A negative end adds Count plus one, so end of -1 with 5 items becomes
-// 5, not 4. An empty range returns -1, the same value as the error path.
-var list = ((List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>)GCHandle.FromIntPtr(listPtr).Target); if (start < 0) { start += list.Count; if (start<0) { start = 0; } } if (hasEnd == 0) end = list.Count; if (end < 0) { end += list.Count + 1; } if (end > list.Count) { end = list.Count; } if (start < end) return list.IndexOf(((Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts)GenericMarshaler.ToObjInstance(arg_0)), start, end - start); return -1;
+// a missing end means Count. A negative end adds Count, so end of -1 with 5 items becomes
+// 4. An empty range returns -1, the same value as the error path.
+var list = ((List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts>)GCHandle.FromIntPtr(listPtr).Target); if (start < 0) { start += list.Count; if (start<0) { start = 0; } } if (hasEnd == 0) end = list.Count; if (end < 0) { end += list.Count; } if (end > list.Count) { end = list.Count; } if (start < end) return list.IndexOf(((Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCounts)GenericMarshaler.ToObjInstance(arg_0)), start, end - start); return -1;
             } catch (PyInterruptContextException exObj) {
                 return -1;
             } catch (Exception exObj) {

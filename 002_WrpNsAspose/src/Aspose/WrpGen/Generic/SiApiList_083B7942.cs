@@ -460,7 +460,7 @@ var gchlist = GCHandle.FromIntPtr(listPtr);
 var list =  (List<global::Aspose.Finance.Ofx.CreditCard.CreditCardStatementEndTransactionRequest>)gchlist.Target;
 if (step == -1)
 {
-    list.RemoveRange(start, length);
+    list.RemoveRange(start - length + 1, length);
 }
 else
 {
@@ -468,7 +468,7 @@ else
     for (int i =0 ; i< length;i++)
     {
         list.RemoveAt(index);
-        index += step;
+        index += step > 0 ? step - 1 : step;
     }
 }
 }
@@ -539,7 +539,7 @@ if (hasEnd == 0)
 }
 if (end < 0)
 {
-    end += list.Count + 1;
+    end += list.Count;
 }
 if (end > list.Count)
 {

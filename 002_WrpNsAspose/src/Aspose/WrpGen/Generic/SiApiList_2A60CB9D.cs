@@ -589,9 +589,9 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Removes length items beginning at start. A step of -1 removes one contiguous block with
-        /// RemoveRange; any other step removes one index at a time, with the index advancing by
-        /// step after each removal. Every removal shifts the later items down by one.
+        /// Removes length items beginning at start. A step of -1 removes one contiguous block
+        /// ending at start with RemoveRange; any other step removes one index at a time, the index
+        /// advancing by step, less one if positive, as every removal shifts later items down.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
@@ -601,12 +601,12 @@ namespace Aspose.WrpGen.Generic
                 var listValue = (List<Aspose.Finance.Xbrl.Label>)listHdl.Target;
                 if (step == -1)
                 {
-                    listValue.RemoveRange(start, length);
+                    listValue.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
                     var j = start;
-                    for (var i = 0; i < length; i++, j += step)
+                    for (var i = 0; i < length; i++, j += step > 0 ? step - 1 : step)
                     {
                         listValue.RemoveAt(j);
                     }
@@ -700,9 +700,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // Adding Count + 1 here means end -1 maps to Count, which differs from how a
+                    // Adding Count here means end -1 maps to Count - 1, the same as how a
                     // negative start is mapped.
-                    end += listValue.Count + 1;
+                    end += listValue.Count;
                 }
                 if (end > listValue.Count)
                 {

@@ -858,17 +858,17 @@ namespace Aspose.WrpGen.Generic
                 var _this0 = GCHandle.FromIntPtr(listPtr);
                 var _this1 = (List<CalculationLink>)_this0.Target;
                 
-                // A step of -1 is handled as one contiguous RemoveRange, starting at 'start' and
+                // A step of -1 is handled as one contiguous RemoveRange, ending at 'start' and
                 // covering 'length' items.
                 if(step == -1) // Step might be -1.
                 {
-                    _this1.RemoveRange(start, length);
+                    _this1.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
                     // Every other step removes one item at a time. Each RemoveAt shifts the later
-                    // items down by one before j moves on by 'step'.
-                    for(int j = start, k = length; --k >= 0; j += step)
+                    // items down by one, so a positive step moves j on by 'step' - 1.
+                    for(int j = start, k = length; --k >= 0; j += step > 0 ? step - 1 : step)
                     {
                         _this1.RemoveAt(j);
                     }
@@ -993,9 +993,8 @@ namespace Aspose.WrpGen.Generic
                 
                 if(end < 0)
                 {
-                    // A negative end is shifted by Count + 1 rather than Count, so it lands one
-                    // place further right than a Python-style shift would.
-                    end += _this1.Count + 1; // see [1]
+                    // A negative end is shifted by Count, as a Python-style shift would.
+                    end += _this1.Count; // see [1]
                 }
                 
                 // An end past the list is clamped to Count, so IndexOf never receives a range that

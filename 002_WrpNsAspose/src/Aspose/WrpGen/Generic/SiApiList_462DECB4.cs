@@ -567,21 +567,21 @@ namespace Aspose.WrpGen.Generic
 
                 var list =   (List<Aspose.Finance.Ofx.Bank.RecurringIntraSyncRequest>) listHdl.Target;
                 
-                // A step of -1 takes the contiguous range path, so start and length here must
-                // already describe that range in ascending order.
+                // A step of -1 takes the contiguous range path, so the range ends at start and
+                // begins at start - length + 1.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else 
                 {
                     int ind = start;
                     for (int i = 0; i < length; i++)
                     {
-                        // Each RemoveAt shifts the later items left by one, so ind advances by
-                        // step over the shortened list, not the original one.
+                        // Each RemoveAt shifts the later items left by one, so a positive step advances ind by
+                        // step - 1 over the shortened list.
                         list.RemoveAt(ind);
-                        ind += step;
+                        ind += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -655,10 +655,10 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = list.Count;
 
-                // A negative end is shifted by Count + 1, so -1 maps to Count; e.g. on 5 items end
-                // -2 becomes 4.
+                // A negative end is shifted by Count, so -1 maps to Count - 1; e.g. on 5 items end
+                // -2 becomes 3.
                 if (end < 0)
-                    end += list.Count + 1;
+                    end += list.Count;
 
                 if (end > list.Count)
                     end = list.Count;

@@ -407,16 +407,16 @@ namespace Aspose.WrpGen.Generic
         {
             try {
                 var tmpTarget = (List<Aspose.Finance.Ofx.Loan.LoanMailTransactionResponse>)GCHandle.FromIntPtr(listPtr).Target;
-                // A step of -1 takes RemoveRange, with start taken as the first index of the range
+                // A step of -1 takes RemoveRange, with start taken as the last index of the range
                 // to remove.
                 if (step == -1)
-                    tmpTarget.RemoveRange(start, length);
+                    tmpTarget.RemoveRange(start - length + 1, length);
                 else {
-                    // After each RemoveAt the later items shift down by one, so the step given by
-                    // the caller must already allow for that shift.
+                    // After each RemoveAt the later items shift down by one, so a positive step
+                    // advances index by step - 1.
                     for (Int32 i = 0, index = start; i < length; i++) {
                         tmpTarget.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
             } catch (PyInterruptContextException) {
@@ -472,10 +472,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0) 
                     end = tmpTarget.Count;
-                // The extra one means that -1 still includes the last item, so four items with -1
-                // give an end of 4.
                 if (end < 0)
-                    end += tmpTarget.Count + 1;
+                    end += tmpTarget.Count;
                 if (end > tmpTarget.Count)
                     end = tmpTarget.Count;
                 if (start < end)

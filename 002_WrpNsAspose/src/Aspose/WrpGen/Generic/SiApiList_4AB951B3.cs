@@ -392,15 +392,14 @@ namespace Aspose.WrpGen.Generic {
 				List<global::Aspose.Finance.Ofx.BillPay.PaymentInquiryTransactionRequest> list;
 				var listHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
 				list = (List<global::Aspose.Finance.Ofx.BillPay.PaymentInquiryTransactionRequest>)listHandle.Target;
-				// With step -1 the caller passes start and length for a contiguous range, so a
-				// single RemoveRange is used; other steps remove one item at a time.
+				// With step -1 the caller passes start and length for a contiguous range ending at
+				// start, so a single RemoveRange is used; other steps remove one item at a time.
 				if (step == -1) {
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 				} else {
-					// Each RemoveAt shifts later items left, so index advances by step from
-					// positions that have already moved; the caller must pass a start and step
-					// that account for this shift.
-					for (int i = 0, index = start; i < length; ++i, index += step) {
+					// Each RemoveAt shifts later items left, so a positive step advances index by
+					// step - 1 to reach the next original position.
+					for (int i = 0, index = start; i < length; ++i, index += step > 0 ? step - 1 : step) {
 						list.RemoveAt(index);
 					}
 				}
@@ -447,8 +446,8 @@ namespace Aspose.WrpGen.Generic {
 				var listHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
 				list = (List<global::Aspose.Finance.Ofx.BillPay.PaymentInquiryTransactionRequest>)listHandle.Target;
 				// Negative start and end count from the list's end, as in scripting-language
-				// slices; start is clamped to 0. A negative end has list.Count + 1 added, so end
-				// -1 becomes list.Count.
+				// slices; start is clamped to 0. A negative end has list.Count added, so end
+				// -1 becomes list.Count - 1.
 				if (start < 0) {
 					start += list.Count;
 					if (start < 0) {
@@ -460,7 +459,7 @@ namespace Aspose.WrpGen.Generic {
 					end = list.Count;
 				}
 				if (end < 0){
-					end += list.Count + 1;
+					end += list.Count;
 				}
 				if (end > list.Count) {
 					end = list.Count;

@@ -408,12 +408,12 @@ public unsafe static class SiApiList_72161795
             GCHandle handle = GCHandle.FromIntPtr(listPtr);
             System.Collections.Generic.List<Aspose.Finance.Ofx.BillerDelivery.BillTableStructureTransactionRequest> list = (System.Collections.Generic.List<Aspose.Finance.Ofx.BillerDelivery.BillTableStructureTransactionRequest>)(handle.Target);
             if (step == -1) {
-                list.RemoveRange(start, length);
+                list.RemoveRange(start - length + 1, length);
             }
             else {
                 for (int i = 0, index = start; i < length; ++i) {
                     list.RemoveAt(index);
-                    index += step;
+                    index += step > 0 ? step - 1 : step;
                 }
             }
         }
@@ -474,7 +474,7 @@ public unsafe static class SiApiList_72161795
                 end = list.Count;
             }
             if (end < 0) {
-                end += list.Count + 1;
+                end += list.Count;
             }
             if (end > list.Count) {
                 end = list.Count;

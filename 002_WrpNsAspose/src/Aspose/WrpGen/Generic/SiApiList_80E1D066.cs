@@ -590,23 +590,23 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 List<Aspose.Finance.Ofx.StatementTransaction> _this = (List<Aspose.Finance.Ofx.StatementTransaction>)handle.Target;
-                // A step of -1 is handled as one contiguous RemoveRange of `length` items from
-                // `start`.
+                // A step of -1 is handled as one contiguous RemoveRange of `length` items ending
+                // at `start`.
                 if (step == -1)
                 {
-                    _this.RemoveRange(start, length);
+                    _this.RemoveRange(start - length + 1, length);
                 }
 
                 else
                 {
-                    // Each RemoveAt shifts every later item one place left, so `i` indexes the
-                    // list as it stands after the previous removals.
+                    // Each RemoveAt shifts every later item one place left, so a positive step
+                    // advances `i` by step - 1.
                     int l = 0;
                     int i = start;
                     for ( ; l < length; l++)
                     {
                         _this.RemoveAt(i);
-                        i += step;
+                        i += step > 0 ? step - 1 : step;
                     }
 
                 }
@@ -703,11 +703,11 @@ namespace Aspose.WrpGen.Generic
                     end = _this.Count;
                 }
 
-                // A negative end is shifted by Count + 1, so with 5 items -1 becomes 5. When
+                // A negative end is shifted by Count, so with 5 items -1 becomes 4. When
                 // hasEnd is 0, end defaults to Count.
                 if (end < 0)
                 {
-                    end += _this.Count + 1;
+                    end += _this.Count;
                 }
 
                 if (end > _this.Count)

@@ -546,23 +546,22 @@ namespace Aspose.WrpGen.Generic
                 var handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var list = (List<Aspose.Finance.Ofx.InterTransfer.InterTransactionResponse>)handle.Target;
                 // A step of -1 is taken as a contiguous run that can be removed in one call. The
-                // caller supplies start as the lowest index of that run.
+                // caller supplies start as the highest index of that run.
                 if (step == -1)
                 {
                     // remove in block operation
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
                     // remove in step-by-step operation
                     var index = start;
-                    // Each RemoveAt shifts the later items left by one. The caller's step must
-                    // already allow for that shift, because this loop adds step to an index that
-                    // has changed meaning.
+                    // Each RemoveAt shifts the later items left by one, so a positive step is
+                    // reduced by one to allow for that shift.
                     for (int i = 0; i < length; i++)
                     {
                         list.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -654,9 +653,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // The end adjustment adds Count + 1, unlike the start adjustment. With 5
-                    // items, an end of -1 becomes 5, which is the whole tail.
-                    end += list.Count + 1;
+                    // The end adjustment adds Count, like the start adjustment. With 5
+                    // items, an end of -1 becomes 4, which excludes the last item.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

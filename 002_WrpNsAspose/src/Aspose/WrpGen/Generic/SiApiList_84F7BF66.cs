@@ -608,19 +608,19 @@ namespace Aspose.WrpGen.Generic
             {
                 var list = (List<global::Aspose.Finance.Ofx.Bank.IntraTransactionRequest>)((GCHandle.FromIntPtr(listPtr)).Target);
 
-                // A step of -1 is removed as one contiguous block starting at start, so the caller
-                // must pass the lowest index of the slice there.
+                // A step of -1 is removed as one contiguous block ending at start, so the caller
+                // must pass the highest index of the slice there.
                 if (step == -1)
                 {
-                       list.RemoveRange(start, length);
+                       list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // Each RemoveAt shifts the later elements down by one, so j must already
-                    // account for earlier removals; for example, removing indices 1, 3 and 5 of a
-                    // list needs start 1 and step 1 here.
+                    // Each RemoveAt shifts the later elements down by one, so a positive step
+                    // advances j by step - 1; for example, removing indices 1, 3 and 5 of a
+                    // list with start 1 and step 2 removes at 1, 2 and 3.
                     int index = 0;
-                    for (int j = start; index < length; j += step)
+                    for (int j = start; index < length; j += step > 0 ? step - 1 : step)
                     {
                         list.RemoveAt(j);
                         index++;
@@ -712,11 +712,11 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) {
                     end = list.Count;
                 }
-                // A negative end is shifted by Count plus one, so on 5 elements an end of -1
-                // becomes 5 rather than 4 as in Python slicing.
+                // A negative end is shifted by Count, so on 5 elements an end of -1
+                // becomes 4 as in Python slicing.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

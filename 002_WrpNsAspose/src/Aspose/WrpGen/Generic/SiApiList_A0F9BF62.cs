@@ -475,11 +475,11 @@ namespace Aspose.WrpGen.Generic
       try
       {
         List<Aspose.Finance.Ofx.TaxW2.TaxW2TransactionResponse> list = (List<Aspose.Finance.Ofx.TaxW2.TaxW2TransactionResponse>)(GCHandle.FromIntPtr(listPtr)).Target;
-        // A step of -1 removes a contiguous block in one call. Any other step removes one item at
-        // a time, and each removal shifts later items down by one, so w is read against the list
-        // as it is at that moment.
-        if (step == -1) list.RemoveRange(start, length);
-        else { for (int i = 0, w = start; i < length; ++i) { list.RemoveAt(w); w += step; } }
+        // A step of -1 removes the contiguous block ending at start in one call. Any other step
+        // removes one item at a time, and each removal shifts later items down by one, so a
+        // positive step moves w by step - 1.
+        if (step == -1) list.RemoveRange(start - length + 1, length);
+        else { for (int i = 0, w = start; i < length; ++i) { list.RemoveAt(w); w += step > 0 ? step - 1 : step; } }
       }
       catch (PyInterruptContextException)
       {
@@ -527,11 +527,11 @@ namespace Aspose.WrpGen.Generic
       {
         List<Aspose.Finance.Ofx.TaxW2.TaxW2TransactionResponse> argHandle_0 = (List<Aspose.Finance.Ofx.TaxW2.TaxW2TransactionResponse>)GCHandle.FromIntPtr(listPtr).Target;
         // The start and end bounds are normalised the Python way. A missing end means Count. A
-        // negative end gets Count + 1 added, so on 5 items -1 becomes 5, one position past the
-        // usual Python meaning. The result is then clamped to Count.
+        // negative end gets Count added, so on 5 items -1 becomes 4, the usual Python
+        // meaning. The result is then clamped to Count.
         if (start < 0) { start += argHandle_0.Count; if (start < 0) { start = 0; } }
         if (hasEnd == 0) end = argHandle_0.Count;
-        if (end < 0) end += argHandle_0.Count + 1;
+        if (end < 0) end += argHandle_0.Count;
         if (end > argHandle_0.Count) end = argHandle_0.Count;
         // An empty or inverted range returns -1 without searching, which is the same value as not
         // found and as an error.

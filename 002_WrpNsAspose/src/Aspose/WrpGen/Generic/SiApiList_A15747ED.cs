@@ -521,18 +521,18 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = (List<InterTransactionRequest>)GCHandle.FromIntPtr(listPtr).Target;
-                // A step of -1 is handled as one contiguous RemoveRange of length items starting
+                // A step of -1 is handled as one contiguous RemoveRange of length items ending
                 // at start.
                 if (step == -1)
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 else
                 {
                     for (Int32 i = 0, j = start; i < length; i++)
                     {
-                        // Each RemoveAt shifts the later entries down by one before j moves on by
-                        // step.
+                        // Each RemoveAt shifts the later entries down by one, so a positive step
+                        // moves j on by step - 1.
                         list.RemoveAt(j);
-                        j += step;
+                        j += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -605,7 +605,7 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = sequence.Count;
                 if (end < 0)
-                    end += sequence.Count + 1;
+                    end += sequence.Count;
                 // end is capped at Count, so IndexOf is never given a range past the end of the
                 // list.
                 if (end > sequence.Count)

@@ -413,9 +413,9 @@ namespace Aspose.WrpGen.Generic {
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
 				List<Aspose.Finance.Ofx.SecuritiesList.FinancialInstitutionPortion> selfList = (List<Aspose.Finance.Ofx.SecuritiesList.FinancialInstitutionPortion>)handle.Target;
 				// With step -1 the removed positions are consecutive. The range is passed to
-				// RemoveRange starting at start, so the host gives start as the lowest index.
+				// RemoveRange ending at start, so the host gives start as the highest index.
 				if (step == -1) {
-					selfList.RemoveRange(start, length);
+					selfList.RemoveRange(start - length + 1, length);
 				} else {
 					int cnt;
 					int pos;
@@ -423,7 +423,7 @@ namespace Aspose.WrpGen.Generic {
 					pos = start;
 					while (cnt < length) {
 						selfList.RemoveAt(pos);
-						pos += step;
+						pos += step > 0 ? step - 1 : step;
 						++cnt;
 					}
 				}
@@ -477,7 +477,7 @@ namespace Aspose.WrpGen.Generic {
 					end = selfList.Count;
 				}
 				if (end < 0) {
-					end += selfList.Count + 1;
+					end += selfList.Count;
 				}
 				if (end > selfList.Count) {
 					end = selfList.Count;

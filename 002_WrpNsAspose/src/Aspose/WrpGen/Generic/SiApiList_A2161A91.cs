@@ -532,15 +532,15 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle listH = GCHandle.FromIntPtr(listPtr);
                 var list = (List<PresentationArc>)listH.Target;
-                // A step of -1 is removed as one contiguous block of length items beginning at
+                // A step of -1 is removed as one contiguous block of length items ending at
                 // start.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    for (int cur = 0, listIdx = start; cur < length; ++cur, listIdx += step)
+                    for (int cur = 0, listIdx = start; cur < length; ++cur, listIdx += step > 0 ? step - 1 : step)
                     {
                         list.RemoveAt(listIdx);
                     }
@@ -614,11 +614,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end adds Count + 1. With 5 items, -1 becomes 5, and the result is
+                // A negative end adds Count. With 5 items, -1 becomes 4, and the result is
                 // capped at Count.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

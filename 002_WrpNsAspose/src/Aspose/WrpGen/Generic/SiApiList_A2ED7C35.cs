@@ -539,18 +539,19 @@ namespace Aspose.WrpGen.Generic
 			{
 				var gList = GCHandle.FromIntPtr(listPtr);
 				var list = (List<SecurityRequest>) gList.Target;
-				// A step of -1 removes a contiguous block with RemoveRange. Any other step removes
-				// one index per iteration, starting at start and moving by step.
+				// A step of -1 removes the contiguous block ending at start with RemoveRange. Any
+				// other step removes one index per iteration, starting at start and moving by step,
+				// less one for a positive step since each removal shifts the later items down.
 				if (step == -1)
 				{
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 				}
 				else
 				{
 					for (int i = 0, cnt = start; i < length; ++i)
 					{
 						list.RemoveAt(cnt);
-						cnt += step;
+						cnt += step > 0 ? step - 1 : step;
 					}
 				}
 			}
@@ -632,7 +633,7 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					end += list.Count + 1;
+					end += list.Count;
 				}
 				// end is capped at Count, so IndexOf's range never runs past the list.
 				if (end > list.Count)

@@ -551,13 +551,13 @@ public static class SiApiList_A6255191
 			List<AbstractAccountInfo> iinst_list_arg1 = (List<AbstractAccountInfo>)lPtr.Target;
 			if (step == -1)
 			{
-				iinst_list_arg1.RemoveRange(start, length);
+				iinst_list_arg1.RemoveRange(start - length + 1, length);
 			}
 			else
 			{
-				// Each RemoveAt shifts later items one place left. entryIdx therefore counts
-				// positions in the list as it is after the earlier removals.
-				for (int i = 0, entryIdx = start; i < length; ++i, entryIdx += step)
+				// Each RemoveAt shifts later items one place left. entryIdx therefore advances
+				// by step - 1 for a positive step.
+				for (int i = 0, entryIdx = start; i < length; ++i, entryIdx += step > 0 ? step - 1 : step)
 				{
 					iinst_list_arg1.RemoveAt(entryIdx);
 				}
@@ -644,9 +644,9 @@ public static class SiApiList_A6255191
 			
 			if (end < 0)
 			{
-				// A negative end is counted from Count + 1. For example, with Count 5, end -1
-				// becomes 5 and end -3 becomes 3.
-				end += (iinst_list_arg1.Count + 1);
+				// A negative end is counted from Count. For example, with Count 5, end -1
+				// becomes 4 and end -3 becomes 2.
+				end += iinst_list_arg1.Count;
 			}
 
 			if (end > iinst_list_arg1.Count)

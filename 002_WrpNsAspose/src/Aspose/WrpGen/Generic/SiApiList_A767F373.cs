@@ -509,7 +509,7 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// Removes length items of a slice. For other steps each removal shifts later items left by
-        /// one, so start moves by step from the shifted positions.
+        /// one, so a positive step moves start by step - 1.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, si start, si length, si step)
         {
@@ -518,16 +518,16 @@ namespace Aspose.WrpGen.Generic
                 btp list = (btp)GCHandle.FromIntPtr(listPtr).Target;
                 if (step == -1)
                 {
-                    // With a step of -1, length items are removed as one contiguous range from
-                    // start.
-                    list.RemoveRange(start, length);
+                    // With a step of -1, length items are removed as one contiguous range ending
+                    // at start.
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
                     for (var i = 0; i < length; ++i)
                     {
                         list.RemoveAt(start);
-                        start += step;
+                        start += step > 0 ? step - 1 : step;
                     }
                 }
             } catch (PyInterruptContextException)
@@ -604,8 +604,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end is shifted by Count+1. With 5 items, an end of -1 becomes 5.
-                    end += list.Count + 1;
+                    // A negative end is shifted by Count. With 5 items, an end of -1 becomes 4.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

@@ -607,20 +607,20 @@ namespace Aspose.WrpGen.Generic
                 var handle = GCHandle.FromIntPtr(listPtr);
                 List<Aspose.Finance.Ofx.BillPay.RecurringPaymentSyncRequest> list = (List<Aspose.Finance.Ofx.BillPay.RecurringPaymentSyncRequest>)handle.Target;
 
-                // Step -1 is taken as a contiguous range starting at start, removed in one call.
+                // Step -1 is taken as a contiguous range ending at start, removed in one call.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // Each RemoveAt shifts later items left by one, so the caller's step must
-                    // already allow for that shift; this loop does not adjust it.
+                    // Each RemoveAt shifts later items left by one, so a positive step is
+                    // reduced by one to allow for that shift.
                     int tmpStart= start;
                     for (var tmpIndex = 0; tmpIndex < length; ++tmpIndex)
                     {
                         list.RemoveAt(tmpStart);
-                        tmpStart += step;
+                        tmpStart += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -712,11 +712,11 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 }
 
-                // A negative end gets Count+1 added, not Count. With Count 5, an end of -1 becomes
-                // 5, not 4.
+                // A negative end gets Count added. With Count 5, an end of -1 becomes
+                // 4.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
 
                 if (end > list.Count)

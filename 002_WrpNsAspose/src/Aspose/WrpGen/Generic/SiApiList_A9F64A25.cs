@@ -565,20 +565,20 @@ namespace Aspose.WrpGen.Generic
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<PaymentTransactionResponse>)handle.Target;
-                // A step of -1 removes one contiguous block of length items starting at start, in
+                // A step of -1 removes one contiguous block of length items ending at start, in
                 // a single call.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // After each RemoveAt the later items shift down by one, and the next index is
-                    // start plus a multiple of step.
+                    // After each RemoveAt the later items shift down by one, so for a positive
+                    // step the next index moves by step - 1.
                     for (int i = 0, j = start; i < length; i++)
                     {
                         list.RemoveAt(j);
-                        j += step;
+                        j += step > 0 ? step - 1 : step;
                     }
                 }
                 return;
@@ -664,10 +664,10 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 }
 
-                // A negative end has Count + 1 added, so with Count 5 an end of -1 becomes 5.
+                // A negative end has Count added, so with Count 5 an end of -1 becomes 4.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
 
                 // End is clamped to Count, so IndexOf never receives a range past the list. An

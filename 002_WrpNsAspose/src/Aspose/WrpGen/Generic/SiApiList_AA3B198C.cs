@@ -532,7 +532,7 @@ namespace Aspose.WrpGen.Generic
 
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
@@ -541,7 +541,7 @@ namespace Aspose.WrpGen.Generic
                     for (; idx < length; ++idx)
                     {
                         list.RemoveAt(idx2);
-                        idx2 += step;
+                        idx2 += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -615,7 +615,7 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) end = list.Count;
                 if (end < 0)
                 {
-                    end += (list.Count + 1);
+                    end += list.Count;
                 }
                 if (end > list.Count) end = list.Count;
 

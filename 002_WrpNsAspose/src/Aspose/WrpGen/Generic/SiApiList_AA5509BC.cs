@@ -684,20 +684,20 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 List<LoanStatementEndTransactionResponse> self = (List<LoanStatementEndTransactionResponse>)GCHandle.FromIntPtr(listPtr).Target;
-                // A step of -1 takes the contiguous RemoveRange path, starting at start and
+                // A step of -1 takes the contiguous RemoveRange path, ending at start and
                 // removing length items.
                 if (step == -1)
                 {
-                    self.RemoveRange(start, length);
+                    self.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // Every RemoveAt shifts later items down by one, so index advances by step
-                    // over the list as it is after each removal.
+                    // Every RemoveAt shifts later items down by one, so a positive step advances
+                    // index by step - 1 over the list as it is after each removal.
                     for (int i = 0, index = start; i < length; ++i)
                     {
                         self.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -794,9 +794,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // Count + 1 is added, not Count, so with 5 items an end of -1 becomes 5 and
-                    // the last item is still searched.
-                    end += self.Count + 1;
+                    // Count is added, so with 5 items an end of -1 becomes 4 and
+                    // the last item is not searched.
+                    end += self.Count;
                 }
                 if (end > self.Count)
                 {

@@ -558,11 +558,11 @@ namespace Aspose.WrpGen.Generic
             {
 #line 3435 "_codegen/templates/root.txt"
                 List<LabelArc> list = (List<LabelArc>)GCHandle.FromIntPtr(listPtr).Target;
-                // A step of -1 takes the contiguous RemoveRange path. Any other step removes one
-                // item at a time.
+                // A step of -1 takes the contiguous RemoveRange path ending at start. Any other
+                // step removes one item at a time.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
@@ -570,10 +570,10 @@ namespace Aspose.WrpGen.Generic
                     int num2 = start;
                     for (; i < length; i++)
                     {
-                        // Each removal shifts the later items down by one, so num2 moves by step
-                        // measured in the list as it stands after the previous removal.
+                        // Each removal shifts the later items down by one, so a positive step
+                        // moves num2 by step - 1 in the list as it stands after the removal.
                         list.RemoveAt(num2);
-                        num2 += step;
+                        num2 += step > 0 ? step - 1 : step;
                     }
                 }
                         
@@ -648,11 +648,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end gets Count + 1 added, so -1 on 5 items gives 5. That is one more
-                // than the start rule gives.
+                // A negative end gets Count added, so -1 on 5 items gives 4. That is what
+                // the start rule gives.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

@@ -540,19 +540,19 @@ namespace Aspose.WrpGen.Generic
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 List<global::Aspose.Finance.Ofx.BillPay.PaymentMailTransactionRequest> list = (List<global::Aspose.Finance.Ofx.BillPay.PaymentMailTransactionRequest>)handle.Target;
                 // With step -1 the slice is removed as the contiguous block of length items
-                // beginning at start.
+                // ending at start.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
                     for (var i = 0; i < length; ++i)
                     {
-                        // Each RemoveAt shifts the later items one place left before start
-                        // advances by step.
+                        // Each RemoveAt shifts the later items one place left, so a positive step
+                        // advances start by step - 1.
                         list.RemoveAt(start);
-                        start += step;
+                        start += step > 0 ? step - 1 : step;
                     }
                 }
                 return;
@@ -629,9 +629,9 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    // A negative end is offset by Count + 1, so with 5 items an end of -1 becomes
-                    // 5 and -3 becomes 3.
-                    end += items.Count + 1;
+                    // A negative end is offset by Count, so with 5 items an end of -1 becomes
+                    // 4 and -3 becomes 2.
+                    end += items.Count;
                 }
                 if (end > items.Count) end = items.Count;
 

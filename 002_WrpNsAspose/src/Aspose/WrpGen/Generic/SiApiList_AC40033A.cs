@@ -395,12 +395,12 @@ namespace Aspose.WrpGen.Generic {
                 GCHandle handle_listPtr = GCHandle.FromIntPtr(listPtr);
                 List<global::Aspose.Finance.Ofx.Investment.AbstractOpenOrder> listVar = ((List<global::Aspose.Finance.Ofx.Investment.AbstractOpenOrder>)handle_listPtr.Target);
                 if (step == -1) {
-                    listVar.RemoveRange(start, length);
+                    listVar.RemoveRange(start - length + 1, length);
                     return;
                 }
                 for (int i = 0, j = start; i < length; ++i) {
                     listVar.RemoveAt(j);
-                    j += step;
+                    j += step > 0 ? step - 1 : step;
                 }
             } catch (PyInterruptContextException) {
             } catch (Exception exc) {
@@ -456,7 +456,7 @@ namespace Aspose.WrpGen.Generic {
                     end = listVar.Count;
                 }
                 if (end < 0) {
-                    end += listVar.Count + 1;
+                    end += listVar.Count;
                 }
                 if (end > listVar.Count) {
                     end = listVar.Count;

@@ -537,17 +537,16 @@ namespace Aspose.WrpGen.Generic
                 GCHandle handleSelf = GCHandle.FromIntPtr(listPtr);
                 var self = ((List<Portion>)handleSelf.Target);
                 // With step -1 the slice covers a contiguous run, and the caller passes start as
-                // its lowest index so RemoveRange can drop it at once.
+                // its highest index so RemoveRange can drop it at once.
                 if (step == -1)
                 {
-                    self.RemoveRange(start, length);
+                    self.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // Each RemoveAt shifts later items down by one, so j advances by the raw step
-                    // against the shrinking list; the host is expected to pass a step that
-                    // accounts for this.
-                    for (int i = 0, j = start; i < length; ++i, j += step)
+                    // Each RemoveAt shifts later items down by one, so a positive step advances j
+                    // by step - 1 against the shrinking list.
+                    for (int i = 0, j = start; i < length; ++i, j += step > 0 ? step - 1 : step)
                     {
                         self.RemoveAt(j);
                     }
@@ -623,10 +622,10 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = self.Count;
 
-                // A negative end gets Count+1 added, so end -1 on 5 items becomes 5.
+                // A negative end gets Count added, so end -1 on 5 items becomes 4.
                 if (end < 0)
                 {
-                    end += self.Count + 1;
+                    end += self.Count;
                 }
 
                 if (end > self.Count)

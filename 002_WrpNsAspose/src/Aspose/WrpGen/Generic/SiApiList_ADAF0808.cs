@@ -579,7 +579,7 @@ namespace Aspose.WrpGen.Generic
                 System.Collections.Generic.List<Aspose.Finance.Ofx.Bank.RecurringIntraTransactionRequest> tmp_this = (System.Collections.Generic.List<Aspose.Finance.Ofx.Bank.RecurringIntraTransactionRequest>)handle.Target;
                 if (step == -1)
                 {
-                    tmp_this.RemoveRange(start, length);
+                    tmp_this.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
@@ -588,7 +588,7 @@ namespace Aspose.WrpGen.Generic
                     for (; tmp_i < length; ++tmp_i)
                     {
                         tmp_this.RemoveAt(tmp_index);
-                        tmp_index += step;
+                        tmp_index += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -670,7 +670,7 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    end += tmp_this.Count + 1;
+                    end += tmp_this.Count;
                 }
 
                 // end is clamped to Count so the range passed to IndexOf stays inside the list.

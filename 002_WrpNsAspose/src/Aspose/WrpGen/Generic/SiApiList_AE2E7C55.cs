@@ -525,21 +525,20 @@ namespace Aspose.WrpGen.Generic
             {
                 var listGc = GCHandle.FromIntPtr(listPtr);
                 var list = (List<Aspose.Finance.Ofx.TaxW2.StateInfo>)listGc.Target;
-                // A step of -1 is handled with one RemoveRange over length items from start, so
-                // the caller passes start as the lowest index of that run.
+                // A step of -1 is handled with one RemoveRange over length items ending at start,
+                // so the caller passes start as the highest index of that run.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // Each RemoveAt shifts later items left by one, so j advances by step on the
-                    // already shortened list; the caller must pass a step that accounts for that
-                    // shift.
+                    // Each RemoveAt shifts later items left by one, so a positive step advances j
+                    // by step - 1 on the already shortened list.
                     for (int i = 0, j = start; i < length; i++)
                     {
                         list.RemoveAt(j);
-                        j += step;
+                        j += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -620,9 +619,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end is offset by Count + 1, so for a list of 5 an end of -1
-                    // becomes 5 rather than 4.
-                    end += list.Count + 1;
+                    // A negative end is offset by Count, so for a list of 5 an end of -1
+                    // becomes 4.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

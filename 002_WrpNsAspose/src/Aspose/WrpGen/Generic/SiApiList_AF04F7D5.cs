@@ -451,20 +451,20 @@ namespace Aspose.WrpGen.Generic
       {
         GCHandle listGCHandle = GCHandle.FromIntPtr(listPtr);
         List<Balance> list = (List<Balance>) listGCHandle.Target;
-        // With step -1, the range is taken to run from start upward for length items, and it is
+        // With step -1, the range is taken to run from start downward for length items, and it is
         // removed in one call.
         if (step == -1)
         {
-          list.RemoveRange(start, length);
+          list.RemoveRange(start - length + 1, length);
         }
         else
         {
-          // Each RemoveAt shifts the later items down by one. So start advances by step over the
-          // list that is shrinking.
+          // Each RemoveAt shifts the later items down by one. So a positive step advances start by
+          // step - 1 over the list that is shrinking.
           for (var i = 0; i < length; i++)
           {
             list.RemoveAt(start);
-            start += step;
+            start += step > 0 ? step - 1 : step;
           }
         }
       }
@@ -523,11 +523,11 @@ namespace Aspose.WrpGen.Generic
         {
           end = list.Count;
         }
-        // A negative end has Count + 1 added. For example, with Count 5, end -1 gives 5, not 4.
+        // A negative end has Count added. For example, with Count 5, end -1 gives 4.
         // Ends above Count are clamped.
         if (end < 0)
         {
-          end += list.Count + 1;
+          end += list.Count;
         }
         if (end > list.Count)
         {

@@ -558,22 +558,21 @@ namespace Aspose.WrpGen.Generic
                 var gch = GCHandle.FromIntPtr(listPtr);
                 var theList = ((Ptheon)gch.Target);
 
-                // With a step of -1 the caller passes a start that already names the lowest index,
-                // so the range is removed in one contiguous call.
+                // With a step of -1 the caller passes a start that names the highest index,
+                // so the range ending there is removed in one contiguous call.
                 if (step == (-1))
                 {
-                    theList.RemoveRange(start, length);
+                    theList.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
 
-                    // Each removal shifts the later elements down by one, so cur moves by step
-                    // against the already shortened list; the caller must supply a step that
-                    // accounts for that shift.
+                    // Each removal shifts the later elements down by one, so a positive step
+                    // moves cur by step - 1 against the already shortened list.
                     for (int i = 0, cur = start; i < length; i++)
                     {
                         theList.RemoveAt(cur);
-                        cur += step;
+                        cur += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -659,10 +658,10 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end gets Count + 1 added rather than Count, so with 5 elements an
-                    // end of -1 becomes 5 and -2 becomes 4; this differs from a plain Python slice
+                    // A negative end gets Count added, so with 5 elements an
+                    // end of -1 becomes 4 and -2 becomes 3, as for a plain Python slice
                     // end.
-                    end += theList.Count + 1;
+                    end += theList.Count;
                 }
                 if (end > theList.Count)
                 {

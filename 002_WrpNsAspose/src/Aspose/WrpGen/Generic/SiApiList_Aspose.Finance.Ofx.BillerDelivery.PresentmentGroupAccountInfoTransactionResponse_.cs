@@ -414,20 +414,20 @@ namespace Aspose.WrpGen.Generic
 			{
 				var gchListInsH = GCHandle.FromIntPtr(listPtr);
 				var inst_of_list = (List<PresentmentGroupAccountInfoTransactionResponse>)gchListInsH.Target;
-				// Here a step of -1 removes one contiguous block, starting at start and holding
+				// Here a step of -1 removes one contiguous block, ending at start and holding
 				// length items.
 				if(step == -1)
 				{
-					inst_of_list.RemoveRange(start, length);
+					inst_of_list.RemoveRange(start - length + 1, length);
 				}
 				else
 				{
-					// Each RemoveAt shifts the later items down by one before sLoc advances by
-					// step.
+					// Each RemoveAt shifts the later items down by one, so a positive step
+					// advances sLoc by step - 1.
 					for(int i = 0, sLoc = start; i < length; i++)
 					{
 						inst_of_list.RemoveAt(sLoc);
-						sLoc += step;
+						sLoc += step > 0 ? step - 1 : step;
 					}
 				}
 			}
@@ -483,8 +483,8 @@ namespace Aspose.WrpGen.Generic
 					if(start < 0) { start = 0; }
 				}
 				if(hasEnd == 0) { end = inst_of_list.Count; }
-				// A negative end gets Count+1 added, so -1 on 5 items gives 5, not 4.
-				if(end < 0) { end += inst_of_list.Count + 1; }
+				// A negative end gets Count added, so -1 on 5 items gives 4.
+				if(end < 0) { end += inst_of_list.Count; }
 				if(end > inst_of_list.Count) { end = inst_of_list.Count; }
 				// An empty or inverted range yields -1, the same value used for not found and for
 				// errors.

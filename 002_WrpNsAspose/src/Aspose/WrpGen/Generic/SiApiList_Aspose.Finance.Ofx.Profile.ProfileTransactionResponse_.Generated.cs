@@ -584,7 +584,7 @@ namespace Aspose.WrpGen.Generic
 
 
         /// <summary>
-        /// A step of -1 uses one RemoveRange call over length elements from start.
+        /// A step of -1 uses one RemoveRange call over length elements ending at start.
         /// </summary>
         public static void MpRemoveItems(System.IntPtr listPtr, int start, int length, int step)
         {
@@ -594,13 +594,13 @@ namespace Aspose.WrpGen.Generic
                 var list = (Sequence)host.Target;
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // Each RemoveAt shifts later elements down by one, so pos moves by step from
-                    // the index after that shift, not from the original list.
-                    for (int i = 0, pos = start; i < length; ++i, pos += step)
+                    // Each RemoveAt shifts later elements down by one, so a positive step moves
+                    // pos by step - 1 to reach the next element of the original list.
+                    for (int i = 0, pos = start; i < length; ++i, pos += step > 0 ? step - 1 : step)
                     {
                         list.RemoveAt(pos);
                     }
@@ -692,9 +692,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end gets Count + 1 added, not Count, so with 5 elements -1
-                    // becomes 5. A result still below 0 makes start < end fail, giving -1.
-                    end += (list.Count + 1);
+                    // A negative end gets Count added, so with 5 elements -1
+                    // becomes 4. A result still below 0 makes start < end fail, giving -1.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

@@ -553,14 +553,13 @@ namespace Aspose.WrpGen.Generic
                 System.Collections.Generic.List<global::Aspose.Finance.Xbrl.Unit> target = (System.Collections.Generic.List<global::Aspose.Finance.Xbrl.Unit>)hnd.Target;
 
                 // Contiguous removal happens in one RemoveRange call when step is -1; start is
-                // then taken as the lowest index of the run.
-                if (step == -1) target.RemoveRange(start, length);
+                // then taken as the highest index of the run.
+                if (step == -1) target.RemoveRange(start - length + 1, length);
                 else
                 {
                     // Each RemoveAt shifts the later items down by one, so pos advancing by step
-                    // lands on positions as they stand after earlier removals, not on the original
-                    // indices.
-                    for (int i = 0, pos = start; i < length; i++, pos += step)
+                    // less one (for a positive step) lands on the original indices.
+                    for (int i = 0, pos = start; i < length; i++, pos += step > 0 ? step - 1 : step)
                     {
                         target.RemoveAt(pos);
                     }
@@ -632,11 +631,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = target.Count;
                 }
-                // A negative end gains Count + 1, one more than start gains: with five items an
-                // end of -1 becomes 5.
+                // A negative end gains Count, as start does: with five items an
+                // end of -1 becomes 4.
                 if (end < 0)
                 {
-                    end += target.Count + 1;
+                    end += target.Count;
                 }
                 // End is clamped to Count so IndexOf never searches past the list; an empty or
                 // inverted range finds nothing and returns -1.

@@ -544,21 +544,21 @@ namespace Aspose.WrpGen.Generic
             {
                 var gch = GCHandle.FromIntPtr(listPtr);
                 var list = (List<Aspose.Finance.Ofx.Tax1099.Tax1099TransactionResponse>)gch.Target;
-                // With step -1, start is treated as the lowest index of a contiguous run and
+                // With step -1, start is treated as the highest index of a contiguous run and
                 // removed in one RemoveRange call.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // Each removal shifts later items down by one. So start+step here points at
-                    // the slot that was step+1 places on in the original list. For example, start
-                    // 0, step 1, length 2 removes the original indices 0 and 2.
+                    // Each removal shifts later items down by one. So a positive step moves start
+                    // by step - 1 to the slot step places on in the original list. For example,
+                    // start 0, step 2, length 2 removes the original indices 0 and 2.
                     for (var i = 0; i < length; i++)
                     {
                         list.RemoveAt(start);
-                        start += step;
+                        start += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -641,9 +641,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end is shifted by Count + 1, not Count. For example, on a list of
-                    // 5, end -1 becomes 5 rather than 4.
-                    end += list.Count + 1;
+                    // A negative end is shifted by Count. For example, on a list of
+                    // 5, end -1 becomes 4.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

@@ -510,21 +510,21 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var listObj = (List<EnrollTransactionResponse>)GCHandle.FromIntPtr(listPtr).Target;
-                // A step of -1 is handled as one contiguous range removal starting at start. The
-                // caller is expected to pass start already set to the lowest index of that run.
+                // A step of -1 is handled as one contiguous range removal ending at start. The
+                // caller is expected to pass start already set to the highest index of that run.
                 if ((step == -1))
                 {
-                    listObj.RemoveRange(start, length);
+                    listObj.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
                     // Other steps remove one element at a time. Each removal shifts later elements
-                    // down by one, so start advanced by step lands on the element that followed
-                    // the previous target.
+                    // down by one, so start advanced by step - 1 (for a positive step) lands on
+                    // the next element of the slice.
                     for (var i = 0; i < length; i++)
                     {
                         listObj.RemoveAt(start);
-                        start += step;
+                        start += step > 0 ? step - 1 : step;
                     }
                     
                 }
@@ -609,8 +609,8 @@ namespace Aspose.WrpGen.Generic
                     end = listObj.Count;
                 if ((end < 0))
                 {
-                    // A negative end is shifted by Count + 1, so with Count 5, -1 becomes 5.
-                    end += (listObj.Count + 1);
+                    // A negative end is shifted by Count, so with Count 5, -1 becomes 4.
+                    end += listObj.Count;
                 }
                 if ((end > listObj.Count))
                     end = listObj.Count;

@@ -582,11 +582,11 @@ public static class SiApiList_B10FBA55
             var list = (pcg.List<Aspose.Finance.Ofx.InterTransfer.RecurringInterSyncResponse>)cs.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
 
 
-            // A step of -1 is taken as a contiguous run, so the whole range is removed in one
-            // call.
+            // A step of -1 is taken as a contiguous run ending at start, so the whole range is
+            // removed in one call.
             if (step == -1)
             {
-                list.RemoveRange(start, length);
+                list.RemoveRange(start - length + 1, length);
             }
             else
             {
@@ -595,10 +595,10 @@ public static class SiApiList_B10FBA55
                 for (var l = 0; l < length; ++l)
                 {
                     // Each RemoveAt shifts the later items down by one. With a step of 2, the next
-                    // target is therefore one past its original position after this removal.
+                    // target is therefore one before its original position after this removal.
                     list.RemoveAt(index);
 
-                    index += step;
+                    index += step > 0 ? step - 1 : step;
                 }
             }
         }
@@ -682,11 +682,10 @@ public static class SiApiList_B10FBA55
                 end = list.Count;
             }
 
-            // A negative end is shifted by Count+1, so -1 on 5 items gives 5. Adding Count alone
-            // would give 4.
+            // A negative end is shifted by Count, so -1 on 5 items gives 4.
             if (end < 0)
             {
-                end += list.Count + 1;
+                end += list.Count;
             }
 
             if (end > list.Count)

@@ -462,18 +462,18 @@ namespace Aspose.WrpGen.Generic
 			{
 				GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
 				var list = (System.Collections.Generic.List<global::Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatus>)listHandle.Target;
-				// With step -1 the caller's start is taken as the lowest index of the range, so
+				// With step -1 the caller's start is taken as the highest index of the range, so
 				// one RemoveRange call covers it.
 				if (step == -1)
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 				else
 					for (var i = 0; i < length; i++)
 					{
-						// After each removal the later items shift down by one, so start+step on
+						// After each removal the later items shift down by one, so start+step-1 on
 						// the shrunk list addresses the next original slice element for a positive
 						// step.
 						list.RemoveAt(start);
-						start += step;
+						start += step > 0 ? step - 1 : step;
 					}
 			}
 			catch(PyInterruptContextException)
@@ -539,9 +539,8 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (hasEnd == 0)
 					end = target.Count;
-				// A negative end adds Count+1 rather than Count.
 				if (end < 0)
-					end += target.Count + 1;
+					end += target.Count;
 				if (end > target.Count)
 					end = target.Count;
 				// An empty or inverted range returns -1, the same value as not found and as an

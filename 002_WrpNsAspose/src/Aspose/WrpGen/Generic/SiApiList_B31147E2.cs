@@ -398,21 +398,21 @@ namespace Aspose.WrpGen.Generic {
 		
 		/// <summary>
 		/// Deletes a slice described by start, the number of slots and step. A step of -1 is
-		/// handled as a single RemoveRange(start, length); every other step removes items one at a
-		/// time, moving j by step after each removal.
+		/// handled as a single RemoveRange(start - length + 1, length); every other step removes items
+		/// one at a time, moving j by step (less one if positive) after each removal.
 		/// </summary>
 		public static void MpRemoveItems(System.IntPtr listPtr, System.Int32 start, System.Int32 length, System.Int32 step) {
 			try {
 				GCHandle hHandle = GCHandle.FromIntPtr(listPtr);
 				var hTarget = ((System.Collections.Generic.List<Aspose.Finance.Ofx.BillerDelivery.BillStatusModTransactionRequest>)hHandle.Target);
 				if (step == -1) {
-					hTarget.RemoveRange(start, length);
+					hTarget.RemoveRange(start - length + 1, length);
 				} else {
 					for (int i = 0, j = start; i < length; i++) {
-						// Each RemoveAt shifts later items down by one, so j indexes the list as
-						// it stands after the previous removals.
+						// Each RemoveAt shifts later items down by one, so a positive step moves j
+						// by step - 1.
 						hTarget.RemoveAt(j);
-						j += step;
+						j += step > 0 ? step - 1 : step;
 					}
 				}
 			} catch (PyInterruptContextException) {
@@ -466,9 +466,9 @@ namespace Aspose.WrpGen.Generic {
 				if (hasEnd == 0) {
 					end = hTarget.Count;
 				}
-				// A negative end has Count + 1 added to it. With 5 items, -1 becomes 5.
+				// A negative end has Count added to it. With 5 items, -1 becomes 4.
 				if (end < 0) {
-					end += hTarget.Count + 1;
+					end += hTarget.Count;
 				}
 				if (end > hTarget.Count) {
 					end = hTarget.Count;

@@ -537,21 +537,21 @@ namespace Aspose.WrpGen.Generic
             {
                 var listHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<Aspose.Finance.Ofx.AccountEnum>)listHandle.Target;
-                // A step of -1 takes a RemoveRange of length items beginning at start, so start
-                // must already be the lowest index of that range.
+                // A step of -1 takes a RemoveRange of length items ending at start, so start
+                // must already be the highest index of that range.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
                     int n = 0, pos = start;
                     for (; n < length; ++n)
                     {
-                        // Each RemoveAt shifts the later items down by one, so pos moves over the
-                        // list as it is after the earlier removals, not as it was before.
+                        // Each RemoveAt shifts the later items down by one, so a positive step
+                        // moves pos by step - 1 to reach the next original item.
                         list.RemoveAt(pos);
-                        pos += step;
+                        pos += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -624,9 +624,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // Adding Count plus one maps -1 to Count, so the last item is still searched;
-                    // for Count 5, end -2 becomes 4.
-                    end += list.Count + 1;
+                    // Adding Count maps -1 to Count - 1, so the last item is not searched;
+                    // for Count 5, end -2 becomes 3.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

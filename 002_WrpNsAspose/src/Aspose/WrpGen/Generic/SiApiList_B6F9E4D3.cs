@@ -570,9 +570,8 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// Removes length items starting at start, moving by step. Step -1 is treated as one
-        /// contiguous RemoveRange from start. Other steps remove one item at a time, and each
-        /// RemoveAt shifts later items down by one, so index + step lands on positions of the
-        /// already shortened list.
+        /// contiguous RemoveRange ending at start. Other steps remove one item at a time, and each
+        /// RemoveAt shifts later items down by one, so a positive step advances index by step - 1.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
@@ -581,7 +580,7 @@ namespace Aspose.WrpGen.Generic
                 List<Aspose.Finance.Xbrl.Inline.InlineRelationship> obj = (List<Aspose.Finance.Xbrl.Inline.InlineRelationship>)GCHandle.FromIntPtr(listPtr).Target;
                 if (step == -1)
                 {
-                    obj.RemoveRange(start, length);
+                    obj.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
@@ -590,7 +589,7 @@ namespace Aspose.WrpGen.Generic
                     while (i < length)
                     {
                         obj.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                         i++;
                     }
                 }
@@ -667,11 +666,10 @@ namespace Aspose.WrpGen.Generic
                     end = obj.Count;
                 }
 
-                // A negative end gets Count + 1 added, not Count: with 5 items, end -1 becomes 5,
-                // not 4.
+                // A negative end gets Count added: with 5 items, end -1 becomes 4.
                 if (end < 0)
                 {
-                    end += obj.Count + 1;
+                    end += obj.Count;
                 }
                 if (end > obj.Count)
                 {

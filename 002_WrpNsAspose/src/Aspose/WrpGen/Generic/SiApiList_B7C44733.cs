@@ -507,22 +507,22 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 TSelf list = (TSelf)GCHandle.FromIntPtr(listPtr).Target;
-                // A step of -1 is treated as one contiguous block starting at start and removed in
+                // A step of -1 is treated as one contiguous block ending at start and removed in
                 // a single RemoveRange call.
                 if(step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // The caller must supply a step that fits the shifting list: each RemoveAt
-                    // moves later items down by one. With start 0, step 1 and length 3, index 0 is
-                    // removed three times, which drops three adjacent items.
+                    // Each RemoveAt moves later items down by one, so a positive step advances
+                    // index by step - 1. With start 0, step 1 and length 3, index 0 is removed
+                    // three times, which drops three adjacent items.
                     int index = start;
                     for(int i = 0; i < length; ++i)
                     {
                         list.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -599,9 +599,8 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 if (end < 0)
                 {
-                    // Here a negative end counts from Count + 1, so end = -1 on 5 items becomes 5
-                    // rather than 4.
-                    end += list.Count + 1;
+                    // Here a negative end counts from Count, so end = -1 on 5 items becomes 4.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                     end = list.Count;

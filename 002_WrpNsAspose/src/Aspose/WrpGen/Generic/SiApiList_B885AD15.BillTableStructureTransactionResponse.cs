@@ -388,15 +388,15 @@ public static void MpRemoveItems(System.IntPtr listPtr, int start, int length, i
   try {
     GCHandle hdl = GCHandle.FromIntPtr(listPtr);
     List<Aspose.Finance.Ofx.BillerDelivery.BillTableStructureTransactionResponse> dest = (List<Aspose.Finance.Ofx.BillerDelivery.BillTableStructureTransactionResponse>) hdl.Target;
-    // With a step of -1 the items are removed as one block of length items, beginning at start.
+    // With a step of -1 the items are removed as one block of length items, ending at start.
     if (step == - 1) 
-      dest.RemoveRange(start, length);
+      dest.RemoveRange(start - length + 1, length);
  else     {
-      // Each removal shifts the later items down by one, so every next index is taken in the list
-      // as it stands after the previous removal.
+      // Each removal shifts the later items down by one, so a positive step advances start by
+      // step - 1.
       for (int i = 0; i < length; ++i) {
         dest.RemoveAt(start);
-        start += step;
+        start += step > 0 ? step - 1 : step;
       }
 
     }
@@ -456,9 +456,9 @@ public static int IndexBy(System.IntPtr listPtr, int hasStart, int start, int ha
     if (hasEnd == 0)
       end = list.Count;
     if (end < 0) {
-      // A negative end adds Count+1. For example, a Count of 5 with end -1 gives 5, so the search
-      // runs to the end of the list.
-      end += list.Count + 1;
+      // A negative end adds Count. For example, a Count of 5 with end -1 gives 4, so the search
+      // stops before the last item.
+      end += list.Count;
     }
     if (end > list.Count)
       end = list.Count;

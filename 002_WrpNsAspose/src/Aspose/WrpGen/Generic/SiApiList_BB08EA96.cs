@@ -691,20 +691,20 @@ namespace Aspose.WrpGen.Generic
                 GCHandle list = GCHandle.FromIntPtr(listPtr);
                 List<Aspose.Finance.Ofx.BillPay.PaymentTransactionRequest> target = ((List<Aspose.Finance.Ofx.BillPay.PaymentTransactionRequest>) list.Target);
 
-                // A step of -1 is handled as one contiguous RemoveRange starting at start for
+                // A step of -1 is handled as one contiguous RemoveRange ending at start for
                 // length items.
                 if (step == -1)
                 {
-                    target.RemoveRange(start, length);
+                    target.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // Each RemoveAt shifts the later items down by one, and the next index is
-                    // computed from the already shortened list.
+                    // Each RemoveAt shifts the later items down by one, so a positive step
+                    // advances index by step - 1.
                     for (int i = 0, index = start; i < length; i++)
                     {
                         target.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -792,7 +792,7 @@ namespace Aspose.WrpGen.Generic
                 
                 if (end < 0)
                 {
-                    end += target.Count + 1;
+                    end += target.Count;
                 }
                 
                 if (end > target.Count)

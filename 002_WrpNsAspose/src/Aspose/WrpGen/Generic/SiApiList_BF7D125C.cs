@@ -388,14 +388,14 @@ namespace Aspose.WrpGen.Generic {
 			try {
 				var handle = GCHandle.FromIntPtr(listPtr);
 				var list = (SrcList)handle.Target;
-				// A step of -1 is taken to mean start and length already describe one contiguous
-				// block, so it is removed in one call.
+				// A step of -1 means length items form one contiguous block ending at start, so
+				// it is removed in one call.
 				if (step == -1) {
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 				} else {
-					// Each RemoveAt shifts later items down by one, so curr is advanced by step on
-					// the shifted list; the caller's start and step must already allow for that.
-					for (int i = 0, curr = start; i < length; ++i, curr += step) {
+					// Each RemoveAt shifts later items down by one, so for a positive step curr is
+					// advanced by step - 1.
+					for (int i = 0, curr = start; i < length; ++i, curr += step > 0 ? step - 1 : step) {
 						list.RemoveAt(curr);
 					}
 				}
@@ -455,9 +455,9 @@ namespace Aspose.WrpGen.Generic {
 					end = list.Count;
 				}
 				if (end < 0) {
-					// A negative end gets Count plus 1 added, so -1 with 5 items becomes 5, the
-					// whole list.
-					end += list.Count + 1;
+					// A negative end gets Count added, so -1 with 5 items becomes 4, leaving out
+					// the last item.
+					end += list.Count;
 				}
 				if (end > list.Count) {
 					end = list.Count;

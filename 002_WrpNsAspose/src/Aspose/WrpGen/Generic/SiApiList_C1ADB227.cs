@@ -446,15 +446,15 @@ namespace Aspose.WrpGen.Generic
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var thisObj = (List<Aspose.Finance.Ofx.Tax1099.AbstractTaxForm1099>)handle.Target;
-                // A step of -1 is removed as one range starting at start. Every other step removes
+                // A step of -1 is removed as one range ending at start. Every other step removes
                 // one index at a time, and each removal shifts the later elements down by one.
                 if (step == -1)
                 {
-                    thisObj.RemoveRange(start, length);
+                    thisObj.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    for (int i = 0, pos = start; i < length; i++, pos += step)
+                    for (int i = 0, pos = start; i < length; i++, pos += step > 0 ? step - 1 : step)
                     {
                         thisObj.RemoveAt(pos);
                     }
@@ -505,7 +505,7 @@ namespace Aspose.WrpGen.Generic
                 var thisObj = (List<Aspose.Finance.Ofx.Tax1099.AbstractTaxForm1099>)handle.Target;
 
                 // Negative bounds count from the end and start is floored at 0. A negative end
-                // gets Count+1 added, so with 5 items an end of -1 becomes 5.
+                // gets Count added, so with 5 items an end of -1 becomes 4.
                 if (start < 0)
                 {
                     start += thisObj.Count;
@@ -522,7 +522,7 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    end += thisObj.Count + 1;
+                    end += thisObj.Count;
                 }
 
                 if (end > thisObj.Count)

@@ -453,19 +453,18 @@ namespace Aspose.WrpGen.Generic
                 try {
                     var listHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                     var list = (System.Collections.Generic.List<Aspose.Finance.Ofx.Investment.InvestmentMailTransactionRequest>)listHandle.Target;
-                    // With step -1, length contiguous items are removed from start onwards in one
+                    // With step -1, length contiguous items ending at start are removed in one
                     // RemoveRange call.
                     if (step == -1) {
-                        list.RemoveRange(start, length);
+                        list.RemoveRange(start - length + 1, length);
                     }
                     else {
-                        // Each RemoveAt shifts later items left by one, so every following index j
-                        // refers to the list as it has shrunk so far, not to the original
-                        // positions.
+                        // Each RemoveAt shifts later items left by one, so for a positive step j
+                        // advances by step - 1.
                         int j = start;
                         for (int i = 0; i < length; i++) {
                             list.RemoveAt(j);
-                            j += step;
+                            j += step > 0 ? step - 1 : step;
                         }
                     }
                 } catch (PyInterruptContextException) {
@@ -522,10 +521,10 @@ namespace Aspose.WrpGen.Generic
                     if (hasEnd == 0) {
                         end = list.Count;
                     }
-                    // A negative end has Count + 1 added. Example with 5 items: -1 becomes 5 and
-                    // -2 becomes 4. end is then capped at Count.
+                    // A negative end has Count added. Example with 5 items: -1 becomes 4 and
+                    // -2 becomes 3. end is then capped at Count.
                     if (end < 0) {
-                        end += list.Count + 1;
+                        end += list.Count;
                     }
                     if (end > list.Count) {
                         end = list.Count;

@@ -720,20 +720,18 @@ namespace Aspose.WrpGen.Generic
             if (step == (-1))
             {
                // A step of -1 means the range is contiguous, so one RemoveRange call replaces the
-               // per-element loop; start and length are taken to already describe the lowest index
-               // and the count.
-               list.RemoveRange(start, length);
+               // per-element loop; the block of length items ends at start.
+               list.RemoveRange(start - length + 1, length);
             }
             else
             {
                var removeAt = start;
                for (var index = 0; index < length; index++)
                {
-                  // Each RemoveAt shifts later elements down by one, so the next target is reached
-                  // by adding step to the index as it stands after the shift; the caller's start,
-                  // length and step must already account for that.
+                  // Each RemoveAt shifts later elements down by one, so for a positive step the
+                  // next target is reached by adding step - 1.
                   list.RemoveAt(removeAt);
-                  removeAt += step;
+                  removeAt += step > 0 ? step - 1 : step;
                }
             }
          }
@@ -840,11 +838,10 @@ namespace Aspose.WrpGen.Generic
                end = list.Count;
             }
 
-            // A negative end counts from the end, plus one, so with 4 items an end of -1 becomes
-            // 4.
+            // A negative end counts from the end, so with 4 items an end of -1 becomes 3.
             if (end < 0)
             {
-               end += (list.Count+1);
+               end += list.Count;
             }
 
             if (end > list.Count)

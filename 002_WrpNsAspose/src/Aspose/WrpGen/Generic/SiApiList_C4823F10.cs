@@ -557,17 +557,17 @@ namespace Aspose.WrpGen.Generic
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (System.Collections.Generic.List<Aspose.Finance.Ofx.BillerDelivery.BillPaymentStatusCodeEnum>)handle.Target;
-                // A step of -1 removes length items from start as one range. For any other step
-                // each RemoveAt shifts the later items down, so every next index x refers to the
-                // list as it is after the earlier removals.
+                // A step of -1 removes length items ending at start as one range. For any other
+                // step each RemoveAt shifts the later items down, so a positive step advances x
+                // by step - 1.
                 if (step == -1)
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 else
                 {
                     for (int l = 0, x = start; l < length; l++)
                     {
                         list.RemoveAt(x);
-                        x += step;
+                        x += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -644,9 +644,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end gets Count + 1 added. With 5 items, -1 becomes 5 and -3
-                    // becomes 3. Ends past Count are cut back to Count.
-                    end += list.Count + 1;
+                    // A negative end gets Count added. With 5 items, -1 becomes 4 and -3
+                    // becomes 2. Ends past Count are cut back to Count.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

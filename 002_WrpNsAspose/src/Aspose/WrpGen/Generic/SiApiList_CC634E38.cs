@@ -503,10 +503,10 @@ try
 {
 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
 var list = listHandle.Target as List<global::Aspose.Finance.Ofx.BillerDirectory.FindBillerTransactionResponse>;
-// A step of -1 removes one contiguous block of length items from start.
+// A step of -1 removes one contiguous block of length items ending at start.
 if(step==-1)
 {
-list.RemoveRange(start, length);
+list.RemoveRange(start - length + 1, length);
 }
 else
 {
@@ -514,11 +514,11 @@ int j = 0;
 int pos = start;
 while(j<length)
 {
-// Each RemoveAt shifts later items left by one, so pos then points one past the next target; with
+// Each RemoveAt shifts later items left by one, so a positive step advances pos by step - 1; with
 // step 2 from 0 over 3 items this removes original indexes 0, 2 and 4.
 list.RemoveAt(pos);
 j++;
-pos += step;
+pos += step > 0 ? step - 1 : step;
 }
 }
 } catch(PyInterruptContextException) { // no exception
@@ -580,9 +580,9 @@ end = list.Count;
 }
 if(end<0)
 {
-// A negative end has Count+1 added, so -1 maps to Count; it is not clamped at 0, and start<end
+// A negative end has Count added, so -1 maps to Count-1; it is not clamped at 0, and start<end
 // then rejects it.
-end += list.Count + 1;
+end += list.Count;
 }
 if(end>list.Count) end = list.Count;
 if(start<end)

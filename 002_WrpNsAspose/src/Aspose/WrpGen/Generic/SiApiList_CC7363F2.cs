@@ -622,20 +622,20 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<global::Aspose.Finance.Ofx.Bank.RecurringIntraSyncResponse>)listHnd.Target;
                 
                 // A step of -1 covers a contiguous run, so the whole range is removed at once.
-                // Here the caller passes the lowest index as start.
+                // Here start is the highest index of the run.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
                     for (var i = 0; i < length; i++)
                     {
-                        // Each removal shifts later items down by one, so the host must supply a
-                        // step that accounts for that shift. For example, deleting every second
-                        // item from index 0 calls for a step of 1, not 2.
+                        // Each removal shifts later items down by one, so a positive step advances
+                        // start by step - 1. For example, deleting every second item from index 0
+                        // advances start by 1.
                         list.RemoveAt(start);
-                        start += step;
+                        start += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -722,11 +722,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end is adjusted by Count+1. For example, with 5 items an end of -1
-                // becomes 5.
+                // A negative end is adjusted by Count. For example, with 5 items an end of -1
+                // becomes 4.
                 if (end < 0)
                 {
-                    end += list.Count+1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

@@ -465,16 +465,16 @@ public static unsafe class SiApiList_CDA5497D
         {
             GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
             List<Aspose.Finance.Ofx.Email.MailTransactionResponse?> lst = (List<Aspose.Finance.Ofx.Email.MailTransactionResponse?>)listHandle.Target;
-            // A step of -1 removes the contiguous run of length items beginning at start.
+            // A step of -1 removes the contiguous run of length items ending at start.
             if (step == -1)
             {
-                lst.RemoveRange(start, length);
+                lst.RemoveRange(start - length + 1, length);
                 return;
             }
             for (int i = 0, j = start; i < length; i++)
             {
                 lst.RemoveAt(j);
-                j += step;
+                j += step > 0 ? step - 1 : step;
             }
         }
         catch (PyInterruptContextException)
@@ -534,10 +534,10 @@ public static unsafe class SiApiList_CDA5497D
             }
             if (hasEnd == 0)
                 end = lst.Count;
-            // A negative end gains Count+1. With 5 items, an end of -1 becomes 5 and -3 becomes 3.
+            // A negative end gains Count. With 5 items, an end of -1 becomes 4 and -3 becomes 2.
             if (end < 0)
             {
-                end += lst.Count + 1;
+                end += lst.Count;
             }
             if (end > lst.Count)
                 end = lst.Count;

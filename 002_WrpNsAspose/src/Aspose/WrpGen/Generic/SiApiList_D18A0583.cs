@@ -595,7 +595,7 @@ namespace Aspose.WrpGen.Generic
         
         /// <summary>
         /// Slice deletion for a resolved slice. A step of -1 is removed as one contiguous block
-        /// starting at start.
+        /// ending at start.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
@@ -605,12 +605,12 @@ namespace Aspose.WrpGen.Generic
                 List<Aspose.Finance.Ofx.BillerDelivery.PresentmentListTransactionRequest> list = (List<Aspose.Finance.Ofx.BillerDelivery.PresentmentListTransactionRequest>)handle.Target; 
                 
                 if (step == -1) {
-                    list.RemoveRange(start, length); 
+                    list.RemoveRange(start - length + 1, length); 
                 }
                 else {
-                    // Each RemoveAt shifts later elements down by one, so the caller's start and
-                    // step must already account for that shift.
-                    for (int i = 0, j = start; i < length; ++i, j += step) {
+                    // Each RemoveAt shifts later elements down by one, so a positive step
+                    // advances j by step - 1.
+                    for (int i = 0, j = start; i < length; ++i, j += step > 0 ? step - 1 : step) {
                         list.RemoveAt(j); 
                     }
                 }
@@ -702,7 +702,7 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count; 
                 }
                 if (end < 0) {
-                    end += list.Count + 1; 
+                    end += list.Count; 
                 }
                 if (end > list.Count) {
                     end = list.Count; 

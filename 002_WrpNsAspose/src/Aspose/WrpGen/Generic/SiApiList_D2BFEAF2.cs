@@ -523,16 +523,16 @@ namespace Aspose.WrpGen.Generic
                     var ctxList = (GCHandle)listPtr;
                     coreList = (List<Aspose.Finance.Xbrl.PresentationLink>)ctxList.Target;
                 }
-                // With step -1, the range is removed in one call starting at start.
+                // With step -1, the range is removed in one call ending at start.
                 if (step == -1) {
-                    coreList.RemoveRange(start, length);
+                    coreList.RemoveRange(start - length + 1, length);
                 }
                 else {
-                    // Each RemoveAt shifts the later items down, so start + step is taken on the
-                    // already shortened list.
+                    // Each RemoveAt shifts the later items down, so a positive step advances start
+                    // by step - 1.
                     for (var i = 0; i < length; i++) {
                         coreList.RemoveAt(start);
-                        start += step;
+                        start += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -605,10 +605,10 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) {
                     end = coreList.Count;
                 }
-                // A negative end adds Count + 1, so with Count 5 an end of -1 becomes 5, and then
+                // A negative end adds Count, so with Count 5 an end of -1 becomes 4, and then
                 // it is capped at Count.
                 if (end < 0) {
-                    end += coreList.Count + 1;
+                    end += coreList.Count;
                 }
                 if (end > coreList.Count) {
                     end = coreList.Count;

@@ -561,17 +561,17 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle hostedObjHandle = GCHandle.FromIntPtr(listPtr);
                 var listRef = (List<global::Aspose.Finance.Ofx.Bank.StopCheckTransactionRequest>)hostedObjHandle.Target;
-                // A step of -1 is handled as one RemoveRange over length items from start. Other
-                // steps remove the items one at a time.
+                // A step of -1 is handled as one RemoveRange over length items ending at start.
+                // Other steps remove the items one at a time.
                 if (step == -1)
                 {
-                    listRef.RemoveRange(start, length);
+                    listRef.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // Each RemoveAt shifts the later items down, so j advances by step over the
-                    // already shortened list.
-                    for (int i = 0, j = start; i < length; ++i, j += step)
+                    // Each RemoveAt shifts the later items down, so for a positive step j advances
+                    // by step - 1.
+                    for (int i = 0, j = start; i < length; ++i, j += step > 0 ? step - 1 : step)
                     {
                         listRef.RemoveAt(j);
                     }
@@ -659,7 +659,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += listRef.Count + 1;
+                    end += listRef.Count;
                 }
                 // The end is capped at Count, so IndexOf never gets a range past the list.
                 if (end > listRef.Count)

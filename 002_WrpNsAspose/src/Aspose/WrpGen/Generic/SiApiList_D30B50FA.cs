@@ -600,16 +600,16 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 var selfObj =  (List<Aspose.Finance.Ofx.WireTransfer.WireTransactionResponse>)handle.Target;
-                // A step of -1 is removed as a single contiguous range starting at start.
+                // A step of -1 is removed as a single contiguous range ending at start.
                 if (step == -1)
                 {
-                    selfObj.RemoveRange(start, length);
+                    selfObj.RemoveRange(start - length + 1, length);
                     return;
                 }
                 for (var i = 0; i < length; ++i)
                 {
                     selfObj.RemoveAt(start);
-                    start += step;
+                    start += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)
@@ -698,7 +698,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += selfObj.Count + 1;
+                    end += selfObj.Count;
                 }
 
                 if (end > selfObj.Count)

@@ -570,19 +570,17 @@ namespace Aspose.WrpGen.Generic
             {
             GcHnd hnd = GcHnd.FromIntPtr(listPtr);
             var list = (List<AccountInfoTransactionRequest>)hnd.Target;
-            // A step of -1 covers a contiguous block, so it is removed in one call. start and
-            // length then have to describe the block from its lowest index, or RemoveRange removes
-            // the wrong items.
+            // A step of -1 covers a contiguous block ending at start, so it is removed in one
+            // call.
             if (step == -1)
             {
-                list.RemoveRange(start, length);
+                list.RemoveRange(start - length + 1, length);
             }
             else
             {
-                // Each RemoveAt shifts later items down by one, so i keeps counting from the
-                // indexes the list had before this call. The caller has to pass values that match
-                // that behaviour.
-                for (int idx = 0, i = start; idx < length; ++idx, i += step)
+                // Each RemoveAt shifts later items down by one, so for a positive step i advances
+                // by step - 1.
+                for (int idx = 0, i = start; idx < length; ++idx, i += step > 0 ? step - 1 : step)
                 {
                     list.RemoveAt(i);
                 }
@@ -663,9 +661,8 @@ namespace Aspose.WrpGen.Generic
             }
             if (end < 0)
             {
-                // Adding Count + 1 makes a negative end one larger than a plain wrap would.
-                // Example: Count 5 and end -1 gives 5, the whole tail.
-                end += list.Count + 1;
+                // A negative end wraps by Count. Example: Count 5 and end -1 gives 4.
+                end += list.Count;
             }
             if (end > list.Count)
             {

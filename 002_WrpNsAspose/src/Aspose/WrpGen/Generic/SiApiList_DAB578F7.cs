@@ -498,7 +498,7 @@ public static class SiApiList_DAB578F7
 
     /// <summary>
     /// Removes a slice already resolved by the host. A step of -1 is handled with a single
-    /// RemoveRange call starting at start. Other steps remove one element at a time.
+    /// RemoveRange call ending at start. Other steps remove one element at a time.
     /// </summary>
     public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
     {
@@ -507,12 +507,12 @@ public static class SiApiList_DAB578F7
             GCHandle gcHandle = GCHandle.FromIntPtr(listPtr);
             List<RecurringPaymentTransactionRequest> list = (List<RecurringPaymentTransactionRequest>)gcHandle.Target;
             if (step == -1) {
-                list.RemoveRange(start, length);
+                list.RemoveRange(start - length + 1, length);
             }
             else {
                 for (int i = 0, j = start; i < length; ++i) {
                     list.RemoveAt(j);
-                    j += step;
+                    j += step > 0 ? step - 1 : step;
                 }
             }
         }
@@ -590,7 +590,7 @@ public static class SiApiList_DAB578F7
             }
             if (hasEnd == 0) { end = list.Count; }
             if (end < 0) {
-                end += list.Count + 1;
+                end += list.Count;
             }
             if (end > list.Count) {
                 end = list.Count;

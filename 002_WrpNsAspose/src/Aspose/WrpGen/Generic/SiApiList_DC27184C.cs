@@ -610,7 +610,7 @@ namespace Aspose.WrpGen.Generic
                 // A step of -1 removes one contiguous block with RemoveRange.
                 if (step == (int)-1)
                 {
-                    obj_listPtr.RemoveRange(start, length);
+                    obj_listPtr.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
@@ -618,10 +618,10 @@ namespace Aspose.WrpGen.Generic
                     int position = start;
                     for (; i < length; i++)
                     {
-                        // RemoveAt shifts later items down by one, so each following position is
-                        // taken in the list as it stands after the previous removal.
+                        // RemoveAt shifts later items down by one, so a positive step advances
+                        // position by step - 1.
                         obj_listPtr.RemoveAt(position);
-                        position += step;
+                        position += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -700,9 +700,9 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    // A negative end counts from one past the last item. For example, with 5 items
-                    // an end of -1 becomes 5, so the search runs to the end of the list.
-                    end += obj_listPtr.Count + 1;
+                    // A negative end counts from the end. For example, with 5 items an end of -1
+                    // becomes 4, so the search stops before the last item.
+                    end += obj_listPtr.Count;
                 }
 
                 if (end > obj_listPtr.Count)

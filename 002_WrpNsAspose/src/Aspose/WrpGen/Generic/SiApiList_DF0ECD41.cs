@@ -572,21 +572,21 @@ namespace Aspose.WrpGen.Generic
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 List<Aspose.Finance.Xbrl.Reference> list = (List<Aspose.Finance.Xbrl.Reference>)handle.Target;
-                // A step of -1 removes the contiguous block of length items beginning at start.
+                // A step of -1 removes the contiguous block of length items ending at start.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // Each RemoveAt shifts later items left by one, so pos refers to the list as
-                    // it is after earlier removals.
+                    // Each RemoveAt shifts later items left by one, so a positive step advances pos
+                    // by step - 1.
                     var i = 0;
                     var pos = start;
                     for (i = 0; i < length; i++)
                     {
                         list.RemoveAt(pos);
-                        pos += step;
+                        pos += step > 0 ? step - 1 : step;
                     }
                 }
                 return;
@@ -669,10 +669,10 @@ namespace Aspose.WrpGen.Generic
                     //end not given
                     end = list.Count;
                 }
-                // A negative end has Count + 1 added. For 5 items, -1 gives 5.
+                // A negative end has Count added. For 5 items, -1 gives 4.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

@@ -485,7 +485,7 @@ namespace Aspose.WrpGen.Generic
                 var target = (List<ProceedDescription_V100>)GCHandle.FromIntPtr(listPtr).Target;
                 if (step == -1)
                 {
-                    target.RemoveRange(start, length);
+                    target.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
@@ -493,7 +493,7 @@ namespace Aspose.WrpGen.Generic
                     for (int i = 0; i < length; i += 1)
                     {
                         target.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
 
@@ -569,7 +569,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += target.Count + 1;
+                    end += target.Count;
                 }
                 if (end > target.Count)
                 {

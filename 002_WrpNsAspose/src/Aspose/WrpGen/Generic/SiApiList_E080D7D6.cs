@@ -594,22 +594,22 @@ namespace Aspose.WrpGen.Generic
                 global::System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 global::System.Collections.Generic.List<global::Aspose.Finance.Xbrl.RoleType> list = (global::System.Collections.Generic.List<global::Aspose.Finance.Xbrl.RoleType>)handle.Target;
                 // A step of -1 means the slice covers a contiguous run, so it is removed in one
-                // call starting at start.
+                // call ending at start.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
                     int i = 0;
                     int j = start;
-                    // Each removal shifts later items down by one, so step is expected to be
-                    // already adjusted for that shift by the caller; with start 0 and step 1,
-                    // indexes 0, 2 and 4 of the original list are removed.
+                    // Each removal shifts later items down by one, so a positive step advances j
+                    // by step - 1; with start 0 and step 2, indexes 0, 2 and 4 of the original
+                    // list are removed.
                     for (; i < length; i++)
                     {
                         list.RemoveAt(j);
-                        j += step;
+                        j += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -699,11 +699,11 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 }
 
-                // A negative end is shifted by Count + 1, so on a list of 5 an end of -1 becomes
-                // 5. Ends beyond Count are then clamped to Count.
+                // A negative end is shifted by Count, so on a list of 5 an end of -1 becomes
+                // 4. Ends beyond Count are then clamped to Count.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
 
                 if (end > list.Count)

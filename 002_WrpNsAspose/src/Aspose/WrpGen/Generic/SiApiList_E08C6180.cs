@@ -596,20 +596,20 @@ namespace Aspose.WrpGen.Generic
           {
               var bt_i = (List<InlineFootnote>) ((GCHandle) listPtr).Target;
 
-              // A step of -1 removes a contiguous run through RemoveRange, which requires start to
-              // be the lowest index of that run.
+              // A step of -1 removes a contiguous run through RemoveRange, with start as the
+              // highest index of that run.
               if (step == -1)
               {
-                  bt_i.RemoveRange(start, length);
+                  bt_i.RemoveRange(start - length + 1, length);
               }
               else
               {
-                  // Each RemoveAt shifts later elements down by one, so start plus step lands on
-                  // the next target only when step already accounts for that shift.
+                  // Each RemoveAt shifts later elements down by one, so for a positive step start
+                  // plus step - 1 lands on the next target.
                   for (var bt_n = 0; bt_n < length; ++bt_n)
                   {
                       bt_i.RemoveAt(start);
-                      start += step;
+                      start += step > 0 ? step - 1 : step;
                   }
               }
           }
@@ -681,8 +681,8 @@ namespace Aspose.WrpGen.Generic
 
               if (end < 0)
               {
-                  // A negative end adds Count + 1, so -1 maps to Count rather than Count - 1.
-                  end += bt_i.Count + 1;
+                  // A negative end adds Count, so -1 maps to Count - 1.
+                  end += bt_i.Count;
               }
 
               if (end > bt_i.Count)

@@ -547,21 +547,21 @@ namespace Aspose.WrpGen.Generic
 				GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
 				List<RecurringPaymentTransactionResponse> list = (List<RecurringPaymentTransactionResponse>)listHandle.Target;
 				// A step of -1 removes a contiguous run, so RemoveRange is used; start is taken
-				// here as the lowest index of that run.
+				// here as the highest index of that run.
 				if (step == -1)
 				{
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 					return;
 				}
 
 				int idx = start;
-				// Each RemoveAt shifts later items down by one, so idx advances by step on the
-				// shifted list. For the original indices 1, 3, 5 the caller must pass a start of 1
-				// and a step of 1.
+				// Each RemoveAt shifts later items down by one, so for a positive step idx
+				// advances by step - 1. For the original indices 1, 3, 5 the caller passes a start
+				// of 1 and a step of 2.
 				for (int i = 0; i < length; ++i)
 				{
 					list.RemoveAt(idx);
-					idx += step;
+					idx += step > 0 ? step - 1 : step;
 				}
 			}
 			catch (PyInterruptContextException ex)
@@ -642,9 +642,9 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					// A negative end has Count + 1 added, not Count. Example: with 5 items, end -1
-					// becomes 5, so the last item is still searched.
-					end += (list.Count + 1);
+					// A negative end has Count added. Example: with 5 items, end -1
+					// becomes 4, so the last item is not searched.
+					end += list.Count;
 				}
 				if (end > list.Count)
 				{

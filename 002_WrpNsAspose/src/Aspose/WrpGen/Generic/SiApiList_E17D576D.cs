@@ -426,21 +426,21 @@ namespace Aspose.WrpGen.Generic {
 		}
 		
 		/// <summary>
-		/// A step of -1 is treated as one contiguous block starting at start. For any other step
+		/// A step of -1 is treated as one contiguous block ending at start. For any other step
 		/// the removals run in order from start, and each RemoveAt shifts the later items left, so
-		/// the caller's step must already allow for that shift.
+		/// a positive step advances by step - 1.
 		/// </summary>
 		public static void MpRemoveItems(IntPtr listPtr, Int32 start, Int32 length, Int32 step) {
 						try {
 						    var target = (List<Aspose.Finance.Ofx.Signup.AccountInfoTransactionResponse>)GCHandle.FromIntPtr(listPtr).Target;
 						    if (step == -1) {
-						        target.RemoveRange(start, length);
+						        target.RemoveRange(start - length + 1, length);
 						    }
 						    else {
 						        var idx = start;
 						        for (var i=0; i < length; ++i) {
 						            target.RemoveAt(idx);
-						            idx += step;
+						            idx += step > 0 ? step - 1 : step;
 						        }
 						    }
 						}catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
@@ -481,7 +481,7 @@ namespace Aspose.WrpGen.Generic {
 		
 		/// <summary>
 		/// Uses slice-style bounds. A negative start wraps and is floored at 0. A negative end
-		/// wraps with an extra +1, so with Count 5, end -1 becomes 5. Returns -1 both when the
+		/// wraps by Count, so with Count 5, end -1 becomes 4. Returns -1 both when the
 		/// value is not found and on an exception, so the caller cannot tell these apart from the
 		/// result alone. hasStart is not read, so start is used as given.
 		/// </summary>
@@ -498,7 +498,7 @@ namespace Aspose.WrpGen.Generic {
 						        end = target.Count;
 						    }
 						    if (end < 0) {
-						        end += target.Count + 1;
+						        end += target.Count;
 						    }
 						    if (end > target.Count) {
 						        end = target.Count;

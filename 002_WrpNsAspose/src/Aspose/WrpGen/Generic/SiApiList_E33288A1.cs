@@ -552,20 +552,20 @@ namespace Aspose.WrpGen.Generic
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<Aspose.Finance.Ofx.Bank.StopCheckSyncResponse>)handle.Target;
-                // Step -1 removes one contiguous block, so start must be the lowest index of the
-                // slice. For other steps, each removal shifts the later items down by one, so the
-                // step is applied to positions already shifted. For example, start 0 and step 2
-                // takes what were originally indexes 0, 3 and 6.
+                // Step -1 removes one contiguous block, so start is the highest index of the
+                // slice. For other steps, each removal shifts the later items down by one, so a
+                // positive step advances start by step - 1. For example, start 0 and step 2
+                // takes what were originally indexes 0, 2 and 4.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
                     for (var i = 0; i < length; ++i)
                     {
                         list.RemoveAt(start);
-                        start += step;
+                        start += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -653,9 +653,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end gets Count + 1 added, not Count. So -1 maps to Count, and -2
-                    // maps to Count - 1.
-                    end += list.Count + 1;
+                    // A negative end gets Count added. So -1 maps to Count - 1, and -2
+                    // maps to Count - 2.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

@@ -534,16 +534,16 @@ public static void MpRemoveItems(System.IntPtr listPtr, System.Int32 start, Syst
         var handle = GCHandle.FromIntPtr(listPtr);
         var list = (System.Collections.Generic.List<Aspose.Finance.Ofx.SecuritiesList.AbstractSecurityInfo>)handle.Target;
         if (step == -1)
-            list.RemoveRange(start, length);
+            list.RemoveRange(start - length + 1, length);
         else
         {
             var n = start;
             for (Int32 i = 0; i < length; ++i)
             {
-                // Each RemoveAt shifts later items down by one, so n walks positions in the list
-                // as it shrinks after each removal.
+                // Each RemoveAt shifts later items down by one, so a positive step advances n by
+                // step - 1.
                 list.RemoveAt(n);
-                n += step;
+                n += step > 0 ? step - 1 : step;
             }
         }
     }
@@ -615,7 +615,7 @@ public static System.Int32 IndexBy(System.IntPtr listPtr, System.Int32 hasStart,
             end = list.Count;
         if (end < 0)
         {
-            end += list.Count + 1;
+            end += list.Count;
         }
         if (end > list.Count)
             end = list.Count;

@@ -541,21 +541,20 @@ namespace Aspose.WrpGen.Generic
             {
                 var listTag = GCHandle.FromIntPtr(listPtr);
                 var list = (List<PresentmentMailSyncRequest>)listTag.Target;
-                // A step of -1 removes a contiguous run, so it is done in one RemoveRange from
-                // start; the caller is expected to pass start as the lowest index of that run.
+                // A step of -1 removes a contiguous run, so it is done in one RemoveRange ending
+                // at start, the highest index of that run.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                     return;
                 }
                 int listInd = start;
                 for (var i = 0; i < length; i++)
                 {
-                    // Each RemoveAt shifts later elements down by one, so the next index is
-                    // reached by adding step to an index that has already moved; the caller's
-                    // start and step have to allow for this.
+                    // Each RemoveAt shifts later elements down by one, so for a positive step the
+                    // next index is reached by adding step - 1.
                     list.RemoveAt(listInd);
-                    listInd += step;
+                    listInd += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)
@@ -631,9 +630,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end is shifted by Count + 1, not Count, so -1 maps to Count and
-                    // the search still includes the last element.
-                    end += list.Count + 1;
+                    // A negative end is shifted by Count, so -1 maps to Count - 1 and
+                    // the search excludes the last element.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

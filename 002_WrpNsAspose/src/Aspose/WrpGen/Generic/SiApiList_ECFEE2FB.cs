@@ -548,20 +548,19 @@ namespace Aspose.WrpGen.Generic
                 GCHandle hnd = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var list = (System.Collections.Generic.List<Aspose.Finance.Ofx.CreditCard.CreditCardClosing>)hnd.Target;
                 // A step of -1 names a contiguous block, so it is removed in one call. Here start
-                // is the lowest index of that block.
+                // is the highest index of that block.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // Each RemoveAt shifts later items down by one, so index + step lands on a
-                    // different original element than the host's slice named. Callers must pass
-                    // values that account for this shifting.
+                    // Each RemoveAt shifts later items down by one, so a positive step advances
+                    // index by step - 1.
                     for (int i = 0, index = start; i < length; i++)
                     {
                         list.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -640,11 +639,11 @@ namespace Aspose.WrpGen.Generic
                     end = profile.Count;
                 }
 
-                // Here a negative end gains Count + 1, unlike start, which gains Count. With 5
-                // items, end -1 becomes 5.
+                // Here a negative end gains Count, like start. With 5
+                // items, end -1 becomes 4.
                 if (end < 0)
                 {
-                    end += profile.Count + 1;
+                    end += profile.Count;
                 }
 
                 if (end > profile.Count)

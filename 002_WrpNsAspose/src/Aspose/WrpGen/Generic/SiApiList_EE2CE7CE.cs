@@ -547,19 +547,19 @@ namespace Aspose.WrpGen.Generic
 				var __list_0 = GCHandle.FromIntPtr(listPtr);
 				var thisList = (PyListedList_EE2CE7CE)__list_0.Target;
 				// Removing in reverse order with step -1 is applied as one contiguous RemoveRange
-				// starting at start.
+				// ending at start.
 				if (step == -1)
 				{
-					thisList.RemoveRange(start, length);
+					thisList.RemoveRange(start - length + 1, length);
 				}
 				else
 				{
-					// Each RemoveAt shifts later items down by one. This affects which items the
-					// next j points at.
+					// Each RemoveAt shifts later items down by one, so a positive step advances j
+					// by step - 1.
 					for (int i = 0, j = start; i < length; i ++)
 					{
 						thisList.RemoveAt(j);
-						j += step;
+						j += step > 0 ? step - 1 : step;
 					}
 				}
 			}
@@ -640,9 +640,8 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					// A negative end is adjusted by Count + 1, not Count, so -1 on 5 items becomes
-					// 5.
-					end += __thisList_0.Count + 1;
+					// A negative end is adjusted by Count, so -1 on 5 items becomes 4.
+					end += __thisList_0.Count;
 				}
 				if (end > __thisList_0.Count)
 				{

@@ -455,15 +455,15 @@ namespace Aspose.WrpGen.Generic
       try
       {
         var list =((List<global::Aspose.Finance.Xbrl.ArcroleType>)GCHandle.FromIntPtr ( listPtr ).Target);
-        // A step of -1 is handled as one contiguous RemoveRange beginning at start, which requires
-        // start to be the lowest index of the run.
+        // A step of -1 is handled as one contiguous RemoveRange ending at start, which is
+        // the highest index of the run.
         if(step == -1)
-          list.RemoveRange  ( start, length );
+          list.RemoveRange  ( start - length + 1, length );
         else
         {
           // Removing at j shifts every later element down by one, so for a positive step each
           // later target index is one lower in the shifted list than it was in the original.
-          for(int i = 0, j = start; i < length; i++, j += step)
+          for(int i = 0, j = start; i < length; i++, j += step > 0 ? step - 1 : step)
             list.RemoveAt ( j );
         }
       }
@@ -529,10 +529,10 @@ namespace Aspose.WrpGen.Generic
         if(hasEnd == 0)
           end = list.Count;
 
-        // A negative end has Count + 1 added to it, so -1 gives Count and the search reaches the
-        // last item.
+        // A negative end has Count added to it, so -1 gives Count - 1 and the search stops before
+        // the last item.
         if(end < 0)
-          end += list.Count + 1;
+          end += list.Count;
 
         if(end > list.Count)
           end = list.Count;

@@ -563,21 +563,21 @@ namespace Aspose.WrpGen.Generic
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<PaymentInquiryTransactionResponse>)handle.Target;
                 // With step -1 the removed run is passed to RemoveRange as a contiguous block
-                // beginning at start.
+                // ending at start.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
                     var i = 0;
-                    // Each RemoveAt shifts later elements left by one, so index advances by step
-                    // from the shifted position.
+                    // Each RemoveAt shifts later elements left by one, so a positive step advances
+                    // index by step - 1.
                     var index = start;
                     for (; i < length; ++i)
                     {
                         list.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -659,10 +659,10 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end is offset by Count + 1, so with Count 5, end -1 becomes 5.
+                // A negative end is offset by Count, so with Count 5, end -1 becomes 4.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

@@ -694,21 +694,21 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = (List<Aspose.Finance.Ofx.Loan.LoanStatementEndTransactionRequest>)System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
-                // A step of -1 is handled as the contiguous block start..start+length-1 with one
+                // A step of -1 is handled as the contiguous block start-length+1..start with one
                 // RemoveRange call.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // Every RemoveAt shifts the later elements down before start advances. With
-                    // start 0, step 2 and length 2 on [a, b, c, d, e], a is removed first and then
-                    // the element at index 2 of [b, c, d, e], which is d.
+                    // Every RemoveAt shifts the later elements down, so a positive step advances
+                    // start by step - 1. With start 0, step 2 and length 2 on [a, b, c, d, e], a is
+                    // removed first and then the element at index 1 of [b, c, d, e], which is c.
                     for (var i = 0; i < length; ++i)
                     {
                         list.RemoveAt(start);
-                        start += step;
+                        start += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -800,9 +800,9 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) end = list.Count;
                 if (end < 0)
                 {
-                    // A negative end has Count + 1 added. With Count 5, -1 becomes 5 and -2
-                    // becomes 4. The result is then capped at Count.
-                    end += list.Count + 1;
+                    // A negative end has Count added. With Count 5, -1 becomes 4 and -2
+                    // becomes 3. The result is then capped at Count.
+                    end += list.Count;
                 }
                 if (end > list.Count) end = list.Count;
                 // An empty or inverted range returns -1, the same as not found.

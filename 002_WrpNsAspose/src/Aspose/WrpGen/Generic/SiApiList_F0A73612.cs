@@ -413,17 +413,17 @@ public static class SiApiList_F0A73612
 			var handle = GCHandle.FromIntPtr(listPtr);
 			var list = (List<global::Aspose.Finance.Ofx.WireTransfer.WireSyncResponse>)handle.Target;
 			
-			// With step -1 the run is removed in one RemoveRange call starting at start.
+			// With step -1 the run is removed in one RemoveRange call ending at start.
 			if (step == -1) {
-				list.RemoveRange(start, length);
+				list.RemoveRange(start - length + 1, length);
 				return;
 			}
 			
 			var index = start;
 			for (var i = 0; i < length; i += 1) {
-				// Each RemoveAt shifts the later items down by one before index advances by step.
+				// Each RemoveAt shifts later items down by one, so a positive step advances index by step - 1.
 				list.RemoveAt(index);
-				index += step;
+				index += step > 0 ? step - 1 : step;
 			}
 		} catch (PyInterruptContextException) {
 		} catch (Exception e) {
@@ -476,10 +476,10 @@ public static class SiApiList_F0A73612
 				end = list.Count;
 			}
 			
-			// A negative end is offset by Count + 1. With Count 5, -1 becomes 5 and -3 becomes 3.
+			// A negative end is offset by Count. With Count 5, -1 becomes 4 and -3 becomes 2.
 			// Above Count it is clamped to Count.
 			if (end < 0) {
-				end += list.Count + 1;
+				end += list.Count;
 			}
 			if (end > list.Count) {
 				end = list.Count;

@@ -546,7 +546,7 @@ namespace Aspose.WrpGen.Generic
 
 				if (step == -1)
 				{
-					listInst.RemoveRange(start, length);
+					listInst.RemoveRange(start - length + 1, length);
 				}
 				else
 				{
@@ -554,7 +554,7 @@ namespace Aspose.WrpGen.Generic
 					for (int temp = 0; temp < length; ++temp)
 					{
 						listInst.RemoveAt(ix);
-						ix += step;
+						ix += step > 0 ? step - 1 : step;
 					}
 				}
 			}
@@ -634,7 +634,7 @@ namespace Aspose.WrpGen.Generic
 
 				if (end < 0)
 				{
-					end += listInst.Count + 1;
+					end += listInst.Count;
 				}
 
 				if (end > listInst.Count)

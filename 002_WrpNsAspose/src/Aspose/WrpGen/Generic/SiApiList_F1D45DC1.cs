@@ -616,22 +616,21 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var _list = (System.Collections.Generic.List<Aspose.Finance.Xbrl.Item>)GCHandle.FromIntPtr(listPtr).Target;
-                // A step of -1 is handled as one contiguous RemoveRange from start over length
-                // items. This relies on the caller passing start as the lowest index of that run.
+                // A step of -1 is handled as one contiguous RemoveRange over length items ending
+                // at start, the highest index of that run.
                 if (step == -1)
                 {
-                    _list.RemoveRange(start, length);
+                    _list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // Each RemoveAt shifts later items left by one. item_idx then advances by the
-                    // raw step over the shifted list, so the caller must supply a step that
-                    // already accounts for this.
+                    // Each RemoveAt shifts later items left by one, so for a positive step item_idx
+                    // advances by step - 1.
                     int i, item_idx = start;
                     for (i = 0; i < length; ++i)
                     {
                         _list.RemoveAt(item_idx);
-                        item_idx += step;
+                        item_idx += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -713,11 +712,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = _list.Count;
                 }
-                // A negative end becomes Count + 1 + end. For example, with 5 items, -1 gives 5
-                // and -2 gives 4. The result is then capped at Count.
+                // A negative end becomes Count + end. For example, with 5 items, -1 gives 4
+                // and -2 gives 3. The result is then capped at Count.
                 if (end < 0)
                 {
-                    end += _list.Count + 1;
+                    end += _list.Count;
                 }
                 if (end > _list.Count)
                 {

@@ -540,11 +540,11 @@ namespace Aspose.WrpGen.Generic
             {
                 var listHandle = GCHandle.FromIntPtr(listPtr);
                 var listTarget = (List<PresentmentGroupAccountInfoTransactionRequest>)listHandle.Target;
-                // A step of -1 is removed as one range, so start is expected to be the lowest
+                // A step of -1 is removed as one range, so start is the highest
                 // index of that slice and length its size.
                 if (step == -1)
                 {
-                    listTarget.RemoveRange(start, length);
+                    listTarget.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
@@ -552,12 +552,11 @@ namespace Aspose.WrpGen.Generic
                     int i = start;
                     while (n < length)
                     {
-                        // Each RemoveAt shifts later items down one place, so i moves by step from
-                        // the index after earlier removals; for step 2 from start 0 with length 3,
-                        // the removals are at 0, 2 and 4 of the shrinking list, which are 0, 3 and
-                        // 6 of the original.
+                        // Each RemoveAt shifts later items down one place, so a positive step moves
+                        // i by step - 1; for step 2 from start 0 with length 3, the removals are at
+                        // 0, 1 and 2 of the shrinking list, which are 0, 2 and 4 of the original.
                         listTarget.RemoveAt(i);
-                        i += step;
+                        i += step > 0 ? step - 1 : step;
                         ++n;
                     }
                 }
@@ -621,7 +620,7 @@ namespace Aspose.WrpGen.Generic
                 var listHandle = GCHandle.FromIntPtr(listPtr);
                 var listTarget = (List<PresentmentGroupAccountInfoTransactionRequest>)listHandle.Target;
                 // start and end follow Python slicing: negatives count from the end, start is
-                // clamped at 0 and end at Count. With Count 5 and end -1, end becomes 5, not 4.
+                // clamped at 0 and end at Count. With Count 5 and end -1, end becomes 4.
                 if (start < 0)
                 {
                     start += listTarget.Count;
@@ -636,7 +635,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += (listTarget.Count + 1);
+                    end += listTarget.Count;
                 }
                 if (end > listTarget.Count)
                 {

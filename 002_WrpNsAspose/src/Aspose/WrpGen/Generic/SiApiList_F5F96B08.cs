@@ -718,8 +718,8 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// Deletes an extended slice that has already been normalised. Step -1 goes through the
-        /// RemoveRange fast path, which takes start as the lowest index of the block, not the first
-        /// index visited.
+        /// RemoveRange fast path, which takes start, the first index visited, as the highest index
+        /// of the block.
         /// </summary>
         public static void MpRemoveItems(nint listPtr, int start, int length, int step)
         {
@@ -731,13 +731,12 @@ namespace Aspose.WrpGen.Generic
                 @list = (List<IntraSyncResponse>)listHandle.Target;
                 if (step == -1)
                 {
-                    @list.RemoveRange(start, length);
+                    @list.RemoveRange(start - length + 1, length);
                     return;
                 }
-                // Each RemoveAt shifts the later elements down by one, so k stays on the original
-                // stride only when the step makes up for that shift. Callers must pass indexes
-                // that fit this removal order.
-                for (int j = 0, k = start; j < length; j++, k += step)
+                // Each RemoveAt shifts the later elements down by one, so a positive step advances
+                // k by step - 1 to stay on the original stride.
+                for (int j = 0, k = start; j < length; j++, k += step > 0 ? step - 1 : step)
                 {
                     @list.RemoveAt(k);
                 }
@@ -840,11 +839,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = @list.Count;
                 }
-                // A negative end is shifted by Count+1, not by Count as Python does. With Count 5,
-                // end -1 becomes 5, so the search includes the last element.
+                // A negative end is shifted by Count, as Python does. With Count 5,
+                // end -1 becomes 4, so the search excludes the last element.
                 if (end < 0)
                 {
-                    end += @list.Count + 1;
+                    end += @list.Count;
                 }
                 if (end > @list.Count)
                 {

@@ -605,12 +605,12 @@ namespace Aspose.WrpGen.Generic
                 var gch = GCHandle.FromIntPtr(listPtr);
                 var list = (List<PaymentMailSyncRequest>)gch.Target;
 
-                // With step -1, the range of length items beginning at start is removed in one
+                // With step -1, the range of length items ending at start is removed in one
                 // call. Otherwise items are removed one at a time at start, start + step, and so
                 // on.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);               
+                    list.RemoveRange(start - length + 1, length);               
                 }
                 else
                 {
@@ -618,7 +618,7 @@ namespace Aspose.WrpGen.Generic
                     for (var i = 0; i < length; ++i)
                     {
                         list.RemoveAt(currentIndex);
-                        currentIndex += step;
+                        currentIndex += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -708,7 +708,7 @@ namespace Aspose.WrpGen.Generic
                 
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
 
                 if (end > list.Count)

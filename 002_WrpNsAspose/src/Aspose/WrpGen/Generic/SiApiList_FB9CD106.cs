@@ -342,10 +342,10 @@ namespace Aspose.WrpGen.Generic
 			try {
 			GCHandle handle = GCHandle.FromIntPtr(listPtr);
 			List<Aspose.Finance.Ofx.BillPay.PayeeTransactionResponse> object_ = ((List<Aspose.Finance.Ofx.BillPay.PayeeTransactionResponse>)(handle.Target));
-			// With step -1 the slice is one contiguous block, so one RemoveRange(start, length)
-			// call removes it.
-			if (step == -1) object_.RemoveRange(start, length);
-			else { for (int i = 0, k = start; i < length; ++i, k += step) object_.RemoveAt(k); }
+			// With step -1 the slice is one contiguous block ending at start, so one
+			// RemoveRange(start - length + 1, length) call removes it.
+			if (step == -1) object_.RemoveRange(start - length + 1, length);
+			else { for (int i = 0, k = start; i < length; ++i, k += step > 0 ? step - 1 : step) object_.RemoveAt(k); }
 			} catch (PyInterruptContextException) {
 			} catch (Exception ex) {
 				ExchangeHost.ReportException (ex);
@@ -394,9 +394,8 @@ namespace Aspose.WrpGen.Generic
 			object_ = ((List<Aspose.Finance.Ofx.BillPay.PayeeTransactionResponse>)(handle.Target));
 			if (start < 0) { start += object_.Count; if (start < 0) start = 0; }
 			if (hasEnd == 0) end = object_.Count;
-			// A negative end gets Count + 1 added, not Count. With Count 5 and end -1, end becomes
-			// 5.
-			if (end < 0) { end += object_.Count + 1; }
+			// A negative end gets Count added. With Count 5 and end -1, end becomes 4.
+			if (end < 0) { end += object_.Count; }
 			if (end > object_.Count) end = object_.Count;
 			if (start >= end) return -1;
 			return object_.IndexOf((((Aspose.Finance.Ofx.BillPay.PayeeTransactionResponse)(GenericMarshaler.ToObjInstance(arg_0)))), start, end - start);

@@ -585,8 +585,8 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// Removes an extended slice whose start, length and step the host has already resolved. A
-        /// step of -1 is handled as one contiguous RemoveRange from start, which assumes the host
-        /// passes the lowest index as start for that case.
+        /// step of -1 is handled as one contiguous RemoveRange ending at start, which the host
+        /// passes as the highest index for that case.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
@@ -596,17 +596,17 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<VestInfo>)gcHandle.Target;
                 if (step==-1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // Each RemoveAt shifts later items down by one, so the index advances by step
-                    // from the shifted positions and not the original ones.
+                    // Each RemoveAt shifts later items down by one, so for a positive step the
+                    // index advances by step - 1.
                     var j = start;
                     for (var i = 0; i < length; i++)
                     {
                         list.RemoveAt(j);
-                        j += step;
+                        j += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -689,7 +689,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 else if (end < 0)
                 {
-                    end += list.Count + 1 ;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

@@ -420,7 +420,7 @@ namespace Aspose.WrpGen.Generic
                 var pyList = (List<global::Aspose.Finance.Ofx.Profile.PresentmentDirMessageSetV1>)GCHandle.FromIntPtr(listPtr).Target;
                 if (step == -1)
                 {
-                    pyList.RemoveRange(start, length);
+                    pyList.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
@@ -428,7 +428,7 @@ namespace Aspose.WrpGen.Generic
                     for (var i = 0; i < length; ++i)
                     {
                         pyList.RemoveAt(idx);
-                        idx += step;
+                        idx += step > 0 ? step - 1 : step;
                     }
                 }
                 
@@ -474,9 +474,9 @@ namespace Aspose.WrpGen.Generic
                 // A negative start counts from the end and stops at 0 if it is still negative.
                 if (start < 0) { start += list_.Count; if (start < 0) { start = 0; } }
                 if (hasEnd == 0) { end = list_.Count; }
-                // A negative end gets Count + 1 added, so -1 with 5 items becomes 5. An end past
+                // A negative end gets Count added, so -1 with 5 items becomes 4. An end past
                 // Count is then capped to Count.
-                if (end < 0) { end += (list_.Count + 1); }
+                if (end < 0) { end += list_.Count; }
                 if (end > list_.Count) { end = list_.Count; }
                 // The search covers the half-open range from start up to end and returns the
                 // absolute index. It returns -1 when the range is empty or the item is not found.

@@ -544,16 +544,15 @@ namespace Aspose.WrpGen.Generic {
 
                 // A step of -1 covers a contiguous block, so it is removed in one call.
                 if (step == -1) {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 } else {
 
-                    // Each RemoveAt shifts later items left, so the next index depends on the step
-                    // and on earlier removals. Callers must pass start, length and step already
-                    // adjusted for that.
+                    // Each RemoveAt shifts later items left, so a positive step advances index by
+                    // step - 1.
                     int index = start;
                     for (int i = 0; i < length; ++i) {
                         list.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
 
                 }
@@ -626,10 +625,10 @@ namespace Aspose.WrpGen.Generic {
                     end = list.Count;
                 }
 
-                // A negative end has the count plus one added, so with 5 items an end of -1
-                // becomes 5, not 4.
+                // A negative end has the count added, so with 5 items an end of -1
+                // becomes 4.
                 if (end < 0) {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
 
                 if (end > list.Count) {

@@ -612,10 +612,10 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Removes length items of a slice. Step -1 is taken as a contiguous run starting at start.
-        /// For any other step, each RemoveAt shifts the following items left by one, so start +
-        /// step addresses the next target in the shifted list. Example: start 0, step 2 removes
-        /// original indices 0, 2 and 4 after adjusting for the shift.
+        /// Removes length items of a slice. Step -1 is taken as a contiguous run ending at start.
+        /// For any other step, each RemoveAt shifts the following items left by one, so a positive
+        /// step advances start by step - 1. Example: start 0, step 2 removes original indices 0, 2
+        /// and 4.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
@@ -627,14 +627,14 @@ namespace Aspose.WrpGen.Generic
 
                 if (step == -1)
                 {
-                    instance.RemoveRange(start, length);
+                    instance.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
                     for (var i = 0; i < length; ++i)
                     {
                         instance.RemoveAt(start);
-                        start += step;
+                        start += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -720,9 +720,9 @@ namespace Aspose.WrpGen.Generic
                     end = instance.Count;
                 if (end < 0)
                 {
-                    // A negative end adds Count + 1, not Count. Example: with 5 items, end -1
-                    // becomes 5, so the last item stays inside the range.
-                    end += instance.Count + 1;
+                    // A negative end adds Count. Example: with 5 items, end -1
+                    // becomes 4, so the last item falls outside the range.
+                    end += instance.Count;
                 }
                 if (end > instance.Count)
                     end = instance.Count;

@@ -515,19 +515,19 @@ namespace Aspose.WrpGen.Generic
             {
                 var list = (System.Collections.Generic.List<Aspose.Finance.Ofx.BillerDelivery.BillDetailRow>)GCHandle.FromIntPtr(listPtr).Target!;
                 // For a step of -1, the code removes the same block of items with a single
-                // RemoveRange starting at start.
+                // RemoveRange ending at start.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                     return;
                 }
                 
                 for (var i = 0; i < length; ++i)
                 {
-                    // Each RemoveAt shifts the later items left by one. start + step lands on the
-                    // next target only when step already allows for that shift.
+                    // Each RemoveAt shifts the later items left by one, so a positive step advances
+                    // start by step - 1.
                     list.RemoveAt(start);
-                    start += step;
+                    start += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)
@@ -608,8 +608,8 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    // A negative end adds Count + 1, so with Count 5, end -1 becomes 5.
-                    end += lt.Count + 1;
+                    // A negative end adds Count, so with Count 5, end -1 becomes 4.
+                    end += lt.Count;
                 }
                 if (end > lt.Count)
                 {

@@ -507,10 +507,10 @@ namespace Aspose.WrpGen.Generic
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<global::Aspose.Finance.Ofx.ImageData>)handle.Target;
-                // A step of -1 is removed as one contiguous RemoveRange(start, length) call.
+                // A step of -1 is removed as one contiguous RemoveRange call ending at start.
                 if (step == -1) 
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else 
                 {
@@ -518,10 +518,10 @@ namespace Aspose.WrpGen.Generic
                     var n = start;
                     while (j < length) 
                     {
-                        // Each RemoveAt moves later items one place to the left. The next position
-                        // n is therefore counted in the list as it stands after the removal.
+                        // Each RemoveAt moves later items one place to the left, so a positive step
+                        // advances n by step - 1.
                         list.RemoveAt(n);
-                        n += step;
+                        n += step > 0 ? step - 1 : step;
                         ++j;
                     }
                 }
@@ -599,11 +599,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end has Count + 1 added; for example, -1 with Count 5 gives 5. It is
+                // A negative end has Count added; for example, -1 with Count 5 gives 4. It is
                 // then capped at Count.
                 if (end < 0) 
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count) 
                 {

@@ -461,15 +461,15 @@ namespace Aspose.WrpGen.Generic {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var target = (List<Finance.Ofx.Signup.AccountSyncResponse>)handle.Target;
                 if (step == -1) {
-                    target.RemoveRange(start, length);
+                    target.RemoveRange(start - length + 1, length);
                 }
                 else {
                     var index = start;
-                    // Every RemoveAt shifts the later items down by one, and the index then moves
-                    // by step from that point.
+                    // Every RemoveAt shifts the later items down by one, so a positive step moves
+                    // the index by step - 1.
                     for (var count = 0; count < length; count++) {
                         target.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -535,10 +535,10 @@ namespace Aspose.WrpGen.Generic {
                 if (hasEnd == 0) {
                     end = target.Count;
                 }
-                // A negative end is shifted by Count + 1, not by Count. For example, on a 5-item
-                // list, an end of -1 becomes 5.
+                // A negative end is shifted by Count. For example, on a 5-item
+                // list, an end of -1 becomes 4.
                 if (end < 0) {
-                    end += target.Count + 1;
+                    end += target.Count;
                 }
                 if (end > target.Count) {
                     end = target.Count;

@@ -497,10 +497,11 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Removes length elements of a slice. With step -1 the whole run from start is removed by
-        /// a single RemoveRange(start, length). Otherwise elements are removed one at a time, and
-        /// each removal shifts the later elements down by one. For example, start 0, step 2, length
-        /// 2 on [a,b,c,d] removes a, then c, which is at index 2 of [b,c,d], leaving [b,d].
+        /// Removes length elements of a slice. With step -1 the whole run ending at start is removed
+        /// by a single RemoveRange(start - length + 1, length). Otherwise elements are removed one
+        /// at a time, and each removal shifts the later elements down by one, so a positive step
+        /// advances pos by step - 1. For example, start 0, step 2, length 2 on [a,b,c,d] removes a,
+        /// then c, which is at index 1 of [b,c,d], leaving [b,d].
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
@@ -509,12 +510,12 @@ namespace Aspose.WrpGen.Generic
                 GCHandle _this = GCHandle.FromIntPtr(listPtr);
                 List<Aspose.Finance.Xbrl.Footnote> list = (List<Aspose.Finance.Xbrl.Footnote>)_this.Target;
                 if (step == -1)
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 else
                     for (int i = 0, pos = start; i < length; ++i)
                     {
                         list.RemoveAt(pos);
-                        pos += step;
+                        pos += step > 0 ? step - 1 : step;
                     }
 
             }
@@ -571,8 +572,8 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// Searches [start, end) for arg_0 and returns -1 when not found or the range is empty.
-        /// hasStart is not read, so start is always used as given. A negative end gets Count + 1
-        /// added to it, so on Count 5 an end of -1 becomes 5.
+        /// hasStart is not read, so start is always used as given. A negative end gets Count
+        /// added to it, so on Count 5 an end of -1 becomes 4.
         /// </summary>
         public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr arg_0)
         {
@@ -591,7 +592,7 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if(end > list.Count)
                     end = list.Count;

@@ -584,16 +584,16 @@ namespace Aspose.WrpGen.Generic
                 // For step -1 the range is removed in a single call.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                     return;
                 }
 
-                // Every RemoveAt shifts the later items down by one, so the next index is taken
-                // from the list as it stands after the previous removal.
+                // Every RemoveAt shifts the later items down by one, so a positive step advances
+                // start by step - 1.
                 for (var i = 0; i < length; ++i)
                 {
                     list.RemoveAt(start);
-                    start += step;
+                    start += step > 0 ? step - 1 : step;
                 }
             }
             catch(PyInterruptContextException)
@@ -677,7 +677,7 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

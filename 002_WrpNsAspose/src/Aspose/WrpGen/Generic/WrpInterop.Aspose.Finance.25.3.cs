@@ -537,21 +537,21 @@ namespace Aspose.WrpGen.Generic
 				var gch = GCHandle.FromIntPtr(listPtr);
 				{
 					var target = (List<Aspose.Finance.Ofx.BillerDelivery.BillDetailTable>)(gch.Target);
-					// With step -1 the caller passes start as the lowest index, so the run is
+					// With step -1 the caller passes start as the highest index, so the run is
 					// removed in one call.
 					if (step == -1)
 					{
-						target.RemoveRange(start, length);
+						target.RemoveRange(start - length + 1, length);
 					}
 					else
 					{
-						// Each RemoveAt shifts later elements down by one, so the caller's step
-						// must already account for that shift; a plain stride of 2 over [a,b,c,d]
-						// from 0 removes a and d, not a and c.
+						// Each RemoveAt shifts later elements down by one, so a positive step
+						// advances j by step - 1; a stride of 2 over [a,b,c,d] from 0 removes a
+						// and c.
 						for (int i = 0, j = start; i < length; i++)
 						{
 							target.RemoveAt(j);
-							j += step;
+							j += step > 0 ? step - 1 : step;
 						}
 					}
 				}
@@ -606,7 +606,7 @@ namespace Aspose.WrpGen.Generic
 		}
 		/// <summary>
 		/// Python index semantics. hasStart is not read: a start of 0 already means from the
-		/// beginning. A negative end gets Count + 1 added, so -1 means Count. An empty range or no
+		/// beginning. A negative end gets Count added, so -1 means Count - 1. An empty range or no
 		/// match returns -1, the same value used for an error.
 		/// </summary>
 		public static S32 IndexBy(SWord listPtr, S32 hasStart, S32 start, S32 hasEnd, S32 end, SWord arg_0)
@@ -629,7 +629,7 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					end += target.Count + 1;
+					end += target.Count;
 				}
 				if (end > target.Count)
 				{

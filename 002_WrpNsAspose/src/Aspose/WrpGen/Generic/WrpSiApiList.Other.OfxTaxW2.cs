@@ -597,21 +597,21 @@ namespace Aspose.WrpGen.Generic
 
                 var sherp = GCHandle.FromIntPtr(listPtr);
                 var list = (System.Collections.Generic.List<Aspose.Finance.Ofx.TaxW2.Other>)sherp.Target;
-                // A step of -1 removes one contiguous block of length items starting at start.
+                // A step of -1 removes one contiguous block of length items ending at start.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // Otherwise each removal shifts the later items down by one before cur
-                    // advances by step.
+                    // Otherwise each removal shifts the later items down by one, so a positive
+                    // step advances cur by step - 1.
                     int cur = start;
 
                     for (var i = 0; i < length; ++i)
                     {
                         list.RemoveAt(cur);
-                        cur += step;
+                        cur += step > 0 ? step - 1 : step;
 
                     }
                 }
@@ -699,9 +699,9 @@ namespace Aspose.WrpGen.Generic
                     if (start < 0) { start = 0; }
                 }
                 if (hasEnd == 0) { end = list.Count; }
-                // A negative end has Count + 1 added, so with 5 items an end of -1 becomes 5 and
-                // an end of -3 becomes 3.
-                if (end < 0) { end += (list.Count + 1); }
+                // A negative end has Count added, so with 5 items an end of -1 becomes 4 and
+                // an end of -3 becomes 2.
+                if (end < 0) { end += list.Count; }
                 if (end > list.Count)
                 {
                     end = list.Count;

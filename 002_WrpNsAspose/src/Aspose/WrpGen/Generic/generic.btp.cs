@@ -560,18 +560,18 @@ namespace Aspose.WrpGen.Generic
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
                 List<RecurringIntraTransactionResponse> list = (List<RecurringIntraTransactionResponse>)listHandle.Target;
                 // A step of -1 removes a contiguous block, so RemoveRange deletes length items
-                // starting at start in a single call.
+                // ending at start in a single call.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length); // step == -1 slice
+                    list.RemoveRange(start - length + 1, length); // step == -1 slice
                     return;
                 }
-                // Each RemoveAt shifts every later element down by one. The step is applied to the
-                // already shrunken list.
+                // Each RemoveAt shifts every later element down by one, so a positive step advances
+                // j by step - 1.
                 for (int i = 0, j = start; i < length; ++i)
                 {
                     list.RemoveAt(j);
-                    j += step;
+                    j += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)
@@ -646,7 +646,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

@@ -510,20 +510,20 @@ namespace Aspose.WrpGen.Generic
 			{
 				var gchArg0 = GCHandle.FromIntPtr(listPtr);
 				var excifArg0 = ((List<CreditCardStatementTransactionRequest>)gchArg0.Target);
-				// A step of -1 is taken as one contiguous block starting at start, removed in a
+				// A step of -1 is taken as one contiguous block ending at start, removed in a
 				// single call.
 				if (-1 == step)
 				{
-					excifArg0.RemoveRange(start, length);
+					excifArg0.RemoveRange(start - length + 1, length);
 				}
 				else
 				{
-					// Each RemoveAt shifts the later items left by one, so start is advanced by
-					// step after every removal against the already shortened list.
+					// Each RemoveAt shifts the later items left by one, so a positive step advances
+					// start by step - 1 after every removal.
 					for (int i = 0; i < length; i++)
 					{
 						excifArg0.RemoveAt(start);
-						start += step;
+						start += step > 0 ? step - 1 : step;
 					}
 				}
 			}
@@ -601,9 +601,9 @@ namespace Aspose.WrpGen.Generic
 					end = excifArg0.Count;
 				if (end < 0)
 				{
-					// The extra +1 means end -1 maps to Count rather than Count-1; e.g. on 5
-					// items, end -1 becomes 5.
-					end += excifArg0.Count + 1;
+					// Adding Count maps end -1 to Count-1; e.g. on 5
+					// items, end -1 becomes 4.
+					end += excifArg0.Count;
 				}
 				if (end > excifArg0.Count)
 					end = excifArg0.Count;

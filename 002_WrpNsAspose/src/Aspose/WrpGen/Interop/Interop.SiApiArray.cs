@@ -237,12 +237,12 @@ namespace Aspose.WrpGen.Interop
                 if (hasEnd == 0)
                     end = list.Length;
 
-                // A negative end adds Length+1, so end -1 on a length of 5 becomes 5 and includes
+                // A negative end adds Length, so end -1 on a length of 5 becomes 4 and excludes
                 // the last item. A result that stays negative falls through to the start < end
                 // check and yields ~0.
                 if (end < 0)
                 {
-                    end += (list.Length + 1);
+                    end += list.Length;
                 }
 
                 if (end > list.Length)
