@@ -143,13 +143,29 @@ namespace Finance.Tests.Generic
             var selfArg = new VariantArg { Kind = VariantKind.Obj, Value = id };
             Assert.Equal(1, SiApiList_47A6F9E4.MpSetItems(id, &selfArg, 3, 4, -1));
             Assert.Equal(new[] { Bill, Notice, Statement, Bill }, list);
-            // del l[1:3] arrives as one block with step -1 from its lowest index.
-            SiApiList_47A6F9E4.MpRemoveItems(id, 1, 2, -1);
+            // del l[2:0:-1] arrives resolved too: from its highest index, step -1.
+            SiApiList_47A6F9E4.MpRemoveItems(id, 2, 2, -1);
             Assert.Equal(new[] { Bill, Bill }, list);
 
             TestHost.ErrorType = null;
             TestHost.ErrorMessage = null;
             HostBootstrap.Release(sourceArg.Value);
+            HostBootstrap.Release(id);
+        }
+
+        [Fact]
+        public void SlicesWithAPositiveStepAreDeletedAndIndexStopsBeforeANegativeEnd()
+        {
+            var list = new List<BillTypeEnum> { Bill, Statement, Notice, Bill, Statement, Notice };
+            var id = GenericMarshaler.FromObjInstance(list);
+            // del l[1:3], then del l[0::2].
+            SiApiList_47A6F9E4.MpRemoveItems(id, 1, 2, 1);
+            Assert.Equal(new[] { Bill, Bill, Statement, Notice }, list);
+            SiApiList_47A6F9E4.MpRemoveItems(id, 0, 2, 2);
+            Assert.Equal(new[] { Bill, Notice }, list);
+            // l.index(Notice, 0, -1) leaves the last item out; l.index(Notice) finds it.
+            Assert.Equal(-1, SiApiList_47A6F9E4.IndexBy(id, 1, 0, 1, -1, (int)Notice));
+            Assert.Equal(1, SiApiList_47A6F9E4.IndexBy(id, 0, 0, 0, 0, (int)Notice));
             HostBootstrap.Release(id);
         }
 

@@ -202,6 +202,20 @@ namespace Finance.Tests.Ofx
             Assert.Throws<ArgumentException>(() => new StopCheckNumber(Wrap("<Tag_CheckStatus>7</Tag_CheckStatus>")));
         }
 
+        [Fact]
+        public void SignonDateAndInnerInvestmentRequestAreReadAndWrittenUnderTheirTags()
+        {
+            var document = new OfxRequestDocument();
+            document.ReadMessageSets(Wrap("<SIGNONMSGSRQV1><SIGNONMSGSRQV1><DTCLIENT>20240105120000</DTCLIENT></SIGNONMSGSRQV1></SIGNONMSGSRQV1>"
+                + "<INVSTMTMSGSRQV1><INVSTMTTRNRQ><INVSTMTRQ><INCOO>Y</INCOO></INVSTMTRQ></INVSTMTTRNRQ></INVSTMTMSGSRQV1>"));
+            Assert.Equal("20240105120000", document.SignonRequestMessageSetV1.SignonRequest.ClientDate);
+            var investment = Assert.Single(document.InvestmentStatementRequestMessageSetV1.InvestmentStatementTransactionRequests);
+            Assert.True(investment.InvestmentStatementRequest.IncludeOpenOrder);
+            string body = document.GetBodyXml();
+            Assert.Contains("<DTCLIENT>20240105120000</DTCLIENT>", body);
+            Assert.Contains("<INVSTMTRQ>", body);
+        }
+
         private static XmlNode Wrap(string inner)
         {
             var xml = new XmlDocument();

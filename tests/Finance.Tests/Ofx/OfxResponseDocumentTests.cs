@@ -51,6 +51,16 @@ namespace Finance.Tests.Ofx
         }
 
         [Fact]
+        public void BankMailResponsesAreReadUnderTheBankMailTags()
+        {
+            var xml = new XmlDocument();
+            xml.LoadXml("<BANKMSGSRSV1><BANKMAILTRNRS/><BANKMAILSYNCRS/></BANKMSGSRSV1>");
+            var bank = new BankResponseMessageSetV1(xml.DocumentElement);
+            Assert.Single(bank.BankMailTransactionResponses);
+            Assert.Single(bank.BankMailSyncResponses);
+        }
+
+        [Fact]
         public void ReadingRealInputStopsAtTheHiddenFormatMarkers()
         {
             var document = new OfxResponseDocument();

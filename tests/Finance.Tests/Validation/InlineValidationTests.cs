@@ -3,6 +3,7 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Xml;
 using Aspose.Finance.Xbrl;
+using Aspose.Finance.Xbrl.Dom;
 using Aspose.Finance.Xbrl.Inline;
 using Aspose.Finance.Xbrl.Validator;
 using Xunit;
@@ -68,6 +69,32 @@ namespace Finance.Tests.Validation
             {
                 File.Delete(path);
             }
+        }
+
+        [Fact]
+        public void NilFractionWithoutTermsAndMatchingNestedNonFractionPassTheStructureRules()
+        {
+            InlineXbrlDocument document = new InlineXbrlDocument();
+            Element html = document.CreateHtmlElement(ElementNames.Get(-2021780643), null);
+            document.AppendChild(html);
+            Element fraction = document.CreateInlineXbrlElement(ElementNames.Get(-2021778375), "ix");
+            fraction.SetAttribute(ElementNames.Get(-2021751322), ElementNames.Get(-2021697143));
+            html.AppendChild(fraction);
+            Element nonFraction = document.CreateInlineXbrlElement(ElementNames.Get(-2021778254), "ix");
+            nonFraction.SetAttribute(ElementNames.Get(-2021778415), "3");
+            html.AppendChild(nonFraction);
+            Element nested = document.CreateInlineXbrlElement(ElementNames.Get(-2021778254), "ix");
+            nested.SetAttribute(ElementNames.Get(-2021778415), "3");
+            nonFraction.AppendChild(nested);
+            // A nonNumeric without its attributes shows that the rules ran over the tree.
+            html.AppendChild(document.CreateInlineXbrlElement(ElementNames.Get(-2021778362), "ix"));
+
+            document.Validate();
+
+            var codes = document.ValidationErrors.Select(error => error.Code).ToList();
+            Assert.Contains(ValidationErrorCode.InlineNonNumericIllegalProperties, codes);
+            Assert.DoesNotContain(ValidationErrorCode.InlineFractionIllegalChildElement, codes);
+            Assert.DoesNotContain(ValidationErrorCode.InlineNonFractionIllegalProperties, codes);
         }
 
         [Theory]
