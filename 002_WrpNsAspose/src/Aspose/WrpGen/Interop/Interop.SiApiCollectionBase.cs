@@ -32,12 +32,12 @@ namespace Aspose.WrpGen.Interop
                 }
                 if (iter.MoveNext())
                     throw new ArgumentException("the number of items enumerated is not equal to the length of the collection");
-                return (IntPtr)items;
+                return newPtr;
             }
             catch
             {
                 // Releases the partly built host list on any failure, then rethrows the exception.
-                ExchangeHost.PyXdecRef((IntPtr)items);
+                ExchangeHost.PyXdecRef(newPtr);
                 throw;
             }
         }
