@@ -30,11 +30,11 @@ namespace Aspose.WrpGen.Interop
                 }
                 if (iter.MoveNext())
                     throw new ArgumentException("the number of items enumerated is not equal to the length of the collection");
-                return (IntPtr)items;
+                return newPtr;
             }
             catch
             {
-                ExchangeHost.PyXdecRef((IntPtr)items);
+                ExchangeHost.PyXdecRef(newPtr);
                 throw;
             }
         }
