@@ -294,14 +294,14 @@ namespace Aspose.WrpGen.Interop
             {
                 for (int i = 0; i < length; i++)
                     PyApiOlist.SetFastItem.Value(newPtr, i, VariantMarshaler.FromVariant(list.GetValue(i), origin));
-                return (IntPtr)items;
+                return newPtr;
             }
             catch
             {
-                // On failure, the partly filled list is released through the items pointer before
+                // On failure, the partly filled list is released through the list pointer before
                 // the exception is rethrown. The pointer returned on success is the same one that
                 // is released here.
-                ExchangeHost.PyXdecRef((IntPtr)items);
+                ExchangeHost.PyXdecRef(newPtr);
                 throw;
             }
         }
