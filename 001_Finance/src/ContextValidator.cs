@@ -110,16 +110,16 @@ internal sealed class ContextValidator : ValidatorBase
 	}
 
 	/// <summary>
-	/// Only a scenario whose lyg() result is an XmlNode is inspected. Any other type is silently
+	/// Only a scenario whose GetScenario() result is an XmlNode is inspected. Any other type is silently
 	/// passed over, and ValidateScenarioElements covers Element results.
 	/// </summary>
 	private void ValidateScenarioNodes()
 	{
 		if (context.Scenario != null)
 		{
-			if (context.Scenario.lyg() != null)
+			if (context.Scenario.GetScenario() != null)
 			{
-				XmlNode node = context.Scenario.lyg() as XmlNode;
+				XmlNode node = context.Scenario.GetScenario() as XmlNode;
 				if (node != null)
 				{
 					// ChildNodes counts every node kind, so a scenario holding only whitespace
@@ -155,7 +155,7 @@ internal sealed class ContextValidator : ValidatorBase
 			AddError(new ContextValidationError(ValidationErrorCode.ContextScenarioXbrlNamespace, message, context));
 		}
 
-		Concept concept = avw(node.LocalName);
+		Concept concept = GetConceptByName(node.LocalName);
 		// A matching concept without a substitution group is allowed; only concepts that belong to
 		// a group are rejected.
 		if (concept != null && concept.SubstitutionGroup != ElementSubstitutionGroup.Unknown)
@@ -176,9 +176,9 @@ internal sealed class ContextValidator : ValidatorBase
 	/// </summary>
 	private void ValidateSegmentNodes()
 	{
-		if ((context.Entity != null) && (context.Entity.lxz() != null))
+		if ((context.Entity != null) && (context.Entity.GetSegment() != null))
 		{
-			XmlNode node = context.Entity.lxz() as XmlNode;
+			XmlNode node = context.Entity.GetSegment() as XmlNode;
 			if (node != null)
 			{
 				if (node.ChildNodes.Count == 0)
@@ -209,7 +209,7 @@ internal sealed class ContextValidator : ValidatorBase
 			AddError(new ContextValidationError(ValidationErrorCode.ContextSegmentXbrlNamespace, message, context));
 		}
 
-		Concept concept = avw(node.LocalName);
+		Concept concept = GetConceptByName(node.LocalName);
 		if (concept != null && concept.SubstitutionGroup != ElementSubstitutionGroup.Unknown)
 		{
 			string message = ElementNames.fmp(-2021742679) + context.Id + ElementNames.fmp(-2021744318) + node.Name + ElementNames.fmp(-2021744216);
@@ -224,11 +224,11 @@ internal sealed class ContextValidator : ValidatorBase
 
 	private void ValidateScenarioElements()
 	{
-		if (context.Scenario != null && context.Scenario.lyg() != null)
+		if (context.Scenario != null && context.Scenario.GetScenario() != null)
 		{
 			// Only Element results are inspected here; XmlNode results are handled by
 			// ValidateScenarioNodes.
-			Element element = context.Scenario.lyg() as Element;
+			Element element = context.Scenario.GetScenario() as Element;
 			if (element != null)
 			{
 				// Unlike the XmlNode path, only child elements count here, so text-only content is
@@ -257,7 +257,7 @@ internal sealed class ContextValidator : ValidatorBase
 			AddError(new ContextValidationError(ValidationErrorCode.ContextScenarioXbrlNamespace, message, context));
 		}
 
-		Concept concept = avw(element.LocalName);
+		Concept concept = GetConceptByName(element.LocalName);
 		if (concept != null && concept.SubstitutionGroup != ElementSubstitutionGroup.Unknown)
 		{
 			string message = ElementNames.fmp(-2021742679) + context.Id + ElementNames.fmp(-2021744252) + element.NodeName + ElementNames.fmp(-2021744216);
@@ -272,9 +272,9 @@ internal sealed class ContextValidator : ValidatorBase
 
 	private void ValidateSegmentElements()
 	{
-		if ((context.Entity != null) && (context.Entity.lxz() != null))
+		if ((context.Entity != null) && (context.Entity.GetSegment() != null))
 		{
-			Element element = context.Entity.lxz() as Element;
+			Element element = context.Entity.GetSegment() as Element;
 			if (element != null)
 			{
 				if (element.ChildElements.Length == 0)
@@ -301,7 +301,7 @@ internal sealed class ContextValidator : ValidatorBase
 			AddError(new ContextValidationError(ValidationErrorCode.ContextSegmentXbrlNamespace, message, context));
 		}
 
-		Concept concept = avw(element.LocalName);
+		Concept concept = GetConceptByName(element.LocalName);
 		if (concept != null && concept.SubstitutionGroup != ElementSubstitutionGroup.Unknown)
 		{
 			string message = ElementNames.fmp(-2021742679) + context.Id + ElementNames.fmp(-2021744318) + element.NodeName + ElementNames.fmp(-2021744216);

@@ -1,8 +1,8 @@
 /// <summary>
-/// An entry of ItemList: an id (agw) and the index stored for it (agx).
+/// An entry of ItemList: an id and the index stored for it.
 /// </summary>
 internal sealed class IndexedEntry
 {
-    internal int agw;
-    internal int agx;
+    internal int id;
+    internal int index;
 }

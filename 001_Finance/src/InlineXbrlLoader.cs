@@ -196,11 +196,11 @@ internal sealed class InlineXbrlLoader
         {
             if (attribute.Name.Equals("xmlns"))
             {
-                _document.meo().Add(XbrlConstants.NamespacePrefix, attribute.Value);
+                _document.GetNamespaces().Add(XbrlConstants.NamespacePrefix, attribute.Value);
             }
             else if (attribute.Prefix == "xmlns")
             {
-                _document.meo().Add(attribute.LocalName, attribute.Value);
+                _document.GetNamespaces().Add(attribute.LocalName, attribute.Value);
 
                 if (XbrlConstants.IsCoreNamespace(attribute.Value))
                 {
@@ -266,7 +266,7 @@ internal sealed class InlineXbrlLoader
             {
                 SchemaRefReader builder = new SchemaRefReader(_document, _document.References, node);
 
-                builder.cjf();
+                builder.Read();
             }
         }
 

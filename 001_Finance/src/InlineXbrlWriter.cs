@@ -94,7 +94,7 @@ internal sealed class InlineXbrlWriter
 
 	{
 
-		System.Collections.Generic.Dictionary<string, string> declaredNamespaces = document.meo();
+		System.Collections.Generic.Dictionary<string, string> declaredNamespaces = document.GetNamespaces();
 
 
 
@@ -1025,12 +1025,12 @@ internal sealed class InlineXbrlWriter
 
 
 
-		if (context.Scenario != null && context.Scenario.lyg() != null)
+		if (context.Scenario != null && context.Scenario.GetScenario() != null)
 
 		{
 
 			// The scenario is written as raw XML and is not checked or escaped by the writer.
-			writer.WriteRaw(((System.Xml.XmlNode)context.Scenario.lyg()).OuterXml);
+			writer.WriteRaw(((System.Xml.XmlNode)context.Scenario.GetScenario()).OuterXml);
 
 		}
 
@@ -1085,11 +1085,11 @@ internal sealed class InlineXbrlWriter
 
 
 
-		if (entity.lxz() != null)
+		if (entity.GetSegment() != null)
 
 		{
 
-			writer.WriteRaw(((System.Xml.XmlNode)entity.lxz()).OuterXml);
+			writer.WriteRaw(((System.Xml.XmlNode)entity.GetSegment()).OuterXml);
 
 		}
 

@@ -46,15 +46,15 @@ internal sealed class InlineXbrlWriter2
         // Each merged namespace becomes a declaration on the root element. The default-namespace
         // key is written without a prefix suffix, and every other key is joined to the attribute
         // name with the separator.
-        foreach (string prefix in inlineDocument.meo().Keys)
+        foreach (string prefix in inlineDocument.GetNamespaces().Keys)
         {
             if (prefix.Equals(XbrlConstants.NamespacePrefix))
             {
-                html.Attributes.lzp(new Attr(XbrlConstants.WeightAttribute, inlineDocument.meo()[prefix]));
+                html.Attributes.SetAttribute(new Attr(XbrlConstants.WeightAttribute, inlineDocument.GetNamespaces()[prefix]));
             }
             else
             {
-                html.Attributes.lzp(new Attr(XbrlConstants.WeightAttribute + ElementNames.fmp(-2021670234) + prefix, inlineDocument.meo()[prefix]));
+                html.Attributes.SetAttribute(new Attr(XbrlConstants.WeightAttribute + ElementNames.fmp(-2021670234) + prefix, inlineDocument.GetNamespaces()[prefix]));
             }
         }
 
@@ -72,7 +72,7 @@ internal sealed class InlineXbrlWriter2
         html.AppendChild(head);
 
         Element title = inlineDocument.CreateHtmlElement(ElementNames.fmp(-2021708029), null);
-        title.lzy(ElementNames.fmp(-2021780621));
+        title.AppendTextChild(ElementNames.fmp(-2021780621));
         head.AppendChild(title);
     }
 
@@ -82,7 +82,7 @@ internal sealed class InlineXbrlWriter2
         html.AppendChild(body);
 
         Element container = inlineDocument.CreateHtmlElement(ElementNames.fmp(-2021661473), null);
-        container.Attributes.lzp(new Attr(ElementNames.fmp(-2021687269), ElementNames.fmp(-2021778285)));
+        container.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021687269), ElementNames.fmp(-2021778285)));
         body.AppendChild(container);
 
         AppendInlineHeader(container);
@@ -147,22 +147,22 @@ internal sealed class InlineXbrlWriter2
 
         if (!string.IsNullOrEmpty(fact.Id))
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021707940), fact.Id));
+            element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021707940), fact.Id));
         }
 
         if (fact.Name != null)
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021667461), fact.Name.ToString()));
+            element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021667461), fact.Name.ToString()));
         }
 
         if (!string.IsNullOrEmpty(fact.GetContextRefId()))
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021778236), fact.GetContextRefId()));
+            element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021778236), fact.GetContextRefId()));
         }
 
         if (!string.IsNullOrEmpty(fact.GetUnitRefId()))
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021778217), fact.GetUnitRefId()));
+            element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021778217), fact.GetUnitRefId()));
         }
 
         // Precision is written only when the fact says it has one. Infinite precision writes a
@@ -171,11 +171,11 @@ internal sealed class InlineXbrlWriter2
         {
             if (fact.InfinitePrecision)
             {
-                element.Attributes.lzp(new Attr(ElementNames.fmp(-2021778203), ElementNames.fmp(-2021678924)));
+                element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021778203), ElementNames.fmp(-2021678924)));
             }
             else
             {
-                element.Attributes.lzp(new Attr(ElementNames.fmp(-2021778203), XbrlConstants.ToInvariantString(fact.Precision)));
+                element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021778203), XbrlConstants.ToInvariantString(fact.Precision)));
             }
         }
 
@@ -185,40 +185,40 @@ internal sealed class InlineXbrlWriter2
         {
             if (fact.InfiniteDecimals)
             {
-                element.Attributes.lzp(new Attr(ElementNames.fmp(-2021778187), ElementNames.fmp(-2021678924)));
+                element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021778187), ElementNames.fmp(-2021678924)));
             }
             else
             {
-                element.Attributes.lzp(new Attr(ElementNames.fmp(-2021778187), XbrlConstants.ToInvariantString(fact.Decimals)));
+                element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021778187), XbrlConstants.ToInvariantString(fact.Decimals)));
             }
         }
 
         if (fact.Format != null)
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021778430), fact.Format.ToString()));
+            element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021778430), fact.Format.ToString()));
         }
 
         // Scale is written only when it is non-zero. A scale of zero leaves the attribute out.
         if (fact.Scale != 0)
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021778415), XbrlConstants.ToInvariantString(fact.Scale)));
+            element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021778415), XbrlConstants.ToInvariantString(fact.Scale)));
         }
 
         // Order is written only when positive, so an order of 0 means unordered. The same rule
         // applies to every fact kind and to relationships.
         if (fact.Order > 0)
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021707994), XbrlConstants.ToInvariantString(fact.Order)));
+            element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021707994), XbrlConstants.ToInvariantString(fact.Order)));
         }
 
         if (!string.IsNullOrEmpty(fact.TargetId))
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021778403), fact.TargetId));
+            element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021778403), fact.TargetId));
         }
 
         if (!string.IsNullOrEmpty(fact.TupleRefId))
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021778392), fact.TupleRefId));
+            element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021778392), fact.TupleRefId));
         }
 
         // An empty or null value leaves the element with no text rather than an empty text node.
@@ -235,37 +235,37 @@ internal sealed class InlineXbrlWriter2
 
         if (!string.IsNullOrEmpty(fact.Id))
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021707940), fact.Id));
+            element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021707940), fact.Id));
         }
 
         if (fact.Name != null)
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021667461), fact.Name.ToString()));
+            element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021667461), fact.Name.ToString()));
         }
 
         if (!string.IsNullOrEmpty(fact.GetContextRefId()))
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021778236), fact.GetContextRefId()));
+            element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021778236), fact.GetContextRefId()));
         }
 
         if (!string.IsNullOrEmpty(fact.GetUnitRefId()))
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021778217), fact.GetUnitRefId()));
+            element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021778217), fact.GetUnitRefId()));
         }
 
         if (fact.Order > 0)
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021707994), XbrlConstants.ToInvariantString(fact.Order)));
+            element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021707994), XbrlConstants.ToInvariantString(fact.Order)));
         }
 
         if (!string.IsNullOrEmpty(fact.TargetId))
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021778403), fact.TargetId));
+            element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021778403), fact.TargetId));
         }
 
         if (!string.IsNullOrEmpty(fact.TupleRefId))
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021778392), fact.TupleRefId));
+            element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021778392), fact.TupleRefId));
         }
 
         if (!string.IsNullOrEmpty(fact.Value))
@@ -281,37 +281,37 @@ internal sealed class InlineXbrlWriter2
 
         if (!string.IsNullOrEmpty(fact.Id))
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021707940), fact.Id));
+            element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021707940), fact.Id));
         }
 
         if (fact.Name != null)
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021667461), fact.Name.ToString()));
+            element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021667461), fact.Name.ToString()));
         }
 
         if (!string.IsNullOrEmpty(fact.GetContextRefId()))
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021778236), fact.GetContextRefId()));
+            element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021778236), fact.GetContextRefId()));
         }
 
         if (fact.Format != null)
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021778430), fact.Format.ToString()));
+            element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021778430), fact.Format.ToString()));
         }
 
         if (fact.Order > 0)
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021707994), XbrlConstants.ToInvariantString(fact.Order)));
+            element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021707994), XbrlConstants.ToInvariantString(fact.Order)));
         }
 
         if (!string.IsNullOrEmpty(fact.TargetId))
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021778403), fact.TargetId));
+            element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021778403), fact.TargetId));
         }
 
         if (!string.IsNullOrEmpty(fact.TupleRefId))
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021778392), fact.TupleRefId));
+            element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021778392), fact.TupleRefId));
         }
 
         if (!string.IsNullOrEmpty(fact.Value))
@@ -327,32 +327,32 @@ internal sealed class InlineXbrlWriter2
 
         if (!string.IsNullOrEmpty(fact.Id))
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021707940), fact.Id));
+            element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021707940), fact.Id));
         }
 
         if (fact.Name != null)
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021667461), fact.Name.ToString()));
+            element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021667461), fact.Name.ToString()));
         }
 
         if (!string.IsNullOrEmpty(fact.TupleId))
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021778343), fact.TupleId));
+            element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021778343), fact.TupleId));
         }
 
         if (fact.Order > 0)
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021707994), XbrlConstants.ToInvariantString(fact.Order)));
+            element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021707994), XbrlConstants.ToInvariantString(fact.Order)));
         }
 
         if (!string.IsNullOrEmpty(fact.TargetId))
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021778403), fact.TargetId));
+            element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021778403), fact.TargetId));
         }
 
         if (!string.IsNullOrEmpty(fact.TupleRefId))
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021778392), fact.TupleRefId));
+            element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021778392), fact.TupleRefId));
         }
 
         // Children are appended under the tuple element itself, not under the hidden section.
@@ -377,22 +377,22 @@ internal sealed class InlineXbrlWriter2
 
         if (!string.IsNullOrEmpty(footnote.Id))
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021707940), footnote.Id));
+            element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021707940), footnote.Id));
         }
 
         if (!string.IsNullOrEmpty(footnote.Title))
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021708029), footnote.Title));
+            element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021708029), footnote.Title));
         }
 
         if (!string.IsNullOrEmpty(footnote.Language))
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021778316), footnote.Language));
+            element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021778316), footnote.Language));
         }
 
         if (!string.IsNullOrEmpty(footnote.FootnoteRole))
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021778047), footnote.FootnoteRole));
+            element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021778047), footnote.FootnoteRole));
         }
 
         if (!string.IsNullOrEmpty(footnote.Text))
@@ -446,44 +446,44 @@ internal sealed class InlineXbrlWriter2
     /// </summary>
     private void AppendSimpleLinkAttributes(Element element, SimpleLink link)
     {
-        element.Attributes.lzp(new Attr(xlinkPrefix, ElementNames.fmp(-2021679710), ElementNames.fmp(-2021777977), XbrlConstants.ToAttribute));
+        element.Attributes.SetAttribute(new Attr(xlinkPrefix, ElementNames.fmp(-2021679710), ElementNames.fmp(-2021777977), XbrlConstants.ToAttribute));
 
         if (!string.IsNullOrEmpty(link.GetRelativeHref()))
         {
-            element.Attributes.lzp(new Attr(xlinkPrefix, ElementNames.fmp(-2021777966), link.GetRelativeHref(), XbrlConstants.ToAttribute));
+            element.Attributes.SetAttribute(new Attr(xlinkPrefix, ElementNames.fmp(-2021777966), link.GetRelativeHref(), XbrlConstants.ToAttribute));
         }
         else if (string.IsNullOrEmpty(link.Href))
         {
-            element.Attributes.lzp(new Attr(xlinkPrefix, ElementNames.fmp(-2021777966), string.Empty, XbrlConstants.ToAttribute));
+            element.Attributes.SetAttribute(new Attr(xlinkPrefix, ElementNames.fmp(-2021777966), string.Empty, XbrlConstants.ToAttribute));
         }
         else
         {
-            element.Attributes.lzp(new Attr(xlinkPrefix, ElementNames.fmp(-2021777966), link.Href, XbrlConstants.ToAttribute));
+            element.Attributes.SetAttribute(new Attr(xlinkPrefix, ElementNames.fmp(-2021777966), link.Href, XbrlConstants.ToAttribute));
         }
 
         if (!string.IsNullOrEmpty(link.Arcrole))
         {
-            element.Attributes.lzp(new Attr(xlinkPrefix, ElementNames.fmp(-2021707787), link.Arcrole, XbrlConstants.ToAttribute));
+            element.Attributes.SetAttribute(new Attr(xlinkPrefix, ElementNames.fmp(-2021707787), link.Arcrole, XbrlConstants.ToAttribute));
         }
 
         if (!string.IsNullOrEmpty(link.Role))
         {
-            element.Attributes.lzp(new Attr(xlinkPrefix, ElementNames.fmp(-2021777953), link.Role, XbrlConstants.ToAttribute));
+            element.Attributes.SetAttribute(new Attr(xlinkPrefix, ElementNames.fmp(-2021777953), link.Role, XbrlConstants.ToAttribute));
         }
 
         if (!string.IsNullOrEmpty(link.Title))
         {
-            element.Attributes.lzp(new Attr(xlinkPrefix, ElementNames.fmp(-2021708029), link.Title, XbrlConstants.ToAttribute));
+            element.Attributes.SetAttribute(new Attr(xlinkPrefix, ElementNames.fmp(-2021708029), link.Title, XbrlConstants.ToAttribute));
         }
 
         if (!string.IsNullOrEmpty(link.Show))
         {
-            element.Attributes.lzp(new Attr(xlinkPrefix, ElementNames.fmp(-2021708017), link.Show, XbrlConstants.ToAttribute));
+            element.Attributes.SetAttribute(new Attr(xlinkPrefix, ElementNames.fmp(-2021708017), link.Show, XbrlConstants.ToAttribute));
         }
 
         if (!string.IsNullOrEmpty(link.Actuate))
         {
-            element.Attributes.lzp(new Attr(xlinkPrefix, ElementNames.fmp(-2021708008), link.Actuate, XbrlConstants.ToAttribute));
+            element.Attributes.SetAttribute(new Attr(xlinkPrefix, ElementNames.fmp(-2021708008), link.Actuate, XbrlConstants.ToAttribute));
         }
     }
 
@@ -519,7 +519,7 @@ internal sealed class InlineXbrlWriter2
 
         if (!string.IsNullOrEmpty(context.Id))
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021707940), context.Id));
+            element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021707940), context.Id));
         }
 
         if (context.Entity != null)
@@ -552,7 +552,7 @@ internal sealed class InlineXbrlWriter2
 
             if (!string.IsNullOrEmpty(entity.IdentifierScheme))
             {
-                identifier.Attributes.lzp(new Attr(ElementNames.fmp(-2021670245), entity.IdentifierScheme));
+                identifier.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021670245), entity.IdentifierScheme));
             }
 
             if (!string.IsNullOrEmpty(entity.Identifier))
@@ -561,7 +561,7 @@ internal sealed class InlineXbrlWriter2
             }
         }
 
-        entity.lxz();
+        entity.GetSegment();
     }
 
     private void AppendScenario(Element parent, ContextSenario scenario)
@@ -610,7 +610,7 @@ internal sealed class InlineXbrlWriter2
 
                         Concept typedDimension = member.DimensionConcept;
                         string typedPrefix = instance.GetPrefixesNamespacesMapping()[typedDimension.NamespaceUri];
-                        typedMember.Attributes.lzp(new Attr(ElementNames.fmp(-2021670203), typedPrefix + ElementNames.fmp(-2021670234) + typedDimension.Name));
+                        typedMember.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021670203), typedPrefix + ElementNames.fmp(-2021670234) + typedDimension.Name));
 
                         typedMember.AppendChild(member.TypedMemberElement);
                     }
@@ -660,7 +660,7 @@ internal sealed class InlineXbrlWriter2
 
         if (!string.IsNullOrEmpty(unit.Id))
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021707940), unit.Id));
+            element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021707940), unit.Id));
         }
 
         // A list of measures is written directly. Divide nests the numerator and denominator
@@ -708,34 +708,34 @@ internal sealed class InlineXbrlWriter2
 
         if (!string.IsNullOrEmpty(relationship.Arcrole))
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021707787), relationship.Arcrole));
+            element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021707787), relationship.Arcrole));
         }
 
         if (!string.IsNullOrEmpty(relationship.FromRefsId))
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021778069), relationship.FromRefsId));
+            element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021778069), relationship.FromRefsId));
         }
 
         if (!string.IsNullOrEmpty(relationship.LinkRole))
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021778056), relationship.LinkRole));
+            element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021778056), relationship.LinkRole));
         }
 
         if (!string.IsNullOrEmpty(relationship.ToRefsId))
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021777783), relationship.ToRefsId));
+            element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021777783), relationship.ToRefsId));
         }
 
         if (relationship.Order > 0)
         {
-            element.Attributes.lzp(new Attr(ElementNames.fmp(-2021707994), XbrlConstants.ToInvariantString(relationship.Order)));
+            element.Attributes.SetAttribute(new Attr(ElementNames.fmp(-2021707994), XbrlConstants.ToInvariantString(relationship.Order)));
         }
     }
 
     /// <summary>
     /// Instances are merged in document order. Contexts, units, role and arcrole references,
     /// linkbase refs, facts and footnotes are appended without removing duplicates. Schema refs go
-    /// through mjm instead of a plain add.
+    /// through AddIfAbsent instead of a plain add.
     /// </summary>
     internal void MergeInstances()
     {
@@ -743,7 +743,7 @@ internal sealed class InlineXbrlWriter2
         {
             // Called on each instance before its namespaces and content are read.
             instance.AddRequiredNamespaces();
-            CopyNamespaces(instance.GetNamespacePrefixes(), inlineDocument.meo());
+            CopyNamespaces(instance.GetNamespacePrefixes(), inlineDocument.GetNamespaces());
             inlineDocument.Contexts.AddRange(instance.Contexts);
             inlineDocument.Units.AddRange(instance.Units);
             inlineDocument.RoleReferences.AddRange(instance.RoleReferences);
@@ -751,7 +751,7 @@ internal sealed class InlineXbrlWriter2
 
             foreach (SchemaRef schemaRef in instance.SchemaRefs)
             {
-                inlineDocument.References.SchemaRefs.mjm(schemaRef);
+                inlineDocument.References.SchemaRefs.AddIfAbsent(schemaRef);
             }
 
             inlineDocument.References.LinkbaseRefs.AddRange(instance.LinkbaseRefs);

@@ -99,7 +99,7 @@ internal sealed class InstanceLoader
         // document's own location instead.
         if (string.IsNullOrEmpty(baseUri))
         {
-            baseUri = this.document.mkw();
+            baseUri = this.document.GetBaseUri();
         }
         // Each linkbase ref is matched on its role attribute; refs whose role matches none of the
         // five branches are ignored and not recorded.
@@ -122,7 +122,7 @@ internal sealed class InstanceLoader
         if (text.Equals(XbrlConstants.TypedMemberElement))
         {
             CalculationLinkbaseRef calculationLinkbaseRef = new CalculationLinkbaseRef(xmlNode);
-            linkbaseRefs.mgi(calculationLinkbaseRef);
+            linkbaseRefs.Add(calculationLinkbaseRef);
             string path = XbrlConstants.ResolveUri(baseUri, calculationLinkbaseRef.Href, "");
             CalculationLinkbaseLoader calculationLoader = new CalculationLinkbaseLoader(calculationLinkbaseRef, path);
             calculationLoader.Load(schemaRefs);
@@ -130,7 +130,7 @@ internal sealed class InstanceLoader
         else if (text.Equals(XbrlConstants.DimensionAttribute))
         {
             DefinitionLinkbaseRef definitionLinkbaseRef = new DefinitionLinkbaseRef(xmlNode);
-            linkbaseRefs.mgi(definitionLinkbaseRef);
+            linkbaseRefs.Add(definitionLinkbaseRef);
             string path = XbrlConstants.ResolveUri(baseUri, definitionLinkbaseRef.Href, "");
             DefinitionLinkbaseLoader definitionLoader = new DefinitionLinkbaseLoader(definitionLinkbaseRef, path);
             definitionLoader.Load(schemaRefs);
@@ -138,7 +138,7 @@ internal sealed class InstanceLoader
         else if (text.Equals(XbrlConstants.ContextAttribute))
         {
             LabelLinkbaseRef labelLinkbaseRef = new LabelLinkbaseRef(xmlNode);
-            linkbaseRefs.mgi(labelLinkbaseRef);
+            linkbaseRefs.Add(labelLinkbaseRef);
             string path = XbrlConstants.ResolveUri(baseUri, labelLinkbaseRef.Href, "");
             LabelLinkbaseLoader labelLoader = new LabelLinkbaseLoader(labelLinkbaseRef, path);
             labelLoader.Load(schemaRefs);
@@ -146,7 +146,7 @@ internal sealed class InstanceLoader
         else if (text.Equals(XbrlConstants.FootnoteLinkElement))
         {
             PresentationLinkbaseRef presentationLinkbaseRef = new PresentationLinkbaseRef(xmlNode);
-            linkbaseRefs.mgi(presentationLinkbaseRef);
+            linkbaseRefs.Add(presentationLinkbaseRef);
             string path = XbrlConstants.ResolveUri(baseUri, presentationLinkbaseRef.Href, "");
             PresentationLinkbaseLoader presentationLoader = new PresentationLinkbaseLoader(presentationLinkbaseRef, path);
             presentationLoader.Load(schemaRefs);
@@ -154,7 +154,7 @@ internal sealed class InstanceLoader
         else if (text.Equals(XbrlConstants.PresentationLinkElement))
         {
             ReferenceLinkbaseRef referenceLinkbaseRef = new ReferenceLinkbaseRef(xmlNode);
-            linkbaseRefs.mgi(referenceLinkbaseRef);
+            linkbaseRefs.Add(referenceLinkbaseRef);
             string path = XbrlConstants.ResolveUri(baseUri, referenceLinkbaseRef.Href, "");
             ReferenceLinkbaseLoader referenceLoader = new ReferenceLinkbaseLoader(referenceLinkbaseRef, path);
             referenceLoader.Load(schemaRefs);
@@ -166,7 +166,7 @@ internal sealed class InstanceLoader
         string text = this.rootNode.BaseURI;
         if (string.IsNullOrEmpty(text))
         {
-            text = this.document.mkw();
+            text = this.document.GetBaseUri();
         }
         foreach (XmlNode xmlNode in this.rootNode.ChildNodes)
         {
@@ -177,21 +177,21 @@ internal sealed class InstanceLoader
                 string text3 = XbrlConstants.ResolveUri(text, XbrlConstants.GetAttributeValue(xmlNode, ElementNames.fmp(-2021777966)), text2);
                 // Schemas already loaded under the same resolved URI are reused, so a taxonomy
                 // referenced twice is parsed only once.
-                if (this.instance.SchemaRefs.mjm().ContainsKey(text3))
+                if (this.instance.SchemaRefs.GetByPath().ContainsKey(text3))
                 {
-                    schemaRef = this.instance.SchemaRefs.mjm()[text3];
+                    schemaRef = this.instance.SchemaRefs.GetByPath()[text3];
                 }
                 else
                 {
                     schemaRef = new SchemaRef(xmlNode);
-                    schemaRef.mjd(this.instance.SchemaRefs);
-                    schemaRef.mjd(this.instance);
-                    SchemaLoader schemaLoader = new SchemaLoader(this.document.mkw(), schemaRef, text3);
-                    schemaLoader.awp();
+                    schemaRef.SetCollection(this.instance.SchemaRefs);
+                    schemaRef.SetInstance(this.instance);
+                    SchemaLoader schemaLoader = new SchemaLoader(this.document.GetBaseUri(), schemaRef, text3);
+                    schemaLoader.Load();
                 }
                 // Schema set is rebuilt and compiled even for a reused ref; a compile failure
                 // propagates out of LoadAll.
-                List<XmlSchema> list = SchemaSetBuilder.dzt(schemaRef);
+                List<XmlSchema> list = SchemaSetBuilder.GetSchemas(schemaRef);
                 XmlSchemaSet xmlSchemaSet = new XmlSchemaSet();
                 foreach (XmlSchema item in list)
                 {
@@ -199,8 +199,8 @@ internal sealed class InstanceLoader
                 }
                 xmlSchemaSet.Compile();
                 RegisterSchemaObjects(xmlSchemaSet, schemaRef);
-                schemaRef.mjd(xmlSchemaSet);
-                this.instance.SchemaRefs.mjm(schemaRef);
+                schemaRef.SetSchemaSet(xmlSchemaSet);
+                this.instance.SchemaRefs.AddIfAbsent(schemaRef);
             }
         }
         // Prefixes are assigned after all refs are loaded, covering refs added by linkbase loading
@@ -276,7 +276,7 @@ internal sealed class InstanceLoader
         {
             // Every child is offered to the fact factory; a null result means the node is not a
             // fact and is skipped.
-            Fact fact = Fact.mak(this.instance, xmlNode);
+            Fact fact = Fact.CreateFromNode(this.instance, xmlNode);
             if (fact != null)
             {
                 this.instance.Facts.Add(fact);

@@ -25,9 +25,9 @@ internal sealed class ItemList : ArrayList
         // Linear search that returns the stored index field, not the list position.
         for (int i = 0; i < this.Count; i++)
         {
-            if (this[i].agw == value)
+            if (this[i].id == value)
             {
-                return this[i].agx;
+                return this[i].index;
             }
         }
         return -1;

@@ -17,7 +17,7 @@ internal class LinkbaseLoader
     internal LinkbaseLoader(string path)
     {
         this.path = path;
-        Stream stream = LocalCacheService.mgq(path);
+        Stream stream = LocalCacheService.OpenRead(path);
 
         Document = new XmlDocument();
         Document.Load(stream);

@@ -31,11 +31,11 @@ internal sealed class SchemaLoader
         this.loaded = loaded;
     }
 
-    internal void awp()
+    internal void Load()
     {
         loaded[path] = schemaRef;
         XmlDocument document = new XmlDocument();
-        using (Stream stream = LocalCacheService.mgq(path))
+        using (Stream stream = LocalCacheService.OpenRead(path))
         {
             document.Load(stream);
         }
@@ -79,9 +79,9 @@ internal sealed class SchemaLoader
         {
             child = new SchemaRef();
             child.Href = location;
-            child.mjd(schemaRef.GetCollection());
-            child.mjd(schemaRef.GetInstance());
-            new SchemaLoader(baseUri, child, childPath, FindReferencingNode(document, location), loaded).awp();
+            child.SetCollection(schemaRef.GetCollection());
+            child.SetInstance(schemaRef.GetInstance());
+            new SchemaLoader(baseUri, child, childPath, FindReferencingNode(document, location), loaded).Load();
             schemaRef.ChildSchemas.Add(child);
         }
         return child;

@@ -24,7 +24,7 @@ internal sealed class SchemaRefReader
     /// Schema refs are read before linkbase refs, whose arcs point at the schemas' concepts. A schema
     /// takes the prefix that the document declares for its namespace.
     /// </summary>
-    internal void cjf()
+    internal void Read()
     {
         references.Id = XbrlConstants.GetAttributeValue(referencesNode, ElementNames.fmp(-2021707940));
         references.TargetId = XbrlConstants.GetAttributeValue(referencesNode, ElementNames.fmp(-2021778403));
@@ -35,7 +35,7 @@ internal sealed class SchemaRefReader
             {
                 string href = XbrlConstants.GetAttributeValue(node, ElementNames.fmp(-2021777966));
                 SchemaRef schemaRef = references.SchemaRefs[references.SchemaRefs.Add(href, null, basePath)];
-                foreach (KeyValuePair<string, string> declaration in document.meo())
+                foreach (KeyValuePair<string, string> declaration in document.GetNamespaces())
                 {
                     if (declaration.Value == schemaRef.NamespaceUri && declaration.Key != XbrlConstants.NamespacePrefix)
                     {

@@ -11,7 +11,7 @@ internal static class SchemaSetBuilder
     /// The loaded schema of the reference. Its imports and includes already carry their loaded
     /// schemas, so compiling a set of it reaches them without reading any file again.
     /// </summary>
-    internal static List<XmlSchema> dzt(SchemaRef schemaRef)
+    internal static List<XmlSchema> GetSchemas(SchemaRef schemaRef)
     {
         List<XmlSchema> schemas = new List<XmlSchema>();
         if (schemaRef.GetSchema() != null)

@@ -70,8 +70,8 @@ namespace Finance.Tests.XbrlDom
         public void AttributesAreFoundByQualifiedNameOrByNamespaceAndLocalName()
         {
             Element element = NewElement(new Document(), "loc");
-            element.Attributes.lzp(new Attr("xlink", "href", "a.xsd", XlinkNs));
-            element.Attributes.lzp(new Attr("label", "x"));
+            element.Attributes.SetAttribute(new Attr("xlink", "href", "a.xsd", XlinkNs));
+            element.Attributes.SetAttribute(new Attr("label", "x"));
 
             Assert.Equal("a.xsd", element.GetAttribute("xlink:href"));
             Assert.Equal("a.xsd", element.GetAttributeNS(XlinkNs, "href"));
@@ -82,9 +82,9 @@ namespace Finance.Tests.XbrlDom
             Assert.Equal("x", element.GetAttributeNS(string.Empty, "label"));
 
             // Setting an attribute again replaces it in place instead of adding a second one.
-            element.Attributes.lzp(new Attr("xl", "href", "b.xsd", XlinkNs));
+            element.Attributes.SetAttribute(new Attr("xl", "href", "b.xsd", XlinkNs));
             element.SetAttributeNS(XlinkNs, "xlink:href", "c.xsd");
-            element.Attributes.lzp(new Attr("label", "y"));
+            element.Attributes.SetAttribute(new Attr("label", "y"));
             Assert.Equal(2, element.Attributes.Length);
             Assert.Equal("xlink:href", element.Attributes[0].Name);
             Assert.Equal("c.xsd", element.GetAttributeNS(XlinkNs, "href"));
@@ -101,12 +101,12 @@ namespace Finance.Tests.XbrlDom
             Document document = new Document();
             Element parent = NewElement(document, "p");
             Element child = NewElement(document, "b");
-            parent.lzy("one ");
+            parent.AppendTextChild("one ");
             parent.AppendChild(child);
-            child.lzy("two");
+            child.AppendTextChild("two");
             parent.AppendChild(new Comment("hidden"));
             parent.AppendChild(new ProcessingInstruction("pi", "hidden"));
-            parent.lzy(" three");
+            parent.AppendTextChild(" three");
             Assert.Equal("one two three", parent.TextContent);
 
             // Setting the text replaces every child with one text node.

@@ -30,8 +30,8 @@ namespace Finance.Tests.XbrlDom
             document.AppendChild(root);
             root.AppendChild(new Comment("note"));
             root.AppendChild(document.CreateElement(new Element(), null, "empty", null));
-            root.lzy("a&b<c>");
-            root.Attributes.lzp(new Attr("q", "say \"a&b\""));
+            root.AppendTextChild("a&b<c>");
+            root.Attributes.SetAttribute(new Attr("q", "say \"a&b\""));
 
             string expected = P(-2021745830) + "html" + P(-2021657002)
                 + P(-2021745804) + "app" + P(-2021695658) + "on" + P(-2021745793)

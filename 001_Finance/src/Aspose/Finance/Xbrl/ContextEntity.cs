@@ -67,7 +67,7 @@ namespace Aspose.Finance.Xbrl
         /// <summary>
         /// The segment node as read (an XmlNode), or null.
         /// </summary>
-        internal object lxz()
+        internal object GetSegment()
         {
             return segment;
         }

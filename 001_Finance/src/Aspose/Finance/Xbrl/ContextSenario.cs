@@ -36,7 +36,7 @@ namespace Aspose.Finance.Xbrl
         /// <summary>
         /// The scenario node as read (an XmlNode), or null.
         /// </summary>
-        internal object lyg()
+        internal object GetScenario()
         {
             return scenario;
         }

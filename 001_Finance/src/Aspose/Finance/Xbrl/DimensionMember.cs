@@ -96,7 +96,7 @@ namespace Aspose.Finance.Xbrl
             Element element = document.CreateElement(new Element(), node.Prefix, node.LocalName, node.NamespaceURI);
             foreach (XmlAttribute attribute in node.Attributes)
             {
-                element.Attributes.lzp(new Attr(attribute.Prefix, attribute.LocalName, attribute.Value, attribute.NamespaceURI));
+                element.Attributes.SetAttribute(new Attr(attribute.Prefix, attribute.LocalName, attribute.Value, attribute.NamespaceURI));
             }
             foreach (XmlNode child in node.ChildNodes)
             {
@@ -106,7 +106,7 @@ namespace Aspose.Finance.Xbrl
                 }
                 else if (child.NodeType == XmlNodeType.Text || child.NodeType == XmlNodeType.CDATA)
                 {
-                    element.lzy(child.Value);
+                    element.AppendTextChild(child.Value);
                 }
             }
             return element;

@@ -40,7 +40,7 @@ namespace Aspose.Finance.Xbrl
         /// substitution group, an item otherwise; null when the element is no concept of the
         /// instance's schemas.
         /// </summary>
-        internal static Fact mak(XbrlInstance instance, XmlNode node)
+        internal static Fact CreateFromNode(XbrlInstance instance, XmlNode node)
         {
             if (node.NodeType != XmlNodeType.Element)
             {

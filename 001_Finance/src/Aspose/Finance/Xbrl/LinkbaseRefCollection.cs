@@ -33,30 +33,30 @@ namespace Aspose.Finance.Xbrl
         /// </summary>
         public void AddCalculationLinkbaseRef(string href)
         {
-            mgi(new CalculationLinkbaseRef(href, this));
+            Add(new CalculationLinkbaseRef(href, this));
         }
 
         public void AddDefinitionLinkbaseRef(string href)
         {
-            mgi(new DefinitionLinkbaseRef(href, this));
+            Add(new DefinitionLinkbaseRef(href, this));
         }
 
         public void AddLabelLinkbaseRef(string href)
         {
-            mgi(new LabelLinkbaseRef(href, this));
+            Add(new LabelLinkbaseRef(href, this));
         }
 
         public void AddPresentationLinkbaseRef(string href)
         {
-            mgi(new PresentationLinkbaseRef(href, this));
+            Add(new PresentationLinkbaseRef(href, this));
         }
 
         public void AddReferenceLinkbaseRef(string href)
         {
-            mgi(new ReferenceLinkbaseRef(href, this));
+            Add(new ReferenceLinkbaseRef(href, this));
         }
 
-        internal void mgi(LinkbaseRef linkbaseRef)
+        internal void Add(LinkbaseRef linkbaseRef)
         {
             linkbaseRef.SetCollection(this);
             items.Add(linkbaseRef);

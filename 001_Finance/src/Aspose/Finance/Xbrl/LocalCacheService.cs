@@ -31,7 +31,7 @@ namespace Aspose.Finance.Xbrl
             cacheFolder = folder;
         }
 
-        internal static Stream mgq(string path)
+        internal static Stream OpenRead(string path)
         {
             Uri uri;
             if (!Uri.TryCreate(path, UriKind.Absolute, out uri) || uri.IsFile)

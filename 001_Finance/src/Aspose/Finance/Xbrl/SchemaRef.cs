@@ -246,17 +246,17 @@ namespace Aspose.Finance.Xbrl
             return namespaceManager;
         }
 
-        internal void mjd(SchemaRefCollection collection)
+        internal void SetCollection(SchemaRefCollection collection)
         {
             this.collection = collection;
         }
 
-        internal void mjd(XbrlInstance instance)
+        internal void SetInstance(XbrlInstance instance)
         {
             this.instance = instance;
         }
 
-        internal void mjd(XmlSchemaSet schemaSet)
+        internal void SetSchemaSet(XmlSchemaSet schemaSet)
         {
             this.schemaSet = schemaSet;
         }

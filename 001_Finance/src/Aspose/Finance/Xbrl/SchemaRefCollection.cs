@@ -36,7 +36,7 @@ namespace Aspose.Finance.Xbrl
         public int Add(string href, string namespacePrefix)
         {
             XbrlInstance instance = owner as XbrlInstance;
-            string basePath = instance != null && instance.XbrlDocument != null ? instance.XbrlDocument.mkw() : null;
+            string basePath = instance != null && instance.XbrlDocument != null ? instance.XbrlDocument.GetBaseUri() : null;
             return Add(href, namespacePrefix, basePath);
         }
 
@@ -54,18 +54,18 @@ namespace Aspose.Finance.Xbrl
             {
                 schemaRef = new SchemaRef();
                 schemaRef.Href = href;
-                schemaRef.mjd(this);
-                schemaRef.mjd(owner as XbrlInstance);
-                new SchemaLoader(basePath, schemaRef, path).awp();
+                schemaRef.SetCollection(this);
+                schemaRef.SetInstance(owner as XbrlInstance);
+                new SchemaLoader(basePath, schemaRef, path).Load();
                 XmlSchemaSet schemaSet = new XmlSchemaSet();
-                foreach (XmlSchema schema in SchemaSetBuilder.dzt(schemaRef))
+                foreach (XmlSchema schema in SchemaSetBuilder.GetSchemas(schemaRef))
                 {
                     schemaSet.Add(schema);
                 }
                 schemaSet.Compile();
                 InstanceLoader.RegisterSchemaObjects(schemaSet, schemaRef);
-                schemaRef.mjd(schemaSet);
-                mjm(schemaRef);
+                schemaRef.SetSchemaSet(schemaSet);
+                AddIfAbsent(schemaRef);
             }
             schemaRef.NamespacePrefix = namespacePrefix;
             return items.IndexOf(schemaRef);
@@ -80,7 +80,7 @@ namespace Aspose.Finance.Xbrl
         /// <summary>
         /// The loaded schema references by the path they were loaded from.
         /// </summary>
-        internal Dictionary<string, SchemaRef> mjm()
+        internal Dictionary<string, SchemaRef> GetByPath()
         {
             return byPath;
         }
@@ -88,7 +88,7 @@ namespace Aspose.Finance.Xbrl
         /// <summary>
         /// Adds the reference unless it is already in the collection.
         /// </summary>
-        internal void mjm(SchemaRef schemaRef)
+        internal void AddIfAbsent(SchemaRef schemaRef)
         {
             if (items.Contains(schemaRef))
             {

@@ -33,7 +33,7 @@ namespace Aspose.Finance.Xbrl
         {
             foreach (XmlNode child in node.ChildNodes)
             {
-                Fact fact = mak(instance, child);
+                Fact fact = CreateFromNode(instance, child);
                 if (fact != null)
                 {
                     Facts.Add(fact);

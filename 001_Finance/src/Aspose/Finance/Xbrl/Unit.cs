@@ -40,7 +40,7 @@ namespace Aspose.Finance.Xbrl
         /// <summary>
         /// A unit of an inline document, whose declarations are the fallback.
         /// </summary>
-        internal Unit(XmlNode node, Inline.InlineXbrlDocument document) : this(node, document.meo())
+        internal Unit(XmlNode node, Inline.InlineXbrlDocument document) : this(node, document.GetNamespaces())
         {
         }
 

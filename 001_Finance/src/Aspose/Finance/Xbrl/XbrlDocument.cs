@@ -66,7 +66,7 @@ namespace Aspose.Finance.Xbrl
         /// The full path of the loaded file; null for a document built in code or read from a
         /// stream.
         /// </summary>
-        internal string mkw()
+        internal string GetBaseUri()
         {
             return baseUri;
         }

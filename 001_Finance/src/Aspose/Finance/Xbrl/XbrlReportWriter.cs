@@ -230,7 +230,7 @@ namespace Aspose.Finance.Xbrl
                 {
                     Context context = item.ContextRef;
                     if (context == null || context.Scenario != null || !Concepts.Contains(item.SchemaConcept)
-                        || (context.Entity != null && (context.Entity.lxz() != null || context.Entity.DimensionMemberList.Count > 0)))
+                        || (context.Entity != null && (context.Entity.GetSegment() != null || context.Entity.DimensionMemberList.Count > 0)))
                     {
                         continue;
                     }

@@ -19,7 +19,7 @@ namespace Aspose.Finance.Ofx.Profile
 		/// <summary>
 		/// Writes the set under the passed tag name, with the children it was read with.
 		/// </summary>
-		internal void bwd(XmlTextWriter writer, String tagName)
+		internal void WriteMessageSet(XmlTextWriter writer, String tagName)
 		{
 			writer.WriteStartElement(tagName);
 			if (this.node != null)

@@ -235,7 +235,7 @@ namespace Aspose.Finance.Ofx.Profile
                     else if (abstractMessageSet is GenericMessageSet)
                     {
                         // Write element string
-                        (abstractMessageSet as GenericMessageSet).bwd(writer, "pwdchgmsgset");
+                        (abstractMessageSet as GenericMessageSet).WriteMessageSet(writer, "pwdchgmsgset");
                     } // Check instance
                     else if (abstractMessageSet is SignonMessageSet)
                     {

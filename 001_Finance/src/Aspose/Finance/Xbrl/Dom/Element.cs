@@ -153,7 +153,7 @@ namespace Aspose.Finance.Xbrl.Dom
         /// <summary>
         /// Appends the text as a new text child after the existing children.
         /// </summary>
-        internal void lzy(string text)
+        internal void AppendTextChild(string text)
         {
             AppendChild(new Text(text));
         }

@@ -73,7 +73,7 @@ namespace Aspose.Finance.Xbrl.Dom
         /// Sets an attribute on the element: one with a namespace is matched by namespace and local
         /// name, one without by its qualified name.
         /// </summary>
-        internal void lzp(Attr attr)
+        internal void SetAttribute(Attr attr)
         {
             if (string.IsNullOrEmpty(attr.NamespaceUri))
             {

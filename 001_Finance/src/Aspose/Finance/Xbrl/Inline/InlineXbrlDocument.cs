@@ -154,7 +154,7 @@ namespace Aspose.Finance.Xbrl.Inline
         /// The namespace declarations by prefix; the default namespace is kept under
         /// XbrlConstants.NamespacePrefix.
         /// </summary>
-        internal Dictionary<string, string> meo()
+        internal Dictionary<string, string> GetNamespaces()
         {
             return namespaces;
         }
@@ -364,7 +364,7 @@ namespace Aspose.Finance.Xbrl.Inline
             }
             foreach (SchemaRef schemaRef in references.SchemaRefs)
             {
-                instance.SchemaRefs.mjm(schemaRef);
+                instance.SchemaRefs.AddIfAbsent(schemaRef);
             }
             instance.Contexts.AddRange(contexts);
             instance.Units.AddRange(units);

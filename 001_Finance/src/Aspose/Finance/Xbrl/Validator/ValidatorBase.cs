@@ -37,7 +37,7 @@ namespace Aspose.Finance.Xbrl.Validator
 		/// <summary>
 		/// The concept of this name in the target's schemas; null when none has it.
 		/// </summary>
-		internal Concept avw(string name)
+		internal Concept GetConceptByName(string name)
 		{
 			return instance != null ? instance.GetConceptByName(name) : document.GetConceptByName(name);
 		}
