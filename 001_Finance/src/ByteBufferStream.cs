@@ -337,31 +337,31 @@ internal sealed class ByteBufferStream : ByteStreamBase, IDisposable
         {
             throw new ArgumentException();
         }
-        int num = this.length - this.position;
-        if (num > count)
+        int bytesToRead = this.length - this.position;
+        if (bytesToRead > count)
         {
-            num = count;
+            bytesToRead = count;
         }
-        if (num <= 0)
+        if (bytesToRead <= 0)
         {
             return 0;
         }
         // For 8 bytes or fewer, a manual backward loop copies the data instead of calling
         // BlockCopy.
-        if (num <= 8)
+        if (bytesToRead <= 8)
         {
-            int num2 = num;
-            while (--num2 >= 0)
+            int index = bytesToRead;
+            while (--index >= 0)
             {
-                buffer[offset + num2] = this.buffer[this.position + num2];
+                buffer[offset + index] = this.buffer[this.position + index];
             }
         }
         else
         {
-            Buffer.BlockCopy(this.buffer, this.position, buffer, offset, num);
+            Buffer.BlockCopy(this.buffer, this.position, buffer, offset, bytesToRead);
         }
-        this.position += num;
-        return num;
+        this.position += bytesToRead;
+        return bytesToRead;
     }
 
     public override int ReadByte()
@@ -484,41 +484,41 @@ internal sealed class ByteBufferStream : ByteStreamBase, IDisposable
         {
             throw new ArgumentException();
         }
-        int num = this.position + count;
-        if (num < 0)
+        int endPosition = this.position + count;
+        if (endPosition < 0)
         {
             throw new IOException();
         }
-        if (num > this.length)
+        if (endPosition > this.length)
         {
             // When the position was moved past the end, the gap between the old length and the
             // write point must read as zeros unless a new array already is zeroed.
             bool flag = this.position > this.length;
-            if (num > this.capacity && this.EnsureCapacity(num))
+            if (endPosition > this.capacity && this.EnsureCapacity(endPosition))
             {
                 flag = false;
             }
             if (flag)
             {
-                // Clears up to num, which also covers the bytes about to be overwritten. This is
+                // Clears up to endPosition, which also covers the bytes about to be overwritten. This is
                 // harmless, but the range is wider than the gap.
-                Array.Clear(this.buffer, this.length, num - this.length);
+                Array.Clear(this.buffer, this.length, endPosition - this.length);
             }
-            this.length = num;
+            this.length = endPosition;
         }
         if (count <= 8)
         {
-            int num2 = count;
-            while (--num2 >= 0)
+            int index = count;
+            while (--index >= 0)
             {
-                this.buffer[this.position + num2] = buffer[offset + num2];
+                this.buffer[this.position + index] = buffer[offset + index];
             }
         }
         else
         {
             Buffer.BlockCopy(buffer, offset, this.buffer, this.position, count);
         }
-        this.position = num;
+        this.position = endPosition;
     }
 
     public override void WriteByte(byte value)

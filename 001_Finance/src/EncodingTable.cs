@@ -37,85 +37,85 @@ internal sealed class EncodingTable
 
 	public static Encoding GetEncodingFromCharset(string String)
 	{
-		int num;
-		string text = string.Empty;
+		int position;
+		string charsetName = string.Empty;
 		
-		num = 0;
-		for (int i = num; i < String.Length - 7; i++)
+		position = 0;
+		for (int i = position; i < String.Length - 7; i++)
 		{
 			if (String.Substring(i).StartsWith(StringTable.Text024, StringComparison.OrdinalIgnoreCase))
 			{
-				num = i + 7;
+				position = i + 7;
 				break;
 			}
 		}
-		if (num > 0 && num < String.Length)
+		if (position > 0 && position < String.Length)
 		{
-			int num2;
+			int charIndex;
 			
-			for (int i = num; i < String.Length - 1; i++)
+			for (int i = position; i < String.Length - 1; i++)
 			{
 				if (!CharClassifier.IsWhitespace(String[i]))
 				{
 					break;
 				}
-				num++;
+				position++;
 			}
-			if (String[num] != '=')
+			if (String[position] != '=')
 			{
-				return GetEncodingFromCharset(String.Substring(num));
+				return GetEncodingFromCharset(String.Substring(position));
 			}
-			num++;
-			for (int i = num; i < String.Length; i++)
+			position++;
+			for (int i = position; i < String.Length; i++)
 			{
 				if (!CharClassifier.IsWhitespace(String[i]))
 				{
 					break;
 				}
-				num++;
+				position++;
 			}
-			if (num < String.Length)
+			if (position < String.Length)
 			{
-				int num3;
-				if (String[num] == '"')
+				int valueLength;
+				if (String[position] == '"')
 				{
-					String = String.Substring(num + 1);
-					int num4 = String.IndexOf('"');
-					if (num4 != -1)
+					String = String.Substring(position + 1);
+					int closingQuoteIndex = String.IndexOf('"');
+					if (closingQuoteIndex != -1)
 					{
-						text = String.Substring(0, num4);
+						charsetName = String.Substring(0, closingQuoteIndex);
 					}
 				}
-				else if (String[num] == '\'')
+				else if (String[position] == '\'')
 				{
-					String = String.Substring(num + 1);
-					int num4 = String.IndexOf('\'');
-					if (num4 != -1)
+					String = String.Substring(position + 1);
+					int closingQuoteIndex = String.IndexOf('\'');
+					if (closingQuoteIndex != -1)
 					{
-						text = String.Substring(0, num4);
+						charsetName = String.Substring(0, closingQuoteIndex);
 					}
 				}
 				else
 				{
-					String = String.Substring(num);
-					num3 = 0;
-					for (num2 = 0; num2 < String.Length; num2++)
+					String = String.Substring(position);
+					valueLength = 0;
+					for (charIndex = 0; charIndex < String.Length; charIndex++)
 					{
-						if (CharClassifier.IsWhitespace(String[num2]) || String[num2] == ';')
+						if (CharClassifier.IsWhitespace(String[charIndex]) || String[charIndex] == ';')
 						{
 							break;
 						}
-						num3++;
+						valueLength++;
 					}
-					text = String.Substring(0, num3);
+					charsetName = String.Substring(0, valueLength);
 				}
 			}
 		}
-		if (!HasEncoding(text))
+		if (!HasEncoding(charsetName))
 		{
 			return null;
 		}
-		return GetEncodingByName(text);
+		return GetEncodingByName(charsetName);
 	}
 
 	public static bool HasEncoding(string Name)

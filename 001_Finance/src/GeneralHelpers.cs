@@ -222,15 +222,15 @@ internal sealed class GeneralHelpers
 	/// Both strings are upper-cased with the current culture, so case-insensitive results can
 	/// depend on locale.
 	/// </summary>
-	public static bool ContainsText(string s1, string s2, bool ignoreCase)
+	public static bool ContainsText(string text, string value, bool ignoreCase)
 	{
 		if (ignoreCase)
 		{
-			s1 = s1.ToUpper();
-			s2 = s2.ToUpper();
+			text = text.ToUpper();
+			value = value.ToUpper();
 		}
 		
-		return s1.IndexOf(s2) >= 0;
+		return text.IndexOf(value) >= 0;
 	}
 	
 	/// <summary>

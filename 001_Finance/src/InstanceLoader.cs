@@ -163,30 +163,30 @@ internal sealed class InstanceLoader
 
     private void LoadSchemaRefs()
     {
-        string text = this.rootNode.BaseURI;
-        if (string.IsNullOrEmpty(text))
+        string baseUri = this.rootNode.BaseURI;
+        if (string.IsNullOrEmpty(baseUri))
         {
-            text = this.document.GetBaseUri();
+            baseUri = this.document.GetBaseUri();
         }
         foreach (XmlNode xmlNode in this.rootNode.ChildNodes)
         {
             if (xmlNode.NamespaceURI.Equals(XbrlConstants.NamespaceUri) && xmlNode.LocalName.Equals(ElementNames.fmp(-2021777993)))
             {
                 SchemaRef schemaRef = null;
-                string text2 = XbrlConstants.GetAttributeValueByNamespace(xmlNode, XbrlConstants.RoleUriAttribute, ElementNames.fmp(-2021682286));
-                string text3 = XbrlConstants.ResolveUri(text, XbrlConstants.GetAttributeValue(xmlNode, ElementNames.fmp(-2021777966)), text2);
+                string subFolder = XbrlConstants.GetAttributeValueByNamespace(xmlNode, XbrlConstants.RoleUriAttribute, ElementNames.fmp(-2021682286));
+                string schemaPath = XbrlConstants.ResolveUri(baseUri, XbrlConstants.GetAttributeValue(xmlNode, ElementNames.fmp(-2021777966)), subFolder);
                 // Schemas already loaded under the same resolved URI are reused, so a taxonomy
                 // referenced twice is parsed only once.
-                if (this.instance.SchemaRefs.GetByPath().ContainsKey(text3))
+                if (this.instance.SchemaRefs.GetByPath().ContainsKey(schemaPath))
                 {
-                    schemaRef = this.instance.SchemaRefs.GetByPath()[text3];
+                    schemaRef = this.instance.SchemaRefs.GetByPath()[schemaPath];
                 }
                 else
                 {
                     schemaRef = new SchemaRef(xmlNode);
                     schemaRef.SetCollection(this.instance.SchemaRefs);
                     schemaRef.SetInstance(this.instance);
-                    SchemaLoader schemaLoader = new SchemaLoader(this.document.GetBaseUri(), schemaRef, text3);
+                    SchemaLoader schemaLoader = new SchemaLoader(this.document.GetBaseUri(), schemaRef, schemaPath);
                     schemaLoader.Load();
                 }
                 // Schema set is rebuilt and compiled even for a reused ref; a compile failure
@@ -205,11 +205,11 @@ internal sealed class InstanceLoader
         }
         // Prefixes are assigned after all refs are loaded, covering refs added by linkbase loading
         // too; refs with no matching declaration keep their prefix.
-        foreach (SchemaRef item2 in this.instance.SchemaRefs)
+        foreach (SchemaRef schemaRef in this.instance.SchemaRefs)
         {
-            if (!string.IsNullOrEmpty(item2.NamespaceUri) && this.namespacePrefixes.ContainsKey(item2.NamespaceUri))
+            if (!string.IsNullOrEmpty(schemaRef.NamespaceUri) && this.namespacePrefixes.ContainsKey(schemaRef.NamespaceUri))
             {
-                item2.NamespacePrefix = this.namespacePrefixes[item2.NamespaceUri];
+                schemaRef.NamespacePrefix = this.namespacePrefixes[schemaRef.NamespaceUri];
             }
         }
     }

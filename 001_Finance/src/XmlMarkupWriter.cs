@@ -26,19 +26,19 @@ internal sealed class XmlMarkupWriter {
     }
     public string FormatDeclaration(DocTypeNode node)
     {
-        string text = node.GetPublicId();
-        string text2 = node.GetSystemId();
-        bool flag = string.IsNullOrEmpty(text) && string.IsNullOrEmpty(text2);
+        string publicId = node.GetPublicId();
+        string systemId = node.GetSystemId();
+        bool flag = string.IsNullOrEmpty(publicId) && string.IsNullOrEmpty(systemId);
         // With neither identifier the declaration carries only its name; a public id is written
         // together with the system id, otherwise just the system id follows.
-        string text3 = flag ? string.Empty : (ElementNames.GetString(-2021695658) + ((!string.IsNullOrEmpty(text)) ? string.Concat(new string[] {
+        string externalId = flag ? string.Empty : (ElementNames.GetString(-2021695658) + ((!string.IsNullOrEmpty(publicId)) ? string.Concat(new string[] {
             ElementNames.GetString(-2021745870),
-            text,
+            publicId,
             ElementNames.GetString(-2021745853),
-            text2,
+            systemId,
             ElementNames.GetString(-2021667216)
-        }) : (ElementNames.GetString(-2021745843) + text2 + ElementNames.GetString(-2021667216))));
-        return ElementNames.GetString(-2021745830) + node.GetName() + text3 + ElementNames.GetString(-2021657002);
+        }) : (ElementNames.GetString(-2021745843) + systemId + ElementNames.GetString(-2021667216))));
+        return ElementNames.GetString(-2021745830) + node.GetName() + externalId + ElementNames.GetString(-2021657002);
     }
     public string FormatStartTag(Element element, bool selfClosing)
     {

@@ -686,13 +686,13 @@ namespace Aspose.Finance.Ofx
             {
                 throw new OfxException(OfxExceptionType.FileFormat, StringResolver.Resolve(-2021712273));
             }
-            string s1 = doc.Substring(index);
+            string body = doc.Substring(index);
             System.Xml.XmlDocument xmlDocument = new System.Xml.XmlDocument();
             xmlDocument.XmlResolver = null;
             // The body is parsed as XML after the regex pass above, so by then it must be
             // well-formed, or XmlException propagates. The declaration is prepended because the
             // body carries none.
-            xmlDocument.LoadXml(DocumentHeaders.XmlDeclaration + s1);
+            xmlDocument.LoadXml(DocumentHeaders.XmlDeclaration + body);
             foreach (System.Xml.XmlNode node1 in xmlDocument.ChildNodes)
             {
                 // Only a top-level element with the root name is read. The NodeType check skips

@@ -67,89 +67,89 @@ namespace Aspose.Finance.Xbrl.Validator
 		/// </summary>
 		private int ValidateChildren(Element parent)
 		{
-			int num = 0;
+			int headerCount = 0;
 			foreach (Element element in parent.ChildElements)
 			{
-				bool flag = element.LocalName.Equals(ElementNames.Get(-2021778375));
-				if (flag)
+				bool isFraction = element.LocalName.Equals(ElementNames.Get(-2021778375));
+				if (isFraction)
 				{
 					this.ValidateFraction(element);
 				}
 				else
 				{
-					bool flag2 = element.LocalName.Equals(ElementNames.Get(-2021743726)) || element.LocalName.Equals(ElementNames.Get(-2021743708));
-					if (flag2)
+					bool isFractionTerm = element.LocalName.Equals(ElementNames.Get(-2021743726)) || element.LocalName.Equals(ElementNames.Get(-2021743708));
+					if (isFractionTerm)
 					{
 						this.ValidateFractionTerm(element);
 					}
 					else
 					{
-						bool flag3 = element.LocalName.Equals(ElementNames.Get(-2021778265));
-						if (flag3)
+						bool isHeader = element.LocalName.Equals(ElementNames.Get(-2021778265));
+						if (isHeader)
 						{
-							num++;
+							headerCount++;
 							this.ValidateHeader(element);
 						}
 						else
 						{
-							bool flag4 = element.LocalName.Equals(ElementNames.Get(-2021670938));
-							if (flag4)
+							bool isHidden = element.LocalName.Equals(ElementNames.Get(-2021670938));
+							if (isHidden)
 							{
 								this.ValidateHidden(element);
 							}
 							else
 							{
-								bool flag5 = element.LocalName.Equals(ElementNames.Get(-2021778254));
-								if (flag5)
+								bool isNonFraction = element.LocalName.Equals(ElementNames.Get(-2021778254));
+								if (isNonFraction)
 								{
 									this.ValidateNonFraction(element);
 								}
 								else
 								{
-									bool flag6 = element.LocalName.Equals(ElementNames.Get(-2021778362));
-									if (flag6)
+									bool isNonNumeric = element.LocalName.Equals(ElementNames.Get(-2021778362));
+									if (isNonNumeric)
 									{
 										this.ValidateNonNumeric(element);
 									}
 									else
 									{
-										bool flag7 = element.LocalName.Equals(ElementNames.Get(-2021709756));
-										if (flag7)
+										bool isTuple = element.LocalName.Equals(ElementNames.Get(-2021709756));
+										if (isTuple)
 										{
 											this.ValidateTuple(element);
 										}
 										else
 										{
-											bool flag8 = element.LocalName.Equals(ElementNames.Get(-2021777772));
-											if (flag8)
+											bool isContinuation = element.LocalName.Equals(ElementNames.Get(-2021777772));
+											if (isContinuation)
 											{
 												this.ValidateContinuationElement(element);
 											}
 											else
 											{
-												bool flag9 = element.LocalName.Equals(ElementNames.Get(-2021743250));
-												if (flag9)
+												bool isExclude = element.LocalName.Equals(ElementNames.Get(-2021743250));
+												if (isExclude)
 												{
 													this.ValidateExclude(element);
 												}
 												else
 												{
-													bool flag10 = element.LocalName.Equals(ElementNames.Get(-2021778030));
-													if (flag10)
+													bool isReferences = element.LocalName.Equals(ElementNames.Get(-2021778030));
+													if (isReferences)
 													{
 														this.ValidateReferences(element);
 													}
 													else
 													{
-														bool flag11 = element.LocalName.Equals(ElementNames.Get(-2021778090));
-														if (flag11)
+														bool isRelationship = element.LocalName.Equals(ElementNames.Get(-2021778090));
+														if (isRelationship)
 														{
 															this.ValidateRelationshipElement(element);
 														}
 														else
 														{
-															bool flag12 = element.LocalName.Equals(ElementNames.Get(-2021777944));
-															if (flag12)
+															bool isResources = element.LocalName.Equals(ElementNames.Get(-2021777944));
+															if (isResources)
 															{
 																this.ValidateResources(element);
 															}
@@ -158,7 +158,7 @@ namespace Aspose.Finance.Xbrl.Validator
 																// Counts from unrecognised wrapper elements are
 																// added in, so headers at any depth below such
 																// wrappers still count toward the total.
-																num += this.ValidateChildren(element);
+																headerCount += this.ValidateChildren(element);
 															}
 														}
 													}
@@ -172,7 +172,7 @@ namespace Aspose.Finance.Xbrl.Validator
 					}
 				}
 			}
-			return num;
+			return headerCount;
 		}
 
 		/// <summary>
@@ -190,8 +190,8 @@ namespace Aspose.Finance.Xbrl.Validator
 
 		private void ValidateRelationshipElement(Element relationship)
 		{
-			bool flag = relationship.ParentElement.LocalName != ElementNames.Get(-2021777944);
-			if (flag)
+			bool hasIllegalParent = relationship.ParentElement.LocalName != ElementNames.Get(-2021777944);
+			if (hasIllegalParent)
 			{
 				this.AddError(new InlineValidationError(ValidationErrorCode.InlineRelationshipIllegalChild, ElementNames.Get(-2021743622), this.document));
 			}
@@ -200,8 +200,8 @@ namespace Aspose.Finance.Xbrl.Validator
 			// produce several errors.
 			foreach (Attr attr in relationship.Attributes)
 			{
-				bool flag2 = attr.Value == ElementNames.Get(-2021709391);
-				if (flag2)
+				bool isForbiddenValue = attr.Value == ElementNames.Get(-2021709391);
+				if (isForbiddenValue)
 				{
 					this.AddError(new InlineValidationError(ValidationErrorCode.InlineRelationshipIllegalAttr, ElementNames.Get(-2021743797), this.document));
 				}
@@ -219,15 +219,15 @@ namespace Aspose.Finance.Xbrl.Validator
 
 		private void ValidateReferences(Element reference)
 		{
-			bool flag = reference.ParentElement.LocalName != ElementNames.Get(-2021778265);
-			if (flag)
+			bool hasIllegalParent = reference.ParentElement.LocalName != ElementNames.Get(-2021778265);
+			if (hasIllegalParent)
 			{
 				this.AddError(new InlineValidationError(ValidationErrorCode.InlineReferenceIllegalChild, ElementNames.Get(-2021741535), this.document));
 			}
 			foreach (Attr attr in reference.Attributes)
 			{
-				bool flag2 = attr.Value == ElementNames.Get(-2021709391);
-				if (flag2)
+				bool isForbiddenValue = attr.Value == ElementNames.Get(-2021709391);
+				if (isForbiddenValue)
 				{
 					this.AddError(new InlineValidationError(ValidationErrorCode.InlineReferenceIllegalAttr, ElementNames.Get(-2021741461), this.document));
 				}
@@ -283,16 +283,16 @@ namespace Aspose.Finance.Xbrl.Validator
 			foreach (InlineFact inlineFact in this.document.Facts)
 			{
 				InlineTuple inlineTuple = inlineFact as InlineTuple;
-				bool flag = inlineTuple != null && !string.IsNullOrEmpty(inlineTuple.TupleId);
-				if (flag)
+				bool hasTupleId = inlineTuple != null && !string.IsNullOrEmpty(inlineTuple.TupleId);
+				if (hasTupleId)
 				{
 					allTupleIdInInlineDocument.Add(inlineTuple.TupleId);
 				}
 			}
 			// The tuple reference is only checked when it is present and non-empty. A missing
 			// reference is accepted here.
-			bool flag2 = !string.IsNullOrEmpty(fraction.GetAttribute(ElementNames.Get(-2021778392))) && !allTupleIdInInlineDocument.Contains(fraction.GetAttribute(ElementNames.Get(-2021778392)));
-			if (flag2)
+			bool hasUnknownTupleRef = !string.IsNullOrEmpty(fraction.GetAttribute(ElementNames.Get(-2021778392))) && !allTupleIdInInlineDocument.Contains(fraction.GetAttribute(ElementNames.Get(-2021778392)));
+			if (hasUnknownTupleRef)
 			{
 				this.AddError(new InlineValidationError(ValidationErrorCode.InlineFractionIllegalTupleRef, ElementNames.Get(-2021740861), this.document));
 			}
@@ -301,14 +301,14 @@ namespace Aspose.Finance.Xbrl.Validator
 			// prefixed name does not match an unprefixed entry.
 			foreach (Attr attr in fraction.Attributes)
 			{
-				bool flag3 = usefulAttributeName.Contains(attr.Name);
-				if (flag3)
+				bool isRequiredAttribute = usefulAttributeName.Contains(attr.Name);
+				if (isRequiredAttribute)
 				{
 					usefulAttributeName.Remove(attr.Name);
 				}
 			}
-			bool flag4 = usefulAttributeName.Count > 0;
-			if (flag4)
+			bool hasMissingRequiredAttribute = usefulAttributeName.Count > 0;
+			if (hasMissingRequiredAttribute)
 			{
 				this.AddError(new InlineValidationError(ValidationErrorCode.InlineFractionIllegalAttrbuites, ElementNames.Get(-2021740647), this.document));
 			}
@@ -316,14 +316,14 @@ namespace Aspose.Finance.Xbrl.Validator
 			// children still pass through the term bookkeeping below.
 			foreach (Element element in fraction.ChildElements)
 			{
-				bool flag5 = !allowedParentElementNames.Contains(element.LocalName);
-				if (flag5)
+				bool isIllegalChild = !allowedParentElementNames.Contains(element.LocalName);
+				if (isIllegalChild)
 				{
-					string text = ElementNames.Get(-2021740559) + element.LocalName + ElementNames.Get(-2021697783);
-					this.AddError(new InlineValidationError(ValidationErrorCode.InlineFractionIllegalChildElement, text, this.document));
+					string message = ElementNames.Get(-2021740559) + element.LocalName + ElementNames.Get(-2021697783);
+					this.AddError(new InlineValidationError(ValidationErrorCode.InlineFractionIllegalChildElement, message, this.document));
 				}
-				bool flag6 = fractionLocalName.Contains(element.LocalName);
-				if (flag6)
+				bool isUnseenTerm = fractionLocalName.Contains(element.LocalName);
+				if (isUnseenTerm)
 				{
 					fractionLocalName.Remove(element.LocalName);
 				}
@@ -331,16 +331,16 @@ namespace Aspose.Finance.Xbrl.Validator
 			// This branch applies when the attribute has the specific value. For example, if either
 			// term kind is present the count drops below 2 and one error is recorded. Having
 			// neither is accepted. The same branch also forbids any fraction ancestor.
-			bool flag7 = fraction.GetAttribute(ElementNames.Get(-2021751322)) == ElementNames.Get(-2021697143);
-			if (flag7)
+			bool isNil = fraction.GetAttribute(ElementNames.Get(-2021751322)) == ElementNames.Get(-2021697143);
+			if (isNil)
 			{
-				bool flag8 = fractionLocalName.Count != 2;
-				if (flag8)
+				bool hasAnyTerm = fractionLocalName.Count != 2;
+				if (hasAnyTerm)
 				{
 					this.AddError(new InlineValidationError(ValidationErrorCode.InlineFractionIllegalChildElement, ElementNames.Get(-2021740710), this.document));
 				}
-				bool flag9 = this.FindAncestor(fraction, ElementNames.Get(-2021778375)) != null;
-				if (flag9)
+				bool hasFractionAncestor = this.FindAncestor(fraction, ElementNames.Get(-2021778375)) != null;
+				if (hasFractionAncestor)
 				{
 					this.AddError(new InlineValidationError(ValidationErrorCode.InlineFractionIllegalAncestor, ElementNames.Get(-2021742419), this.document));
 				}
@@ -349,8 +349,8 @@ namespace Aspose.Finance.Xbrl.Validator
 			{
 				// In every other case both term kinds must appear. If only one was seen, the count
 				// is 1 and an error is recorded.
-				bool flag10 = fractionLocalName.Count != 0;
-				if (flag10)
+				bool hasMissingTerm = fractionLocalName.Count != 0;
+				if (hasMissingTerm)
 				{
 					this.AddError(new InlineValidationError(ValidationErrorCode.InlineFractionIllegalChildElement, ElementNames.Get(-2021742350), this.document));
 				}
@@ -362,15 +362,15 @@ namespace Aspose.Finance.Xbrl.Validator
 			// The first rule applies only when the attribute is absent, returning null, and the
 			// text contains the given marker. An attribute that is present, even if empty, skips
 			// the text check.
-			bool flag = term.GetAttribute(ElementNames.Get(-2021778430)) == null && term.TextContent.Contains(ElementNames.Get(-2021696823));
-			if (flag)
+			bool hasNegativeTextWithoutFormat = term.GetAttribute(ElementNames.Get(-2021778430)) == null && term.TextContent.Contains(ElementNames.Get(-2021696823));
+			if (hasNegativeTextWithoutFormat)
 			{
 				this.AddError(new InlineValidationError(ValidationErrorCode.InlineFractionTermNegative, ElementNames.Get(-2021742513), this.document));
 			}
 			// When present, the attribute must equal the given value exactly. The comparison is
 			// ordinal string equality, so case and surrounding whitespace count.
-			bool flag2 = term.GetAttribute(ElementNames.Get(-2021736893)) != null && term.GetAttribute(ElementNames.Get(-2021736893)) != ElementNames.Get(-2021696823);
-			if (flag2)
+			bool hasIllegalSign = term.GetAttribute(ElementNames.Get(-2021736893)) != null && term.GetAttribute(ElementNames.Get(-2021736893)) != ElementNames.Get(-2021696823);
+			if (hasIllegalSign)
 			{
 				this.AddError(new InlineValidationError(ValidationErrorCode.InlineDenominatorOrNumeratorSignIllegal, ElementNames.Get(-2021742161), this.document));
 			}
@@ -384,47 +384,47 @@ namespace Aspose.Finance.Xbrl.Validator
 			if (flag)
 			{
 				string attribute = this.FindAncestor(header, ElementNames.Get(-2021661473)).GetAttribute(ElementNames.Get(-2021687269));
-				bool flag2 = attribute == null || !attribute.Contains(ElementNames.Get(-2021742098));
-				if (flag2)
+				bool lacksDisplayNone = attribute == null || !attribute.Contains(ElementNames.Get(-2021742098));
+				if (lacksDisplayNone)
 				{
 					this.AddError(new InlineValidationError(ValidationErrorCode.InlineHeaderDisplayNone, ElementNames.Get(-2021742333), this.document));
 				}
 			}
-			bool flag3 = this.FindAncestor(header, ElementNames.Get(-2021780634)) != null;
-			if (flag3)
+			bool hasIllegalAncestor = this.FindAncestor(header, ElementNames.Get(-2021780634)) != null;
+			if (hasIllegalAncestor)
 			{
 				this.AddError(new InlineValidationError(ValidationErrorCode.InlineHeaderIllegalAncestor, ElementNames.Get(-2021742234), this.document));
 			}
 			// Only direct children are counted: the first counter tracks hidden sections and the
 			// second tracks resources sections. The rules are at most one hidden section, and
 			// exactly one resources section. Zero or two of the latter each give a distinct error.
-			int num = 0;
-			int num2 = 0;
+			int hiddenCount = 0;
+			int resourcesCount = 0;
 			foreach (Element element in header.ChildElements)
 			{
-				bool flag4 = element.LocalName.Equals(ElementNames.Get(-2021670938));
-				if (flag4)
+				bool isHidden = element.LocalName.Equals(ElementNames.Get(-2021670938));
+				if (isHidden)
 				{
-					num++;
+					hiddenCount++;
 				}
-				bool flag5 = element.LocalName.Equals(ElementNames.Get(-2021777944));
-				if (flag5)
+				bool isResources = element.LocalName.Equals(ElementNames.Get(-2021777944));
+				if (isResources)
 				{
-					num2++;
+					resourcesCount++;
 				}
 			}
-			bool flag6 = num > 1;
-			if (flag6)
+			bool hasMultipleHidden = hiddenCount > 1;
+			if (hasMultipleHidden)
 			{
 				this.AddError(new InlineValidationError(ValidationErrorCode.InlineHeaderIllegalChildElement, ElementNames.Get(-2021741900), this.document));
 			}
-			bool flag7 = num2 > 1;
-			if (flag7)
+			bool hasMultipleResources = resourcesCount > 1;
+			if (hasMultipleResources)
 			{
 				this.AddError(new InlineValidationError(ValidationErrorCode.InlineHeaderIllegalChildElement, ElementNames.Get(-2021742076), this.document));
 			}
-			bool flag8 = num2 == 0;
-			if (flag8)
+			bool hasNoResources = resourcesCount == 0;
+			if (hasNoResources)
 			{
 				this.AddError(new InlineValidationError(ValidationErrorCode.InlineHeaderIllegalChildElement, ElementNames.Get(-2021741991), this.document));
 			}
@@ -446,39 +446,39 @@ namespace Aspose.Finance.Xbrl.Validator
 			// With the given attribute value the element must not sit inside another element of
 			// the same kind. Otherwise it must hold either exactly one nested element of that kind
 			// or non-empty text.
-			bool flag = nonFraction.GetAttribute(ElementNames.Get(-2021751322)) == ElementNames.Get(-2021697143);
-			if (flag)
+			bool isNil = nonFraction.GetAttribute(ElementNames.Get(-2021751322)) == ElementNames.Get(-2021697143);
+			if (isNil)
 			{
-				bool flag2 = this.FindAncestor(nonFraction, ElementNames.Get(-2021778254)) != null;
-				if (flag2)
+				bool hasNonFractionAncestor = this.FindAncestor(nonFraction, ElementNames.Get(-2021778254)) != null;
+				if (hasNonFractionAncestor)
 				{
 					this.AddError(new InlineValidationError(ValidationErrorCode.InlineNonFractionIllegalAncestor, ElementNames.Get(-2021741576), this.document));
 				}
 			}
 			else
 			{
-				bool flag3 = nonFraction.ChildElements.Length != 0;
-				if (flag3)
+				bool hasChildElements = nonFraction.ChildElements.Length != 0;
+				if (hasChildElements)
 				{
 					// Any child count other than one, or a single child of another kind, is a
 					// structural error. The loop below still checks every nested child of the same
 					// kind.
-					bool flag4 = nonFraction.ChildElements.Length != 1 || nonFraction.ChildElements[0].LocalName != ElementNames.Get(-2021778254);
-					if (flag4)
+					bool hasIllegalChildren = nonFraction.ChildElements.Length != 1 || nonFraction.ChildElements[0].LocalName != ElementNames.Get(-2021778254);
+					if (hasIllegalChildren)
 					{
 						this.AddError(new InlineValidationError(ValidationErrorCode.InlineNonFractionIllegalChildElement, ElementNames.Get(-2021741753), this.document));
 					}
 					foreach (Element element in nonFraction.ChildElements)
 					{
-						bool flag5 = element.LocalName == ElementNames.Get(-2021778254);
-						if (flag5)
+						bool isNestedNonFraction = element.LocalName == ElementNames.Get(-2021778254);
+						if (isNestedNonFraction)
 						{
 							// An error is raised if any one of the three attributes differs from
 							// the parent's value. Because GetAttribute returns null when an
 							// attribute is absent, a pair where both are absent counts as equal and
 							// passes.
-							bool flag6 = element.GetAttribute(ElementNames.Get(-2021778430)) != nonFraction.GetAttribute(ElementNames.Get(-2021778430)) || element.GetAttribute(ElementNames.Get(-2021778415)) != nonFraction.GetAttribute(ElementNames.Get(-2021778415)) || element.GetAttribute(ElementNames.Get(-2021829485)) != nonFraction.GetAttribute(ElementNames.Get(-2021829485));
-							if (flag6)
+							bool differsFromParent = element.GetAttribute(ElementNames.Get(-2021778430)) != nonFraction.GetAttribute(ElementNames.Get(-2021778430)) || element.GetAttribute(ElementNames.Get(-2021778415)) != nonFraction.GetAttribute(ElementNames.Get(-2021778415)) || element.GetAttribute(ElementNames.Get(-2021829485)) != nonFraction.GetAttribute(ElementNames.Get(-2021829485));
+							if (differsFromParent)
 							{
 								this.AddError(new InlineValidationError(ValidationErrorCode.InlineNonFractionIllegalProperties, ElementNames.Get(-2021829472), this.document));
 							}
@@ -487,8 +487,8 @@ namespace Aspose.Finance.Xbrl.Validator
 				}
 				else
 				{
-					bool flag7 = string.IsNullOrEmpty(nonFraction.TextContent);
-					if (flag7)
+					bool hasEmptyText = string.IsNullOrEmpty(nonFraction.TextContent);
+					if (hasEmptyText)
 					{
 						this.AddError(new InlineValidationError(ValidationErrorCode.InlineNonFractionIllegalChildElement, ElementNames.Get(-2021829629), this.document));
 					}
@@ -497,28 +497,28 @@ namespace Aspose.Finance.Xbrl.Validator
 			// This check and the following ones run whatever the branch above decided. The listed
 			// attributes are not allowed on this element at all, and each one present gives its
 			// own error.
-			bool flag8 = nonFraction.GetAttribute(ElementNames.Get(-2021778430)) == null && nonFraction.TextContent.Contains(ElementNames.Get(-2021696823));
-			if (flag8)
+			bool hasNegativeTextWithoutFormat = nonFraction.GetAttribute(ElementNames.Get(-2021778430)) == null && nonFraction.TextContent.Contains(ElementNames.Get(-2021696823));
+			if (hasNegativeTextWithoutFormat)
 			{
 				this.AddError(new InlineValidationError(ValidationErrorCode.InlineNonFractionTermNegative, ElementNames.Get(-2021829235), this.document));
 			}
-			bool flag9 = nonFraction.GetAttribute(ElementNames.Get(-2021736893)) != null && nonFraction.GetAttribute(ElementNames.Get(-2021736893)) != ElementNames.Get(-2021696823);
-			if (flag9)
+			bool hasIllegalSign = nonFraction.GetAttribute(ElementNames.Get(-2021736893)) != null && nonFraction.GetAttribute(ElementNames.Get(-2021736893)) != ElementNames.Get(-2021696823);
+			if (hasIllegalSign)
 			{
 				this.AddError(new InlineValidationError(ValidationErrorCode.InlineNonFractionIllegalProperties, ElementNames.Get(-2021742161), this.document));
 			}
-			bool flag10 = nonFraction.GetAttribute(ElementNames.Get(-2021778236)) != null;
-			if (flag10)
+			bool hasContextRefAttribute = nonFraction.GetAttribute(ElementNames.Get(-2021778236)) != null;
+			if (hasContextRefAttribute)
 			{
 				this.AddError(new InlineValidationError(ValidationErrorCode.InlineNonFractionIllegalAttribute, ElementNames.Get(-2021829155), this.document));
 			}
-			bool flag11 = nonFraction.GetAttribute(ElementNames.Get(-2021667461)) != null;
-			if (flag11)
+			bool hasNameAttribute = nonFraction.GetAttribute(ElementNames.Get(-2021667461)) != null;
+			if (hasNameAttribute)
 			{
 				this.AddError(new InlineValidationError(ValidationErrorCode.InlineNonFractionIllegalAttribute, ElementNames.Get(-2021829348), this.document));
 			}
-			bool flag12 = nonFraction.GetAttribute(ElementNames.Get(-2021778217)) != null;
-			if (flag12)
+			bool hasUnitRefAttribute = nonFraction.GetAttribute(ElementNames.Get(-2021778217)) != null;
+			if (hasUnitRefAttribute)
 			{
 				this.AddError(new InlineValidationError(ValidationErrorCode.InlineNonFractionIllegalAttribute, ElementNames.Get(-2021829287), this.document));
 			}
@@ -538,26 +538,26 @@ namespace Aspose.Finance.Xbrl.Validator
 				ElementNames.Get(-2021778362),
 				ElementNames.Get(-2021709756)
 			};
-			int num = 0;
+			int factChildCount = 0;
 			bool flag = tuple.GetAttribute(ElementNames.Get(-2021751322)) != ElementNames.Get(-2021697143) && tuple.GetAttribute(ElementNames.Get(-2021778343)) != null;
 			if (flag)
 			{
 				foreach (Element element in tuple.ChildElements)
 				{
-					bool flag2 = usefulParentElementNames.Contains(element.LocalName);
-					if (flag2)
+					bool isFact = usefulParentElementNames.Contains(element.LocalName);
+					if (isFact)
 					{
-						num++;
+						factChildCount++;
 					}
 				}
-				bool flag3 = num == 0;
-				if (flag3)
+				bool hasNoFactChild = factChildCount == 0;
+				if (hasNoFactChild)
 				{
 					this.AddError(new InlineValidationError(ValidationErrorCode.InlineTupleIllegalChildElement, ElementNames.Get(-2021828969), this.document));
 				}
 			}
-			bool flag4 = tuple.GetAttribute(ElementNames.Get(-2021667461)) == null;
-			if (flag4)
+			bool lacksNameAttribute = tuple.GetAttribute(ElementNames.Get(-2021667461)) == null;
+			if (lacksNameAttribute)
 			{
 				this.AddError(new InlineValidationError(ValidationErrorCode.InlineTupleIllegalProperties, ElementNames.Get(-2021829100), this.document));
 			}
@@ -570,9 +570,9 @@ namespace Aspose.Finance.Xbrl.Validator
 		private Element FindAncestor(Element start, string localName)
 		{
 			Element parentElement = start.ParentElement;
-			bool flag = parentElement == null;
+			bool hasNoParent = parentElement == null;
 			Element result;
-			if (flag)
+			if (hasNoParent)
 			{
 				result = null;
 			}
@@ -581,8 +581,8 @@ namespace Aspose.Finance.Xbrl.Validator
 				while (!localName.Equals(parentElement.LocalName))
 				{
 					parentElement = this.FindAncestor(parentElement, localName);
-					bool flag2 = parentElement == null || localName.Equals(parentElement.LocalName);
-					if (flag2)
+					bool searchFinished = parentElement == null || localName.Equals(parentElement.LocalName);
+					if (searchFinished)
 					{
 						break;
 					}
@@ -607,8 +607,8 @@ namespace Aspose.Finance.Xbrl.Validator
 			List<string> list = new List<string>();
 			foreach (InlineFootnote inlineFootnote in this.document.Footnotes)
 			{
-				bool flag = !string.IsNullOrEmpty(inlineFootnote.ContinuedAt);
-				if (flag)
+				bool footnoteContinues = !string.IsNullOrEmpty(inlineFootnote.ContinuedAt);
+				if (footnoteContinues)
 				{
 					list.Add(inlineFootnote.ContinuedAt);
 				}
@@ -616,39 +616,39 @@ namespace Aspose.Finance.Xbrl.Validator
 			foreach (InlineFact inlineFact in this.document.Facts)
 			{
 				InlineNonnumeric inlineNonnumeric = inlineFact as InlineNonnumeric;
-				bool flag2 = inlineNonnumeric != null && !string.IsNullOrEmpty(inlineNonnumeric.ContinuedAt);
-				if (flag2)
+				bool nonNumericContinues = inlineNonnumeric != null && !string.IsNullOrEmpty(inlineNonnumeric.ContinuedAt);
+				if (nonNumericContinues)
 				{
 					list.Add(inlineNonnumeric.ContinuedAt);
 				}
 			}
 			foreach (InlineContinuation inlineContinuation in this.document.Continuations)
 			{
-				bool flag3 = !string.IsNullOrEmpty(inlineContinuation.Id);
-				if (flag3)
+				bool hasId = !string.IsNullOrEmpty(inlineContinuation.Id);
+				if (hasId)
 				{
-					bool flag4 = this.elementsById.ContainsKey(inlineContinuation.Id);
-					if (flag4)
+					bool isDuplicateId = this.elementsById.ContainsKey(inlineContinuation.Id);
+					if (isDuplicateId)
 					{
-						string text = ElementNames.Get(-2021829043) + inlineContinuation.Id + ElementNames.Get(-2021697783);
-						this.AddError(new InlineValidationError(ValidationErrorCode.InlineDuplicatedId, text, this.document));
+						string duplicateIdMessage = ElementNames.Get(-2021829043) + inlineContinuation.Id + ElementNames.Get(-2021697783);
+						this.AddError(new InlineValidationError(ValidationErrorCode.InlineDuplicatedId, duplicateIdMessage, this.document));
 					}
 					else
 					{
 						this.elementsById[inlineContinuation.Id] = inlineContinuation;
 						dictionary[inlineContinuation.Id] = inlineContinuation;
 					}
-					bool flag5 = !string.IsNullOrEmpty(inlineContinuation.ContinuedAt);
-					if (flag5)
+					bool hasContinuedAt = !string.IsNullOrEmpty(inlineContinuation.ContinuedAt);
+					if (hasContinuedAt)
 					{
 						// A target already in the list means two elements continue at the same
 						// continuation. The list holds footnote and fact targets before any
 						// continuation's, so a clash with either is caught here.
-						bool flag6 = list.Contains(inlineContinuation.ContinuedAt);
-						if (flag6)
+						bool isTargetTaken = list.Contains(inlineContinuation.ContinuedAt);
+						if (isTargetTaken)
 						{
-							string text2 = ElementNames.Get(-2021828999) + inlineContinuation.ContinuedAt + ElementNames.Get(-2021828719);
-							this.AddError(new InlineValidationError(ValidationErrorCode.InlineContinuationNotMatch, text2, this.document));
+							string targetTakenMessage = ElementNames.Get(-2021828999) + inlineContinuation.ContinuedAt + ElementNames.Get(-2021828719);
+							this.AddError(new InlineValidationError(ValidationErrorCode.InlineContinuationNotMatch, targetTakenMessage, this.document));
 						}
 						else
 						{
@@ -663,24 +663,24 @@ namespace Aspose.Finance.Xbrl.Validator
 			}
 			// This second pass needs the complete dictionary and list from the first pass. Doing
 			// it in the same loop would flag forward references that are in fact valid.
-			foreach (InlineContinuation inlineContinuation2 in this.document.Continuations)
+			foreach (InlineContinuation inlineContinuation in this.document.Continuations)
 			{
-				bool flag7 = !string.IsNullOrEmpty(inlineContinuation2.ContinuedAt);
-				if (flag7)
+				bool continuesOnward = !string.IsNullOrEmpty(inlineContinuation.ContinuedAt);
+				if (continuesOnward)
 				{
-					bool flag8 = !dictionary.ContainsKey(inlineContinuation2.ContinuedAt);
-					if (flag8)
+					bool isTargetUnknown = !dictionary.ContainsKey(inlineContinuation.ContinuedAt);
+					if (isTargetUnknown)
 					{
-						string text3 = ElementNames.Get(-2021828819) + inlineContinuation2.ContinuedAt + ElementNames.Get(-2021830480);
-						this.AddError(new InlineValidationError(ValidationErrorCode.InlineContinuationNotMatch, text3, this.document));
+						string unknownTargetMessage = ElementNames.Get(-2021828819) + inlineContinuation.ContinuedAt + ElementNames.Get(-2021830480);
+						this.AddError(new InlineValidationError(ValidationErrorCode.InlineContinuationNotMatch, unknownTargetMessage, this.document));
 					}
 					// A continuation with no ContinuedAt of its own is never checked here. Only
 					// middle links of a chain have to be referenced.
-					bool flag9 = !string.IsNullOrEmpty(inlineContinuation2.Id) && !list.Contains(inlineContinuation2.Id);
-					if (flag9)
+					bool isNotTargeted = !string.IsNullOrEmpty(inlineContinuation.Id) && !list.Contains(inlineContinuation.Id);
+					if (isNotTargeted)
 					{
-						string text4 = ElementNames.Get(-2021830460) + inlineContinuation2.Id + ElementNames.Get(-2021830536);
-						this.AddError(new InlineValidationError(ValidationErrorCode.InlineContinuationNotMatch, text4, this.document));
+						string notTargetedMessage = ElementNames.Get(-2021830460) + inlineContinuation.Id + ElementNames.Get(-2021830536);
+						this.AddError(new InlineValidationError(ValidationErrorCode.InlineContinuationNotMatch, notTargetedMessage, this.document));
 					}
 				}
 			}
@@ -710,14 +710,14 @@ namespace Aspose.Finance.Xbrl.Validator
 		{
 			foreach (InlineFact inlineFact in this.document.Facts)
 			{
-				bool flag = !string.IsNullOrEmpty(inlineFact.Id);
-				if (flag)
+				bool factHasId = !string.IsNullOrEmpty(inlineFact.Id);
+				if (factHasId)
 				{
-					bool flag2 = this.elementsById.ContainsKey(inlineFact.Id);
-					if (flag2)
+					bool isDuplicateFactId = this.elementsById.ContainsKey(inlineFact.Id);
+					if (isDuplicateFactId)
 					{
-						string text = ElementNames.Get(-2021829043) + inlineFact.Id + ElementNames.Get(-2021697783);
-						this.AddError(new InlineValidationError(ValidationErrorCode.InlineDuplicatedId, text, this.document));
+						string duplicateFactIdMessage = ElementNames.Get(-2021829043) + inlineFact.Id + ElementNames.Get(-2021697783);
+						this.AddError(new InlineValidationError(ValidationErrorCode.InlineDuplicatedId, duplicateFactIdMessage, this.document));
 					}
 					else
 					{
@@ -727,14 +727,14 @@ namespace Aspose.Finance.Xbrl.Validator
 			}
 			foreach (InlineFootnote inlineFootnote in this.document.Footnotes)
 			{
-				bool flag3 = !string.IsNullOrEmpty(inlineFootnote.Id);
-				if (flag3)
+				bool footnoteHasId = !string.IsNullOrEmpty(inlineFootnote.Id);
+				if (footnoteHasId)
 				{
-					bool flag4 = this.elementsById.ContainsKey(inlineFootnote.Id);
-					if (flag4)
+					bool isDuplicateFootnoteId = this.elementsById.ContainsKey(inlineFootnote.Id);
+					if (isDuplicateFootnoteId)
 					{
-						string text2 = ElementNames.Get(-2021829043) + inlineFootnote.Id + ElementNames.Get(-2021697783);
-						this.AddError(new InlineValidationError(ValidationErrorCode.InlineDuplicatedId, text2, this.document));
+						string duplicateFootnoteIdMessage = ElementNames.Get(-2021829043) + inlineFootnote.Id + ElementNames.Get(-2021697783);
+						this.AddError(new InlineValidationError(ValidationErrorCode.InlineDuplicatedId, duplicateFootnoteIdMessage, this.document));
 					}
 					else
 					{
@@ -752,96 +752,96 @@ namespace Aspose.Finance.Xbrl.Validator
 			List<InlineFact> list = new List<InlineFact>();
 			foreach (InlineFact inlineFact in this.document.Facts)
 			{
-				bool flag = inlineFact is InlineNonfraction;
-				if (flag)
+				bool isNonFraction = inlineFact is InlineNonfraction;
+				if (isNonFraction)
 				{
 					InlineNonfraction inlineNonfraction = inlineFact as InlineNonfraction;
-					bool flag2 = inlineNonfraction.SchemaConcept == null;
-					if (flag2)
+					bool nonFractionLacksConcept = inlineNonfraction.SchemaConcept == null;
+					if (nonFractionLacksConcept)
 					{
 						list.Add(inlineNonfraction);
 					}
-					bool flag3 = inlineNonfraction.ContextRef == null;
-					if (flag3)
+					bool nonFractionLacksContext = inlineNonfraction.ContextRef == null;
+					if (nonFractionLacksContext)
 					{
-						string text = ElementNames.Get(-2021830193) + inlineNonfraction.Name + ElementNames.Get(-2021830163);
-						this.AddError(new InlineFactValidationError(ValidationErrorCode.InlineFactMissContext, text, inlineNonfraction));
+						string nonFractionContextMessage = ElementNames.Get(-2021830193) + inlineNonfraction.Name + ElementNames.Get(-2021830163);
+						this.AddError(new InlineFactValidationError(ValidationErrorCode.InlineFactMissContext, nonFractionContextMessage, inlineNonfraction));
 					}
-					bool flag4 = inlineNonfraction.UnitRef == null;
-					if (flag4)
+					bool nonFractionLacksUnit = inlineNonfraction.UnitRef == null;
+					if (nonFractionLacksUnit)
 					{
-						string text2 = ElementNames.Get(-2021830193) + inlineNonfraction.Name + ElementNames.Get(-2021830391);
-						this.AddError(new InlineFactValidationError(ValidationErrorCode.InlineFactMissUnit, text2, inlineNonfraction));
+						string nonFractionUnitMessage = ElementNames.Get(-2021830193) + inlineNonfraction.Name + ElementNames.Get(-2021830391);
+						this.AddError(new InlineFactValidationError(ValidationErrorCode.InlineFactMissUnit, nonFractionUnitMessage, inlineNonfraction));
 					}
 				}
 				else
 				{
-					bool flag5 = inlineFact is InlineFraction;
-					if (flag5)
+					bool isFraction = inlineFact is InlineFraction;
+					if (isFraction)
 					{
 						InlineFraction inlineFraction = inlineFact as InlineFraction;
-						bool flag6 = inlineFraction.SchemaConcept == null;
-						if (flag6)
+						bool fractionLacksConcept = inlineFraction.SchemaConcept == null;
+						if (fractionLacksConcept)
 						{
 							list.Add(inlineFraction);
 						}
-						bool flag7 = inlineFraction.ContextRef == null;
-						if (flag7)
+						bool fractionLacksContext = inlineFraction.ContextRef == null;
+						if (fractionLacksContext)
 						{
-							string text3 = ElementNames.Get(-2021830368) + inlineFraction.Name + ElementNames.Get(-2021830163);
-							this.AddError(new InlineFactValidationError(ValidationErrorCode.InlineFactMissContext, text3, inlineFraction));
+							string fractionContextMessage = ElementNames.Get(-2021830368) + inlineFraction.Name + ElementNames.Get(-2021830163);
+							this.AddError(new InlineFactValidationError(ValidationErrorCode.InlineFactMissContext, fractionContextMessage, inlineFraction));
 						}
-						bool flag8 = inlineFraction.UnitRef == null;
-						if (flag8)
+						bool fractionLacksUnit = inlineFraction.UnitRef == null;
+						if (fractionLacksUnit)
 						{
-							string text4 = ElementNames.Get(-2021830368) + inlineFraction.Name + ElementNames.Get(-2021830391);
-							this.AddError(new InlineFactValidationError(ValidationErrorCode.InlineFactMissUnit, text4, inlineFraction));
+							string fractionUnitMessage = ElementNames.Get(-2021830368) + inlineFraction.Name + ElementNames.Get(-2021830391);
+							this.AddError(new InlineFactValidationError(ValidationErrorCode.InlineFactMissUnit, fractionUnitMessage, inlineFraction));
 						}
 					}
 					else
 					{
-						bool flag9 = inlineFact is InlineNonnumeric;
-						if (flag9)
+						bool isNonNumeric = inlineFact is InlineNonnumeric;
+						if (isNonNumeric)
 						{
 							InlineNonnumeric inlineNonnumeric = inlineFact as InlineNonnumeric;
-							bool flag10 = inlineNonnumeric.SchemaConcept == null;
-							if (flag10)
+							bool nonNumericLacksConcept = inlineNonnumeric.SchemaConcept == null;
+							if (nonNumericLacksConcept)
 							{
 								list.Add(inlineNonnumeric);
 							}
-							bool flag11 = inlineNonnumeric.ContextRef == null;
-							if (flag11)
+							bool nonNumericLacksContext = inlineNonnumeric.ContextRef == null;
+							if (nonNumericLacksContext)
 							{
-								string text5 = ElementNames.Get(-2021830339) + inlineNonnumeric.Name + ElementNames.Get(-2021830163);
-								this.AddError(new InlineFactValidationError(ValidationErrorCode.InlineFactMissContext, text5, inlineNonnumeric));
+								string nonNumericContextMessage = ElementNames.Get(-2021830339) + inlineNonnumeric.Name + ElementNames.Get(-2021830163);
+								this.AddError(new InlineFactValidationError(ValidationErrorCode.InlineFactMissContext, nonNumericContextMessage, inlineNonnumeric));
 							}
 						}
 					}
 				}
 			}
-			bool flag12 = list.Count > 0;
-			if (flag12)
+			bool hasFactsWithoutConcept = list.Count > 0;
+			if (hasFactsWithoutConcept)
 			{
 				// Joins the names with a separator between them. For example, facts named A, B and
 				// C give A, then A plus separator plus B, then the same again with C. The single
 				// combined error is attached to the first fact only.
-				string text6 = string.Empty;
-				int num = 0;
-				foreach (InlineFact inlineFact2 in list)
+				string factNames = string.Empty;
+				int joinedCount = 0;
+				foreach (InlineFact inlineFact in list)
 				{
-					int num2 = num;
-					if (num2 == 0)
+					int factIndex = joinedCount;
+					if (factIndex == 0)
 					{
-						text6 = text6 + inlineFact2.Name;
+						factNames = factNames + inlineFact.Name;
 					}
 					else
 					{
-						text6 = text6 + ElementNames.Get(-2021718887) + inlineFact2.Name;
+						factNames = factNames + ElementNames.Get(-2021718887) + inlineFact.Name;
 					}
-					num++;
+					joinedCount++;
 				}
-				string text7 = ElementNames.Get(-2021830312) + text6 + ElementNames.Get(-2021830291);
-				this.AddError(new InlineFactValidationError(ValidationErrorCode.InlineFactMissContext, text7, list[0]));
+				string missingConceptMessage = ElementNames.Get(-2021830312) + factNames + ElementNames.Get(-2021830291);
+				this.AddError(new InlineFactValidationError(ValidationErrorCode.InlineFactMissContext, missingConceptMessage, list[0]));
 			}
 		}
 
@@ -852,105 +852,105 @@ namespace Aspose.Finance.Xbrl.Validator
 			// inside a token and make it unresolvable.
 			foreach (InlineRelationship inlineRelationship in this.document.Relationships)
 			{
-				bool flag = string.IsNullOrEmpty(inlineRelationship.FromRefsId);
-				if (flag)
+				bool lacksFromRefs = string.IsNullOrEmpty(inlineRelationship.FromRefsId);
+				if (lacksFromRefs)
 				{
-					string text = ElementNames.Get(-2021830002) + inlineRelationship.Arcrole + ElementNames.Get(-2021829973);
-					this.AddError(new InlineRelationshipError(ValidationErrorCode.InlineRelationshipMissFromRef, text, inlineRelationship));
+					string missingFromRefsMessage = ElementNames.Get(-2021830002) + inlineRelationship.Arcrole + ElementNames.Get(-2021829973);
+					this.AddError(new InlineRelationshipError(ValidationErrorCode.InlineRelationshipMissFromRef, missingFromRefsMessage, inlineRelationship));
 				}
 				else
 				{
-					string text2 = inlineRelationship.FromRefsId;
+					string fromRefIds = inlineRelationship.FromRefsId;
 					char[] separator = new char[] { ' ' };
-					string[] array = text2.Split(separator);
-					foreach (string text3 in array)
+					string[] array = fromRefIds.Split(separator);
+					foreach (string fromId in array)
 					{
-						bool flag2 = !string.IsNullOrEmpty(text3);
-						if (flag2)
+						bool hasFromId = !string.IsNullOrEmpty(fromId);
+						if (hasFromId)
 						{
-							bool flag3 = this.elementsById.ContainsKey(text3);
-							if (flag3)
+							bool isKnownFromId = this.elementsById.ContainsKey(fromId);
+							if (isKnownFromId)
 							{
-								object obj = this.elementsById[text3];
+								object source = this.elementsById[fromId];
 								// A source must resolve to a fact or a tuple. Ids registered from
 								// footnotes or continuations resolve but are rejected. Unknown ids
 								// get the same error code and the same message.
-								bool flag4 = !(obj is InlineFraction) && !(obj is InlineNonfraction) && !(obj is InlineNonnumeric) && !(obj is InlineTuple);
-								if (flag4)
+								bool isIllegalSource = !(source is InlineFraction) && !(source is InlineNonfraction) && !(source is InlineNonnumeric) && !(source is InlineTuple);
+								if (isIllegalSource)
 								{
-									string text4 = string.Concat(new string[]
+									string illegalSourceMessage = string.Concat(new string[]
 									{
 										ElementNames.Get(-2021830002),
 										inlineRelationship.Arcrole,
 										ElementNames.Get(-2021829949),
-										text3,
+										fromId,
 										ElementNames.Get(-2021829922)
 									});
-									this.AddError(new InlineRelationshipError(ValidationErrorCode.InlineRelationshipIllegalFromRef, text4, inlineRelationship));
+									this.AddError(new InlineRelationshipError(ValidationErrorCode.InlineRelationshipIllegalFromRef, illegalSourceMessage, inlineRelationship));
 								}
 							}
 							else
 							{
-								string text5 = string.Concat(new string[]
+								string unknownSourceMessage = string.Concat(new string[]
 								{
 									ElementNames.Get(-2021830002),
 									inlineRelationship.Arcrole,
 									ElementNames.Get(-2021829949),
-									text3,
+									fromId,
 									ElementNames.Get(-2021829922)
 								});
-								this.AddError(new InlineRelationshipError(ValidationErrorCode.InlineRelationshipIllegalFromRef, text5, inlineRelationship));
+								this.AddError(new InlineRelationshipError(ValidationErrorCode.InlineRelationshipIllegalFromRef, unknownSourceMessage, inlineRelationship));
 							}
 						}
 					}
 				}
-				bool flag5 = string.IsNullOrEmpty(inlineRelationship.ToRefsId);
-				if (flag5)
+				bool lacksToRefs = string.IsNullOrEmpty(inlineRelationship.ToRefsId);
+				if (lacksToRefs)
 				{
-					string text6 = ElementNames.Get(-2021830002) + inlineRelationship.Arcrole + ElementNames.Get(-2021830087);
-					this.AddError(new InlineRelationshipError(ValidationErrorCode.InlineRelationshipMissToRef, text6, inlineRelationship));
+					string missingToRefsMessage = ElementNames.Get(-2021830002) + inlineRelationship.Arcrole + ElementNames.Get(-2021830087);
+					this.AddError(new InlineRelationshipError(ValidationErrorCode.InlineRelationshipMissToRef, missingToRefsMessage, inlineRelationship));
 				}
 				else
 				{
-					string text7 = inlineRelationship.ToRefsId;
-					char[] separator2 = new char[] { ' ' };
-					string[] array = text7.Split(separator2);
-					foreach (string text8 in array)
+					string toRefIds = inlineRelationship.ToRefsId;
+					char[] separator = new char[] { ' ' };
+					string[] array = toRefIds.Split(separator);
+					foreach (string toId in array)
 					{
-						bool flag6 = !string.IsNullOrEmpty(text8);
-						if (flag6)
+						bool hasToId = !string.IsNullOrEmpty(toId);
+						if (hasToId)
 						{
-							bool flag7 = this.elementsById.ContainsKey(text8);
-							if (flag7)
+							bool isKnownToId = this.elementsById.ContainsKey(toId);
+							if (isKnownToId)
 							{
-								object obj2 = this.elementsById[text8];
+								object target = this.elementsById[toId];
 								// Targets may also be footnotes, unlike sources. A continuation id
 								// still resolves but is rejected.
-								bool flag8 = !(obj2 is InlineFraction) && !(obj2 is InlineNonfraction) && !(obj2 is InlineNonnumeric) && !(obj2 is InlineTuple) && !(obj2 is InlineFootnote);
-								if (flag8)
+								bool isIllegalTarget = !(target is InlineFraction) && !(target is InlineNonfraction) && !(target is InlineNonnumeric) && !(target is InlineTuple) && !(target is InlineFootnote);
+								if (isIllegalTarget)
 								{
-									string text9 = string.Concat(new string[]
+									string illegalTargetMessage = string.Concat(new string[]
 									{
 										ElementNames.Get(-2021830002),
 										inlineRelationship.Arcrole,
 										ElementNames.Get(-2021830065),
-										text8,
+										toId,
 										ElementNames.Get(-2021830040)
 									});
-									this.AddError(new InlineRelationshipError(ValidationErrorCode.InlineRelationshipIllegalToRef, text9, inlineRelationship));
+									this.AddError(new InlineRelationshipError(ValidationErrorCode.InlineRelationshipIllegalToRef, illegalTargetMessage, inlineRelationship));
 								}
 							}
 							else
 							{
-								string text10 = string.Concat(new string[]
+								string unknownTargetMessage = string.Concat(new string[]
 								{
 									ElementNames.Get(-2021830002),
 									inlineRelationship.Arcrole,
 									ElementNames.Get(-2021830065),
-									text8,
+									toId,
 									ElementNames.Get(-2021830040)
 								});
-								this.AddError(new InlineRelationshipError(ValidationErrorCode.InlineRelationshipIllegalToRef, text10, inlineRelationship));
+								this.AddError(new InlineRelationshipError(ValidationErrorCode.InlineRelationshipIllegalToRef, unknownTargetMessage, inlineRelationship));
 							}
 						}
 					}
@@ -973,15 +973,15 @@ namespace Aspose.Finance.Xbrl.Validator
 		{
 			// A document with no references is skipped. Linkbase references of any kind not listed
 			// below are ignored without an error.
-			bool flag = this.document.References != null;
-			if (flag)
+			bool hasReferences = this.document.References != null;
+			if (hasReferences)
 			{
 				foreach (SchemaRef schemaRef in this.document.References.SchemaRefs)
 				{
 					foreach (LinkbaseRef linkbaseRef in schemaRef.LinkbaseRefCollection)
 					{
-						bool flag2 = linkbaseRef is CalculationLinkbaseRef;
-						if (flag2)
+						bool isCalculation = linkbaseRef is CalculationLinkbaseRef;
+						if (isCalculation)
 						{
 							CalculationLinkbaseRef calculationLinkbaseRef = linkbaseRef as CalculationLinkbaseRef;
 							foreach (CalculationLink calculationLink in calculationLinkbaseRef.Links)
@@ -995,8 +995,8 @@ namespace Aspose.Finance.Xbrl.Validator
 						}
 						else
 						{
-							bool flag3 = linkbaseRef is DefinitionLinkbaseRef;
-							if (flag3)
+							bool isDefinition = linkbaseRef is DefinitionLinkbaseRef;
+							if (isDefinition)
 							{
 								DefinitionLinkbaseRef definitionLinkbaseRef = linkbaseRef as DefinitionLinkbaseRef;
 								foreach (DefinitionLink definitionLink in definitionLinkbaseRef.Links)
@@ -1010,45 +1010,45 @@ namespace Aspose.Finance.Xbrl.Validator
 							}
 							else
 							{
-								bool flag4 = linkbaseRef is LabelLinkbaseRef;
-								if (flag4)
+								bool isLabel = linkbaseRef is LabelLinkbaseRef;
+								if (isLabel)
 								{
 									LabelLinkbaseRef labelLinkbaseRef = linkbaseRef as LabelLinkbaseRef;
 									foreach (LabelLink labelLink in labelLinkbaseRef.Links)
 									{
-										foreach (LabelArc arc2 in labelLink.LabelArcs)
+										foreach (LabelArc labelArc in labelLink.LabelArcs)
 										{
-											LabelArcValidator labelValidator = new LabelArcValidator(this.document, arc2);
+											LabelArcValidator labelValidator = new LabelArcValidator(this.document, labelArc);
 											labelValidator.ValidateLabelArc();
 										}
 									}
 								}
 								else
 								{
-									bool flag5 = linkbaseRef is PresentationLinkbaseRef;
-									if (flag5)
+									bool isPresentation = linkbaseRef is PresentationLinkbaseRef;
+									if (isPresentation)
 									{
 										PresentationLinkbaseRef presentationLinkbaseRef = linkbaseRef as PresentationLinkbaseRef;
 										foreach (PresentationLink presentationLink in presentationLinkbaseRef.Links)
 										{
-											foreach (PresentationArc arc3 in presentationLink.PresentationArcs)
+											foreach (PresentationArc presentationArc in presentationLink.PresentationArcs)
 											{
-												PresentationArcValidator presentationValidator = new PresentationArcValidator(this.document, arc3);
+												PresentationArcValidator presentationValidator = new PresentationArcValidator(this.document, presentationArc);
 												presentationValidator.ValidatePresentationArc();
 											}
 										}
 									}
 									else
 									{
-										bool flag6 = linkbaseRef is ReferenceLinkbaseRef;
-										if (flag6)
+										bool isReference = linkbaseRef is ReferenceLinkbaseRef;
+										if (isReference)
 										{
 											ReferenceLinkbaseRef referenceLinkbaseRef = linkbaseRef as ReferenceLinkbaseRef;
 											foreach (ReferenceLink referenceLink in referenceLinkbaseRef.Links)
 											{
-												foreach (ReferenceArc arc4 in referenceLink.ReferenceArcs)
+												foreach (ReferenceArc referenceArc in referenceLink.ReferenceArcs)
 												{
-													ReferenceArcValidator referenceValidator = new ReferenceArcValidator(this.document, arc4);
+													ReferenceArcValidator referenceValidator = new ReferenceArcValidator(this.document, referenceArc);
 													referenceValidator.ValidateReferenceArc();
 												}
 											}
