@@ -100,7 +100,7 @@ namespace Aspose.Finance.Xbrl
         {
             if (options.SaveFormat == SaveFormat.IXBRL)
             {
-                new InlineXbrlWriter2(this, stream).WriteDocument();
+                new XbrlDocumentInlineWriter(this, stream).WriteDocument();
                 return;
             }
             if (options.SaveFormat == SaveFormat.XLSX)

@@ -9,7 +9,7 @@ using Aspose.Finance.Xbrl.Inline;
 /// stream. The four prefix fields stay empty until MergeInstances runs, and every element factory
 /// below reads them.
 /// </summary>
-internal sealed class InlineXbrlWriter2
+internal sealed class XbrlDocumentInlineWriter
 {
     private XbrlDocument document;
     private Stream stream;
@@ -24,7 +24,7 @@ internal sealed class InlineXbrlWriter2
     private string xlinkPrefix;
     private string inlinePrefix;
 
-    internal InlineXbrlWriter2(XbrlDocument document, Stream stream)
+    internal XbrlDocumentInlineWriter(XbrlDocument document, Stream stream)
     {
         this.document = document;
         this.stream = stream;
