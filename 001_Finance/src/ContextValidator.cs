@@ -37,7 +37,7 @@ internal sealed class ContextValidator : ValidatorBase
 	/// Unlike Validate, this skips the id and entity checks and only inspects Element-based
 	/// scenario and segment content.
 	/// </summary>
-	internal void ValidateSegment()
+	internal void ValidateElements()
 	{
 		ValidatePeriod();
 		ValidateScenarioElements();

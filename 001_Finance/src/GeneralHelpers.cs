@@ -47,15 +47,15 @@ internal sealed class GeneralHelpers
 	{
 		// This is the next block boundary at or after the current position. When the position is
 		// already on a boundary, the stream is left as it is.
-		int numEmptySpaceInCurBuff = RoundUpToBlock(sIn.Position, bufferSize);
+		int boundary = RoundUpToBlock(sIn.Position, bufferSize);
 		
 		// The stream is extended only when the boundary lies past its end, so existing data beyond
 		// the boundary is never truncated.
-		if (sIn.Length < numEmptySpaceInCurBuff)
+		if (sIn.Length < boundary)
 		{
-			sIn.SetLength(numEmptySpaceInCurBuff);
+			sIn.SetLength(boundary);
 		}
-		sIn.Position = numEmptySpaceInCurBuff;
+		sIn.Position = boundary;
 	}
 	
 	/// <summary> Copies the whole content of one stream to another.</summary>
@@ -77,9 +77,9 @@ internal sealed class GeneralHelpers
 		
 		// Copies in 4096-byte chunks until Read returns zero. sOut's position is left after the
 		// last byte written.
-		int readSpeed = 4096;
+		int bufferSize = 4096;
 		
-		byte[] buffer = new byte[readSpeed];
+		byte[] buffer = new byte[bufferSize];
 		
 		while (true)
 		{
@@ -96,11 +96,11 @@ internal sealed class GeneralHelpers
     /// The constant is the tick count that separates the offset epoch from DateTime's year-1 epoch.
     /// The value parameter is only used as the name reported in the exception.
     /// </summary>
-    public static DateTime FromOffsetTicks(long lastReadTime, string value)
+    public static DateTime FromOffsetTicks(long lastReadTime, string paramName)
 	{
 		if (lastReadTime < 0)
 		{
-			throw new ArgumentOutOfRangeException(value);
+			throw new ArgumentOutOfRangeException(paramName);
 		}
 		
 		long cutTime = lastReadTime + 504911232000000000;
@@ -111,12 +111,12 @@ internal sealed class GeneralHelpers
 	/// This is the inverse of FromOffsetTicks. Dates before the offset epoch give a negative result
 	/// and are rejected.
 	/// </summary>
-	public static long ToOffsetTicks(System.DateTime lastTime, string value)
+	public static long ToOffsetTicks(System.DateTime lastTime, string paramName)
 	{
 		long cutTime = lastTime.Ticks - 504911232000000000;
 		if (cutTime < 0)
 		{
-			throw new ArgumentOutOfRangeException(value);
+			throw new ArgumentOutOfRangeException(paramName);
 		}
 		return cutTime;
 	}
@@ -267,13 +267,13 @@ internal sealed class GeneralHelpers
 	}
 
     /// <summary>
-    /// With fSpace true the scan looks for a non-whitespace char; with false it looks for a
+    /// With findNonWhitespace true the scan looks for a non-whitespace char; with false it looks for a
     /// whitespace char. The XOR selects which kind of char ends the search.
     /// </summary>
-    private static bool ScanFrom(string str, int startIndex, bool fSpace)
+    private static bool ScanFrom(string str, int startIndex, bool findNonWhitespace)
     {
         for (int i = startIndex; i < str.Length; i++)
-            if (fSpace ^ char.IsWhiteSpace(str[i]))
+            if (findNonWhitespace ^ char.IsWhiteSpace(str[i]))
                 return true;
 
         return false;

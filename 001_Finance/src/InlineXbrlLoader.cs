@@ -10,8 +10,8 @@ internal sealed class InlineXbrlLoader
     private InlineXbrlDocument _document;
     private XmlDocument _xmlDocument;
 
-    private string _xhtmlNamespaceURI;
-    private string _xhtmlPrefix;
+    private string _inlineNamespaceUri;
+    private string _inlinePrefix;
 
     #endregion
 
@@ -204,8 +204,8 @@ internal sealed class InlineXbrlLoader
 
                 if (XbrlConstants.IsCoreNamespace(attribute.Value))
                 {
-                    _xhtmlNamespaceURI = attribute.Value;
-                    _xhtmlPrefix = attribute.LocalName;
+                    _inlineNamespaceUri = attribute.Value;
+                    _inlinePrefix = attribute.LocalName;
                 }
             }
         }
@@ -219,31 +219,31 @@ internal sealed class InlineXbrlLoader
     {
         foreach (XmlNode node in htmlNode.ChildNodes)
         {
-            if (node.NamespaceURI.Equals(_xhtmlNamespaceURI) && node.LocalName.Equals("head"))
+            if (node.NamespaceURI.Equals(_inlineNamespaceUri) && node.LocalName.Equals("head"))
             {
                 ReadHeader(node);
             }
-            else if (node.NamespaceURI.Equals(_xhtmlNamespaceURI) && node.LocalName.Equals("p"))
+            else if (node.NamespaceURI.Equals(_inlineNamespaceUri) && node.LocalName.Equals("p"))
             {
                 _document.Facts.Add(new InlineTuple(node));
             }
-            else if (node.NamespaceURI.Equals(_xhtmlNamespaceURI) && node.LocalName.Equals("nonNumeric"))
+            else if (node.NamespaceURI.Equals(_inlineNamespaceUri) && node.LocalName.Equals("nonNumeric"))
             {
                 _document.Facts.Add(new InlineNonnumeric(node));
             }
-            else if (node.NamespaceURI.Equals(_xhtmlNamespaceURI) && node.LocalName.Equals("nonFraction"))
+            else if (node.NamespaceURI.Equals(_inlineNamespaceUri) && node.LocalName.Equals("nonFraction"))
             {
                 _document.Facts.Add(new InlineNonfraction(node));
             }
-            else if (node.NamespaceURI.Equals(_xhtmlNamespaceURI) && node.LocalName.Equals("fraction"))
+            else if (node.NamespaceURI.Equals(_inlineNamespaceUri) && node.LocalName.Equals("fraction"))
             {
                 _document.Facts.Add(new InlineFraction(node));
             }
-            else if (node.NamespaceURI.Equals(_xhtmlNamespaceURI) && node.LocalName.Equals("footnote"))
+            else if (node.NamespaceURI.Equals(_inlineNamespaceUri) && node.LocalName.Equals("footnote"))
             {
                 _document.Footnotes.Add(new InlineFootnote(node));
             }
-            else if (node.NamespaceURI.Equals(_xhtmlNamespaceURI) && node.LocalName.Equals("continuation"))
+            else if (node.NamespaceURI.Equals(_inlineNamespaceUri) && node.LocalName.Equals("continuation"))
             {
                 _document.Continuations.Add(new InlineContinuation(node));
             }
@@ -264,9 +264,9 @@ internal sealed class InlineXbrlLoader
         {
             if (node.LocalName.Equals("references"))
             {
-                SchemaRefReader builder = new SchemaRefReader(_document, _document.References, node);
+                SchemaRefReader reader = new SchemaRefReader(_document, _document.References, node);
 
-                builder.Read();
+                reader.Read();
             }
         }
 
@@ -352,10 +352,10 @@ internal sealed class InlineXbrlLoader
             }
             else if (node.LocalName.Equals("footnote"))
             {
-                InlineFootnote inlineFact = new InlineFootnote(node);
+                InlineFootnote footnote = new InlineFootnote(node);
 
-                inlineFact.Hidden = true;
-                _document.Footnotes.Add(inlineFact);
+                footnote.Hidden = true;
+                _document.Footnotes.Add(footnote);
             }
         }
     }

@@ -98,18 +98,18 @@ internal sealed class InlineXbrlWriter
 
 
 
-		foreach (string @namespace in declaredNamespaces.Keys)
+		foreach (string prefix in declaredNamespaces.Keys)
 
 		{
 
 			// The namespace stored under the default prefix key becomes the element's default
 			// namespace; every other prefix gets a prefixed declaration built from the lookup
 			// string.
-			if (@namespace.Equals(XbrlConstants.NamespacePrefix))
+			if (prefix.Equals(XbrlConstants.NamespacePrefix))
 
 			{
 
-				writer.WriteAttributeString(ElementNames.fmp(-2021665286), declaredNamespaces[@namespace]);
+				writer.WriteAttributeString(ElementNames.fmp(-2021665286), declaredNamespaces[prefix]);
 
 			}
 
@@ -117,7 +117,7 @@ internal sealed class InlineXbrlWriter
 
 			{
 
-				writer.WriteAttributeString(ElementNames.fmp(-2021751583) + @namespace, null, declaredNamespaces[@namespace]);
+				writer.WriteAttributeString(ElementNames.fmp(-2021751583) + prefix, null, declaredNamespaces[prefix]);
 
 			}
 
@@ -1120,7 +1120,7 @@ internal sealed class InlineXbrlWriter
 
 				writer.WriteStartElement(ElementNames.fmp(-2021752712), null);
 
-				writer.WriteString(period.PeriodStartDate.ToString(XbrlConstants.DefaultLinkRole));
+				writer.WriteString(period.PeriodStartDate.ToString(XbrlConstants.DateFormat));
 
 				writer.WriteEndElement();
 
@@ -1134,7 +1134,7 @@ internal sealed class InlineXbrlWriter
 
 				writer.WriteStartElement(ElementNames.fmp(-2021752434), null);
 
-				writer.WriteString(period.PeriodEndDate.ToString(XbrlConstants.DefaultLinkRole));
+				writer.WriteString(period.PeriodEndDate.ToString(XbrlConstants.DateFormat));
 
 				writer.WriteEndElement();
 
@@ -1152,7 +1152,7 @@ internal sealed class InlineXbrlWriter
 
 				writer.WriteStartElement(ElementNames.fmp(-2021752414), null);
 
-				writer.WriteString(period.InstantDate.ToString(XbrlConstants.DefaultLinkRole));
+				writer.WriteString(period.InstantDate.ToString(XbrlConstants.DateFormat));
 
 				writer.WriteEndElement();
 

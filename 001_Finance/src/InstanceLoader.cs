@@ -79,7 +79,7 @@ internal sealed class InstanceLoader
     {
         foreach (XmlAttribute xmlAttribute in this.rootNode.Attributes)
         {
-            if (xmlAttribute.NamespaceURI.Equals(XbrlConstants.ArcroleUriAttribute) && xmlAttribute.LocalName.Equals(ElementNames.fmp(-2021679881)))
+            if (xmlAttribute.NamespaceURI.Equals(XbrlConstants.SchemaLocationNamespaceUri) && xmlAttribute.LocalName.Equals(ElementNames.fmp(-2021679881)))
             {
                 string text = xmlAttribute.Value.Trim();
                 // A blank or whitespace-only schema location leaves any earlier value in place;
@@ -119,7 +119,7 @@ internal sealed class InstanceLoader
     internal static void LoadLinkbaseRef(XmlNode xmlNode, string baseUri, LinkbaseRefCollection linkbaseRefs, SchemaRefCollection schemaRefs)
     {
         string text = XbrlConstants.GetAttributeValue(xmlNode, ElementNames.fmp(-2021777953));
-        if (text.Equals(XbrlConstants.TypedMemberElement))
+        if (text.Equals(XbrlConstants.CalculationLinkbaseRole))
         {
             CalculationLinkbaseRef calculationLinkbaseRef = new CalculationLinkbaseRef(xmlNode);
             linkbaseRefs.Add(calculationLinkbaseRef);
@@ -127,7 +127,7 @@ internal sealed class InstanceLoader
             CalculationLinkbaseLoader calculationLoader = new CalculationLinkbaseLoader(calculationLinkbaseRef, path);
             calculationLoader.Load(schemaRefs);
         }
-        else if (text.Equals(XbrlConstants.DimensionAttribute))
+        else if (text.Equals(XbrlConstants.DefinitionLinkbaseRole))
         {
             DefinitionLinkbaseRef definitionLinkbaseRef = new DefinitionLinkbaseRef(xmlNode);
             linkbaseRefs.Add(definitionLinkbaseRef);
@@ -135,7 +135,7 @@ internal sealed class InstanceLoader
             DefinitionLinkbaseLoader definitionLoader = new DefinitionLinkbaseLoader(definitionLinkbaseRef, path);
             definitionLoader.Load(schemaRefs);
         }
-        else if (text.Equals(XbrlConstants.ContextAttribute))
+        else if (text.Equals(XbrlConstants.LabelLinkbaseRole))
         {
             LabelLinkbaseRef labelLinkbaseRef = new LabelLinkbaseRef(xmlNode);
             linkbaseRefs.Add(labelLinkbaseRef);
@@ -143,7 +143,7 @@ internal sealed class InstanceLoader
             LabelLinkbaseLoader labelLoader = new LabelLinkbaseLoader(labelLinkbaseRef, path);
             labelLoader.Load(schemaRefs);
         }
-        else if (text.Equals(XbrlConstants.FootnoteLinkElement))
+        else if (text.Equals(XbrlConstants.PresentationLinkbaseRole))
         {
             PresentationLinkbaseRef presentationLinkbaseRef = new PresentationLinkbaseRef(xmlNode);
             linkbaseRefs.Add(presentationLinkbaseRef);
@@ -151,7 +151,7 @@ internal sealed class InstanceLoader
             PresentationLinkbaseLoader presentationLoader = new PresentationLinkbaseLoader(presentationLinkbaseRef, path);
             presentationLoader.Load(schemaRefs);
         }
-        else if (text.Equals(XbrlConstants.PresentationLinkElement))
+        else if (text.Equals(XbrlConstants.ReferenceLinkbaseRole))
         {
             ReferenceLinkbaseRef referenceLinkbaseRef = new ReferenceLinkbaseRef(xmlNode);
             linkbaseRefs.Add(referenceLinkbaseRef);

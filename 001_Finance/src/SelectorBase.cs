@@ -28,7 +28,7 @@ internal abstract class SelectorBase
     private bool isEnabled = false;
     internal virtual bool IsEnabled() { return this.isEnabled; }
 
-    internal virtual void IsEnabled(bool value) { this.isEnabled = value; }
+    internal virtual void SetEnabled(bool value) { this.isEnabled = value; }
 
     #endregion
 }

@@ -102,7 +102,7 @@ internal sealed class TaxonomyFile
         }
     }
 
-    internal bool HasNoFileName()
+    internal bool IsRemote()
     {
         return XbrlConstants.IsRemoteUri(fileName);
     }

@@ -51,7 +51,7 @@ internal sealed class ViewState
         return this.miVisible;
     }
 
-    internal void IsVisible(bool pVisible)
+    internal void SetVisible(bool pVisible)
     {
         this.miVisible = pVisible;
     }
@@ -61,7 +61,7 @@ internal sealed class ViewState
         return this.miEditable;
     }
 
-    internal void IsEditable(bool pEditable)
+    internal void SetEditable(bool pEditable)
     {
         this.miEditable = pEditable;
     }

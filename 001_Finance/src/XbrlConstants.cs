@@ -17,13 +17,13 @@ internal sealed class XbrlConstants
     internal static string NamespaceUri = ElementNames.fmp(-2021709351);
 
     internal static string LinkbaseNamespaceUri = ElementNames.fmp(-2021709567);
-    internal static string XlinkNamespaceUri = ElementNames.fmp(-2021709533);
+    internal static string DimensionMemberNamespaceUri = ElementNames.fmp(-2021709533);
     internal static string XsdNamespaceUri = ElementNames.fmp(-2021709499);
     internal static string XmlNamespaceUri = ElementNames.fmp(-2021709488);
     internal static string SchemaRefElement = ElementNames.fmp(-2021709177);
     internal static string LinkbaseRefElement = ElementNames.fmp(-2021709124);
     internal static string RoleRefElement = ElementNames.fmp(-2021709070);
-    internal static string ArcroleRefElement = ElementNames.fmp(-2021709270);
+    internal static string FootnoteRelationshipArcrole = ElementNames.fmp(-2021709270);
     internal static string RoleTypeElement = ElementNames.fmp(-2021709215);
     internal static string ArcroleTypeElement = ElementNames.fmp(-2021708908);
     internal static string LocatorElement = ElementNames.fmp(-2021708849);
@@ -32,22 +32,22 @@ internal sealed class XbrlConstants
     internal static string FootnoteElement = ElementNames.fmp(-2021708950);
     internal static string HrefAttribute = ElementNames.fmp(-2021665632);
     internal static string RoleUriAttribute = ElementNames.fmp(-2021665591);
-    internal static string ArcroleUriAttribute = ElementNames.fmp(-2021665550);
+    internal static string SchemaLocationNamespaceUri = ElementNames.fmp(-2021665550);
     internal static string TypeAttribute = ElementNames.fmp(-2021665758);
-    public static readonly string LabelElement = ElementNames.fmp(-2021665722);
+    public static readonly string HtmlNamespaceUri = ElementNames.fmp(-2021665722);
     public static readonly string FromAttribute = ElementNames.fmp(-2021665685);
-    public static readonly string ToAttribute = ElementNames.fmp(-2021665393);
+    public static readonly string XlinkNamespaceUri = ElementNames.fmp(-2021665393);
     public static readonly string LabelRole = ElementNames.fmp(-2021665591);
     public static readonly string ArcRole = ElementNames.fmp(-2021665360);
     public static readonly string OrderAttribute = ElementNames.fmp(-2021665325);
-    public static readonly string WeightAttribute = ElementNames.fmp(-2021665286);
+    public static readonly string XmlnsPrefix = ElementNames.fmp(-2021665286);
     public static readonly string NamespacePrefix = ElementNames.fmp(-2021665530);
     public static readonly string XmlLangAttribute = ElementNames.fmp(-2021665516);
     public static readonly string TitleAttribute = ElementNames.fmp(-2021665504);
-    public static readonly string ShowAttribute = ElementNames.fmp(-2021665494);
-    public static readonly string ActuateAttribute = ElementNames.fmp(-2021665516);
-    public static readonly string ContextRefAttribute = ElementNames.fmp(-2021665481);
-    public static readonly string UnitRefAttribute = ElementNames.fmp(-2021665469);
+    public static readonly string DefaultLinkbasePrefix = ElementNames.fmp(-2021665494);
+    public static readonly string DefaultXlinkPrefix = ElementNames.fmp(-2021665516);
+    public static readonly string DefaultInstancePrefix = ElementNames.fmp(-2021665481);
+    public static readonly string DefaultInlinePrefix = ElementNames.fmp(-2021665469);
     public static readonly string DecimalsAttribute = ElementNames.fmp(-2021665462);
     public static readonly string PrecisionAttribute = ElementNames.fmp(-2021665447);
     public static readonly string NilAttribute = ElementNames.fmp(-2021665436);
@@ -74,14 +74,14 @@ internal sealed class XbrlConstants
     internal static string NumeratorElement = ElementNames.fmp(-2021666474);
     internal static string DenominatorElement = ElementNames.fmp(-2021666162);
     internal static string ExplicitMemberElement = ElementNames.fmp(-2021666105);
-    internal static string TypedMemberElement = ElementNames.fmp(-2021666053);
-    internal static string DimensionAttribute = ElementNames.fmp(-2021666252);
-    internal static string ContextAttribute = ElementNames.fmp(-2021666194);
-    internal static string FootnoteLinkElement = ElementNames.fmp(-2021665883);
-    internal static string PresentationLinkElement = ElementNames.fmp(-2021665823);
-    internal static string CalculationLinkElement = ElementNames.fmp(-2021665550);
+    internal static string CalculationLinkbaseRole = ElementNames.fmp(-2021666053);
+    internal static string DefinitionLinkbaseRole = ElementNames.fmp(-2021666252);
+    internal static string LabelLinkbaseRole = ElementNames.fmp(-2021666194);
+    internal static string PresentationLinkbaseRole = ElementNames.fmp(-2021665883);
+    internal static string ReferenceLinkbaseRole = ElementNames.fmp(-2021665823);
+    internal static string XsiNamespaceUri = ElementNames.fmp(-2021665550);
     internal static string DefinitionLinkElement = ElementNames.fmp(-2021666024);
-    internal static string LabelLinkElement = ElementNames.fmp(-2021665983);
+    internal static string FootnoteRelationshipLinkRole = ElementNames.fmp(-2021665983);
     internal static string PrimaryNamespaceUri = ElementNames.fmp(-2021665944);
     internal static string SecondaryNamespaceUri = ElementNames.fmp(-2021663598);
     internal static string TertiaryNamespaceUri = ElementNames.fmp(-2021663556);
@@ -396,7 +396,7 @@ internal sealed class XbrlConstants
             ElementNames.fmp(-2021670666)
         };
 
-    internal static readonly string DefaultLinkRole = ElementNames.fmp(-2021670912);
+    internal static readonly string DateFormat = ElementNames.fmp(-2021670912);
     internal static readonly string DefaultArcRole = ElementNames.fmp(-2021670893);
 
     /// <summary>

@@ -50,11 +50,11 @@ internal sealed class XbrlDocumentInlineWriter
         {
             if (prefix.Equals(XbrlConstants.NamespacePrefix))
             {
-                html.Attributes.SetAttribute(new Attr(XbrlConstants.WeightAttribute, inlineDocument.GetNamespaces()[prefix]));
+                html.Attributes.SetAttribute(new Attr(XbrlConstants.XmlnsPrefix, inlineDocument.GetNamespaces()[prefix]));
             }
             else
             {
-                html.Attributes.SetAttribute(new Attr(XbrlConstants.WeightAttribute + ElementNames.fmp(-2021670234) + prefix, inlineDocument.GetNamespaces()[prefix]));
+                html.Attributes.SetAttribute(new Attr(XbrlConstants.XmlnsPrefix + ElementNames.fmp(-2021670234) + prefix, inlineDocument.GetNamespaces()[prefix]));
             }
         }
 
@@ -446,44 +446,44 @@ internal sealed class XbrlDocumentInlineWriter
     /// </summary>
     private void AppendSimpleLinkAttributes(Element element, SimpleLink link)
     {
-        element.Attributes.SetAttribute(new Attr(xlinkPrefix, ElementNames.fmp(-2021679710), ElementNames.fmp(-2021777977), XbrlConstants.ToAttribute));
+        element.Attributes.SetAttribute(new Attr(xlinkPrefix, ElementNames.fmp(-2021679710), ElementNames.fmp(-2021777977), XbrlConstants.XlinkNamespaceUri));
 
         if (!string.IsNullOrEmpty(link.GetRelativeHref()))
         {
-            element.Attributes.SetAttribute(new Attr(xlinkPrefix, ElementNames.fmp(-2021777966), link.GetRelativeHref(), XbrlConstants.ToAttribute));
+            element.Attributes.SetAttribute(new Attr(xlinkPrefix, ElementNames.fmp(-2021777966), link.GetRelativeHref(), XbrlConstants.XlinkNamespaceUri));
         }
         else if (string.IsNullOrEmpty(link.Href))
         {
-            element.Attributes.SetAttribute(new Attr(xlinkPrefix, ElementNames.fmp(-2021777966), string.Empty, XbrlConstants.ToAttribute));
+            element.Attributes.SetAttribute(new Attr(xlinkPrefix, ElementNames.fmp(-2021777966), string.Empty, XbrlConstants.XlinkNamespaceUri));
         }
         else
         {
-            element.Attributes.SetAttribute(new Attr(xlinkPrefix, ElementNames.fmp(-2021777966), link.Href, XbrlConstants.ToAttribute));
+            element.Attributes.SetAttribute(new Attr(xlinkPrefix, ElementNames.fmp(-2021777966), link.Href, XbrlConstants.XlinkNamespaceUri));
         }
 
         if (!string.IsNullOrEmpty(link.Arcrole))
         {
-            element.Attributes.SetAttribute(new Attr(xlinkPrefix, ElementNames.fmp(-2021707787), link.Arcrole, XbrlConstants.ToAttribute));
+            element.Attributes.SetAttribute(new Attr(xlinkPrefix, ElementNames.fmp(-2021707787), link.Arcrole, XbrlConstants.XlinkNamespaceUri));
         }
 
         if (!string.IsNullOrEmpty(link.Role))
         {
-            element.Attributes.SetAttribute(new Attr(xlinkPrefix, ElementNames.fmp(-2021777953), link.Role, XbrlConstants.ToAttribute));
+            element.Attributes.SetAttribute(new Attr(xlinkPrefix, ElementNames.fmp(-2021777953), link.Role, XbrlConstants.XlinkNamespaceUri));
         }
 
         if (!string.IsNullOrEmpty(link.Title))
         {
-            element.Attributes.SetAttribute(new Attr(xlinkPrefix, ElementNames.fmp(-2021708029), link.Title, XbrlConstants.ToAttribute));
+            element.Attributes.SetAttribute(new Attr(xlinkPrefix, ElementNames.fmp(-2021708029), link.Title, XbrlConstants.XlinkNamespaceUri));
         }
 
         if (!string.IsNullOrEmpty(link.Show))
         {
-            element.Attributes.SetAttribute(new Attr(xlinkPrefix, ElementNames.fmp(-2021708017), link.Show, XbrlConstants.ToAttribute));
+            element.Attributes.SetAttribute(new Attr(xlinkPrefix, ElementNames.fmp(-2021708017), link.Show, XbrlConstants.XlinkNamespaceUri));
         }
 
         if (!string.IsNullOrEmpty(link.Actuate))
         {
-            element.Attributes.SetAttribute(new Attr(xlinkPrefix, ElementNames.fmp(-2021708008), link.Actuate, XbrlConstants.ToAttribute));
+            element.Attributes.SetAttribute(new Attr(xlinkPrefix, ElementNames.fmp(-2021708008), link.Actuate, XbrlConstants.XlinkNamespaceUri));
         }
     }
 
@@ -588,7 +588,7 @@ internal sealed class XbrlDocumentInlineWriter
                         // member concept are set. Otherwise it is skipped without output.
                         if (member.DimensionConcept != null && member.ExplicitMemberConcept != null)
                         {
-                            Element explicitMember = inlineDocument.CreateXbrlInstanceElement(ElementNames.fmp(-2021670226), instance.GetPrefixesNamespacesMapping()[XbrlConstants.XlinkNamespaceUri]);
+                            Element explicitMember = inlineDocument.CreateXbrlInstanceElement(ElementNames.fmp(-2021670226), instance.GetPrefixesNamespacesMapping()[XbrlConstants.DimensionMemberNamespaceUri]);
                             scenarioElement.AppendChild(explicitMember);
 
                             Concept dimension = member.DimensionConcept;
@@ -605,7 +605,7 @@ internal sealed class XbrlDocumentInlineWriter
                     }
                     else if (member.DimensionConcept != null && member.TypedMemberElement != null)
                     {
-                        Element typedMember = inlineDocument.CreateXbrlInstanceElement(ElementNames.fmp(-2021670187), instance.GetPrefixesNamespacesMapping()[XbrlConstants.XlinkNamespaceUri]);
+                        Element typedMember = inlineDocument.CreateXbrlInstanceElement(ElementNames.fmp(-2021670187), instance.GetPrefixesNamespacesMapping()[XbrlConstants.DimensionMemberNamespaceUri]);
                         scenarioElement.AppendChild(typedMember);
 
                         Concept typedDimension = member.DimensionConcept;
@@ -634,17 +634,17 @@ internal sealed class XbrlDocumentInlineWriter
             element.AppendChild(startDate);
             // Dates are formatted with the shared format string, so start, end and instant dates
             // all use the same pattern.
-            startDate.TextContent = period.PeriodStartDate.ToString(XbrlConstants.DefaultLinkRole);
+            startDate.TextContent = period.PeriodStartDate.ToString(XbrlConstants.DateFormat);
 
             Element endDate = inlineDocument.CreateXbrlInstanceElement(ElementNames.fmp(-2021670395), instancePrefix);
             element.AppendChild(endDate);
-            endDate.TextContent = period.PeriodEndDate.ToString(XbrlConstants.DefaultLinkRole);
+            endDate.TextContent = period.PeriodEndDate.ToString(XbrlConstants.DateFormat);
         }
         else if (period.PeriodType == ContextPeriodType.Instant)
         {
             Element instant = inlineDocument.CreateXbrlInstanceElement(ElementNames.fmp(-2021709594), instancePrefix);
             element.AppendChild(instant);
-            instant.TextContent = period.InstantDate.ToString(XbrlConstants.DefaultLinkRole);
+            instant.TextContent = period.InstantDate.ToString(XbrlConstants.DateFormat);
         }
         else if (period.PeriodType == ContextPeriodType.Forever)
         {
@@ -774,7 +774,7 @@ internal sealed class XbrlDocumentInlineWriter
             {
                 if (prefix.Equals(XbrlConstants.NamespacePrefix))
                 {
-                    target[XbrlConstants.NamespacePrefix] = XbrlConstants.LabelElement;
+                    target[XbrlConstants.NamespacePrefix] = XbrlConstants.HtmlNamespaceUri;
                 }
                 else if (!target.ContainsKey(prefix))
                 {
@@ -785,7 +785,7 @@ internal sealed class XbrlDocumentInlineWriter
                     {
                         linkbasePrefix = prefix;
                     }
-                    else if (source[prefix].Equals(XbrlConstants.ToAttribute))
+                    else if (source[prefix].Equals(XbrlConstants.XlinkNamespaceUri))
                     {
                         xlinkPrefix = prefix;
                     }
@@ -808,25 +808,25 @@ internal sealed class XbrlDocumentInlineWriter
         // namespaces.
         if (string.IsNullOrEmpty(linkbasePrefix))
         {
-            linkbasePrefix = XbrlConstants.ShowAttribute;
+            linkbasePrefix = XbrlConstants.DefaultLinkbasePrefix;
             target[linkbasePrefix] = XbrlConstants.NamespaceUri;
         }
 
         if (string.IsNullOrEmpty(xlinkPrefix))
         {
-            xlinkPrefix = XbrlConstants.ActuateAttribute;
-            target[xlinkPrefix] = XbrlConstants.ToAttribute;
+            xlinkPrefix = XbrlConstants.DefaultXlinkPrefix;
+            target[xlinkPrefix] = XbrlConstants.XlinkNamespaceUri;
         }
 
         if (string.IsNullOrEmpty(instancePrefix))
         {
-            instancePrefix = XbrlConstants.ContextRefAttribute;
+            instancePrefix = XbrlConstants.DefaultInstancePrefix;
             target[instancePrefix] = XbrlConstants.XbrlInstanceNamespace;
         }
 
         if (string.IsNullOrEmpty(inlinePrefix))
         {
-            inlinePrefix = XbrlConstants.UnitRefAttribute;
+            inlinePrefix = XbrlConstants.DefaultInlinePrefix;
             target[inlinePrefix] = XbrlConstants.SecondaryNamespaceUri;
         }
     }
@@ -882,8 +882,8 @@ internal sealed class XbrlDocumentInlineWriter
                     InlineRelationship relationship = new InlineRelationship();
                     relationship.FromRefsId = XbrlConstants.FormatQualifiedNames(fromIds);
                     relationship.ToRefsId = XbrlConstants.FormatQualifiedNames(toIds);
-                    relationship.LinkRole = XbrlConstants.LabelLinkElement;
-                    relationship.Arcrole = XbrlConstants.ArcroleRefElement;
+                    relationship.LinkRole = XbrlConstants.FootnoteRelationshipLinkRole;
+                    relationship.Arcrole = XbrlConstants.FootnoteRelationshipArcrole;
                     target.Relationships.Add(relationship);
                 }
             }

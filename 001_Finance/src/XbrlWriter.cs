@@ -487,7 +487,7 @@ internal sealed class XbrlWriter
         {
             // Each namespace URI must already be in the prefix map; a missing one throws a key not
             // found exception.
-            string prefix = _prefixesMapping[XbrlConstants.XlinkNamespaceUri];
+            string prefix = _prefixesMapping[XbrlConstants.DimensionMemberNamespaceUri];
             _writer.WriteStartElement(prefix + ParserConstants.ContextConst.EXPLICIT_DIMENSION, null);
 
             Concept dimensionConcept = dimensionMember.DimensionConcept;
@@ -513,7 +513,7 @@ internal sealed class XbrlWriter
         // Typed members lacking the dimension concept or member element are skipped silently.
         if (dimensionMember.DimensionConcept != null && dimensionMember.TypedMemberElement != null)
         {
-            string prefix = _prefixesMapping[XbrlConstants.XlinkNamespaceUri];
+            string prefix = _prefixesMapping[XbrlConstants.DimensionMemberNamespaceUri];
             _writer.WriteStartElement(prefix + ParserConstants.ContextConst.TYPED_DIMENSION, null);
 
             Concept dimensionConcept = dimensionMember.DimensionConcept;
@@ -542,17 +542,17 @@ internal sealed class XbrlWriter
         {
             _writer.WriteStartElement(ParserConstants.ContextConst.START_DATE);
             // Dates are formatted with the format string taken from this constant.
-            _writer.WriteString(contextTimeFrame.PeriodStartDate.ToString(XbrlConstants.DefaultLinkRole));
+            _writer.WriteString(contextTimeFrame.PeriodStartDate.ToString(XbrlConstants.DateFormat));
             _writer.WriteEndElement();
 
             _writer.WriteStartElement(ParserConstants.ContextConst.END_DATE);
-            _writer.WriteString(contextTimeFrame.PeriodEndDate.ToString(XbrlConstants.DefaultLinkRole));
+            _writer.WriteString(contextTimeFrame.PeriodEndDate.ToString(XbrlConstants.DateFormat));
             _writer.WriteEndElement();
         }
         else if (contextTimeFrame.PeriodType == ContextPeriodType.Instant)
         {
             _writer.WriteStartElement(ParserConstants.ContextConst.INSTANT);
-            _writer.WriteString(contextTimeFrame.InstantDate.ToString(XbrlConstants.DefaultLinkRole));
+            _writer.WriteString(contextTimeFrame.InstantDate.ToString(XbrlConstants.DateFormat));
             _writer.WriteEndElement();
         }
         else if (contextTimeFrame.PeriodType == ContextPeriodType.Forever)

@@ -89,7 +89,7 @@ internal sealed class XmlMarkupWriter {
             stringBuilder.Append(attribute.Name);
         } else if (namespaceUri.Equals(XbrlConstants.LabelRole)) {
             stringBuilder.Append(XbrlConstants.TitleAttribute).Append(':').Append(localName);
-        } else if (namespaceUri.Equals(XbrlConstants.ToAttribute)) {
+        } else if (namespaceUri.Equals(XbrlConstants.XlinkNamespaceUri)) {
             stringBuilder.Append(XbrlConstants.XmlLangAttribute).Append(':').Append(localName);
         } else if (namespaceUri.Equals(XbrlConstants.FromAttribute)) {
             stringBuilder.Append(PrefixOrDefault(localName));
@@ -146,8 +146,8 @@ internal sealed class XmlMarkupWriter {
     }
     public static string PrefixOrDefault(string localName)
     {
-        // A local name equal to WeightAttribute stays as it is; any other name is replaced by
-        // WeightAttribute plus the separator, not combined with the local name.
-        return (!(localName != XbrlConstants.WeightAttribute)) ? localName : (XbrlConstants.WeightAttribute + ElementNames.GetString(-2021670234));
+        // A local name equal to XmlnsPrefix stays as it is; any other name is replaced by
+        // XmlnsPrefix plus the separator, not combined with the local name.
+        return (!(localName != XbrlConstants.XmlnsPrefix)) ? localName : (XbrlConstants.XmlnsPrefix + ElementNames.GetString(-2021670234));
     }
 }

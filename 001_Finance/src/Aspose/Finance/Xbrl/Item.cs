@@ -175,7 +175,7 @@ namespace Aspose.Finance.Xbrl
                         }
                     }
                 }
-                else if (attribute.NamespaceURI.Equals(XbrlConstants.CalculationLinkElement) && attribute.LocalName.Equals(ElementNames.XsiNil))
+                else if (attribute.NamespaceURI.Equals(XbrlConstants.XsiNamespaceUri) && attribute.LocalName.Equals(ElementNames.XsiNil))
                 {
                     nilSpecified = true;
                 }

@@ -135,7 +135,7 @@ namespace Aspose.Finance.Xbrl
                     foreach (SchemaRef schemaRef in instance.SchemaRefs)
                     {
                         TaxonomyFile file = schemaRef.GetTaxonomyFile();
-                        if (file != null && !file.HasNoFileName())
+                        if (file != null && !file.IsRemote())
                         {
                             file.Save(directory);
                             schemaRef.SetRelativeHref(Path.GetFileName(file.GetFileName()));
@@ -151,7 +151,7 @@ namespace Aspose.Finance.Xbrl
                             TaxonomyFile file = new TaxonomyFile();
                             file.SetFileName(linkbaseRef.GetSourcePath());
                             file.SetDocument(linkbaseRef.GetSourceDocument());
-                            if (file.GetDocument() != null && !file.HasNoFileName())
+                            if (file.GetDocument() != null && !file.IsRemote())
                             {
                                 file.Save(directory);
                                 linkbaseRef.SetRelativeHref(Path.GetFileName(file.GetFileName()));

@@ -354,8 +354,8 @@ namespace Aspose.Finance.Xbrl
                 namespacePrefixes.Add(XbrlConstants.NamespacePrefix, XbrlConstants.XbrlInstanceNamespace);
             }
             AddNamespace(null, XbrlConstants.NamespaceUri);
-            AddNamespace(null, XbrlConstants.ToAttribute);
             AddNamespace(null, XbrlConstants.XlinkNamespaceUri);
+            AddNamespace(null, XbrlConstants.DimensionMemberNamespaceUri);
             foreach (SchemaRef schemaRef in schemaRefs)
             {
                 if (!string.IsNullOrEmpty(schemaRef.NamespaceUri))

@@ -161,7 +161,7 @@ namespace Aspose.Finance.Xbrl.Inline
 
         public Element CreateHtmlElement(string name, string prefix)
         {
-            return CreateElement(HTMLElement.ForName(name), prefix, name, XbrlConstants.LabelElement);
+            return CreateElement(HTMLElement.ForName(name), prefix, name, XbrlConstants.HtmlNamespaceUri);
         }
 
         public Element CreateInlineXbrlElement(string name, string prefix)

@@ -965,7 +965,7 @@ namespace Aspose.Finance.Xbrl.Validator
 			foreach (Context context in this.document.Contexts)
 			{
 				ContextValidator contextValidator = new ContextValidator(this.document, context);
-				contextValidator.ValidateSegment();
+				contextValidator.ValidateElements();
 			}
 		}
 
