@@ -305,7 +305,7 @@ internal sealed class ByteBufferStream : ByteStreamBase, IDisposable
                 throw new ArgumentOutOfRangeException();
             }
             // Values above int.MaxValue are rejected before the narrowing cast below.
-            if (value > 2147483647L)
+            if (value > int.MaxValue)
             {
                 throw new ArgumentOutOfRangeException();
             }
@@ -387,7 +387,7 @@ internal sealed class ByteBufferStream : ByteStreamBase, IDisposable
         {
             throw new Exception();
         }
-        if (offset > 2147483647L)
+        if (offset > int.MaxValue)
         {
             throw new ArgumentOutOfRangeException();
         }
@@ -428,7 +428,7 @@ internal sealed class ByteBufferStream : ByteStreamBase, IDisposable
         {
             throw new Exception();
         }
-        if (value > 2147483647L)
+        if (value > int.MaxValue)
         {
             throw new ArgumentOutOfRangeException();
         }

@@ -822,7 +822,7 @@ internal sealed class InlineXbrlWriter
 
 		
 
-		WriteLink(linkbaseRef as SimpleLink);
+		WriteLink(linkbaseRef);
 
 
 
@@ -840,7 +840,7 @@ internal sealed class InlineXbrlWriter
 
 
 
-		WriteLink(schemaRef as SimpleLink);
+		WriteLink(schemaRef);
 
 
 

@@ -172,7 +172,7 @@ internal sealed class InstanceLoader
         {
             if (xmlNode.NamespaceURI.Equals(XbrlConstants.NamespaceUri) && xmlNode.LocalName.Equals(ElementNames.fmp(-2021777993)))
             {
-                SchemaRef schemaRef = null;
+                SchemaRef schemaRef;
                 string subFolder = XbrlConstants.GetAttributeValueByNamespace(xmlNode, XbrlConstants.RoleUriAttribute, ElementNames.fmp(-2021682286));
                 string schemaPath = XbrlConstants.ResolveUri(baseUri, XbrlConstants.GetAttributeValue(xmlNode, ElementNames.fmp(-2021777966)), subFolder);
                 // Schemas already loaded under the same resolved URI are reused, so a taxonomy

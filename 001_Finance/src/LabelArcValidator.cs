@@ -25,13 +25,13 @@ internal sealed class LabelArcValidator : ValidatorBase
     {
       // The from check never returns early, so an arc broken at both ends reports two errors.
       if (this.labelArc.GetFromLocs() == null || this.labelArc.GetFromLocs().Count == 0)
-        this.AddError((ValidationError) new ArcValidationError(ValidationErrorCode.LabelArcFromNotFound, ElementNames.fmp(-2021826922) + this.labelArc.From + ElementNames.fmp(-2021742952) + this.labelArc.To + ElementNames.fmp(-2021742939), this.labelArc));
+        this.AddError(new ArcValidationError(ValidationErrorCode.LabelArcFromNotFound, ElementNames.fmp(-2021826922) + this.labelArc.From + ElementNames.fmp(-2021742952) + this.labelArc.To + ElementNames.fmp(-2021742939), this.labelArc));
       // A null to-label list is treated the same as an empty one.
       if (this.labelArc.GetToLabels() != null)
       {
         if (this.labelArc.GetToLabels().Count != 0)
           return;
       }
-      this.AddError((ValidationError) new ArcValidationError(ValidationErrorCode.LabelArcToNotFound, ElementNames.fmp(-2021826922) + this.labelArc.From + ElementNames.fmp(-2021742952) + this.labelArc.To + ElementNames.fmp(-2021826900), this.labelArc));
+      this.AddError(new ArcValidationError(ValidationErrorCode.LabelArcToNotFound, ElementNames.fmp(-2021826922) + this.labelArc.From + ElementNames.fmp(-2021742952) + this.labelArc.To + ElementNames.fmp(-2021826900), this.labelArc));
     }
   }

@@ -13,7 +13,7 @@ internal static class ValueClearer
     public static void Clear(ref byte value)
     {
         value = (byte)ValueClearer.zero;
-        ValueClearer.sink = (int)value;
+        ValueClearer.sink = value;
     }
 
     public static void Clear(ref int value)
@@ -32,7 +32,7 @@ internal static class ValueClearer
     public static void Clear(ref char value)
     {
         value = (char)ValueClearer.zero;
-        ValueClearer.sink = (int)value;
+        ValueClearer.sink = value;
     }
 
     public static void ClearRange(Array array, int index, int length)

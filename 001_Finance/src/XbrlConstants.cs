@@ -850,10 +850,9 @@ internal sealed class XbrlConstants
     /// </summary>
     internal static XmlQualifiedName ParseQualifiedName(string qualifiedName)
     {
-        XmlQualifiedName result = null;
-        string text = qualifiedName;
+        XmlQualifiedName result;
         string[] parts;
-        parts = text.Split(':');
+        parts = qualifiedName.Split(':');
 
         //we assume everything is proper here.
         if (parts.Length == 1)

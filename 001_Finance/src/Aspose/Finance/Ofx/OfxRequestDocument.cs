@@ -682,13 +682,11 @@ namespace Aspose.Finance.Ofx
 		}
 		private string ReadAllText(Stream stream)
 		{
-			string strRateQuote = null;
 			// Decodes as UTF-8 from the stream's current position, whatever charset the header
 			// declares. The reader is not disposed, so the caller's stream stays open. CRLF pairs
 			// become LF, and a lone CR is kept.
 			StreamReader reader = new StreamReader( stream, Encoding.UTF8 );       
-			strRateQuote = reader.ReadToEnd().Replace("\r\n","\n");
-			return strRateQuote;
+			return reader.ReadToEnd().Replace("\r\n","\n");
 		}
 		private void ReadDocument(XmlDocument document)
 		{

@@ -770,14 +770,12 @@ namespace Aspose.Finance.Ofx
         }
         private string ReadAllText(System.IO.Stream data)
         {
-            string result = null;
             // The reader is never disposed, so the underlying stream stays open. The constructors
             // read its Length afterwards, which a disposed FileStream would reject.
             // Byte-order-mark detection stays on, so a mark for another Unicode encoding takes
             // precedence over UTF-8.
             System.IO.StreamReader sr = new System.IO.StreamReader(data, System.Text.Encoding.UTF8);
-            result = sr.ReadToEnd().Replace(StringResolver.Resolve(-2021713724), StringResolver.Resolve(-2021713713));
-            return result;
+            return sr.ReadToEnd().Replace(StringResolver.Resolve(-2021713724), StringResolver.Resolve(-2021713713));
         }
         private void LoadXmlDocument(System.Xml.XmlDocument xmlOfxDocument)
         {
@@ -1075,7 +1073,7 @@ namespace Aspose.Finance.Ofx
             // defaults the field initializers use before XML output. Values parsed from an XML
             // file are kept. The document version then becomes V2x, so a later text-form save
             // resets these headers again.
-            if (this.GetVersion() == OfxVersionEnum.V1x || this.GetVersion() == 0)
+            if (this.GetVersion() == OfxVersionEnum.V1x || this.GetVersion() == OfxVersionEnum.Unkown)
             {
                 ofxHeader = StringResolver.Resolve(-2021712811);
                 versionHeader = StringResolver.Resolve(-2021712801);
@@ -1096,7 +1094,7 @@ namespace Aspose.Finance.Ofx
             // This mirrors the XML case. Switching to the text form replaces the ofx and version
             // header values and marks the document V1x. Once a document is saved in the other
             // form, its parsed ofx and version header values are gone.
-            if (this.GetVersion() == OfxVersionEnum.V2x || this.GetVersion() == 0)
+            if (this.GetVersion() == OfxVersionEnum.V2x || this.GetVersion() == OfxVersionEnum.Unkown)
             {
                 ofxHeader = StringResolver.Resolve(-2021693824);
                 versionHeader = StringResolver.Resolve(-2021713442);

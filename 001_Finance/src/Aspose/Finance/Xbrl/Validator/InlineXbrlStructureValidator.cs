@@ -829,8 +829,7 @@ namespace Aspose.Finance.Xbrl.Validator
 				int joinedCount = 0;
 				foreach (InlineFact inlineFact in list)
 				{
-					int factIndex = joinedCount;
-					if (factIndex == 0)
+					if (joinedCount == 0)
 					{
 						factNames = factNames + inlineFact.Name;
 					}
