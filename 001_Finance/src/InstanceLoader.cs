@@ -79,7 +79,7 @@ internal sealed class InstanceLoader
     {
         foreach (XmlAttribute xmlAttribute in this.rootNode.Attributes)
         {
-            if (xmlAttribute.NamespaceURI.Equals(XbrlConstants.ArcroleUriAttribute) && xmlAttribute.LocalName.Equals(ElementNames.fmp(-2021679881)))
+            if (xmlAttribute.NamespaceURI.Equals(XbrlConstants.SchemaLocationNamespaceUri) && xmlAttribute.LocalName.Equals(ElementNames.fmp(-2021679881)))
             {
                 string text = xmlAttribute.Value.Trim();
                 // A blank or whitespace-only schema location leaves any earlier value in place;
@@ -99,7 +99,7 @@ internal sealed class InstanceLoader
         // document's own location instead.
         if (string.IsNullOrEmpty(baseUri))
         {
-            baseUri = this.document.mkw();
+            baseUri = this.document.GetBaseUri();
         }
         // Each linkbase ref is matched on its role attribute; refs whose role matches none of the
         // five branches are ignored and not recorded.
@@ -119,42 +119,42 @@ internal sealed class InstanceLoader
     internal static void LoadLinkbaseRef(XmlNode xmlNode, string baseUri, LinkbaseRefCollection linkbaseRefs, SchemaRefCollection schemaRefs)
     {
         string text = XbrlConstants.GetAttributeValue(xmlNode, ElementNames.fmp(-2021777953));
-        if (text.Equals(XbrlConstants.TypedMemberElement))
+        if (text.Equals(XbrlConstants.CalculationLinkbaseRole))
         {
             CalculationLinkbaseRef calculationLinkbaseRef = new CalculationLinkbaseRef(xmlNode);
-            linkbaseRefs.mgi(calculationLinkbaseRef);
+            linkbaseRefs.Add(calculationLinkbaseRef);
             string path = XbrlConstants.ResolveUri(baseUri, calculationLinkbaseRef.Href, "");
             CalculationLinkbaseLoader calculationLoader = new CalculationLinkbaseLoader(calculationLinkbaseRef, path);
             calculationLoader.Load(schemaRefs);
         }
-        else if (text.Equals(XbrlConstants.DimensionAttribute))
+        else if (text.Equals(XbrlConstants.DefinitionLinkbaseRole))
         {
             DefinitionLinkbaseRef definitionLinkbaseRef = new DefinitionLinkbaseRef(xmlNode);
-            linkbaseRefs.mgi(definitionLinkbaseRef);
+            linkbaseRefs.Add(definitionLinkbaseRef);
             string path = XbrlConstants.ResolveUri(baseUri, definitionLinkbaseRef.Href, "");
             DefinitionLinkbaseLoader definitionLoader = new DefinitionLinkbaseLoader(definitionLinkbaseRef, path);
             definitionLoader.Load(schemaRefs);
         }
-        else if (text.Equals(XbrlConstants.ContextAttribute))
+        else if (text.Equals(XbrlConstants.LabelLinkbaseRole))
         {
             LabelLinkbaseRef labelLinkbaseRef = new LabelLinkbaseRef(xmlNode);
-            linkbaseRefs.mgi(labelLinkbaseRef);
+            linkbaseRefs.Add(labelLinkbaseRef);
             string path = XbrlConstants.ResolveUri(baseUri, labelLinkbaseRef.Href, "");
             LabelLinkbaseLoader labelLoader = new LabelLinkbaseLoader(labelLinkbaseRef, path);
             labelLoader.Load(schemaRefs);
         }
-        else if (text.Equals(XbrlConstants.FootnoteLinkElement))
+        else if (text.Equals(XbrlConstants.PresentationLinkbaseRole))
         {
             PresentationLinkbaseRef presentationLinkbaseRef = new PresentationLinkbaseRef(xmlNode);
-            linkbaseRefs.mgi(presentationLinkbaseRef);
+            linkbaseRefs.Add(presentationLinkbaseRef);
             string path = XbrlConstants.ResolveUri(baseUri, presentationLinkbaseRef.Href, "");
             PresentationLinkbaseLoader presentationLoader = new PresentationLinkbaseLoader(presentationLinkbaseRef, path);
             presentationLoader.Load(schemaRefs);
         }
-        else if (text.Equals(XbrlConstants.PresentationLinkElement))
+        else if (text.Equals(XbrlConstants.ReferenceLinkbaseRole))
         {
             ReferenceLinkbaseRef referenceLinkbaseRef = new ReferenceLinkbaseRef(xmlNode);
-            linkbaseRefs.mgi(referenceLinkbaseRef);
+            linkbaseRefs.Add(referenceLinkbaseRef);
             string path = XbrlConstants.ResolveUri(baseUri, referenceLinkbaseRef.Href, "");
             ReferenceLinkbaseLoader referenceLoader = new ReferenceLinkbaseLoader(referenceLinkbaseRef, path);
             referenceLoader.Load(schemaRefs);
@@ -163,35 +163,35 @@ internal sealed class InstanceLoader
 
     private void LoadSchemaRefs()
     {
-        string text = this.rootNode.BaseURI;
-        if (string.IsNullOrEmpty(text))
+        string baseUri = this.rootNode.BaseURI;
+        if (string.IsNullOrEmpty(baseUri))
         {
-            text = this.document.mkw();
+            baseUri = this.document.GetBaseUri();
         }
         foreach (XmlNode xmlNode in this.rootNode.ChildNodes)
         {
             if (xmlNode.NamespaceURI.Equals(XbrlConstants.NamespaceUri) && xmlNode.LocalName.Equals(ElementNames.fmp(-2021777993)))
             {
-                SchemaRef schemaRef = null;
-                string text2 = XbrlConstants.GetAttributeValueByNamespace(xmlNode, XbrlConstants.RoleUriAttribute, ElementNames.fmp(-2021682286));
-                string text3 = XbrlConstants.ResolveUri(text, XbrlConstants.GetAttributeValue(xmlNode, ElementNames.fmp(-2021777966)), text2);
+                SchemaRef schemaRef;
+                string subFolder = XbrlConstants.GetAttributeValueByNamespace(xmlNode, XbrlConstants.RoleUriAttribute, ElementNames.fmp(-2021682286));
+                string schemaPath = XbrlConstants.ResolveUri(baseUri, XbrlConstants.GetAttributeValue(xmlNode, ElementNames.fmp(-2021777966)), subFolder);
                 // Schemas already loaded under the same resolved URI are reused, so a taxonomy
                 // referenced twice is parsed only once.
-                if (this.instance.SchemaRefs.mjm().ContainsKey(text3))
+                if (this.instance.SchemaRefs.GetByPath().ContainsKey(schemaPath))
                 {
-                    schemaRef = this.instance.SchemaRefs.mjm()[text3];
+                    schemaRef = this.instance.SchemaRefs.GetByPath()[schemaPath];
                 }
                 else
                 {
                     schemaRef = new SchemaRef(xmlNode);
-                    schemaRef.mjd(this.instance.SchemaRefs);
-                    schemaRef.mjd(this.instance);
-                    SchemaLoader schemaLoader = new SchemaLoader(this.document.mkw(), schemaRef, text3);
-                    schemaLoader.awp();
+                    schemaRef.SetCollection(this.instance.SchemaRefs);
+                    schemaRef.SetInstance(this.instance);
+                    SchemaLoader schemaLoader = new SchemaLoader(this.document.GetBaseUri(), schemaRef, schemaPath);
+                    schemaLoader.Load();
                 }
                 // Schema set is rebuilt and compiled even for a reused ref; a compile failure
                 // propagates out of LoadAll.
-                List<XmlSchema> list = SchemaSetBuilder.dzt(schemaRef);
+                List<XmlSchema> list = SchemaSetBuilder.GetSchemas(schemaRef);
                 XmlSchemaSet xmlSchemaSet = new XmlSchemaSet();
                 foreach (XmlSchema item in list)
                 {
@@ -199,17 +199,17 @@ internal sealed class InstanceLoader
                 }
                 xmlSchemaSet.Compile();
                 RegisterSchemaObjects(xmlSchemaSet, schemaRef);
-                schemaRef.mjd(xmlSchemaSet);
-                this.instance.SchemaRefs.mjm(schemaRef);
+                schemaRef.SetSchemaSet(xmlSchemaSet);
+                this.instance.SchemaRefs.AddIfAbsent(schemaRef);
             }
         }
         // Prefixes are assigned after all refs are loaded, covering refs added by linkbase loading
         // too; refs with no matching declaration keep their prefix.
-        foreach (SchemaRef item2 in this.instance.SchemaRefs)
+        foreach (SchemaRef schemaRef in this.instance.SchemaRefs)
         {
-            if (!string.IsNullOrEmpty(item2.NamespaceUri) && this.namespacePrefixes.ContainsKey(item2.NamespaceUri))
+            if (!string.IsNullOrEmpty(schemaRef.NamespaceUri) && this.namespacePrefixes.ContainsKey(schemaRef.NamespaceUri))
             {
-                item2.NamespacePrefix = this.namespacePrefixes[item2.NamespaceUri];
+                schemaRef.NamespacePrefix = this.namespacePrefixes[schemaRef.NamespaceUri];
             }
         }
     }
@@ -276,7 +276,7 @@ internal sealed class InstanceLoader
         {
             // Every child is offered to the fact factory; a null result means the node is not a
             // fact and is skipped.
-            Fact fact = Fact.mak(this.instance, xmlNode);
+            Fact fact = Fact.CreateFromNode(this.instance, xmlNode);
             if (fact != null)
             {
                 this.instance.Facts.Add(fact);

@@ -154,14 +154,14 @@ namespace Aspose.Finance.Xbrl.Inline
         /// The namespace declarations by prefix; the default namespace is kept under
         /// XbrlConstants.NamespacePrefix.
         /// </summary>
-        internal Dictionary<string, string> meo()
+        internal Dictionary<string, string> GetNamespaces()
         {
             return namespaces;
         }
 
         public Element CreateHtmlElement(string name, string prefix)
         {
-            return CreateElement(HTMLElement.ForName(name), prefix, name, XbrlConstants.LabelElement);
+            return CreateElement(HTMLElement.ForName(name), prefix, name, XbrlConstants.HtmlNamespaceUri);
         }
 
         public Element CreateInlineXbrlElement(string name, string prefix)
@@ -364,7 +364,7 @@ namespace Aspose.Finance.Xbrl.Inline
             }
             foreach (SchemaRef schemaRef in references.SchemaRefs)
             {
-                instance.SchemaRefs.mjm(schemaRef);
+                instance.SchemaRefs.AddIfAbsent(schemaRef);
             }
             instance.Contexts.AddRange(contexts);
             instance.Units.AddRange(units);
