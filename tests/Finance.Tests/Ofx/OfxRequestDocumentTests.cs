@@ -74,7 +74,7 @@ namespace Finance.Tests.Ofx
         }
 
         [Fact]
-        public void Job1_BuildsRequestAndWritesOfx2XmlAndOfx1Sgml()
+        public void BuildsRequestAndWritesOfx2XmlAndOfx1Sgml()
         {
             OfxRequestDocument document = BuildRequest();
 
@@ -101,7 +101,7 @@ namespace Finance.Tests.Ofx
         }
 
         [Fact]
-        public void Job2_ReadsBackTheXmlAndTheSgmlItWrote()
+        public void ReadsBackTheXmlAndTheSgmlItWrote()
         {
             // XML as a .ofx file is read (version fixed by the extension); the SGML text is
             // recognised from its content.

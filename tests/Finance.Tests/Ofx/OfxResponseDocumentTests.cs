@@ -13,7 +13,7 @@ namespace Finance.Tests.Ofx
     public class OfxResponseDocumentTests
     {
         [Fact]
-        public void Job3_BuildsResponseAndWritesBothVersions()
+        public void BuildsResponseAndWritesBothVersions()
         {
             var document = new OfxResponseDocument();
             document.SignonResponseMessageSetV1 = new SignonResponseMessageSetV1

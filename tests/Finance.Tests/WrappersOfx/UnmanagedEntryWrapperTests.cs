@@ -9,7 +9,7 @@ using Xunit;
 namespace Finance.Tests.WrappersOfx
 {
     [Collection(TestHost.Collection)]
-    public unsafe class P4WrapperTests
+    public unsafe class UnmanagedEntryWrapperTests
     {
         /// <summary>
         /// A native host reaches the [UnmanagedCallersOnly] entries only through function pointers:

@@ -11,7 +11,7 @@ using Xunit;
 namespace Finance.Tests.WrappersOfx
 {
     [Collection(TestHost.Collection)]
-    public unsafe class P5WrapperTests
+    public unsafe class ListPropertyWrapperTests
     {
         /// <summary>
         /// A list property crosses as the library's own list: the host reads a handle to the very

@@ -10,7 +10,7 @@ using Xunit;
 namespace Finance.Tests.WrappersOfx
 {
     [Collection(TestHost.Collection)]
-    public unsafe class P3WrapperTests
+    public unsafe class CastWrapperTests
     {
         /// <summary>
         /// The host picks an overload by asking each candidate wrapper to cast its argument: 1 is a
