@@ -30,8 +30,8 @@ namespace Aspose.WrpGen.Interop
             // Both strings go through the unraisable builder, and the two resulting pointers are
             // handed to the reporter as type name and message.
             var typeName = WriteStrUnraisable((ex.GetType().Name ?? string.Empty));
-            var traceback = WriteStrUnraisable(ExceptionFormatter.FlattenMessage(ex));
-            ex_reporter.Invoke(typeName, traceback);
+            var message = WriteStrUnraisable(ExceptionFormatter.FlattenMessage(ex));
+            ex_reporter.Invoke(typeName, message);
         }
 
         /// <summary>
@@ -43,8 +43,8 @@ namespace Aspose.WrpGen.Interop
             if (ex_reporter == null)
                 return;
             var typeName = WriteStrUnraisable(ex.GetType().Name ?? string.Empty);
-            var traceback = WriteStrUnraisable(ExceptionFormatter.FlattenMessage(ex));
-            ex_reporter.Invoke(typeName, traceback);
+            var message = WriteStrUnraisable(ExceptionFormatter.FlattenMessage(ex));
+            ex_reporter.Invoke(typeName, message);
         }
 
         internal static void SetExceptionCallback(IntPtr ptr)
@@ -223,12 +223,12 @@ namespace Aspose.WrpGen.Interop
 
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
         private unsafe delegate int TryWritePyTpoDelegate(IntPtr arg, IntPtr typeId, void** obj);
-        private static Lazy<TryWritePyTpoDelegate> m_pyTpoTryjWrite = new Lazy<TryWritePyTpoDelegate>(
+        private static Lazy<TryWritePyTpoDelegate> m_pyTpoTryWrite = new Lazy<TryWritePyTpoDelegate>(
             () => GetPyStaticCallback<TryWritePyTpoDelegate>(PyCallbackCategories.TpoApi, (int)TpoApiCallbackKinds.TryWrite), true);
 
         internal static unsafe int TryWritePyTpo(IntPtr arg, IntPtr typeId, void** obj)
         {
-            return m_pyTpoTryjWrite.Value.Invoke(arg, typeId, obj);
+            return m_pyTpoTryWrite.Value.Invoke(arg, typeId, obj);
         }
 
         #endregion

@@ -280,7 +280,7 @@ namespace Aspose.WrpGen.Interop
             return GCHandle.ToIntPtr(GCHandle.Alloc(arg));
         }
 
-        internal unsafe static void FromImplInstance(object arg, PyObjectOutArg* value, Dictionary<Type, Func<object, object>> factory)
+        internal unsafe static void FromImplInstance(object arg, PyObjectOutArg* value, Dictionary<Type, Func<object, object>> factories)
         {
             if (arg == null)
             {
@@ -291,8 +291,8 @@ namespace Aspose.WrpGen.Interop
             // type.
             value->TypeId = Type.GetTypeHandle(arg).Value;
             var type = arg.GetType();
-            if (type.IsValueType && factory.TryGetValue(type, out var target))
-                arg = target.Invoke(arg);
+            if (type.IsValueType && factories.TryGetValue(type, out var valueFactory))
+                arg = valueFactory.Invoke(arg);
             value->ObjId = FromNotNullInstance(arg);
         }
 
@@ -303,7 +303,7 @@ namespace Aspose.WrpGen.Interop
 
         internal unsafe static void CopyObjInstance(object arg, void* value)
         {
-            *((IntPtr*)value) = (IntPtr)FromObjInstance(arg).ToPointer();
+            *((IntPtr*)value) = FromObjInstance(arg);
         }
         #endregion
 

@@ -9,21 +9,21 @@ namespace Aspose.WrpGen.Interop
     internal static class HlpList
     {
         /// <summary>
-        /// The enumerator returns a new reference in mtid only on success, so it is released only
+        /// The enumerator returns a new reference in item only on success, so it is released only
         /// on that path; on any other result value is null.
         /// </summary>
         internal static unsafe MoveNextResult MoveNext(IntPtr obj, PyExceptionOrigin origin, out object value)
         {
-            void* mtid;
+            void* item;
             VariantArg arg;
-            MoveNextResult result = (MoveNextResult)PyApiOenumerator.MoveNext.Value(obj, &mtid, &arg);
+            MoveNextResult result = (MoveNextResult)PyApiOenumerator.MoveNext.Value(obj, &item, &arg);
             if (result != MoveNextResult.Success)
             {
                 value = null;
                 return result;
             }
             value = VariantMarshaler.ToVariant(&arg, origin);
-            ExchangeHost.PyXdecRef(new IntPtr(mtid));
+            ExchangeHost.PyXdecRef(new IntPtr(item));
             return result;
         }
 

@@ -409,8 +409,8 @@ namespace Aspose.WrpGen.Interop
         public static int btp_IsAssignable(IntPtr obj)
         {
             if (!(GenericMarshaler.ToNotNullInstance(obj) is Array))
-                return 0;
-            return 1;
+                return CastResult.NoCast;
+            return CastResult.WithNoConversion;
         }
 
         /// <summary>
@@ -425,17 +425,17 @@ namespace Aspose.WrpGen.Interop
                 if (value is null)
                 {
                     *argOut = GenericMarshaler.FromObjInstance(value).ToPointer();
-                    return 1;
+                    return CastResult.WithNoConversion;
                 }
                 if (value is Array typed)
                 {
                     *argOut = GenericMarshaler.FromObjInstance(typed).ToPointer();
-                    return 1;
+                    return CastResult.WithNoConversion;
                 }
-                return 0;
+                return CastResult.NoCast;
             }
-            catch (PyInterruptContextException) { return ~0; }
-            catch (Exception ex) { ExchangeHost.ReportException(ex); return ~0; }
+            catch (PyInterruptContextException) { return CastResult.Error; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return CastResult.Error; }
         }
 
         /// <summary>
@@ -449,17 +449,17 @@ namespace Aspose.WrpGen.Interop
                 if (value is null)
                 {
                     *argOut = GenericMarshaler.FromObjInstance(value).ToPointer();
-                    return 1;
+                    return CastResult.WithNoConversion;
                 }
                 if (value is Array typed)
                 {
                     *argOut = GenericMarshaler.FromObjInstance(typed).ToPointer();
-                    return 1;
+                    return CastResult.WithNoConversion;
                 }
-                return 0;
+                return CastResult.NoCast;
             }
-            catch (PyInterruptContextException) { return ~0; }
-            catch (Exception ex) { ExchangeHost.ReportException(ex); return ~0; }
+            catch (PyInterruptContextException) { return CastResult.Error; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return CastResult.Error; }
         }
 
         /// <summary>
@@ -471,10 +471,10 @@ namespace Aspose.WrpGen.Interop
             {
                 var value = (Array)GenericMarshaler.ToObjInstance(arg);
                 *argOut = GenericMarshaler.FromObjInstance(value).ToPointer();
-                return 1;
+                return CastResult.WithNoConversion;
             }
-            catch (PyInterruptContextException) { return 0; }
-            catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
+            catch (PyInterruptContextException) { return CastResult.NoCast; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return CastResult.NoCast; }
         }
 
         public static unsafe int btp_TypeOf(void** argOut)
@@ -482,10 +482,10 @@ namespace Aspose.WrpGen.Interop
             try
             {
                 *argOut = GenericMarshaler.FromObjInstance(typeof(Array)).ToPointer();
-                return 1;
+                return CastResult.WithNoConversion;
             }
-            catch (PyInterruptContextException) { return 0; }
-            catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
+            catch (PyInterruptContextException) { return CastResult.NoCast; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return CastResult.NoCast; }
         }
     }
 }

@@ -139,8 +139,8 @@ namespace Aspose.WrpGen.Interop
         public static int btp_IsAssignable(IntPtr obj)
         {
             if (!(GenericMarshaler.ToNotNullInstance(obj) is CollectionBase))
-                return 0;
-            return 1;
+                return CastResult.NoCast;
+            return CastResult.WithNoConversion;
         }
 
         /// <summary>
@@ -154,17 +154,17 @@ namespace Aspose.WrpGen.Interop
                 if (value is null)
                 {
                     *argOut = GenericMarshaler.FromObjInstance(value).ToPointer();
-                    return 1;
+                    return CastResult.WithNoConversion;
                 }
                 if (value is CollectionBase typed)
                 {
                     *argOut = GenericMarshaler.FromObjInstance(typed).ToPointer();
-                    return 1;
+                    return CastResult.WithNoConversion;
                 }
-                return 0;
+                return CastResult.NoCast;
             }
-            catch (PyInterruptContextException) { return ~0; }
-            catch (Exception ex) { ExchangeHost.ReportException(ex); return ~0; }
+            catch (PyInterruptContextException) { return CastResult.Error; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return CastResult.Error; }
         }
 
         public static unsafe int btp_CastAs(VariantArg* arg, void** argOut)
@@ -175,17 +175,17 @@ namespace Aspose.WrpGen.Interop
                 if (value is null)
                 {
                     *argOut = GenericMarshaler.FromObjInstance(value).ToPointer();
-                    return 1;
+                    return CastResult.WithNoConversion;
                 }
                 if (value is CollectionBase typed)
                 {
                     *argOut = GenericMarshaler.FromObjInstance(typed).ToPointer();
-                    return 1;
+                    return CastResult.WithNoConversion;
                 }
-                return 0;
+                return CastResult.NoCast;
             }
-            catch (PyInterruptContextException) { return ~0; }
-            catch (Exception ex) { ExchangeHost.ReportException(ex); return ~0; }
+            catch (PyInterruptContextException) { return CastResult.Error; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return CastResult.Error; }
         }
 
         public static unsafe int btp_ReInterpretObj(IntPtr arg, void** argOut)
@@ -194,10 +194,10 @@ namespace Aspose.WrpGen.Interop
             {
                 var value = (CollectionBase)GenericMarshaler.ToObjInstance(arg);
                 *argOut = GenericMarshaler.FromObjInstance(value).ToPointer();
-                return 1;
+                return CastResult.WithNoConversion;
             }
-            catch (PyInterruptContextException) { return 0; }
-            catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
+            catch (PyInterruptContextException) { return CastResult.NoCast; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return CastResult.NoCast; }
         }
 
         public static unsafe int btp_TypeOf(void** argOut)
@@ -205,10 +205,10 @@ namespace Aspose.WrpGen.Interop
             try
             {
                 *argOut = GenericMarshaler.FromObjInstance(typeof(CollectionBase)).ToPointer();
-                return 1;
+                return CastResult.WithNoConversion;
             }
-            catch (PyInterruptContextException) { return 0; }
-            catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
+            catch (PyInterruptContextException) { return CastResult.NoCast; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return CastResult.NoCast; }
         }
     }
 }

@@ -95,8 +95,8 @@ namespace Aspose.WrpGen.Interop
         public static int btp_IsAssignable(IntPtr obj)
         {
             if (!(GenericMarshaler.ToNotNullInstance(obj) is ReadOnlyCollectionBase))
-                return 0;
-            return 1;
+                return CastResult.NoCast;
+            return CastResult.WithNoConversion;
         }
 
         /// <summary>
@@ -111,17 +111,17 @@ namespace Aspose.WrpGen.Interop
                 if (value is null)
                 {
                     *argOut = GenericMarshaler.FromObjInstance(value).ToPointer();
-                    return 1;
+                    return CastResult.WithNoConversion;
                 }
                 if (value is ReadOnlyCollectionBase typed)
                 {
                     *argOut = GenericMarshaler.FromObjInstance(typed).ToPointer();
-                    return 1;
+                    return CastResult.WithNoConversion;
                 }
-                return 0;
+                return CastResult.NoCast;
             }
-            catch (PyInterruptContextException) { return ~0; }
-            catch (Exception ex) { ExchangeHost.ReportException(ex); return ~0; }
+            catch (PyInterruptContextException) { return CastResult.Error; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return CastResult.Error; }
         }
 
         public static unsafe int btp_CastAs(VariantArg* arg, void** argOut)
@@ -132,17 +132,17 @@ namespace Aspose.WrpGen.Interop
                 if (value is null)
                 {
                     *argOut = GenericMarshaler.FromObjInstance(value).ToPointer();
-                    return 1;
+                    return CastResult.WithNoConversion;
                 }
                 if (value is ReadOnlyCollectionBase typed)
                 {
                     *argOut = GenericMarshaler.FromObjInstance(typed).ToPointer();
-                    return 1;
+                    return CastResult.WithNoConversion;
                 }
-                return 0;
+                return CastResult.NoCast;
             }
-            catch (PyInterruptContextException) { return ~0; }
-            catch (Exception ex) { ExchangeHost.ReportException(ex); return ~0; }
+            catch (PyInterruptContextException) { return CastResult.Error; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return CastResult.Error; }
         }
 
         public static unsafe int btp_ReInterpretObj(IntPtr arg, void** argOut)
@@ -151,10 +151,10 @@ namespace Aspose.WrpGen.Interop
             {
                 var value = (ReadOnlyCollectionBase)GenericMarshaler.ToObjInstance(arg);
                 *argOut = GenericMarshaler.FromObjInstance(value).ToPointer();
-                return 1;
+                return CastResult.WithNoConversion;
             }
-            catch (PyInterruptContextException) { return 0; }
-            catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
+            catch (PyInterruptContextException) { return CastResult.NoCast; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return CastResult.NoCast; }
         }
 
         public static unsafe int btp_TypeOf(void** argOut)
@@ -162,10 +162,10 @@ namespace Aspose.WrpGen.Interop
             try
             {
                 *argOut = GenericMarshaler.FromObjInstance(typeof(ReadOnlyCollectionBase)).ToPointer();
-                return 1;
+                return CastResult.WithNoConversion;
             }
-            catch (PyInterruptContextException) { return 0; }
-            catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
+            catch (PyInterruptContextException) { return CastResult.NoCast; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return CastResult.NoCast; }
         }
     }
 }

@@ -11,9 +11,9 @@ namespace Aspose.WrpGen.Interop
             {
                 // A null value is reported as an ArgumentNullException and returns 0.
                 var obj_val = GenericMarshaler.ToVarInstance(obj_ptr) ?? throw new ArgumentNullException("obj_ptr");
-                var type_name = obj_val.GetType();
+                var obj_type = obj_val.GetType();
                 // FullName can be null for some types, and in that case the short Name is used.
-                var name_val = GenericMarshaler.FromString(type_name.FullName ?? type_name.Name, PyExceptionOrigin.PyInterrupt);
+                var name_val = GenericMarshaler.FromString(obj_type.FullName ?? obj_type.Name, PyExceptionOrigin.PyInterrupt);
                 *strPtr = name_val.ToPointer();
                 return 1;
             }
@@ -32,9 +32,9 @@ namespace Aspose.WrpGen.Interop
         {
             try
             {
-                var type_name = GenericMarshaler.ToNotNullInstance(arg).GetType();
-                var type_name_val = GenericMarshaler.FromNotNullInstance(type_name);
-                *value = type_name_val.ToPointer();
+                var obj_type = GenericMarshaler.ToNotNullInstance(arg).GetType();
+                var obj_type_val = GenericMarshaler.FromNotNullInstance(obj_type);
+                *value = obj_type_val.ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -52,9 +52,9 @@ namespace Aspose.WrpGen.Interop
         {
             try
             {
-                var type_name = GenericMarshaler.ToStcInstance(arg).GetType();
-                var type_name_val = GenericMarshaler.FromNotNullInstance(type_name);
-                *value = type_name_val.ToPointer();
+                var obj_type = GenericMarshaler.ToStcInstance(arg).GetType();
+                var obj_type_val = GenericMarshaler.FromNotNullInstance(obj_type);
+                *value = obj_type_val.ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -79,8 +79,8 @@ namespace Aspose.WrpGen.Interop
                 if (!(GenericMarshaler.ToObjInstance(type_ptr) is Type type))
                     return -2;
 
-                var tr = GenericMarshaler.ToVarInstance(obj_ptr);
-                if (tr == null || !type.Equals(tr.GetType()))
+                var obj_val = GenericMarshaler.ToVarInstance(obj_ptr);
+                if (obj_val == null || !type.Equals(obj_val.GetType()))
                     return 0;
                 
                 return 1;
@@ -124,10 +124,10 @@ namespace Aspose.WrpGen.Interop
         {
             try
             {
-                var o = (PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance(id);
-                var str = o.ToStringOf();;
+                var stc = (PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance(id);
+                var str = stc.ToStringOf();;
                 // Same rule for struct wrappers, comparing against the type of the wrapped value.
-                if (str == o.GetTypeOf().ToString()) return 0;
+                if (str == stc.GetTypeOf().ToString()) return 0;
                 var strNativePtr = GenericMarshaler.FromString(str, PyExceptionOrigin.PyInterrupt);
                 *strPtr = strNativePtr.ToPointer();
                 return 1;

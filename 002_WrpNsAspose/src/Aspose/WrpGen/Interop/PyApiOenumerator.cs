@@ -9,7 +9,7 @@ namespace Aspose.WrpGen.Interop
     internal static class PyApiOenumerator
     {
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        internal unsafe delegate int MoveNextDelegate(IntPtr it, void** mtid, VariantArg* value);
+        internal unsafe delegate int MoveNextDelegate(IntPtr it, void** item, VariantArg* value);
 
         internal static Lazy<MoveNextDelegate> MoveNext =
             new Lazy<MoveNextDelegate>(

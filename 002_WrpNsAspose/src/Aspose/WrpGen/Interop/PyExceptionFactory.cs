@@ -26,11 +26,11 @@ namespace Aspose.WrpGen.Interop
         public static Exception FromListCallbackPyResult(int pyResult)
         {
             return pyResult == -2
-                ? CallbacArgumentOutOfRange()
+                ? CallbackArgumentOutOfRange()
                 : CallbackInvalidOperation();
         }
 
-        private static Exception CallbacArgumentOutOfRange()
+        private static Exception CallbackArgumentOutOfRange()
         {
             return CreateGenericException(x => new PyArgumentOutOfRangeException(x));
         }
@@ -61,9 +61,9 @@ namespace Aspose.WrpGen.Interop
         /// </summary>
         private static unsafe string CatchAndClearPyError()
         {
-            void* mtid;
+            void* errorObj;
             PyStringArg errMsgArg;
-            if (ExchangeHost.CatchAndClearPyError(&mtid, &errMsgArg) < 0)
+            if (ExchangeHost.CatchAndClearPyError(&errorObj, &errMsgArg) < 0)
                 return UnreadablePythonException;
 
             try
@@ -80,7 +80,7 @@ namespace Aspose.WrpGen.Interop
             {
                 // The fetched error object reference is always released, even when reading its
                 // message throws.
-                ExchangeHost.PyXdecRef(new IntPtr(mtid));
+                ExchangeHost.PyXdecRef(new IntPtr(errorObj));
             }
         }
     }

@@ -380,8 +380,8 @@ namespace Aspose.WrpGen.Interop
             () => ExchangeHost.GetPyStaticCallback<WritePyDateTimeOffsetDelegate>(PyCallbackCategories.Write, (int)PyWriteCallbackType.DateTimeOffset)
         );
 
-        private static readonly Lazy<WritePytimeZoneDelegate> m_pyTimeZoneWriter = new Lazy<WritePytimeZoneDelegate>(
-            () => ExchangeHost.GetPyStaticCallback<WritePytimeZoneDelegate>(PyCallbackCategories.Write, (int)PyWriteCallbackType.TimeZone)
+        private static readonly Lazy<WritePyTimeZoneDelegate> m_pyTimeZoneWriter = new Lazy<WritePyTimeZoneDelegate>(
+            () => ExchangeHost.GetPyStaticCallback<WritePyTimeZoneDelegate>(PyCallbackCategories.Write, (int)PyWriteCallbackType.TimeZone)
         );
 
         private static readonly Lazy<WritePyIntDelegate> m_pyIntWriter = new Lazy<WritePyIntDelegate>(
@@ -470,7 +470,7 @@ namespace Aspose.WrpGen.Interop
         private unsafe delegate IntPtr WritePyDateTimeOffsetDelegate(long* arg);
 
         [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.StdCall)]
-        private delegate IntPtr WritePytimeZoneDelegate(IntPtr idRaw, int idSize, long offset);
+        private delegate IntPtr WritePyTimeZoneDelegate(IntPtr idRaw, int idSize, long offset);
 
         [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.StdCall)]
         private delegate IntPtr WritePyIntDelegate(int arg);
@@ -577,7 +577,7 @@ namespace Aspose.WrpGen.Interop
         /// </summary>
         private static unsafe Guid ReadPyGuid(IntPtr objId)
         {
-            var value = stackalloc byte[16];
+            var value = stackalloc byte[GenericMarshaler.GuidBytesCount];
             m_pyGuidReader.Value(objId, value);
 
             return GenericMarshaler.ToGuid(value);
@@ -679,7 +679,7 @@ namespace Aspose.WrpGen.Interop
 
         private static unsafe IntPtr WritePyGuid(Guid arg)
         {
-            var value = stackalloc byte[16];
+            var value = stackalloc byte[GenericMarshaler.GuidBytesCount];
             GenericMarshaler.FromGuid(arg, value);
             return m_pyGuidWriter.Value(value);
         }
