@@ -42,14 +42,14 @@ namespace Aspose.Finance.Ofx.Loan
         {
             foreach (XmlNode childNode in node.ChildNodes)
             {
-                if (childNode.LocalName.Equals(Convert.ToString("ACCTFROM")))
+                if (childNode.LocalName.Equals("ACCTFROM"))
                 {
                         // The account's own constructor reads the nested ACCTFROM content.
                         acctfrom = new LoanAccount(childNode);
                 }
                 else
                 {
-                    if (childNode.LocalName.Equals(Convert.ToString("DTSTART")))
+                    if (childNode.LocalName.Equals("DTSTART"))
                     {
                         // The date is kept as raw element text with no parsing or checking, so it
                         // is written back exactly as it was read.
@@ -57,7 +57,7 @@ namespace Aspose.Finance.Ofx.Loan
                     }
                     else
                     {
-                        if (childNode.LocalName.Equals(Convert.ToString("DTEND")))
+                        if (childNode.LocalName.Equals("DTEND"))
                         {
                             dtend=childNode.InnerText;
                         }

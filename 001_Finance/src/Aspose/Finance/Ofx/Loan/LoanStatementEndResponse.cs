@@ -47,7 +47,7 @@ namespace Aspose.Finance.Ofx.Loan
         {
             foreach (XmlNode childNode in node.ChildNodes)
             {
-                if (childNode.LocalName.Equals(Convert.ToString("CURDEF")))
+                if (childNode.LocalName.Equals("CURDEF"))
                 {
                         // Enum.Parse is case-sensitive here and throws on text that names no
                         // CurrencyEnum member, which stops the whole parse. When CURDEF is absent,
@@ -56,13 +56,13 @@ namespace Aspose.Finance.Ofx.Loan
                 }
                 else
                 {
-                    if (childNode.LocalName.Equals(Convert.ToString("ACCTFROM")))
+                    if (childNode.LocalName.Equals("ACCTFROM"))
                     {
                         acctfrom = new LoanAccount(childNode);
                     }
                     else
                     {
-                        if (childNode.LocalName.Equals(Convert.ToString("BALCLOSELIST")))
+                        if (childNode.LocalName.Equals("BALCLOSELIST"))
                         {
                             // Each BALCLOSELIST child adds one entry, so repeated elements build
                             // up in document order rather than replacing each other. The property

@@ -33,13 +33,13 @@ namespace Aspose.Finance.Ofx.Loan
         {
             foreach (XmlNode childNode in node.ChildNodes)
             {
-                if (childNode.LocalName.Equals(Convert.ToString("EXTD")))
+                if (childNode.LocalName.Equals("EXTD"))
                 {
                         extensions = new OfxExtensionType(childNode);
                 }
                 else
                 {
-                    if (childNode.LocalName.Equals(Convert.ToString("LOANSTMTENDRQ")))
+                    if (childNode.LocalName.Equals("LOANSTMTENDRQ"))
                     {
                             loanStmtEndRq = new LoanStatementEndRequest(childNode);
                     }

@@ -33,13 +33,13 @@ namespace Aspose.Finance.Ofx.Loan
         {
             foreach (XmlNode childNode in node.ChildNodes)
             {
-                if (childNode.LocalName.Equals(Convert.ToString("EXTD")))
+                if (childNode.LocalName.Equals("EXTD"))
                 {
                         extensions = new OfxExtensionType(childNode);
                 }
                 else
                 {
-                    if (childNode.LocalName.Equals(Convert.ToString("LOANSTMTENDRS")))
+                    if (childNode.LocalName.Equals("LOANSTMTENDRS"))
                     {
                             loanStmtEndRs = new LoanStatementEndResponse(childNode);
                     }

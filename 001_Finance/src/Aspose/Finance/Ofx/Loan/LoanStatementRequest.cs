@@ -47,19 +47,19 @@ namespace Aspose.Finance.Ofx.Loan
         {
             foreach (XmlNode childNode in node.ChildNodes)
             {
-                if (childNode.LocalName.Equals(Convert.ToString("ACCTFROM")))
+                if (childNode.LocalName.Equals("ACCTFROM"))
                 {
                         acctfrom = new LoanAccount(childNode);
                 }
                 else
                 {
-                    if (childNode.LocalName.Equals(Convert.ToString("INCTRAN")))
+                    if (childNode.LocalName.Equals("INCTRAN"))
                     {
                             inctran = new IncTransaction(childNode);
                     }
                     else
                     {
-                        if (childNode.LocalName.Equals(Convert.ToString("INCIMG")))
+                        if (childNode.LocalName.Equals("INCIMG"))
                         {
                             // How the text is turned into a bool is left to BooleanText.ConvertStringToBoolean. The
                             // flag is set only after that call returns.

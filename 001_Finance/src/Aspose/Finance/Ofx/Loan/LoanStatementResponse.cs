@@ -67,7 +67,7 @@ namespace Aspose.Finance.Ofx.Loan
         {
             foreach (XmlNode childNode in node.ChildNodes)
             {
-                if (childNode.LocalName.Equals(Convert.ToString("CURDEF")))
+                if (childNode.LocalName.Equals("CURDEF"))
                 {
                         // Throws when the text names no CurrencyEnum member. When CURDEF is
                         // absent, the currency stays USD.
@@ -75,13 +75,13 @@ namespace Aspose.Finance.Ofx.Loan
                 }
                 else
                 {
-                    if (childNode.LocalName.Equals(Convert.ToString("ACCTFROM")))
+                    if (childNode.LocalName.Equals("ACCTFROM"))
                     {
                         acctfrom = new LoanAccount(childNode);
                     }
                     else
                     {
-                        if (childNode.LocalName.Equals(Convert.ToString("LOANTRANLIST")))
+                        if (childNode.LocalName.Equals("LOANTRANLIST"))
                         {
                             // The whole transaction list, including every STMTTRN in it, is parsed
                             // here.
@@ -89,19 +89,19 @@ namespace Aspose.Finance.Ofx.Loan
                         }
                         else
                         {
-                            if (childNode.LocalName.Equals(Convert.ToString("PRINBALAMT")))
+                            if (childNode.LocalName.Equals("PRINBALAMT"))
                             {
                                 prinbalamt = new PrincipalBalanceType(childNode);
                             }
                             else
                             {
-                                if (childNode.LocalName.Equals(Convert.ToString("AVAILBAL")))
+                                if (childNode.LocalName.Equals("AVAILBAL"))
                                 {
                                     availbal = new AvailableBalance(childNode);
                                 }
                                 else
                                 {
-                                    if (childNode.LocalName.Equals(Convert.ToString("MKTGINFO")))
+                                    if (childNode.LocalName.Equals("MKTGINFO"))
                                     {
                                             mktginfo=childNode.InnerText;
                                     }

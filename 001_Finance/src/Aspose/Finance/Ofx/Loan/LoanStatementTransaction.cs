@@ -198,7 +198,7 @@ namespace Aspose.Finance.Ofx.Loan
         {
             foreach (XmlNode childNode in node.ChildNodes)
             {
-                if (childNode.LocalName.Equals(Convert.ToString("TRNTYPE")))
+                if (childNode.LocalName.Equals("TRNTYPE"))
                 {
                         // Enum.Parse throws on text that names no LoanTransactionEnum member,
                         // which stops parsing the whole transaction. When TRNTYPE is absent, the
@@ -207,19 +207,19 @@ namespace Aspose.Finance.Ofx.Loan
                 }
                 else
                 {
-                    if (childNode.LocalName.Equals(Convert.ToString("DTPOSTED")))
+                    if (childNode.LocalName.Equals("DTPOSTED"))
                     {
                         dtposted=childNode.InnerText;
                     }
                     else
                     {
-                        if (childNode.LocalName.Equals(Convert.ToString("DTUSER")))
+                        if (childNode.LocalName.Equals("DTUSER"))
                         {
                             dtuser=childNode.InnerText;
                         }
                         else
                         {
-                            if (childNode.LocalName.Equals(Convert.ToString("TRNAMT")))
+                            if (childNode.LocalName.Equals("TRNAMT"))
                             {
                                 // The amount is kept as raw text and is not summed or checked
                                 // against LOANTRNAMT. Any debit or credit sign is kept exactly as
@@ -228,25 +228,25 @@ namespace Aspose.Finance.Ofx.Loan
                             }
                             else
                             {
-                                if (childNode.LocalName.Equals(Convert.ToString("LOANTRNAMT")))
+                                if (childNode.LocalName.Equals("LOANTRNAMT"))
                                 {
                                     loantrnamt = new LoanTransactionAmount(childNode);
                                 }
                                 else
                                 {
-                                    if (childNode.LocalName.Equals(Convert.ToString("FITID")))
+                                    if (childNode.LocalName.Equals("FITID"))
                                     {
                                         fitid=childNode.InnerText;
                                     }
                                     else
                                     {
-                                        if (childNode.LocalName.Equals(Convert.ToString("CORRECTFITID")))
+                                        if (childNode.LocalName.Equals("CORRECTFITID"))
                                         {
                                             correctfitid=childNode.InnerText;
                                         }
                                         else
                                         {
-                                            if (childNode.LocalName.Equals(Convert.ToString("CORRECTACTION")))
+                                            if (childNode.LocalName.Equals("CORRECTACTION"))
                                             {
                                                 // Throws on text that names no CorrectiveActionEnum
                                                 // member. The flag below is set only after a
@@ -256,25 +256,25 @@ namespace Aspose.Finance.Ofx.Loan
                                             }
                                             else
                                             {
-                                                if (childNode.LocalName.Equals(Convert.ToString("SRVRTID")))
+                                                if (childNode.LocalName.Equals("SRVRTID"))
                                                 {
                                                     srvrtid=childNode.InnerText;
                                                 }
                                                 else
                                                 {
-                                                    if (childNode.LocalName.Equals(Convert.ToString("CHECKNUM")))
+                                                    if (childNode.LocalName.Equals("CHECKNUM"))
                                                     {
                                                         checknum=childNode.InnerText;
                                                     }
                                                     else
                                                     {
-                                                        if (childNode.LocalName.Equals(Convert.ToString("REFNUM")))
+                                                        if (childNode.LocalName.Equals("REFNUM"))
                                                         {
                                                             refnum=childNode.InnerText;
                                                         }
                                                         else
                                                         {
-                                                            if (childNode.LocalName.Equals(Convert.ToString("NAME")))
+                                                            if (childNode.LocalName.Equals("NAME"))
                                                             {
                                                                 name=childNode.InnerText;
                                                             }
@@ -290,7 +290,7 @@ namespace Aspose.Finance.Ofx.Loan
                                                                 }
                                                                 else
                                                                 {
-                                                                if (childNode.LocalName.Equals(Convert.ToString("LOANACCTTO")))
+                                                                if (childNode.LocalName.Equals("LOANACCTTO"))
                                                                 {
                                                                     // LOANACCTTO and BANKACCTTO fill the same field. If
                                                                     // both appear, the later one in the document wins.
@@ -298,19 +298,19 @@ namespace Aspose.Finance.Ofx.Loan
                                                                 }
                                                                 else
                                                                 {
-                                                                    if (childNode.LocalName.Equals(Convert.ToString("BANKACCTTO")))
+                                                                    if (childNode.LocalName.Equals("BANKACCTTO"))
                                                                     {
                                                                         acctto = new BankAccount(childNode);
                                                                     }
                                                                     else
                                                                     {
-                                                                        if (childNode.LocalName.Equals(Convert.ToString("MEMO")))
+                                                                        if (childNode.LocalName.Equals("MEMO"))
                                                                         {
                                                                             memo=childNode.InnerText;
                                                                         }
                                                                         else
                                                                         {
-                                                                            if (childNode.LocalName.Equals(Convert.ToString("IMAGEDATA")))
+                                                                            if (childNode.LocalName.Equals("IMAGEDATA"))
                                                                             {
                                                                                 // The property creates the list on first use. Images
                                                                                 // are kept in document order, and none are ever
@@ -319,13 +319,13 @@ namespace Aspose.Finance.Ofx.Loan
                                                                             }
                                                                             else
                                                                             {
-                                                                                if (childNode.LocalName.Equals(Convert.ToString("CURRENCY")))
+                                                                                if (childNode.LocalName.Equals("CURRENCY"))
                                                                                 {
                                                                                         curField = new Currency(childNode);
                                                                                 }
                                                                                 else
                                                                                 {
-                                                                                    if (childNode.LocalName.Equals(Convert.ToString("ORIGCURRENCY")))
+                                                                                    if (childNode.LocalName.Equals("ORIGCURRENCY"))
                                                                                     {
                                                                                             // ORIGCURRENCY is held apart from CURRENCY and is
                                                                                             // written back under its own name.

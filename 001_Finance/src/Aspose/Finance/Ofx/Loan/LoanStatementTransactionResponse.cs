@@ -33,13 +33,13 @@ namespace Aspose.Finance.Ofx.Loan
         {
             foreach (XmlNode childNode in node.ChildNodes)
             {
-                if (childNode.LocalName.Equals(Convert.ToString("EXTD")))
+                if (childNode.LocalName.Equals("EXTD"))
                 {
                         extensions = new OfxExtensionType(childNode);
                 }
                 else
                 {
-                    if (childNode.LocalName.Equals(Convert.ToString("LOANSTMTRS")))
+                    if (childNode.LocalName.Equals("LOANSTMTRS"))
                     {
                             loanStmResponse = new LoanStatementResponse(childNode);
                     }

@@ -37,19 +37,19 @@ namespace Aspose.Finance.Ofx.Loan
         {
             foreach (XmlNode childNode in node.ChildNodes)
             {
-                if (childNode.LocalName.Equals(Convert.ToString("DTSTART")))
+                if (childNode.LocalName.Equals("DTSTART"))
                 {
                     dtstart=childNode.InnerText;
                 }
                 else
                 {
-                    if (childNode.LocalName.Equals(Convert.ToString("DTEND")))
+                    if (childNode.LocalName.Equals("DTEND"))
                     {
                         dtend=childNode.InnerText;
                     }
                     else
                     {
-                        if (childNode.LocalName.Equals(Convert.ToString("STMTTRN")))
+                        if (childNode.LocalName.Equals("STMTTRN"))
                         {
                             // Goes through the property so the list exists before the first Add. A
                             // list element with no STMTTRN children still leaves the list null.
