@@ -12,7 +12,7 @@ namespace Aspose.Finance.Ofx
 		/// reads the fields directly, so writing never creates empty lists.
 		/// </summary>
 		List<Bank.StatementTransactionRequest> statementTransactionRequests;
-		List<Bank.StatementEndTransactionRequest> statemnetEndTransactionRequests;
+		List<Bank.StatementEndTransactionRequest> statementEndTransactionRequests;
 		List<Bank.IntraTransactionRequest> intraTransactionRequests;
 		List<Bank.RecurringIntraTransactionRequest> recurringIntraTransactionRequests;
 		List<Bank.StopCheckTransactionRequest> stopCheckTransactionRequests;
@@ -84,11 +84,11 @@ namespace Aspose.Finance.Ofx
 		{
 			get
 			{
-				if(statemnetEndTransactionRequests == null)
-					statemnetEndTransactionRequests = new List<Bank.StatementEndTransactionRequest>();
-				return statemnetEndTransactionRequests;
+				if(statementEndTransactionRequests == null)
+					statementEndTransactionRequests = new List<Bank.StatementEndTransactionRequest>();
+				return statementEndTransactionRequests;
 			}
-			set { statemnetEndTransactionRequests = value; }
+			set { statementEndTransactionRequests = value; }
 		}
 
 		/// Gets or sets list of intra transaction requests
@@ -202,62 +202,62 @@ namespace Aspose.Finance.Ofx
 			// A null or empty list emits no elements for that kind.
 			if(statementTransactionRequests != null && statementTransactionRequests.Count > 0)
 			{
-				foreach(Bank.StatementTransactionRequest i in statementTransactionRequests)
-					i.WriteTransactionRequest(writer, StringResolver.fmp(-2021689467));
+				foreach(Bank.StatementTransactionRequest request in statementTransactionRequests)
+					request.WriteTransactionRequest(writer, StringResolver.fmp(-2021689467));
 			}
 
-			if(statemnetEndTransactionRequests != null && statemnetEndTransactionRequests.Count > 0)
+			if(statementEndTransactionRequests != null && statementEndTransactionRequests.Count > 0)
 			{
-                foreach (Bank.StatementEndTransactionRequest i in statemnetEndTransactionRequests)
-					i.WriteTransactionRequest(writer, StringResolver.fmp(-2021689451));
+                foreach (Bank.StatementEndTransactionRequest request in statementEndTransactionRequests)
+					request.WriteTransactionRequest(writer, StringResolver.fmp(-2021689451));
 			}
 
 			if(intraTransactionRequests != null && intraTransactionRequests.Count > 0)
 			{
-				foreach(Bank.IntraTransactionRequest i in intraTransactionRequests)
-					i.WriteIntraTransactionRequestElement(writer, StringResolver.fmp(-2021700725));
+				foreach(Bank.IntraTransactionRequest request in intraTransactionRequests)
+					request.WriteIntraTransactionRequestElement(writer, StringResolver.fmp(-2021700725));
 			}
 
 			if(recurringIntraTransactionRequests != null && recurringIntraTransactionRequests.Count > 0)
 			{
-				foreach(Bank.RecurringIntraTransactionRequest i in recurringIntraTransactionRequests)
-					i.WriteTransactionRequest(writer, StringResolver.fmp(-2021700802));
+				foreach(Bank.RecurringIntraTransactionRequest request in recurringIntraTransactionRequests)
+					request.WriteTransactionRequest(writer, StringResolver.fmp(-2021700802));
 			}
 
 			if(stopCheckTransactionRequests != null && stopCheckTransactionRequests.Count > 0)
 			{
-				foreach(Bank.StopCheckTransactionRequest i in stopCheckTransactionRequests)
-					i.WriteOfx(writer, StringResolver.fmp(-2021690038));
+				foreach(Bank.StopCheckTransactionRequest request in stopCheckTransactionRequests)
+					request.WriteOfx(writer, StringResolver.fmp(-2021690038));
 			}
 
 			if(bankMailTransactionRequests != null && bankMailTransactionRequests.Count > 0)
 			{
-				foreach(Bank.BankMailTransactionRequest i in bankMailTransactionRequests)
-					i.WriteTransactionXml(writer, StringResolver.fmp(-2021701592));
+				foreach(Bank.BankMailTransactionRequest request in bankMailTransactionRequests)
+					request.WriteTransactionXml(writer, StringResolver.fmp(-2021701592));
 			}
 
 			if(bankMailSyncRequests != null && bankMailSyncRequests.Count > 0)
 			{
-				foreach(Bank.BankMailSyncRequest i in bankMailSyncRequests)
-					i.WriteRequestXml(writer, StringResolver.fmp(-2021689434));
+				foreach(Bank.BankMailSyncRequest request in bankMailSyncRequests)
+					request.WriteRequestXml(writer, StringResolver.fmp(-2021689434));
 			}
 
 			if(stopCheckSyncRequests != null && stopCheckSyncRequests.Count > 0)
 			{
-				foreach(Bank.StopCheckSyncRequest i in stopCheckSyncRequests)
-					i.WriteOfx(writer, StringResolver.fmp(-2021689411));
+				foreach(Bank.StopCheckSyncRequest request in stopCheckSyncRequests)
+					request.WriteOfx(writer, StringResolver.fmp(-2021689411));
 			}
 
 			if(intraSyncRequests != null && intraSyncRequests.Count > 0)
 			{
-				foreach(Bank.IntraSyncRequest i in intraSyncRequests)
-					i.WriteIntraSyncRequestElement(writer, StringResolver.fmp(-2021689394));
+				foreach(Bank.IntraSyncRequest request in intraSyncRequests)
+					request.WriteIntraSyncRequestElement(writer, StringResolver.fmp(-2021689394));
 			}
 
 			if(recurringIntraSyncRequests != null && recurringIntraSyncRequests.Count > 0)
 			{
-				foreach(Bank.RecurringIntraSyncRequest i in recurringIntraSyncRequests)
-					i.WriteSyncRequest(writer, StringResolver.fmp(-2021689376));
+				foreach(Bank.RecurringIntraSyncRequest request in recurringIntraSyncRequests)
+					request.WriteSyncRequest(writer, StringResolver.fmp(-2021689376));
 			}
 
 			// The wrapper element is always written, so a set with no requests still yields an

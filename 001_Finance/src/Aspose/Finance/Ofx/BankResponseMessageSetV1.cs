@@ -336,16 +336,16 @@ namespace Aspose.Finance.Ofx
                         }
                         if (bankMailTransactionResponses != null && bankMailTransactionResponses.Count > 0)
                         {
-                                foreach (BankMailTransactionResponse bill in bankMailTransactionResponses)
+                                foreach (BankMailTransactionResponse mailResponse in bankMailTransactionResponses)
                                 {
-                                        bill.WriteTransactionResponseXml(writer, "BANKMAILTRNRS");
+                                        mailResponse.WriteTransactionResponseXml(writer, "BANKMAILTRNRS");
                                 }
                         }
 			if (bankMailSyncResponses != null && bankMailSyncResponses.Count > 0)
                         {
-                                foreach (BankMailSyncResponse bill in bankMailSyncResponses)
+                                foreach (BankMailSyncResponse mailSyncResponse in bankMailSyncResponses)
                                 {
-                                        bill.WriteResponseXml(writer, "BANKMAILSYNCRS");
+                                        mailSyncResponse.WriteResponseXml(writer, "BANKMAILSYNCRS");
                                 }
                         }
 			if (stopCheckSyncResponses != null && stopCheckSyncResponses.Count > 0)

@@ -439,9 +439,9 @@ namespace Aspose.Finance.Ofx
         {
             return extraSection;
         }
-        internal void SetExtraSection(ExtraResponseSection paym)
+        internal void SetExtraSection(ExtraResponseSection value)
         {
-            extraSection = paym;
+            extraSection = value;
         }
         internal OfxVersionEnum GetVersion()
         {
@@ -704,15 +704,15 @@ namespace Aspose.Finance.Ofx
             }
             // The header is parsed only after the body has loaded, so a body that fails to parse
             // leaves every header field at its previous value.
-            string firstBlock = doc.Substring(0, index);
-            ParseSgmlHeader(firstBlock);
+            string header = doc.Substring(0, index);
+            ParseSgmlHeader(header);
         }
         //get header field
-        private void ParseSgmlHeader(string firstBlock)
+        private void ParseSgmlHeader(string header)
         {
-            if (!((firstBlock == null) || (firstBlock.Length == 0)))
+            if (!((header == null) || (header.Length == 0)))
             {
-                MatchCollection mc = Regex.Matches(firstBlock, StringResolver.Resolve(-2021712127));
+                MatchCollection mc = Regex.Matches(header, StringResolver.Resolve(-2021712127));
                 foreach (Match m in mc)
                 {
                     // Keys are compared case-sensitively and unknown keys are ignored. A repeated
@@ -794,13 +794,13 @@ namespace Aspose.Finance.Ofx
                 }
             }
         }
-        private void ParseXmlHeader(string doc)
+        private void ParseXmlHeader(string header)
         {
-            if (!((doc == null) || (doc.Length == 0)))
+            if (!((header == null) || (header.Length == 0)))
             {
                 // Only five keys are read from the XML header. Data, encoding, charset and
                 // compression keep their defaults or earlier values.
-                MatchCollection mc = Regex.Matches(doc, StringResolver.Resolve(-2021713705));
+                MatchCollection mc = Regex.Matches(header, StringResolver.Resolve(-2021713705));
                 foreach (Match m in mc)
                 {
                     string key = m.Groups[StringResolver.Resolve(-2021712081)].Value;
@@ -863,10 +863,10 @@ namespace Aspose.Finance.Ofx
             }
             else if (ofxVersion == OfxVersionEnum.V1x)
             {
-                string sgmlStr = BuildBody();
+                string xmlBody = BuildBody();
                 // The body is always built as XML. These two regex passes turn it into the text
                 // form before the text header is written in front of it.
-                string tmpStr = System.Text.RegularExpressions.Regex.Replace(sgmlStr, StringResolver.Resolve(-2021713913), StringResolver.Resolve(-2021713858));
+                string tmpStr = System.Text.RegularExpressions.Regex.Replace(xmlBody, StringResolver.Resolve(-2021713913), StringResolver.Resolve(-2021713858));
                 string headerlessStr = System.Text.RegularExpressions.Regex.Replace(tmpStr, StringResolver.Resolve(-2021713843), string.Empty);
                 sw.WriteLine(BuildSgmlHeader());
                 sw.WriteLine(headerlessStr);
@@ -906,8 +906,8 @@ namespace Aspose.Finance.Ofx
                     }
                     else if (ofxVersion == OfxVersionEnum.V1x)
                     {
-                        string sgmlStr = BuildBody();
-                        string tmpStr = System.Text.RegularExpressions.Regex.Replace(sgmlStr, StringResolver.Resolve(-2021713913), StringResolver.Resolve(-2021713858));
+                        string xmlBody = BuildBody();
+                        string tmpStr = System.Text.RegularExpressions.Regex.Replace(xmlBody, StringResolver.Resolve(-2021713913), StringResolver.Resolve(-2021713858));
                         string headerlessStr = System.Text.RegularExpressions.Regex.Replace(tmpStr, StringResolver.Resolve(-2021713843), string.Empty);
                         sw.WriteLine(BuildSgmlHeader());
                         sw.WriteLine(headerlessStr);
@@ -963,8 +963,8 @@ namespace Aspose.Finance.Ofx
             {
                 System.IO.FileStream fs = (System.IO.File.Create(fileName));
                 System.IO.StreamWriter sw = new System.IO.StreamWriter(fs, System.Text.Encoding.UTF8);
-                string sgmlStr = BuildBody();
-                string tmpStr = System.Text.RegularExpressions.Regex.Replace(sgmlStr, StringResolver.Resolve(-2021713913), StringResolver.Resolve(-2021713858));
+                string xmlBody = BuildBody();
+                string tmpStr = System.Text.RegularExpressions.Regex.Replace(xmlBody, StringResolver.Resolve(-2021713913), StringResolver.Resolve(-2021713858));
                 string headerlessStr = System.Text.RegularExpressions.Regex.Replace(tmpStr, StringResolver.Resolve(-2021713843), string.Empty);
 
                 sw.WriteLine(BuildSgmlHeader());
@@ -1044,8 +1044,8 @@ namespace Aspose.Finance.Ofx
                     }
                     else if (saveOptions.SaveFormat == SaveFormat.SGML)
                     {
-                        string sgmlStr = BuildBody();
-                        string tmpStr = System.Text.RegularExpressions.Regex.Replace(sgmlStr, StringResolver.Resolve(-2021713913), StringResolver.Resolve(-2021713858));
+                        string xmlBody = BuildBody();
+                        string tmpStr = System.Text.RegularExpressions.Regex.Replace(xmlBody, StringResolver.Resolve(-2021713913), StringResolver.Resolve(-2021713858));
                         string headerlessStr = System.Text.RegularExpressions.Regex.Replace(tmpStr, StringResolver.Resolve(-2021713843), string.Empty);
                         sw.WriteLine(BuildSgmlHeader());
                         sw.WriteLine(headerlessStr);
@@ -1254,7 +1254,7 @@ namespace Aspose.Finance.Ofx
             pad.GetCells().GetCell(StringResolver.Resolve(-2021718542)).PutValue(StringResolver.Resolve(-2021718531));
             pad.GetCells().GetCell(StringResolver.Resolve(-2021718780)).PutValue(StringResolver.Resolve(-2021718769));
 
-            string n, t, d, a, c, m;
+            string rowName, rowType, rowDate, rowAmount, rowCheckNum, rowMemo;
             System.Xml.XmlNodeList trnList = node.SelectNodes(StringResolver.Resolve(-2021713107));
             // Transaction rows start at row index 5, below the fixed label and summary cells
             // written above. Each transaction fills columns 0 to 5 in the order name, type, date,
@@ -1262,44 +1262,44 @@ namespace Aspose.Finance.Ofx
             int row = 5;
             foreach (System.Xml.XmlNode trn in trnList)
             {
-                n = string.Empty;
-                t = string.Empty;
-                d = string.Empty;
-                a = string.Empty;
-                c = string.Empty;
-                m = string.Empty;
+                rowName = string.Empty;
+                rowType = string.Empty;
+                rowDate = string.Empty;
+                rowAmount = string.Empty;
+                rowCheckNum = string.Empty;
+                rowMemo = string.Empty;
 
                 if (node.SelectSingleNode(StringResolver.Resolve(-2021713091)) != null)
                 {
-                    n = node.SelectSingleNode(StringResolver.Resolve(-2021713091)).InnerText;
+                    rowName = node.SelectSingleNode(StringResolver.Resolve(-2021713091)).InnerText;
                 }
                 if (node.SelectSingleNode(StringResolver.Resolve(-2021713075)) != null)
                 {
-                    t = node.SelectSingleNode(StringResolver.Resolve(-2021713075)).InnerText;
+                    rowType = node.SelectSingleNode(StringResolver.Resolve(-2021713075)).InnerText;
                 }
                 if (node.SelectSingleNode(StringResolver.Resolve(-2021713060)) != null)
                 {
-                    d = node.SelectSingleNode(StringResolver.Resolve(-2021713060)).InnerText;
+                    rowDate = node.SelectSingleNode(StringResolver.Resolve(-2021713060)).InnerText;
                 }
                 if (node.SelectSingleNode(StringResolver.Resolve(-2021713043)) != null)
                 {
-                    a = node.SelectSingleNode(StringResolver.Resolve(-2021713043)).InnerText;
+                    rowAmount = node.SelectSingleNode(StringResolver.Resolve(-2021713043)).InnerText;
                 }
                 if (node.SelectSingleNode(StringResolver.Resolve(-2021713032)) != null)
                 {
-                    c = node.SelectSingleNode(StringResolver.Resolve(-2021713032)).InnerText;
+                    rowCheckNum = node.SelectSingleNode(StringResolver.Resolve(-2021713032)).InnerText;
                 }
                 if (node.SelectSingleNode(StringResolver.Resolve(-2021718906)) != null)
                 {
-                    m = node.SelectSingleNode(StringResolver.Resolve(-2021718906)).InnerText;
+                    rowMemo = node.SelectSingleNode(StringResolver.Resolve(-2021718906)).InnerText;
                 }
 
-                pad.GetCells().GetCell(row, 0).PutValue(n);
-                pad.GetCells().GetCell(row, 1).PutValue(t);
-                pad.GetCells().GetCell(row, 2).PutValue(d);
-                pad.GetCells().GetCell(row, 3).PutValue(a);
-                pad.GetCells().GetCell(row, 4).PutValue(c);
-                pad.GetCells().GetCell(row, 5).PutValue(m);
+                pad.GetCells().GetCell(row, 0).PutValue(rowName);
+                pad.GetCells().GetCell(row, 1).PutValue(rowType);
+                pad.GetCells().GetCell(row, 2).PutValue(rowDate);
+                pad.GetCells().GetCell(row, 3).PutValue(rowAmount);
+                pad.GetCells().GetCell(row, 4).PutValue(rowCheckNum);
+                pad.GetCells().GetCell(row, 5).PutValue(rowMemo);
 
                 row++;
             }

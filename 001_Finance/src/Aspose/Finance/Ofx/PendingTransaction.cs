@@ -230,49 +230,49 @@ namespace Aspose.Finance.Ofx
 		}
 
 		//Methods
-		internal void WriteTransactionXml(XmlTextWriter xmlData, string tagName)
+		internal void WriteTransactionXml(XmlTextWriter writer, string tagName)
 		{
-			xmlData.WriteStartElement(tagName);
+			writer.WriteStartElement(tagName);
 
 			// This element is written unconditionally. An object built with the default
 			// constructor writes the enum's zero value. If that value has no name, Enum.GetName
 			// returns null and the element is written empty.
-			xmlData.WriteElementString(ElementNames.GetString(-2021718756), Enum.GetName(typeof(TransactionEnum), this.TransactionTypeField));
+			writer.WriteElementString(ElementNames.GetString(-2021718756), Enum.GetName(typeof(TransactionEnum), this.TransactionTypeField));
 
 			// Only a null field is skipped. An empty string still produces an empty element.
 			if(this.TransactionDateField != null)
 			{
-				xmlData.WriteElementString(ElementNames.GetString(-2021718742), this.TransactionDateField);
+				writer.WriteElementString(ElementNames.GetString(-2021718742), this.TransactionDateField);
 			}
 
 			if(this.ExpireDateField != null)
 			{
-				xmlData.WriteElementString(ElementNames.GetString(-2021689305), this.ExpireDateField);
+				writer.WriteElementString(ElementNames.GetString(-2021689305), this.ExpireDateField);
 			}
 
 			if(this.TransactionAmountField != null)
 			{
-				xmlData.WriteElementString(ElementNames.GetString(-2021701202), this.TransactionAmountField);
+				writer.WriteElementString(ElementNames.GetString(-2021701202), this.TransactionAmountField);
 			}
 
 			if(this.ReferenceNumberField != null)
 			{
-				xmlData.WriteElementString(ElementNames.GetString(-2021693654), this.ReferenceNumberField);
+				writer.WriteElementString(ElementNames.GetString(-2021693654), this.ReferenceNumberField);
 			}
 
 			if(this.NameField != null)
 			{
-				xmlData.WriteElementString(ElementNames.GetString(-2021699694), this.NameField);
+				writer.WriteElementString(ElementNames.GetString(-2021699694), this.NameField);
 			}
 
 			if(this.ExtendedNameField != null)
 			{
-				xmlData.WriteElementString(ElementNames.GetString(-2021715284), this.ExtendedNameField);
+				writer.WriteElementString(ElementNames.GetString(-2021715284), this.ExtendedNameField);
 			}
 
 			if(this.MemoField != null)
 			{
-				xmlData.WriteElementString(ElementNames.GetString(-2021690890), this.MemoField);
+				writer.WriteElementString(ElementNames.GetString(-2021690890), this.MemoField);
 			}
 
 			// Entries are written in list order, so a read then write keeps the original order.
@@ -282,23 +282,23 @@ namespace Aspose.Finance.Ofx
 			{
 				foreach(ImageData imageData in this.ImageDatasField)
 				{
-					imageData.WriteToXml(xmlData, ElementNames.GetString(-2021700888));
+					imageData.WriteToXml(writer, ElementNames.GetString(-2021700888));
 				}
 			}
 
 			if(this.CurrencyField != null)
 			{
-				this.CurrencyField.WriteCurrency(xmlData, ElementNames.GetString(-2021701445));
+				this.CurrencyField.WriteCurrency(writer, ElementNames.GetString(-2021701445));
 			}
 
 			if(this.OriginCurrencyField != null)
 			{
-				this.OriginCurrencyField.WriteCurrency(xmlData, ElementNames.GetString(-2021700872));
+				this.OriginCurrencyField.WriteCurrency(writer, ElementNames.GetString(-2021700872));
 			}
 
 			// Closes the element opened above. Every path reaches here, so the writer stays
 			// balanced unless a nested writer throws.
-			xmlData.WriteEndElement();
+			writer.WriteEndElement();
 		}
 	}
 }

@@ -69,13 +69,13 @@ namespace Aspose.Finance.Ofx
 		}
 
 		//Methods
-		internal void WriteTransactionListXml(XmlTextWriter xmlData, string tagName)
+		internal void WriteTransactionListXml(XmlTextWriter writer, string tagName)
 		{
-			xmlData.WriteStartElement(tagName);
+			writer.WriteStartElement(tagName);
 
 			if(this.DateAsOfField != null)
 			{
-				xmlData.WriteElementString(ElementNames.GetString(-2021701486), this.DateAsOfField);
+				writer.WriteElementString(ElementNames.GetString(-2021701486), this.DateAsOfField);
 			}
 
 			// With no transactions, only the date element, if set, is written inside the wrapper
@@ -84,11 +84,11 @@ namespace Aspose.Finance.Ofx
 			{
 				foreach(PendingTransaction pendingTransaction in this.PendingTransactionsField)
 				{
-					pendingTransaction.WriteTransactionXml(xmlData, ElementNames.GetString(-2021718727));
+					pendingTransaction.WriteTransactionXml(writer, ElementNames.GetString(-2021718727));
 				}
 			}
 
-			xmlData.WriteEndElement();
+			writer.WriteEndElement();
 		}
 	}
 }

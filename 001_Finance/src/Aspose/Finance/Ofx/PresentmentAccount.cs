@@ -182,60 +182,60 @@ namespace Aspose.Finance.Ofx
 		}
 
 		//Methods
-		internal void WriteAccountXml(XmlTextWriter xmlData, string tagName)
+		internal void WriteAccountXml(XmlTextWriter writer, string tagName)
 		{
 			// Fields are written in a fixed order regardless of the order they were read in.
 			// Moving these blocks changes the element order in the output.
-			xmlData.WriteStartElement(tagName);
+			writer.WriteStartElement(tagName);
 
 			if(this.BillPublisherField != null)
 			{
-				xmlData.WriteElementString(ElementNames.GetString(-2021691258), this.BillPublisherField);
+				writer.WriteElementString(ElementNames.GetString(-2021691258), this.BillPublisherField);
 			}
 
 			if(this.BillerIdField != null)
 			{
-				xmlData.WriteElementString(ElementNames.GetString(-2021687423), this.BillerIdField);
+				writer.WriteElementString(ElementNames.GetString(-2021687423), this.BillerIdField);
 			}
 
 			if(this.BillerNameField != null)
 			{
-				xmlData.WriteElementString(ElementNames.GetString(-2021718714), this.BillerNameField);
+				writer.WriteElementString(ElementNames.GetString(-2021718714), this.BillerNameField);
 			}
 
 			if(this.AccountIdField != null)
 			{
-				xmlData.WriteElementString(ElementNames.GetString(-2021689688), this.AccountIdField);
+				writer.WriteElementString(ElementNames.GetString(-2021689688), this.AccountIdField);
 			}
 
 			// The name and address block is written by its own writer under the same keyed name
 			// used when reading. Renaming one key without the other breaks round-tripping.
 			if(this.PresentmentNameAddressField != null)
 			{
-				this.PresentmentNameAddressField.WriteAddress(xmlData, ElementNames.GetString(-2021718695));
+				this.PresentmentNameAddressField.WriteAddress(writer, ElementNames.GetString(-2021718695));
 			}
 
 			if(this.UserIdField != null)
 			{
-				xmlData.WriteElementString(ElementNames.GetString(-2021687756), this.UserIdField);
+				writer.WriteElementString(ElementNames.GetString(-2021687756), this.UserIdField);
 			}
 
 			if(this.ServiceProviderNameField != null)
 			{
-				xmlData.WriteElementString(ElementNames.GetString(-2021718673), this.ServiceProviderNameField);
+				writer.WriteElementString(ElementNames.GetString(-2021718673), this.ServiceProviderNameField);
 			}
 
 			if(this.PayeeIdField != null)
 			{
-				xmlData.WriteElementString(ElementNames.GetString(-2021691229), this.PayeeIdField);
+				writer.WriteElementString(ElementNames.GetString(-2021691229), this.PayeeIdField);
 			}
 
 			if(this.PayeeListIdField != null)
 			{
-				xmlData.WriteElementString(ElementNames.GetString(-2021689481), this.PayeeListIdField);
+				writer.WriteElementString(ElementNames.GetString(-2021689481), this.PayeeListIdField);
 			}
 
-			xmlData.WriteEndElement();
+			writer.WriteEndElement();
 		}
 	}
 }

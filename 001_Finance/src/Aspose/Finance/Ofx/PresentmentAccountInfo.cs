@@ -76,26 +76,26 @@ namespace Aspose.Finance.Ofx
 		}
 
 		//Methods
-		internal void WriteAccountInfoXml(XmlTextWriter xmlData, string tagName)
+		internal void WriteAccountInfoXml(XmlTextWriter writer, string tagName)
 		{
-			xmlData.WriteStartElement(tagName);
+			writer.WriteStartElement(tagName);
 
 			if(this.PresentmentAccountFromField != null)
 			{
-				this.PresentmentAccountFromField.WriteAccountXml(xmlData, ElementNames.GetString(-2021687832));
+				this.PresentmentAccountFromField.WriteAccountXml(writer, ElementNames.GetString(-2021687832));
 			}
 
 			// The status element is always written, even when none was read, in which case the
 			// enum's zero value is used. Name lookup on an undefined value yields null, and an
 			// empty element is written.
-			xmlData.WriteElementString(ElementNames.GetString(-2021689739), Enum.GetName(typeof(ServiceStatus2Enum), this.ServiceStatusField));
+			writer.WriteElementString(ElementNames.GetString(-2021689739), Enum.GetName(typeof(ServiceStatus2Enum), this.ServiceStatusField));
 
 			if(this.ReasonField != null)
 			{
-				xmlData.WriteElementString(ElementNames.GetString(-2021718662), this.ReasonField);
+				writer.WriteElementString(ElementNames.GetString(-2021718662), this.ReasonField);
 			}
 
-			xmlData.WriteEndElement();
+			writer.WriteEndElement();
 		}
 	}
 }

@@ -199,12 +199,12 @@ namespace Aspose.Finance.Ofx
 		}
 
 		//Methods
-		internal void WriteRequestMessagesXml(XmlTextWriter xmlData, string tagName)
+		internal void WriteRequestMessagesXml(XmlTextWriter writer, string tagName)
 		{
 			// Output is grouped by kind in this fixed order, all requests of one kind before the
 			// next. Requests of different kinds that were interleaved in the input come out
 			// regrouped, but order within a kind is kept.
-			xmlData.WriteStartElement(tagName);
+			writer.WriteStartElement(tagName);
 
 			// Empty and null lists are both skipped, so no empty elements are emitted for unused
 			// kinds.
@@ -215,7 +215,7 @@ namespace Aspose.Finance.Ofx
 					// The request kinds use differently named writer methods. Each call must match
 					// the one its type exposes, and the tag passed in must be the same key the
 					// constructor matched.
-					presentmentListTransactionRequest.WriteTransactionRequest(xmlData, ElementNames.GetString(-2021718391));
+					presentmentListTransactionRequest.WriteTransactionRequest(writer, ElementNames.GetString(-2021718391));
 				}
 			}
 
@@ -223,7 +223,7 @@ namespace Aspose.Finance.Ofx
 			{
 				foreach(PresentmentGroupAccountInfoTransactionRequest presentmentGroupAccountInfoTransactionRequest in this.PresentmentGroupAccountInfoTransactionRequestsField)
 				{
-					presentmentGroupAccountInfoTransactionRequest.SerializeTo(xmlData, ElementNames.GetString(-2021718371));
+					presentmentGroupAccountInfoTransactionRequest.SerializeTo(writer, ElementNames.GetString(-2021718371));
 				}
 			}
 
@@ -231,7 +231,7 @@ namespace Aspose.Finance.Ofx
 			{
 				foreach(PresentmentDetailTransactionRequest presentmentDetailTransactionRequest in this.PresentmentDetailTransactionRequestsField)
 				{
-					presentmentDetailTransactionRequest.SerializeTo(xmlData, ElementNames.GetString(-2021718346));
+					presentmentDetailTransactionRequest.SerializeTo(writer, ElementNames.GetString(-2021718346));
 				}
 			}
 
@@ -239,7 +239,7 @@ namespace Aspose.Finance.Ofx
 			{
 				foreach(BillTableStructureTransactionRequest billTableStructureTransactionRequest in this.BillTableStructureTransactionRequestsField)
 				{
-					billTableStructureTransactionRequest.SerializeTo(xmlData, ElementNames.GetString(-2021718324));
+					billTableStructureTransactionRequest.SerializeTo(writer, ElementNames.GetString(-2021718324));
 				}
 			}
 
@@ -247,7 +247,7 @@ namespace Aspose.Finance.Ofx
 			{
 				foreach(PresentmentNotifyTransactionRequest presentmentNotifyTransactionRequest in this.PresentmentNotifyTransactionRequestsField)
 				{
-					presentmentNotifyTransactionRequest.WriteTransactionRequest(xmlData, ElementNames.GetString(-2021718297));
+					presentmentNotifyTransactionRequest.WriteTransactionRequest(writer, ElementNames.GetString(-2021718297));
 				}
 			}
 
@@ -255,7 +255,7 @@ namespace Aspose.Finance.Ofx
 			{
 				foreach(BillStatusModTransactionRequest billStatusModTransactionRequest in this.BillStatusModTransactionRequestsField)
 				{
-					billStatusModTransactionRequest.SerializeTo(xmlData, ElementNames.GetString(-2021718275));
+					billStatusModTransactionRequest.SerializeTo(writer, ElementNames.GetString(-2021718275));
 				}
 			}
 
@@ -265,7 +265,7 @@ namespace Aspose.Finance.Ofx
 				{
 					// Synchronization requests are written with their sync writer rather than a
 					// transaction writer, under their own element key.
-					presentmentMailSyncRequest.WriteSyncRequest(xmlData, ElementNames.GetString(-2021718508));
+					presentmentMailSyncRequest.WriteSyncRequest(writer, ElementNames.GetString(-2021718508));
 				}
 			}
 
@@ -273,11 +273,11 @@ namespace Aspose.Finance.Ofx
 			{
 				foreach(PresentmentMailTransactionRequest presentmentMailTransactionRequest in this.PresentmentMailTransactionRequestsField)
 				{
-					presentmentMailTransactionRequest.WriteTransactionRequest(xmlData, ElementNames.GetString(-2021689215));
+					presentmentMailTransactionRequest.WriteTransactionRequest(writer, ElementNames.GetString(-2021689215));
 				}
 			}
 
-			xmlData.WriteEndElement();
+			writer.WriteEndElement();
 		}
 	}
 }

@@ -199,11 +199,11 @@ namespace Aspose.Finance.Ofx
 		}
 
 		//Methods
-		internal void WriteResponseMessagesXml(XmlTextWriter xmlData, string tagName)
+		internal void WriteResponseMessagesXml(XmlTextWriter writer, string tagName)
 		{
 			// The fixed order here regroups responses by kind. Reordering these blocks changes the
 			// child order of the output element.
-			xmlData.WriteStartElement(tagName);
+			writer.WriteStartElement(tagName);
 
 			// Null and empty lists both produce no child elements, so an unused kind leaves no
 			// trace in the output.
@@ -214,7 +214,7 @@ namespace Aspose.Finance.Ofx
 					// The writer method names differ by type. List, notify and mail responses use
 					// a transaction-response writer, sync responses use a sync writer, and the
 					// rest use SerializeTo.
-					presentmentListTransactionResponse.WriteTransactionResponse(xmlData, ElementNames.GetString(-2021718485));
+					presentmentListTransactionResponse.WriteTransactionResponse(writer, ElementNames.GetString(-2021718485));
 				}
 			}
 
@@ -222,7 +222,7 @@ namespace Aspose.Finance.Ofx
 			{
 				foreach(PresentmentGroupAccountInfoTransactionResponse presentmentGroupAccountInfoTransactionResponse in this.PresentmentGroupAccountInfoTransactionResponsesField)
 				{
-					presentmentGroupAccountInfoTransactionResponse.SerializeTo(xmlData, ElementNames.GetString(-2021718465));
+					presentmentGroupAccountInfoTransactionResponse.SerializeTo(writer, ElementNames.GetString(-2021718465));
 				}
 			}
 
@@ -230,7 +230,7 @@ namespace Aspose.Finance.Ofx
 			{
 				foreach(PresentmentDetailTransactionResponse presentmentDetailTransactionResponse in this.PresentmentDetailTransactionResponsesField)
 				{
-					presentmentDetailTransactionResponse.SerializeTo(xmlData, ElementNames.GetString(-2021718440));
+					presentmentDetailTransactionResponse.SerializeTo(writer, ElementNames.GetString(-2021718440));
 				}
 			}
 
@@ -238,7 +238,7 @@ namespace Aspose.Finance.Ofx
 			{
 				foreach(BillTableStructureTransactionResponse billTableStructureTransactionResponse in this.BillTableStructureTransactionResponsesField)
 				{
-					billTableStructureTransactionResponse.SerializeTo(xmlData, ElementNames.GetString(-2021718418));
+					billTableStructureTransactionResponse.SerializeTo(writer, ElementNames.GetString(-2021718418));
 				}
 			}
 
@@ -246,7 +246,7 @@ namespace Aspose.Finance.Ofx
 			{
 				foreach(PresentmentNotifyTransactionResponse presentmentNotifyTransactionResponse in this.PresentmentNotifyTransactionResponsesField)
 				{
-					presentmentNotifyTransactionResponse.WriteTransactionResponse(xmlData, ElementNames.GetString(-2021718135));
+					presentmentNotifyTransactionResponse.WriteTransactionResponse(writer, ElementNames.GetString(-2021718135));
 				}
 			}
 
@@ -254,7 +254,7 @@ namespace Aspose.Finance.Ofx
 			{
 				foreach(BillStatusModTransactionResponse billStatusModTransactionResponse in this.BillStatusModTransactionResponsesField)
 				{
-					billStatusModTransactionResponse.SerializeTo(xmlData, ElementNames.GetString(-2021718113));
+					billStatusModTransactionResponse.SerializeTo(writer, ElementNames.GetString(-2021718113));
 				}
 			}
 
@@ -264,7 +264,7 @@ namespace Aspose.Finance.Ofx
 				{
 					// Sync responses use their own writer. Their tag key must stay the one the
 					// constructor matched, or a written set cannot be read back.
-					presentmentMailSyncResponse.WriteSyncResponse(xmlData, ElementNames.GetString(-2021718090));
+					presentmentMailSyncResponse.WriteSyncResponse(writer, ElementNames.GetString(-2021718090));
 				}
 			}
 
@@ -272,11 +272,11 @@ namespace Aspose.Finance.Ofx
 			{
 				foreach(PresentmentMailTransactionResponse presentmentMailTransactionResponse in this.PresentmentMailTransactionResponsesField)
 				{
-					presentmentMailTransactionResponse.WriteTransactionResponse(xmlData, ElementNames.GetString(-2021689195));
+					presentmentMailTransactionResponse.WriteTransactionResponse(writer, ElementNames.GetString(-2021689195));
 				}
 			}
 
-			xmlData.WriteEndElement();
+			writer.WriteEndElement();
 		}
 	}
 }

@@ -27,23 +27,23 @@ namespace Aspose.Finance.Ofx
         /// </summary>
         internal PrincipalBalanceType(XmlNode principalBalanceTypeV1)
         {
-            for (XmlNode principalBalanceType = principalBalanceTypeV1.ChildNodes[0]; principalBalanceType != null; principalBalanceType = principalBalanceType.NextSibling)
+            for (XmlNode child = principalBalanceTypeV1.ChildNodes[0]; child != null; child = child.NextSibling)
             {
-                if (principalBalanceType.LocalName.Equals("BALAMT"))
+                if (child.LocalName.Equals("BALAMT"))
                 {
-                    balanceAmount = principalBalanceType.InnerText;
+                    balanceAmount = child.InnerText;
                 }
-                else if (principalBalanceType.LocalName.Equals("PRINYTD"))
+                else if (child.LocalName.Equals("PRINYTD"))
                 {
-                    principalYearToDate = principalBalanceType.InnerText;
+                    principalYearToDate = child.InnerText;
                 }
-                else if (principalBalanceType.LocalName.Equals("PRINLTD"))
+                else if (child.LocalName.Equals("PRINLTD"))
                 {
-                    principalLoanToDate = principalBalanceType.InnerText;
+                    principalLoanToDate = child.InnerText;
                 }
-                else if (principalBalanceType.LocalName.Equals("DTASOF"))
+                else if (child.LocalName.Equals("DTASOF"))
                 {
-                    dateAsOf = principalBalanceType.InnerText;
+                    dateAsOf = child.InnerText;
                 }
             }
         }

@@ -66,10 +66,10 @@ namespace Aspose.Finance.Ofx
 
 
 
-        internal void WriteTransactionResponses(XmlTextWriter xlwrite, string nodename)
+        internal void WriteTransactionResponses(XmlTextWriter writer, string nodename)
         {
 
-            xlwrite.WriteStartElement(nodename);
+            writer.WriteStartElement(nodename);
             // The wrapper element is always written, and it is left empty when the list is null or
             // has no items.
             if (this.transactionResponses != null && this.transactionResponses.Count > 0)
@@ -77,12 +77,12 @@ namespace Aspose.Finance.Ofx
                 foreach (Tax1098TransactionResponse tTransactionResponse in this.transactionResponses)
                 {
 
-                    tTransactionResponse.WriteTax1098TransactionResponse(xlwrite, ElementNames.GetString(-2021705034));
+                    tTransactionResponse.WriteTax1098TransactionResponse(writer, ElementNames.GetString(-2021705034));
                 }
 
             }
 
-            xlwrite.WriteEndElement();
+            writer.WriteEndElement();
 
         }
 

@@ -25,9 +25,9 @@ namespace Aspose.Finance.Ofx
         /// <summary>
         /// Only SECLISTTRNRQ children are kept, in document order; every other child is ignored.
         /// </summary>
-        internal SecurityListRequestMessageSetV1(XmlNode accountInformationRequestNode)
+        internal SecurityListRequestMessageSetV1(XmlNode securityListRequestNode)
         {
-            foreach (XmlNode node in accountInformationRequestNode.ChildNodes)
+            foreach (XmlNode node in securityListRequestNode.ChildNodes)
             {
                 //SECLISTTRNRQ. Required. Returns list of securities.
                 if (node.LocalName.Equals("SECLISTTRNRQ"))

@@ -69,20 +69,20 @@ namespace Aspose.Finance.Ofx.Bank {
         /// <summary>
         /// create the xml node for the object and write to xml
         /// </summary>
-        /// <param name="node">node to write to</param>
+        /// <param name="writer">writer to write to</param>
         /// <param name="name">name of the aggregate node</param>
-        internal void WriteIntraRequest(XmlTextWriter node, string name) {
+        internal void WriteIntraRequest(XmlTextWriter writer, string name) {
             // Children are written in a fixed order: RECURRINST, then INTRARQ. Their order in the
             // source node is not kept.
-            node.WriteStartElement(name);
+            writer.WriteStartElement(name);
             // A null part is left out entirely rather than written as an empty element.
             if (this.recurringInstructions != null) {
-                this.recurringInstructions.WriteContent(node, ElementNames.Tag_RecurringInstructions);
+                this.recurringInstructions.WriteContent(writer, ElementNames.Tag_RecurringInstructions);
             }
             if (this.intraRequest != null) {
-                this.intraRequest.WriteIntraRequestElement(node, ElementNames.Tag_IntraRequest);
+                this.intraRequest.WriteIntraRequestElement(writer, ElementNames.Tag_IntraRequest);
             }
-            node.WriteEndElement();
+            writer.WriteEndElement();
         }
         #endregion
     }

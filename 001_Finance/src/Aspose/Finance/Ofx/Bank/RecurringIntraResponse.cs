@@ -85,23 +85,23 @@ namespace Aspose.Finance.Ofx.Bank {
         /// <summary>
         /// create the xml node for the object and write to xml
         /// </summary>
-        /// <param name="node">node to write to</param>
+        /// <param name="writer">writer to write to</param>
         /// <param name="name">name of the aggregate node</param>
-        internal void WriteIntraResponse(XmlTextWriter node, string name) {
+        internal void WriteIntraResponse(XmlTextWriter writer, string name) {
             // The server id is written before RECURRINST and INTRARS. This fixed order holds
             // whatever the order in the source node.
-            node.WriteStartElement(name);
+            writer.WriteStartElement(name);
             // Only null skips the element. An empty string is still written.
             if (this.recurringServerId != null) {
-                node.WriteElementString(ElementNames.Tag_RecurringServerID, this.recurringServerId);
+                writer.WriteElementString(ElementNames.Tag_RecurringServerID, this.recurringServerId);
             }
             if (this.recurringInstructions != null) {
-                this.recurringInstructions.WriteContent(node, ElementNames.Tag_RecurringInstructions);
+                this.recurringInstructions.WriteContent(writer, ElementNames.Tag_RecurringInstructions);
             }
             if (this.intraResponse != null) {
-                this.intraResponse.WriteIntraResponseElement(node, ElementNames.Tag_IntraResponse);
+                this.intraResponse.WriteIntraResponseElement(writer, ElementNames.Tag_IntraResponse);
             }
-            node.WriteEndElement();
+            writer.WriteEndElement();
         }
         #endregion
     }

@@ -98,36 +98,36 @@ namespace Aspose.Finance.Ofx.Bank {
         /// <summary>
         /// create the xml node for the object and write to xml
         /// </summary>
-        /// <param name="node">node to write to</param>
+        /// <param name="writer">writer to write to</param>
         /// <param name="name">name of the aggregate node</param>
-        internal void WriteSyncRequest(XmlTextWriter node, string name) {
-            node.WriteStartElement(name);
+        internal void WriteSyncRequest(XmlTextWriter writer, string name) {
+            writer.WriteStartElement(name);
             // The base fields go first, ahead of the account, extension and transaction list.
             // Moving this call changes the element order of the output.
-            base.WriteSyncRequestElements(node);
+            base.WriteSyncRequestElements(writer);
             if (this.accountFrom != null) {
                 // The element name comes from the runtime type. An AbstractAccount of any other
                 // subtype writes nothing, and no error is raised.
                 if (this.accountFrom is BankAccount) {
-                    (this.accountFrom as BankAccount).WriteAccount(node, ElementNames.Tag_BankAccountFrom);
+                    (this.accountFrom as BankAccount).WriteAccount(writer, ElementNames.Tag_BankAccountFrom);
                 }
                 else if (this.accountFrom is CreditCardAccount) {
-                    (this.accountFrom as CreditCardAccount).WriteAccount(node, ElementNames.Tag_CreditCardAccountFrom);
+                    (this.accountFrom as CreditCardAccount).WriteAccount(writer, ElementNames.Tag_CreditCardAccountFrom);
                 }
                 else if (this.accountFrom is LoanAccount) {
-                    (this.accountFrom as LoanAccount).WriteLoanAccountElement(node, ElementNames.Tag_LoanAccountFrom);
+                    (this.accountFrom as LoanAccount).WriteLoanAccountElement(writer, ElementNames.Tag_LoanAccountFrom);
                 }
             }
             if (this.ofxExtension != null) {
-                this.ofxExtension.WriteXml(node, ElementNames.Tag_OfxExtensionType);
+                this.ofxExtension.WriteXml(writer, ElementNames.Tag_OfxExtensionType);
             }
             // An empty list writes nothing. So does a list that was never touched.
             if (this.recurringIntraTransactionRequests != null && this.recurringIntraTransactionRequests.Count > 0) {
                 foreach (RecurringIntraTransactionRequest r in this.recurringIntraTransactionRequests) {
-                    r.WriteTransactionRequest(node, ElementNames.Tag_RecurringIntraTransactionRequest);
+                    r.WriteTransactionRequest(writer, ElementNames.Tag_RecurringIntraTransactionRequest);
                 }
             }
-            node.WriteEndElement();
+            writer.WriteEndElement();
         }
         #endregion
     }

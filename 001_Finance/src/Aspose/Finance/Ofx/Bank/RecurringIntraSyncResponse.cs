@@ -99,36 +99,36 @@ namespace Aspose.Finance.Ofx.Bank {
         /// <summary>
         /// create the xml node for the object and write to xml
         /// </summary>
-        /// <param name="node">node to write to</param>
+        /// <param name="writer">writer to write to</param>
         /// <param name="name">name of the aggregate node</param>
-        internal void WriteSyncResponse(XmlTextWriter node, string name) {
-            node.WriteStartElement(name);
+        internal void WriteSyncResponse(XmlTextWriter writer, string name) {
+            writer.WriteStartElement(name);
             // The base fields are written first. The order after that is: account, extension,
             // transaction responses.
-            base.WriteSyncResponseElements(node);
+            base.WriteSyncResponseElements(writer);
             if (this.accountFrom != null) {
                 // The tag name is picked from the runtime type. Any other AbstractAccount subtype
                 // is silently left out.
                 if (this.accountFrom is BankAccount) {
-                    (this.accountFrom as BankAccount).WriteAccount(node, ElementNames.Tag_BankAccountFrom);
+                    (this.accountFrom as BankAccount).WriteAccount(writer, ElementNames.Tag_BankAccountFrom);
                 }
                 else if (this.accountFrom is CreditCardAccount) {
-                    (this.accountFrom as CreditCardAccount).WriteAccount(node, ElementNames.Tag_CreditCardAccountFrom);
+                    (this.accountFrom as CreditCardAccount).WriteAccount(writer, ElementNames.Tag_CreditCardAccountFrom);
                 }
                 else if (this.accountFrom is LoanAccount) {
-                    (this.accountFrom as LoanAccount).WriteLoanAccountElement(node, ElementNames.Tag_LoanAccountFrom);
+                    (this.accountFrom as LoanAccount).WriteLoanAccountElement(writer, ElementNames.Tag_LoanAccountFrom);
                 }
             }
             if (this.ofxExtension != null) {
-                this.ofxExtension.WriteXml(node, ElementNames.Tag_OfxExtensionType);
+                this.ofxExtension.WriteXml(writer, ElementNames.Tag_OfxExtensionType);
             }
             // An empty list writes no transaction-response elements.
             if (this.recurringIntraTransactionResponses != null && this.recurringIntraTransactionResponses.Count > 0) {
                 foreach (RecurringIntraTransactionResponse r in this.recurringIntraTransactionResponses) {
-                    r.WriteTransactionResponse(node, ElementNames.Tag_RecurringIntraTransactionResponse);
+                    r.WriteTransactionResponse(writer, ElementNames.Tag_RecurringIntraTransactionResponse);
                 }
             }
-            node.WriteEndElement();
+            writer.WriteEndElement();
         }
         #endregion
     }

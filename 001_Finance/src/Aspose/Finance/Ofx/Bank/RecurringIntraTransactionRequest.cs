@@ -73,29 +73,29 @@ namespace Aspose.Finance.Ofx.Bank {
         /// <summary>
         /// create the xml node for the object and write to xml
         /// </summary>
-        /// <param name="node">node to write to</param>
+        /// <param name="writer">writer to write to</param>
         /// <param name="name">name of the aggregate node</param>
-        internal void WriteTransactionRequest(XmlTextWriter node, string name) {
-            node.WriteStartElement(name);
+        internal void WriteTransactionRequest(XmlTextWriter writer, string name) {
+            writer.WriteStartElement(name);
             // The common transaction fields precede the extension and the request variant.
-            base.WriteTransactionRequestElements(node);
+            base.WriteTransactionRequestElements(writer);
             if (this.ofxExtension != null) {
-                this.ofxExtension.WriteXml(node, ElementNames.Tag_OfxExtensionType);
+                this.ofxExtension.WriteXml(writer, ElementNames.Tag_OfxExtensionType);
             }
             if (this.request != null) {
                 // The element name is chosen from the concrete type of the request. An unknown
                 // subtype writes nothing.
                 if (this.request is RecurringIntraRequest) {
-                    (this.request as RecurringIntraRequest).WriteIntraRequest(node, ElementNames.Tag_RecurringIntraRequest);
+                    (this.request as RecurringIntraRequest).WriteIntraRequest(writer, ElementNames.Tag_RecurringIntraRequest);
                 }
                 else if (this.request is RecurringIntraModRequest) {
-                    (this.request as RecurringIntraModRequest).WriteRecurringIntraModRequestElement(node, ElementNames.Tag_RecurringIntraModRequest);
+                    (this.request as RecurringIntraModRequest).WriteRecurringIntraModRequestElement(writer, ElementNames.Tag_RecurringIntraModRequest);
                 }
                 else if (this.request is RecurringIntraCancellationRequest) {
-                    (this.request as RecurringIntraCancellationRequest).WriteRecurringIntraCancellationRequestElement(node, ElementNames.Tag_RecurringIntraCancellationRequest);
+                    (this.request as RecurringIntraCancellationRequest).WriteRecurringIntraCancellationRequestElement(writer, ElementNames.Tag_RecurringIntraCancellationRequest);
                 }
             }
-            node.WriteEndElement();
+            writer.WriteEndElement();
         }
         #endregion
     }

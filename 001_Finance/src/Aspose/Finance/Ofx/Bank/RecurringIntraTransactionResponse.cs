@@ -73,29 +73,29 @@ namespace Aspose.Finance.Ofx.Bank {
         /// <summary>
         /// create the xml node for the object and write to xml
         /// </summary>
-        /// <param name="node">node to write to</param>
+        /// <param name="writer">writer to write to</param>
         /// <param name="name">name of the aggregate node</param>
-        internal void WriteTransactionResponse(XmlTextWriter node, string name) {
-            node.WriteStartElement(name);
+        internal void WriteTransactionResponse(XmlTextWriter writer, string name) {
+            writer.WriteStartElement(name);
             // The common transaction fields precede the extension and the response variant.
-            base.WriteTransactionResponseElements(node);
+            base.WriteTransactionResponseElements(writer);
             if (this.ofxExtension != null) {
-                this.ofxExtension.WriteXml(node, ElementNames.Tag_OfxExtensionType);
+                this.ofxExtension.WriteXml(writer, ElementNames.Tag_OfxExtensionType);
             }
             if (this.response != null) {
                 // The element name is chosen from the concrete type of the response. An unknown
                 // subtype writes nothing.
                 if (this.response is RecurringIntraResponse) {
-                    (this.response as RecurringIntraResponse).WriteIntraResponse(node, ElementNames.Tag_RecurringIntraResponse);
+                    (this.response as RecurringIntraResponse).WriteIntraResponse(writer, ElementNames.Tag_RecurringIntraResponse);
                 }
                 else if (this.response is RecurringIntraModResponse) {
-                    (this.response as RecurringIntraModResponse).WriteRecurringIntraModResponseElement(node, ElementNames.Tag_RecurringIntraModResponse);
+                    (this.response as RecurringIntraModResponse).WriteRecurringIntraModResponseElement(writer, ElementNames.Tag_RecurringIntraModResponse);
                 }
                 else if (this.response is RecurringIntraCancellationResponse) {
-                    (this.response as RecurringIntraCancellationResponse).WriteRecurringIntraCancellationResponseElement(node, ElementNames.Tag_RecurringIntraCancellationResponse);
+                    (this.response as RecurringIntraCancellationResponse).WriteRecurringIntraCancellationResponseElement(writer, ElementNames.Tag_RecurringIntraCancellationResponse);
                 }
             }
-            node.WriteEndElement();
+            writer.WriteEndElement();
         }
         #endregion
     }

@@ -107,27 +107,27 @@ namespace Aspose.Finance.Ofx.Bank {
         /// <summary>
         /// create the xml node for the object and write to xml
         /// </summary>
-        /// <param name="node">node to write to</param>
+        /// <param name="writer">writer to write to</param>
         /// <param name="name">name of the aggregate node</param>
-        internal void WriteRequest(XmlTextWriter node, string name) {
-            node.WriteStartElement(name);
+        internal void WriteRequest(XmlTextWriter writer, string name) {
+            writer.WriteStartElement(name);
             if (this.bankAccountFrom != null) {
-                this.bankAccountFrom.WriteAccount(node, ElementNames.Tag_BankAccountFrom);
+                this.bankAccountFrom.WriteAccount(writer, ElementNames.Tag_BankAccountFrom);
             }
             // Dates stay as the raw strings read, and no format check is made. Only null leaves
             // them out.
             if (this.startDate != null) {
-                node.WriteElementString(ElementNames.Tag_StartDate, this.startDate);
+                writer.WriteElementString(ElementNames.Tag_StartDate, this.startDate);
             }
             if (this.endDate != null) {
-                node.WriteElementString(ElementNames.Tag_EndDate, this.endDate);
+                writer.WriteElementString(ElementNames.Tag_EndDate, this.endDate);
             }   
             // The flag is checked, not the value, so that an explicit false still writes an
             // element.
             if (this.shouldWriteIncludeStatementImage) {
-                node.WriteElementString(ElementNames.Tag_IncludeStatementImage, BooleanText.ConvertBooleanToString(this.includeStatementImage));
+                writer.WriteElementString(ElementNames.Tag_IncludeStatementImage, BooleanText.ConvertBooleanToString(this.includeStatementImage));
             }   
-            node.WriteEndElement();
+            writer.WriteEndElement();
         }
         #endregion
     }

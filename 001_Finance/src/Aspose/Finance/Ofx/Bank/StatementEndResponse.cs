@@ -92,23 +92,23 @@ namespace Aspose.Finance.Ofx.Bank {
         /// <summary>
         /// create the xml node for the object and write to xml
         /// </summary>
-        /// <param name="node">node to write to</param>
+        /// <param name="writer">writer to write to</param>
         /// <param name="name">name of the aggregate node</param>
-        internal void WriteResponse(XmlTextWriter node, string name) {
-            node.WriteStartElement(name);
+        internal void WriteResponse(XmlTextWriter writer, string name) {
+            writer.WriteStartElement(name);
             // CURDEF is always written, even when none was read, and then it carries the USD
             // default. A currency cast from an undefined number makes GetName return null.
-            node.WriteElementString(ElementNames.Tag_Currency, Enum.GetName(typeof(CurrencyEnum), this.currency));
+            writer.WriteElementString(ElementNames.Tag_Currency, Enum.GetName(typeof(CurrencyEnum), this.currency));
             if (this.bankAccountFrom != null) {
-                this.bankAccountFrom.WriteAccount(node, ElementNames.Tag_BankAccountFrom);
+                this.bankAccountFrom.WriteAccount(writer, ElementNames.Tag_BankAccountFrom);
             }
             // An empty closing list writes no CLOSING elements.
             if (this.closings != null && closings.Count > 0) {
                 foreach (Closing c in closings) {
-                    c.WriteClosingElement(node, ElementNames.Tag_Closing);
+                    c.WriteClosingElement(writer, ElementNames.Tag_Closing);
                 }
             }
-            node.WriteEndElement();
+            writer.WriteEndElement();
         }
         #endregion
     }

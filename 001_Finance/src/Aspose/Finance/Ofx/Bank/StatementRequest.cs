@@ -120,24 +120,24 @@ namespace Aspose.Finance.Ofx.Bank {
         /// <summary>
         /// create the xml node for the object and write to xml
         /// </summary>
-        /// <param name="node">node to write to</param>
+        /// <param name="writer">writer to write to</param>
         /// <param name="name">name of the aggregate node</param>
-        internal void WriteRequest(XmlTextWriter node, string name) {
-            node.WriteStartElement(name);
+        internal void WriteRequest(XmlTextWriter writer, string name) {
+            writer.WriteStartElement(name);
             if (this.bankAccountFrom != null) {
-                this.bankAccountFrom.WriteAccount(node, ElementNames.Tag_BankAccountFrom);
+                this.bankAccountFrom.WriteAccount(writer, ElementNames.Tag_BankAccountFrom);
             }
             if (this.incTransaction != null) {
-                this.incTransaction.WriteToXml(node, ElementNames.Tag_IncTransaction);
+                this.incTransaction.WriteToXml(writer, ElementNames.Tag_IncTransaction);
             }
             // The flag is tested, not the value, so that an explicit N is still emitted.
             if (this.shouldWriteIncludePending) {
-                node.WriteElementString(ElementNames.Tag_IncludePending, BooleanText.ConvertBooleanToString(this.includePending));
+                writer.WriteElementString(ElementNames.Tag_IncludePending, BooleanText.ConvertBooleanToString(this.includePending));
             }
             if (this.shouldWriteIncludeTransactionImage) {
-                node.WriteElementString(ElementNames.Tag_IncludeTransactionImage, BooleanText.ConvertBooleanToString(this.includeTransactionImage));
+                writer.WriteElementString(ElementNames.Tag_IncludeTransactionImage, BooleanText.ConvertBooleanToString(this.includeTransactionImage));
             }
-            node.WriteEndElement();
+            writer.WriteEndElement();
         }
         #endregion
     }

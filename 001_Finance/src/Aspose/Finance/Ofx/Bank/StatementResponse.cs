@@ -211,50 +211,50 @@ namespace Aspose.Finance.Ofx.Bank {
         /// <summary>
         /// create the xml node for the object and write to xml
         /// </summary>
-        /// <param name="node">node to write to</param>
+        /// <param name="writer">writer to write to</param>
         /// <param name="name">name of the aggregate node</param>
-        internal void WriteResponse(XmlTextWriter node, string name) {
-            node.WriteStartElement(name);
+        internal void WriteResponse(XmlTextWriter writer, string name) {
+            writer.WriteStartElement(name);
             // CURDEF is always written first, and it is USD when nothing else was set.
-            node.WriteElementString(ElementNames.Tag_Currency, Enum.GetName(typeof(CurrencyEnum), this.currency));
+            writer.WriteElementString(ElementNames.Tag_Currency, Enum.GetName(typeof(CurrencyEnum), this.currency));
             if (this.bankAccountFrom != null) {
-                this.bankAccountFrom.WriteAccount(node, ElementNames.Tag_BankAccountFrom);
+                this.bankAccountFrom.WriteAccount(writer, ElementNames.Tag_BankAccountFrom);
             }
             if (this.bankTransactionList != null) {
-                this.bankTransactionList.WriteTransactionList(node, ElementNames.Tag_BankTransactionList);
+                this.bankTransactionList.WriteTransactionList(writer, ElementNames.Tag_BankTransactionList);
             }
             if (this.pendingTransactionList != null) {
                 // The pending list uses a different write method from the bank transaction list.
                 // The order is: transactions, pending, ledger, available.
-                this.pendingTransactionList.WriteTransactionListXml(node, ElementNames.Tag_PendingTransactionList);
+                this.pendingTransactionList.WriteTransactionListXml(writer, ElementNames.Tag_PendingTransactionList);
             }
             if (this.ledgerBalance != null) {
-                this.ledgerBalance.WriteXml(node, ElementNames.Tag_LedgerBalance);
+                this.ledgerBalance.WriteXml(writer, ElementNames.Tag_LedgerBalance);
             }
             if (this.availableBalance != null) {
-                this.availableBalance.WriteAvailableBalance(node, ElementNames.Tag_AvailableBalance);
+                this.availableBalance.WriteAvailableBalance(writer, ElementNames.Tag_AvailableBalance);
             }
             if (this.cashAdvanceBalanceAmount != null) {                
-                node.WriteElementString(ElementNames.Tag_CashAdvanceBalanceAmount, this.cashAdvanceBalanceAmount);
+                writer.WriteElementString(ElementNames.Tag_CashAdvanceBalanceAmount, this.cashAdvanceBalanceAmount);
             }            
             if (this.interestRate != null) {
-                node.WriteElementString(ElementNames.Tag_InterestRate, this.interestRate);
+                writer.WriteElementString(ElementNames.Tag_InterestRate, this.interestRate);
             }
             // The BALLIST wrapper is written only when it has at least one balance. An empty
             // wrapper read from input is therefore dropped on output.
             if (this.balanceList != null && this.balanceList.Count > 0) {                
                 // This wrapper element matches the nesting that the constructor expects, so a
                 // written response reads back the same balances.
-                node.WriteStartElement(ElementNames.Tag_BalanceList);
+                writer.WriteStartElement(ElementNames.Tag_BalanceList);
                 foreach (Balance b in this.balanceList) {
-                    b.WriteBalance(node, ElementNames.Tag_Balance);
+                    b.WriteBalance(writer, ElementNames.Tag_Balance);
                 }
-                node.WriteEndElement();
+                writer.WriteEndElement();
             }            
             if (this.marketingInformation != null) {
-                node.WriteElementString(ElementNames.Tag_MarketingInformation, this.marketingInformation);
+                writer.WriteElementString(ElementNames.Tag_MarketingInformation, this.marketingInformation);
             }
-            node.WriteEndElement();
+            writer.WriteEndElement();
         }
         #endregion
         }

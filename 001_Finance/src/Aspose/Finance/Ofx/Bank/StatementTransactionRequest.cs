@@ -68,20 +68,20 @@ namespace Aspose.Finance.Ofx.Bank
         /// <summary>
         /// create the xml node for the object and write to xml
         /// </summary>
-        /// <param name="node">node to write to</param>
+        /// <param name="writer">writer to write to</param>
         /// <param name="name">name of the aggregate node</param>
-        internal void WriteTransactionRequest(XmlTextWriter node, string name) {
-            node.WriteStartElement(name);
+        internal void WriteTransactionRequest(XmlTextWriter writer, string name) {
+            writer.WriteStartElement(name);
             // The common transaction fields come first, then the extension, then STMTRQ.
-            base.WriteTransactionRequestElements(node);
+            base.WriteTransactionRequestElements(writer);
             if (this.ofxExtension != null) {
-                this.ofxExtension.WriteXml(node, ElementNames.Tag_OfxExtensionType);
+                this.ofxExtension.WriteXml(writer, ElementNames.Tag_OfxExtensionType);
             }
             // When the inner request is null, the wrapper is written with the common fields only.
             if (this.statementRequest != null) {
-                this.statementRequest.WriteRequest(node, ElementNames.Tag_StatementRequest);
+                this.statementRequest.WriteRequest(writer, ElementNames.Tag_StatementRequest);
             }            
-            node.WriteEndElement();
+            writer.WriteEndElement();
         }
         #endregion
     }

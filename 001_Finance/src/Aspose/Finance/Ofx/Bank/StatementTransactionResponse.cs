@@ -69,20 +69,20 @@ namespace Aspose.Finance.Ofx.Bank {
         /// <summary>
         /// create the xml node for the object and write to xml
         /// </summary>
-        /// <param name="node">node to write to</param>
+        /// <param name="writer">writer to write to</param>
         /// <param name="name">name of the aggregate node</param>
-        internal void WriteTransactionResponse(XmlTextWriter node, string name) {
-            node.WriteStartElement(name);
+        internal void WriteTransactionResponse(XmlTextWriter writer, string name) {
+            writer.WriteStartElement(name);
             // The common transaction fields come first, then the extension, then STMTRS.
-            base.WriteTransactionResponseElements(node);
+            base.WriteTransactionResponseElements(writer);
             if (this.ofxExtension != null) {
-                this.ofxExtension.WriteXml(node, ElementNames.Tag_OfxExtensionType);
+                this.ofxExtension.WriteXml(writer, ElementNames.Tag_OfxExtensionType);
             }
             // When the inner response is null, the wrapper is written with the common fields only.
             if (this.statementResponse != null) {
-                this.statementResponse.WriteResponse(node, ElementNames.Tag_StatementResponse);
+                this.statementResponse.WriteResponse(writer, ElementNames.Tag_StatementResponse);
             }           
-            node.WriteEndElement();
+            writer.WriteEndElement();
         }
         #endregion
         }

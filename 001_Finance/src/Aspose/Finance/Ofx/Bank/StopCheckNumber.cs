@@ -165,38 +165,38 @@ namespace Aspose.Finance.Ofx.Bank {
         /// <summary>
         /// create the xml node for the object and write to xml
         /// </summary>
-        /// <param name="node">node to write to</param>
+        /// <param name="writer">writer to write to</param>
         /// <param name="name">name of the aggregate node</param>
-        internal void WriteNumber(XmlTextWriter node, string name) {
+        internal void WriteNumber(XmlTextWriter writer, string name) {
             // Fields are written in a fixed order whatever the source order: CHECKNUM, NAME,
             // USERDATE, TRANSAMT, CHECKSTATUS, CHECKERROR, CURRENCY, ORIGCURRENCY.
-            node.WriteStartElement(name);
+            writer.WriteStartElement(name);
             if (this.checkNumber != null) {
-                node.WriteElementString(ElementNames.Tag_CheckNum, this.checkNumber);
+                writer.WriteElementString(ElementNames.Tag_CheckNum, this.checkNumber);
             }
             if (this.name != null) {
-                node.WriteElementString(ElementNames.Tag_Name, this.name);
+                writer.WriteElementString(ElementNames.Tag_Name, this.name);
             }
             if (this.userDate != null) {
-                node.WriteElementString(ElementNames.Tag_UserDate,this.userDate);
+                writer.WriteElementString(ElementNames.Tag_UserDate,this.userDate);
             }
             if (this.transAmount != null) {
-                node.WriteElementString(ElementNames.Tag_TransactionAmount, this.transAmount);
+                writer.WriteElementString(ElementNames.Tag_TransactionAmount, this.transAmount);
             }
             // Unlike the other fields, CHECKSTATUS is written without condition. So an object with
             // no status read still writes the enum default, converted back to text.
-            node.WriteElementString(ElementNames.Tag_CheckStatus, CheckStatusConverter.Convert(this.checkStatus));
+            writer.WriteElementString(ElementNames.Tag_CheckStatus, CheckStatusConverter.Convert(this.checkStatus));
             // Only null string fields are left out. Empty strings still produce empty elements.
             if (this.checkError != null) {
-                node.WriteElementString(ElementNames.Tag_CheckError, this.checkError);
+                writer.WriteElementString(ElementNames.Tag_CheckError, this.checkError);
             }
             if (this.currency != null) {
-                this.currency.WriteCurrency(node, ElementNames.Tag_Currency);
+                this.currency.WriteCurrency(writer, ElementNames.Tag_Currency);
             }
             if (this.originCurrency != null) {
-                this.originCurrency.WriteCurrency(node, ElementNames.Tag_OriginCurrency);
+                this.originCurrency.WriteCurrency(writer, ElementNames.Tag_OriginCurrency);
             }
-            node.WriteEndElement();
+            writer.WriteEndElement();
         }
         #endregion
     }

@@ -71,26 +71,26 @@ namespace Aspose.Finance.Ofx.Bank {
         /// <summary>
         /// create the xml node for the object and write to xml
         /// </summary>
-        /// <param name="node">node to write to</param>
+        /// <param name="writer">writer to write to</param>
         /// <param name="name">name of the aggregate node</param>
-        internal void WriteRequest(XmlTextWriter node, string name) {
+        internal void WriteRequest(XmlTextWriter writer, string name) {
             // BANKACCTFROM is written before the check info. Both are optional, so an empty object
             // writes only the wrapper.
-            node.WriteStartElement(name);
+            writer.WriteStartElement(name);
             if (this.bankAccountFrom != null) {
-                this.bankAccountFrom.WriteAccount(node, ElementNames.Tag_BankAccountFrom);
+                this.bankAccountFrom.WriteAccount(writer, ElementNames.Tag_BankAccountFrom);
             }
             if (this.checkInfo != null) {
                 // The element name follows the concrete type. Any other AbstractCheckInfo subtype
                 // writes nothing.
                 if (this.checkInfo is CheckRange) {
-                    (this.checkInfo as CheckRange).WriteXml(node, ElementNames.Tag_CheckRange);
+                    (this.checkInfo as CheckRange).WriteXml(writer, ElementNames.Tag_CheckRange);
                 }
                 else if (this.checkInfo is CheckDescription) {
-                    (this.checkInfo as CheckDescription).WriteXml(node, ElementNames.Tag_CheckDescription);
+                    (this.checkInfo as CheckDescription).WriteXml(writer, ElementNames.Tag_CheckDescription);
                 }
             }           
-            node.WriteEndElement();
+            writer.WriteEndElement();
         }
         #endregion
     }

@@ -106,9 +106,9 @@ namespace  Aspose.Finance.Ofx.BillerDelivery
             // as a side effect.
             if (columnDefinitions != null && columnDefinitions.Count > 0)
             {
-                foreach (ColumnDefinition type in columnDefinitions)
+                foreach (ColumnDefinition columnDefinition in columnDefinitions)
                 {
-                    type.SerializeTo(writer, ElementNames.COLUMNDEFINITION);
+                    columnDefinition.SerializeTo(writer, ElementNames.COLUMNDEFINITION);
                 }
             }
             writer.WriteEndElement(); //nodeName

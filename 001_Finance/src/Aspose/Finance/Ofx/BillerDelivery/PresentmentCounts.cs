@@ -91,16 +91,16 @@ namespace  Aspose.Finance.Ofx.BillerDelivery
             writer.WriteStartElement(nodeName);
             if (billStatusCounts != null && billStatusCounts.Count > 0)
             {
-                foreach (BillStatusCounts type in billStatusCounts)
+                foreach (BillStatusCounts statusCounts in billStatusCounts)
                 {
-                    type.WriteXml(writer, ElementNames.BILLSTATUSCOUNTS);
+                    statusCounts.WriteXml(writer, ElementNames.BILLSTATUSCOUNTS);
                 }
             }
             if (billPaymentStatusCounts != null && billPaymentStatusCounts.Count > 0)
             {
-                foreach (BillPaymentStatusCounts type in billPaymentStatusCounts)
+                foreach (BillPaymentStatusCounts paymentStatusCounts in billPaymentStatusCounts)
                 {
-                    type.WriteXml(writer, ElementNames.BILLPAYMENTSTATUSCOUNTS);
+                    paymentStatusCounts.WriteXml(writer, ElementNames.BILLPAYMENTSTATUSCOUNTS);
                 }
             }
             writer.WriteEndElement(); //nodeName

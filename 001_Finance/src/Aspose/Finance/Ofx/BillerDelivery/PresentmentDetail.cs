@@ -105,9 +105,9 @@ namespace  Aspose.Finance.Ofx.BillerDelivery
             }
             if (billDetailTables != null && billDetailTables.Count > 0)
             {
-                foreach (BillDetailTable type in billDetailTables)
+                foreach (BillDetailTable detailTable in billDetailTables)
                 {
-                    type.WriteXml(writer, ElementNames.BILLDETAILTABLE);
+                    detailTable.WriteXml(writer, ElementNames.BILLDETAILTABLE);
                 }
             }
             writer.WriteEndElement(); //nodeName

@@ -64,9 +64,9 @@ namespace  Aspose.Finance.Ofx.BillerDelivery
             writer.WriteStartElement(nodeName);
             if (presentmentDetails != null && presentmentDetails.Count > 0)
             {
-                foreach (PresentmentDetail type in presentmentDetails)
+                foreach (PresentmentDetail presentmentDetail in presentmentDetails)
                 {
-                    type.SerializeTo(writer, ElementNames.PRESENTMENTDETAIL);
+                    presentmentDetail.SerializeTo(writer, ElementNames.PRESENTMENTDETAIL);
                 }
             }
             writer.WriteEndElement(); //nodeName

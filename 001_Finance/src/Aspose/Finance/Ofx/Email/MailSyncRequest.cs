@@ -78,8 +78,8 @@ namespace Aspose.Finance.Ofx.Email
 			// An empty or null list writes no transaction elements. Transactions are written in
 			// list order.
 			if ( mailTransactionRequests != null && mailTransactionRequests.Count > 0 ) {
-				foreach ( MailTransactionRequest curNode in mailTransactionRequests ) {
-					curNode.WriteMailTransactionRequest( xmlWriter, ElementNames.Get( -2021693954 ) );
+				foreach ( MailTransactionRequest mailTransactionRequest in mailTransactionRequests ) {
+					mailTransactionRequest.WriteMailTransactionRequest( xmlWriter, ElementNames.Get( -2021693954 ) );
 				}
 			}
 			xmlWriter.WriteEndElement();

@@ -56,8 +56,8 @@ namespace Aspose.Finance.Ofx.Email
 				ofxExtension.WriteXml( xmlWriter, ElementNames.Get( -2021701609 ) );
 			}
 			if ( mailTransactionResponses != null && mailTransactionResponses.Count > 0 ) {
-				foreach ( MailTransactionResponse curNode in mailTransactionResponses ) {
-					curNode.WriteMailTransactionResponse( xmlWriter, ElementNames.Get( -2021694194 ) );
+				foreach ( MailTransactionResponse mailTransactionResponse in mailTransactionResponses ) {
+					mailTransactionResponse.WriteMailTransactionResponse( xmlWriter, ElementNames.Get( -2021694194 ) );
 				}
 			}
 			xmlWriter.WriteEndElement();

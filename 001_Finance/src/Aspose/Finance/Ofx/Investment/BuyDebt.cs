@@ -46,11 +46,11 @@ namespace Aspose.Finance.Ofx.Investment
         /// XMLに書き込む
         /// </summary>
         /// <param name="w"></param>
-        /// <param name="node"></param>
-        internal void WriteBuyDebt(XmlTextWriter w, string node) {
+        /// <param name="elementName"></param>
+        internal void WriteBuyDebt(XmlTextWriter w, string elementName) {
             // The buy element is written before accrued interest, so the child order stays the
             // same as the order this type writes on every call.
-            w.WriteStartElement(node);
+            w.WriteStartElement(elementName);
             WriteInvestmentBuyElement(w);
             if (this.accruedInterest != null) {
                 w.WriteElementString(ElementNameTable.fmp(-2021695008), this.accruedInterest);

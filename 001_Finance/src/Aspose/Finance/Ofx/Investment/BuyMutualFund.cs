@@ -58,9 +58,9 @@ namespace Aspose.Finance.Ofx.Investment
         /// XMLに書き込む
         /// </summary>
         /// <param name="w"></param>
-        /// <param name="node"></param>
-        internal void WriteBuyMutualFund(XmlTextWriter w, string node) {
-            w.WriteStartElement(node);
+        /// <param name="elementName"></param>
+        internal void WriteBuyMutualFund(XmlTextWriter w, string elementName) {
+            w.WriteStartElement(elementName);
             WriteInvestmentBuyElement(w);
             // The buy type is always written, even when none was parsed, so the enum default
             // appears in output where the input had none.

@@ -53,9 +53,9 @@ namespace Aspose.Finance.Ofx.Investment
         /// XMLデ書き込み
         /// </summary>
         /// <param name="w"></param>
-        /// <param name="node"></param>
-        internal void WriteBuyOption(XmlTextWriter w, string node) {
-            w.WriteStartElement(node);
+        /// <param name="elementName"></param>
+        internal void WriteBuyOption(XmlTextWriter w, string elementName) {
+            w.WriteStartElement(elementName);
             WriteInvestmentBuyElement(w);
             // Unlike the optional shares-per-contract value, the option buy type is always
             // written.

@@ -29,11 +29,11 @@ namespace Aspose.Finance.Ofx.Investment
         /// XMLに出力
         /// </summary>
         /// <param name="w"></param>
-        /// <param name="node"></param>
-        internal void WriteBuyOther(XmlTextWriter w, string node) {
+        /// <param name="elementName"></param>
+        internal void WriteBuyOther(XmlTextWriter w, string elementName) {
             // Holds nothing beyond the shared buy details, so the output is just the wrapper
             // element with the buy element inside.
-            w.WriteStartElement(node);
+            w.WriteStartElement(elementName);
             WriteInvestmentBuyElement(w);
             w.WriteEndElement();
         }

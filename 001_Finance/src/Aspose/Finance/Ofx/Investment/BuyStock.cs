@@ -41,9 +41,9 @@ namespace Aspose.Finance.Ofx.Investment
         /// XML形式で出力する
         /// </summary>
         /// <param name="w"></param>
-        /// <param name="node"></param>
-        internal void WriteBuyStock(XmlTextWriter w, string node) {
-            w.WriteStartElement(node);
+        /// <param name="elementName"></param>
+        internal void WriteBuyStock(XmlTextWriter w, string elementName) {
+            w.WriteStartElement(elementName);
             WriteInvestmentBuyElement(w);
             // Always written, so a stock buy built with no type set still emits the enum default.
             w.WriteElementString(ElementNameTable.fmp(-2021694991), Enum.GetName(typeof(BuyEnum), buyType));

@@ -104,12 +104,12 @@ namespace Aspose.Finance.Ofx.Investment
         /// XMLに出力する
         /// </summary>
         /// <param name="w"></param>
-        /// <param name="node"></param>
-        internal void WriteClosureOption(XmlTextWriter w, string node) {
+        /// <param name="elementName"></param>
+        internal void WriteClosureOption(XmlTextWriter w, string elementName) {
             // Child order is fixed as written here: transaction, security id, action, units,
             // shares per contract, sub-account, related ID, gain. Reordering these lines changes
             // the output order.
-            w.WriteStartElement(node);
+            w.WriteStartElement(elementName);
             WriteInvestmentTransactionElement(w);
             if (this.securityId != null) {
                 this.securityId.WriteIdentifier(w, ElementNameTable.fmp(-2021695186));

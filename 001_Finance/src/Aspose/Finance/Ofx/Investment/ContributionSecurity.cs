@@ -17,7 +17,7 @@ namespace Aspose.Finance.Ofx.Investment
         /// <summary>
         /// 企業拠出方法
         /// </summary>
-        ContributionTypeEnum constributionType;
+        ContributionTypeEnum contributionType;
 
         /// <summary>
         /// 企業拠出リストPCT
@@ -56,43 +56,43 @@ namespace Aspose.Finance.Ofx.Investment
                     // ContributionType follows the last contribution element seen. For example,
                     // percent, then amount, then percent ends as PCT, and the amount entry is kept
                     // in its list but not written.
-                    this.constributionType = ContributionTypeEnum.PCT;
+                    this.contributionType = ContributionTypeEnum.PCT;
                     this.ContributionPcts.Add(new ContributionPct(ContributionPctTypeEnum.PRETAXCONTRIBPCT, childNode.InnerText));
                 }
                 // 事後課税拠出金
                 else if (childNode.LocalName.Equals(ElementNameTable.fmp(-2021694837)))
                 {
-                    this.constributionType = ContributionTypeEnum.PCT;
+                    this.contributionType = ContributionTypeEnum.PCT;
                     this.ContributionPcts.Add(new ContributionPct(ContributionPctTypeEnum.AFTERTAXCONTRIBPCT, childNode.InnerText));
                 }
                 // マッチング拠出金
                 else if (childNode.LocalName.Equals(ElementNameTable.fmp(-2021694814)))
                 {
-                    this.constributionType = ContributionTypeEnum.PCT;
+                    this.contributionType = ContributionTypeEnum.PCT;
                     this.ContributionPcts.Add(new ContributionPct(ContributionPctTypeEnum.MATCHCONTRIBPCT, childNode.InnerText));
                 }
                 // 利益分配拠出金
                 else if (childNode.LocalName.Equals(ElementNameTable.fmp(-2021694792)))
                 {
-                    this.constributionType = ContributionTypeEnum.PCT;
+                    this.contributionType = ContributionTypeEnum.PCT;
                     this.ContributionPcts.Add(new ContributionPct(ContributionPctTypeEnum.PROFITSHARINGCONTRIBPCT, childNode.InnerText));
                 }
                 // 振替拠出金
                 else if (childNode.LocalName.Equals(ElementNameTable.fmp(-2021694762)))
                 {
-                    this.constributionType = ContributionTypeEnum.PCT;
+                    this.contributionType = ContributionTypeEnum.PCT;
                     this.ContributionPcts.Add(new ContributionPct(ContributionPctTypeEnum.ROLLOVERCONTRIBPCT, childNode.InnerText));
                 }
                 // その他-受給資格あり
                 else if (childNode.LocalName.Equals(ElementNameTable.fmp(-2021694735)))
                 {
-                    this.constributionType = ContributionTypeEnum.PCT;
+                    this.contributionType = ContributionTypeEnum.PCT;
                     this.ContributionPcts.Add(new ContributionPct(ContributionPctTypeEnum.OTHERVESTPCT, childNode.InnerText));
                 }
                 // その他-受給資格なし
                 else if (childNode.LocalName.Equals(ElementNameTable.fmp(-2021694974)))
                 {
-                    this.constributionType = ContributionTypeEnum.PCT;
+                    this.contributionType = ContributionTypeEnum.PCT;
                     this.ContributionPcts.Add(new ContributionPct(ContributionPctTypeEnum.OTHERNONVESTPCT, childNode.InnerText));
                 }
                 // 事前課税拠出金
@@ -100,39 +100,39 @@ namespace Aspose.Finance.Ofx.Investment
                 {
                     // Setting AMT here switches the record to amounts, so any percentages added
                     // before this stay in ContributionPcts but are skipped on write.
-                    this.constributionType = ContributionTypeEnum.AMT;
+                    this.contributionType = ContributionTypeEnum.AMT;
                     this.ContributionAmts.Add(new ContributionAmt(ContributionAmtTypeEnum.PRETAXCONTRIBAMT, childNode.InnerText));
                 }
                 else if (childNode.LocalName.Equals(ElementNameTable.fmp(-2021694927)))
                 {
-                    this.constributionType = ContributionTypeEnum.AMT;
+                    this.contributionType = ContributionTypeEnum.AMT;
                     this.ContributionAmts.Add(new ContributionAmt(ContributionAmtTypeEnum.AFTERTAXCONTRIBAMT, childNode.InnerText));
                 }
                 else if (childNode.LocalName.Equals(ElementNameTable.fmp(-2021694904)))
                 {
-                    this.constributionType = ContributionTypeEnum.AMT;
+                    this.contributionType = ContributionTypeEnum.AMT;
                     this.ContributionAmts.Add(new ContributionAmt(ContributionAmtTypeEnum.MATCHCONTRIBAMT, childNode.InnerText));
                 }
                 else if (childNode.LocalName.Equals(ElementNameTable.fmp(-2021694882)))
                 {
-                    this.constributionType = ContributionTypeEnum.AMT;
+                    this.contributionType = ContributionTypeEnum.AMT;
                     this.ContributionAmts.Add(new ContributionAmt(ContributionAmtTypeEnum.PROFITSHARINGCONTRIBAMT, childNode.InnerText));
                 }
                 else if (childNode.LocalName.Equals(ElementNameTable.fmp(-2021694852)))
                 {
-                    this.constributionType = ContributionTypeEnum.AMT;
+                    this.contributionType = ContributionTypeEnum.AMT;
                     this.ContributionAmts.Add(new ContributionAmt(ContributionAmtTypeEnum.ROLLOVERCONTRIBAMT, childNode.InnerText));
                 }
                 // その他-受給資格あり
                 else if (childNode.LocalName.Equals(ElementNameTable.fmp(-2021694569)))
                 {
-                    this.constributionType = ContributionTypeEnum.AMT;
+                    this.contributionType = ContributionTypeEnum.AMT;
                     this.ContributionAmts.Add(new ContributionAmt(ContributionAmtTypeEnum.OTHERVESTAMT, childNode.InnerText));
                 }
                 //　 その他-受給資格なし
                 else if (childNode.LocalName.Equals(ElementNameTable.fmp(-2021694552)))
                 {
-                    this.constributionType = ContributionTypeEnum.AMT;
+                    this.contributionType = ContributionTypeEnum.AMT;
                     this.ContributionAmts.Add(new ContributionAmt(ContributionAmtTypeEnum.OTHERNONVESTAMT, childNode.InnerText));
                 }
             }
@@ -140,7 +140,7 @@ namespace Aspose.Finance.Ofx.Investment
         }
 
         public SecurityId SecurityId { get => securityId; set => securityId = value; }
-        public ContributionTypeEnum ContributionType { get => constributionType; set => constributionType = value; }
+        public ContributionTypeEnum ContributionType { get => contributionType; set => contributionType = value; }
         /// <summary>
         /// Created on first read so that parsing can add entries without a null check; setting null
         /// brings back an empty list on the next read.
@@ -173,9 +173,9 @@ namespace Aspose.Finance.Ofx.Investment
         /// XMLに書き込む
         /// </summary>
         /// <param name="w"></param>
-        /// <param name="node"></param>
-        internal void WriteContributionSecurity(XmlTextWriter w, string node) {
-            w.WriteStartElement(node);
+        /// <param name="elementName"></param>
+        internal void WriteContributionSecurity(XmlTextWriter w, string elementName) {
+            w.WriteStartElement(elementName);
             if (this.securityId != null) {
                 this.securityId.WriteIdentifier(w, ElementNameTable.fmp(-2021695186));
             }

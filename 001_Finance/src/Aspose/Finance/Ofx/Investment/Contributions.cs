@@ -101,11 +101,11 @@ namespace Aspose.Finance.Ofx.Investment
         /// XMLに書き込む
         /// </summary>
         /// <param name="w"></param>
-        /// <param name="node"></param>
-        internal void WriteContributions(XmlTextWriter w, string node) {
+        /// <param name="elementName"></param>
+        internal void WriteContributions(XmlTextWriter w, string elementName) {
             // Fields are written in a fixed order, pre-tax through total, whatever order they had
             // in the input. Null fields are left out.
-            w.WriteStartElement(node);
+            w.WriteStartElement(elementName);
             if (this.preTax != null) {
                 w.WriteElementString(ElementNameTable.fmp(-2021694530), preTax);
             }

@@ -152,30 +152,30 @@ namespace Aspose.Finance.Ofx.Investment
         /// Null fields are left out entirely, while an empty string still writes an empty element,
         /// so null and "" are not the same on output.
         /// </summary>
-        internal void WriteElement(XmlTextWriter stream, string name)
+        internal void WriteElement(XmlTextWriter writer, string name)
         {
             // Elements are written in a fixed order that does not depend on the order they were
             // read in.
-            stream.WriteStartElement(name);
+            writer.WriteStartElement(name);
 
             if (this.m_PreTax != null)
-                stream.WriteElementString("PRETAX", this.m_PreTax);
+                writer.WriteElementString("PRETAX", this.m_PreTax);
             if (this.m_AfterTax != null)
-                stream.WriteElementString("AFTERTAX", this.m_AfterTax);
+                writer.WriteElementString("AFTERTAX", this.m_AfterTax);
             if (this.m_Match != null)
-                stream.WriteElementString("MATCH", this.m_Match);
+                writer.WriteElementString("MATCH", this.m_Match);
             if (this.m_ProfitSharing != null)
-                stream.WriteElementString("PROFITSHARING", this.m_ProfitSharing);
+                writer.WriteElementString("PROFITSHARING", this.m_ProfitSharing);
             if (this.m_Rollover != null)
-                stream.WriteElementString("ROLLOVER", this.m_Rollover);
+                writer.WriteElementString("ROLLOVER", this.m_Rollover);
             if (this.m_OtherVest != null)
-                stream.WriteElementString("OTHERVEST", this.m_OtherVest);
+                writer.WriteElementString("OTHERVEST", this.m_OtherVest);
             if (this.m_OtherNonvest != null)
-                stream.WriteElementString("OTHERNONVEST", this.m_OtherNonvest);
+                writer.WriteElementString("OTHERNONVEST", this.m_OtherNonvest);
             if (this.m_Total != null)
-                stream.WriteElementString("TOTAL", this.m_Total);
+                writer.WriteElementString("TOTAL", this.m_Total);
 
-            stream.WriteEndElement();
+            writer.WriteEndElement();
         }
     }
 }

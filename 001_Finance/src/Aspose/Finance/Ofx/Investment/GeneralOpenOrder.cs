@@ -103,41 +103,41 @@ namespace Aspose.Finance.Ofx.Investment
             }
         }
 
-        internal void WriteElement(XmlTextWriter stream, string name)
+        internal void WriteElement(XmlTextWriter writer, string name)
         {
-            stream.WriteStartElement(name);
+            writer.WriteStartElement(name);
 
             if (this.FITransactionId != null)
-                stream.WriteElementString("FITID", this.FITransactionId);
+                writer.WriteElementString("FITID", this.FITransactionId);
             if (this.ServerId != null)
-                stream.WriteElementString("ORDERREFNUM", this.ServerId);
+                writer.WriteElementString("ORDERREFNUM", this.ServerId);
             if (this.SecurityId != null)
-                this.SecurityId.WriteIdentifier(stream, "UNIQUEID");
+                this.SecurityId.WriteIdentifier(writer, "UNIQUEID");
             if (this.PlacedDate != null)
-                stream.WriteElementString("PLACEDDATE", this.PlacedDate);
+                writer.WriteElementString("PLACEDDATE", this.PlacedDate);
             if (this.Units != null)
-                stream.WriteElementString("UNITS", this.Units);
+                writer.WriteElementString("UNITS", this.Units);
             // The three enums here have no specified flag, so they are always written; when absent
             // from the input they hold the enum's default (zero) value.
-            stream.WriteElementString("SUBACCTFUND", Enum.GetName(typeof(SubAccountEnum), this.SubAccount));
-            stream.WriteElementString("DURATION", Enum.GetName(typeof(DurationEnum), this.Duration));
-            stream.WriteElementString("RESTRICTION", Enum.GetName(typeof(RestrictionEnum), this.Restriction));
+            writer.WriteElementString("SUBACCTFUND", Enum.GetName(typeof(SubAccountEnum), this.SubAccount));
+            writer.WriteElementString("DURATION", Enum.GetName(typeof(DurationEnum), this.Duration));
+            writer.WriteElementString("RESTRICTION", Enum.GetName(typeof(RestrictionEnum), this.Restriction));
             if (this.MinUnits != null)
-                stream.WriteElementString("MINUNITS", this.MinUnits);
+                writer.WriteElementString("MINUNITS", this.MinUnits);
             if (this.LimitPrice != null)
-                stream.WriteElementString("LIMITPRICE", this.LimitPrice);
+                writer.WriteElementString("LIMITPRICE", this.LimitPrice);
             if (this.StopPrice != null)
-                stream.WriteElementString("STOPPRICE", this.StopPrice);
+                writer.WriteElementString("STOPPRICE", this.StopPrice);
             if (this.Memo != null)
-                stream.WriteElementString("MEMO", this.Memo);
+                writer.WriteElementString("MEMO", this.Memo);
             if (this.Currency != null)
-                this.Currency.WriteCurrency(stream, "CURRENCY");
+                this.Currency.WriteCurrency(writer, "CURRENCY");
             // This tests the flag rather than the value, so a default-valued source is left out
             // unless it was read or assigned.
             if (this.m_Investment401kSourceSpecified)
-                stream.WriteElementString("INV401KSOURCE", Enum.GetName(typeof(Investment401kSourceEnum), this.m_Investment401kSource));
+                writer.WriteElementString("INV401KSOURCE", Enum.GetName(typeof(Investment401kSourceEnum), this.m_Investment401kSource));
 
-            stream.WriteEndElement();
+            writer.WriteEndElement();
         }
     }
 }

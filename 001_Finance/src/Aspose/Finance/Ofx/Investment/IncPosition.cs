@@ -54,16 +54,16 @@ namespace Aspose.Finance.Ofx.Investment
             }
         }
 
-        internal void WriteElement(XmlTextWriter stream, string name)
+        internal void WriteElement(XmlTextWriter writer, string name)
         {
-            stream.WriteStartElement(name);
+            writer.WriteStartElement(name);
 
             if (this.m_DateAsOf != null)
-                stream.WriteElementString("DTASOF", this.m_DateAsOf);
+                writer.WriteElementString("DTASOF", this.m_DateAsOf);
             // INCLUDE is always written, so a missing input element comes back out as false.
-            stream.WriteElementString("INCLUDE", BooleanText.ConvertBooleanToString(this.m_Include));
+            writer.WriteElementString("INCLUDE", BooleanText.ConvertBooleanToString(this.m_Include));
 
-            stream.WriteEndElement();
+            writer.WriteEndElement();
         }
     }
 }

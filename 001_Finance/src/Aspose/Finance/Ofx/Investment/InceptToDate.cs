@@ -47,22 +47,22 @@ namespace Aspose.Finance.Ofx.Investment
         /// <summary>
         /// The output order is fixed: dates first, then contributions, withdrawals and earnings.
         /// </summary>
-        internal void WriteElement(XmlTextWriter stream, string name)
+        internal void WriteElement(XmlTextWriter writer, string name)
         {
-            stream.WriteStartElement(name);
+            writer.WriteStartElement(name);
 
             if (this.StartDate != null)
-                stream.WriteElementString("STARTDATE", this.StartDate);
+                writer.WriteElementString("STARTDATE", this.StartDate);
             if (this.EndDate != null)
-                stream.WriteElementString("ENDDATE", this.EndDate);
+                writer.WriteElementString("ENDDATE", this.EndDate);
             if (this.Contributions != null)
-                this.Contributions.WriteContributions(stream, "CONTRIBUTIONS");
+                this.Contributions.WriteContributions(writer, "CONTRIBUTIONS");
             if (this.Withdrawals != null)
-                this.Withdrawals.WriteWithdrawals(stream, "WITHDRAWALS");
+                this.Withdrawals.WriteWithdrawals(writer, "WITHDRAWALS");
             if (this.Earnings != null)
-                this.Earnings.WriteElement(stream, "EARNINGS");
+                this.Earnings.WriteElement(writer, "EARNINGS");
 
-            stream.WriteEndElement();
+            writer.WriteEndElement();
         }
     }
 }

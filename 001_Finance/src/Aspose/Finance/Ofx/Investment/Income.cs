@@ -100,35 +100,35 @@ namespace Aspose.Finance.Ofx.Investment
             }
         }
 
-        internal void WriteElement(XmlTextWriter stream, string name)
+        internal void WriteElement(XmlTextWriter writer, string name)
         {
-            stream.WriteStartElement(name);
+            writer.WriteStartElement(name);
 
             // The base-class elements come before the income elements, and that order is kept in
             // the output.
-            this.WriteInvestmentTransactionElement(stream);
+            this.WriteInvestmentTransactionElement(writer);
 
             if (this.SecurityId != null)
-                this.SecurityId.WriteIdentifier(stream, "UNIQUEID");
+                this.SecurityId.WriteIdentifier(writer, "UNIQUEID");
             // INCOMETYPE and both sub-account elements are always written, with their default
             // values when the input had none.
-            stream.WriteElementString("INCOMETYPE", Enum.GetName(typeof(IncomeEnum), this.IncomeType));
+            writer.WriteElementString("INCOMETYPE", Enum.GetName(typeof(IncomeEnum), this.IncomeType));
             if (this.Total != null)
-                stream.WriteElementString("TOTAL", this.Total);
-            stream.WriteElementString("SUBACCTSEC", Enum.GetName(typeof(SubAccountEnum), this.SubAccountSecurity));
-            stream.WriteElementString("SUBACCTFUND", Enum.GetName(typeof(SubAccountEnum), this.SubAccountFund));
+                writer.WriteElementString("TOTAL", this.Total);
+            writer.WriteElementString("SUBACCTSEC", Enum.GetName(typeof(SubAccountEnum), this.SubAccountSecurity));
+            writer.WriteElementString("SUBACCTFUND", Enum.GetName(typeof(SubAccountEnum), this.SubAccountFund));
             if (this.m_TaxExemptSpecified)
-                stream.WriteElementString("TAXEXEMPT", BooleanText.ConvertBooleanToString(this.m_TaxExempt));
+                writer.WriteElementString("TAXEXEMPT", BooleanText.ConvertBooleanToString(this.m_TaxExempt));
             if (this.Withholding != null)
-                stream.WriteElementString("WITHHOLDING", this.Withholding);
+                writer.WriteElementString("WITHHOLDING", this.Withholding);
             if (this.Currency != null)
-                this.Currency.WriteCurrency(stream, "CURRENCY");
+                this.Currency.WriteCurrency(writer, "CURRENCY");
             if (this.OriginCurrency != null)
-                this.OriginCurrency.WriteCurrency(stream, "ORIGCURRENCY");
+                this.OriginCurrency.WriteCurrency(writer, "ORIGCURRENCY");
             if (this.m_Investment401kSourceSpecified)
-                stream.WriteElementString("INV401KSOURCE", Enum.GetName(typeof(Investment401kSourceEnum), this.m_Investment401kSource));
+                writer.WriteElementString("INV401KSOURCE", Enum.GetName(typeof(Investment401kSourceEnum), this.m_Investment401kSource));
 
-            stream.WriteEndElement();
+            writer.WriteEndElement();
         }
     }
 }

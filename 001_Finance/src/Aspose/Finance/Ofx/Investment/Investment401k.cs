@@ -239,49 +239,49 @@ namespace Aspose.Finance.Ofx.Investment
         /// The writer reads the backing fields directly, so it does not create any empty lists as a
         /// side effect.
         /// </summary>
-        internal void WriteElement(XmlTextWriter stream, string name)
+        internal void WriteElement(XmlTextWriter writer, string name)
         {
-            stream.WriteStartElement(name);
+            writer.WriteStartElement(name);
 
             if (this.m_EmployerName != null)
-                stream.WriteElementString("EMPLOYERNAME", this.m_EmployerName);
+                writer.WriteElementString("EMPLOYERNAME", this.m_EmployerName);
             if (this.m_PlanId != null)
-                stream.WriteElementString("PLANID", this.m_PlanId);
+                writer.WriteElementString("PLANID", this.m_PlanId);
             if (this.m_PlanJoinDate != null)
-                stream.WriteElementString("PLANJOINDATE", this.m_PlanJoinDate);
+                writer.WriteElementString("PLANJOINDATE", this.m_PlanJoinDate);
             if (this.m_EmployerContactInformation != null)
-                stream.WriteElementString("EMPLOYERCONTACTINFO", this.m_EmployerContactInformation);
+                writer.WriteElementString("EMPLOYERCONTACTINFO", this.m_EmployerContactInformation);
             if (this.m_BrokerContactInformation != null)
-                stream.WriteElementString("BROKERCONTACTINFO", this.m_BrokerContactInformation);
+                writer.WriteElementString("BROKERCONTACTINFO", this.m_BrokerContactInformation);
             if (this.m_DeferPercentPreTax != null)
-                stream.WriteElementString("DEFERPRETAX", this.m_DeferPercentPreTax);
+                writer.WriteElementString("DEFERPRETAX", this.m_DeferPercentPreTax);
             if (this.m_DeferPercentAfterTax != null)
-                stream.WriteElementString("DEFERAFTERTAX", this.m_DeferPercentAfterTax);
+                writer.WriteElementString("DEFERAFTERTAX", this.m_DeferPercentAfterTax);
             if (this.m_MatchInfo != null)
-                this.m_MatchInfo.WriteMatchInfoElement(stream, "MATCHINFO");
+                this.m_MatchInfo.WriteMatchInfoElement(writer, "MATCHINFO");
             // An empty list leaves out the CONTRIBUTIONINFO wrapper entirely, so no empty
             // container element is ever written.
             if (this.m_ContributionInformation != null && this.m_ContributionInformation.Count > 0)
             {
-                stream.WriteStartElement("CONTRIBUTIONINFO");
+                writer.WriteStartElement("CONTRIBUTIONINFO");
                 foreach (ContributionSecurity item in this.m_ContributionInformation)
-                    item.WriteContributionSecurity(stream, "CONTRIBUTIONSECURITY");
-                stream.WriteEndElement();
+                    item.WriteContributionSecurity(writer, "CONTRIBUTIONSECURITY");
+                writer.WriteEndElement();
             }
             if (this.m_CurrentVestPercent != null)
-                stream.WriteElementString("CURRENTVESTPCT", this.m_CurrentVestPercent);
+                writer.WriteElementString("CURRENTVESTPCT", this.m_CurrentVestPercent);
             // VESTINFO and LOANINFO items are written straight into the parent, with no wrapper,
             // matching the way they are read.
             if (this.m_VestInfos != null && this.m_VestInfos.Count > 0)
                 foreach (VestInfo i in this.m_VestInfos)
-                    i.WriteVestInfo(stream, "VESTINFO");
+                    i.WriteVestInfo(writer, "VESTINFO");
             if (this.m_LoanInfos != null && this.m_LoanInfos.Count > 0)
                 foreach (LoanInfo item in this.m_LoanInfos)
-                    item.WriteLoanInfoElement(stream, "LOANINFO");
+                    item.WriteLoanInfoElement(writer, "LOANINFO");
             if (this.m_Investment401kSummary != null)
-                this.m_Investment401kSummary.WriteElement(stream, "INV401KSUMMARY");
+                this.m_Investment401kSummary.WriteElement(writer, "INV401KSUMMARY");
 
-            stream.WriteEndElement();
+            writer.WriteEndElement();
         }
     }
 }

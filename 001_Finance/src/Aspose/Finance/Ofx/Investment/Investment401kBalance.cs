@@ -186,39 +186,39 @@ namespace Aspose.Finance.Ofx.Investment
         /// <summary>
         /// The amount elements come first in a fixed order, and BALLIST always comes last.
         /// </summary>
-        internal void WriteElement(XmlTextWriter stream, string name)
+        internal void WriteElement(XmlTextWriter writer, string name)
         {
-            stream.WriteStartElement(name);
+            writer.WriteStartElement(name);
 
             if (this.m_CashBalance != null)
-                stream.WriteElementString("CASHBALANCE", this.m_CashBalance);
+                writer.WriteElementString("CASHBALANCE", this.m_CashBalance);
             if (this.m_PreTax != null)
-                stream.WriteElementString("PRETAX", this.m_PreTax);
+                writer.WriteElementString("PRETAX", this.m_PreTax);
             if (this.m_AfterTax != null)
-                stream.WriteElementString("AFTERTAX", this.m_AfterTax);
+                writer.WriteElementString("AFTERTAX", this.m_AfterTax);
             if (this.m_Match != null)
-                stream.WriteElementString("MATCH", this.m_Match);
+                writer.WriteElementString("MATCH", this.m_Match);
             if (this.m_ProfitSharing != null)
-                stream.WriteElementString("PROFITSHARING", this.m_ProfitSharing);
+                writer.WriteElementString("PROFITSHARING", this.m_ProfitSharing);
             if (this.m_Rollover != null)
-                stream.WriteElementString("ROLLOVER", this.m_Rollover);
+                writer.WriteElementString("ROLLOVER", this.m_Rollover);
             if (this.m_OtherVest != null)
-                stream.WriteElementString("OTHERVEST", this.m_OtherVest);
+                writer.WriteElementString("OTHERVEST", this.m_OtherVest);
             if (this.m_OtherNonvest != null)
-                stream.WriteElementString("OTHERNONVEST", this.m_OtherNonvest);
+                writer.WriteElementString("OTHERNONVEST", this.m_OtherNonvest);
             if (this.m_Total != null)
-                stream.WriteElementString("TOTAL", this.m_Total);
+                writer.WriteElementString("TOTAL", this.m_Total);
             // The writer reads the field directly, so an empty or never-used list writes no
             // BALLIST and the getter is not triggered.
             if (this.m_Balance != null && this.m_Balance.Count > 0)
             {
-                stream.WriteStartElement("BALLIST");
+                writer.WriteStartElement("BALLIST");
                 foreach (Balance item in this.m_Balance)
-                    item.WriteBalance(stream, "BAL");
-                stream.WriteEndElement();
+                    item.WriteBalance(writer, "BAL");
+                writer.WriteEndElement();
             }
 
-            stream.WriteEndElement();
+            writer.WriteEndElement();
         }
     }
 }

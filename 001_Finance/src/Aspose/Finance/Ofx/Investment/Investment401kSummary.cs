@@ -72,18 +72,18 @@ namespace Aspose.Finance.Ofx.Investment
         /// The writer uses a different method name for each period type, and the order is
         /// year-to-date, inception-to-date, then period-to-date, whatever order they were read in.
         /// </summary>
-        internal void WriteElement(XmlTextWriter stream, string name)
+        internal void WriteElement(XmlTextWriter writer, string name)
         {
-            stream.WriteStartElement(name);
+            writer.WriteStartElement(name);
 
             if (this.m_YearToDate != null)
-                this.m_YearToDate.WriteYearToDate(stream, "YEARTODATE");
+                this.m_YearToDate.WriteYearToDate(writer, "YEARTODATE");
             if (this.m_InceptToDate != null)
-                this.m_InceptToDate.WriteElement(stream, "INCEPTTODATE");
+                this.m_InceptToDate.WriteElement(writer, "INCEPTTODATE");
             if (this.m_PeriodToDate != null)
-                this.m_PeriodToDate.WritePeriodToDateXml(stream, "PERIODTODATE");
+                this.m_PeriodToDate.WritePeriodToDateXml(writer, "PERIODTODATE");
 
-            stream.WriteEndElement();
+            writer.WriteEndElement();
         }
     }
 }

@@ -107,29 +107,29 @@ namespace Aspose.Finance.Ofx.Investment
             }
         }
 
-        internal void WriteElement(XmlTextWriter stream, string name)
+        internal void WriteElement(XmlTextWriter writer, string name)
         {
-            stream.WriteStartElement(name);
+            writer.WriteStartElement(name);
 
             if (this.m_AvailableCash != null)
-                stream.WriteElementString("AVAILCASH", this.m_AvailableCash);
+                writer.WriteElementString("AVAILCASH", this.m_AvailableCash);
             if (this.m_MarginBalance != null)
-                stream.WriteElementString("MARGINBALANCE", this.m_MarginBalance);
+                writer.WriteElementString("MARGINBALANCE", this.m_MarginBalance);
             if (this.m_ShortBalance != null)
-                stream.WriteElementString("SHORTBALANCE", this.m_ShortBalance);
+                writer.WriteElementString("SHORTBALANCE", this.m_ShortBalance);
             if (this.m_BuyPower != null)
-                stream.WriteElementString("BUYPOWER", this.m_BuyPower);
+                writer.WriteElementString("BUYPOWER", this.m_BuyPower);
             // An empty list writes no BALLIST, and null strings write nothing either, so absent
             // fields stay absent after a round trip.
             if (this.m_Balance != null && this.m_Balance.Count > 0)
             {
-                stream.WriteStartElement("BALLIST");
+                writer.WriteStartElement("BALLIST");
                 foreach (Balance item in this.m_Balance)
-                    item.WriteBalance(stream, "BAL");
-                stream.WriteEndElement();
+                    item.WriteBalance(writer, "BAL");
+                writer.WriteEndElement();
             }
 
-            stream.WriteEndElement();
+            writer.WriteEndElement();
         }
     }
 }

@@ -20,7 +20,7 @@ namespace Aspose.Finance.Ofx.Investment
 		/// <summary>
 		/// Created lazily by the property getter. It stays null until first accessed.
 		/// </summary>
-		private List<InvestmentMailTransactionRequest> investmentMailTransactionrequests;
+		private List<InvestmentMailTransactionRequest> investmentMailTransactionRequests;
 	
 		/// <summary>
 		/// Initializes a new instance of the investment mail sync request class.
@@ -109,11 +109,11 @@ namespace Aspose.Finance.Ofx.Investment
 			// an empty list.
 			get 
 			{  
-				if(investmentMailTransactionrequests == null) 
-					investmentMailTransactionrequests = new List<InvestmentMailTransactionRequest>();
-				return investmentMailTransactionrequests;
+				if(investmentMailTransactionRequests == null) 
+					investmentMailTransactionRequests = new List<InvestmentMailTransactionRequest>();
+				return investmentMailTransactionRequests;
 			}
-			set { investmentMailTransactionrequests = value; }
+			set { investmentMailTransactionRequests = value; }
 		}
 
 		/// <summary>
@@ -137,9 +137,9 @@ namespace Aspose.Finance.Ofx.Investment
 			
 			// An empty or null list writes no request elements. The field is read directly so that
 			// no list is created.
-			if(investmentMailTransactionrequests != null && investmentMailTransactionrequests.Count > 0)
+			if(investmentMailTransactionRequests != null && investmentMailTransactionRequests.Count > 0)
 			{
-			    foreach(InvestmentMailTransactionRequest nd in investmentMailTransactionrequests)
+			    foreach(InvestmentMailTransactionRequest nd in investmentMailTransactionRequests)
 				    nd.WriteMailTransactionRequest(writer, ElementNameTable.fmp(-2021691505));
 			}
 			

@@ -212,109 +212,109 @@ namespace Aspose.Finance.Ofx.Investment
             // a side effect.
             if (investmentTransactions != null && investmentTransactions.Count > 0)
             {
-                foreach (AbstractInvestmentTransactionBase tmp in investmentTransactions)
+                foreach (AbstractInvestmentTransactionBase transaction in investmentTransactions)
                 {
                     // Dispatch is by exact "is" checks in a fixed order. An item of a type not
                     // listed here is dropped from the output without error. A new transaction type
                     // needs a branch here as well as in the constructor.
-                    if (tmp is BuyDebt)
+                    if (transaction is BuyDebt)
                     {
-                        (tmp as BuyDebt).WriteBuyDebt(xmlWriter, "BUYDEBT");
+                        (transaction as BuyDebt).WriteBuyDebt(xmlWriter, "BUYDEBT");
                         continue;
                     }
-                    if (tmp is BuyMutualFund)
+                    if (transaction is BuyMutualFund)
                     {
-                        (tmp as BuyMutualFund).WriteBuyMutualFund(xmlWriter, "BUYMF");
+                        (transaction as BuyMutualFund).WriteBuyMutualFund(xmlWriter, "BUYMF");
                         continue;
                     }
-                    if (tmp is BuyOption)
+                    if (transaction is BuyOption)
                     {
-                        (tmp as BuyOption).WriteBuyOption(xmlWriter, "BUYOPT");
+                        (transaction as BuyOption).WriteBuyOption(xmlWriter, "BUYOPT");
                         continue;
                     }
-                    if (tmp is BuyOther)
+                    if (transaction is BuyOther)
                     {
-                        (tmp as BuyOther).WriteBuyOther(xmlWriter, "BUYOTHER");
+                        (transaction as BuyOther).WriteBuyOther(xmlWriter, "BUYOTHER");
                         continue;
                     }
-                    if (tmp is BuyStock)
+                    if (transaction is BuyStock)
                     {
-                        (tmp as BuyStock).WriteBuyStock(xmlWriter, "BUYSTOCK");
+                        (transaction as BuyStock).WriteBuyStock(xmlWriter, "BUYSTOCK");
                         continue;
                     }
-                    if (tmp is ClosureOption)
+                    if (transaction is ClosureOption)
                     {
-                        (tmp as ClosureOption).WriteClosureOption(xmlWriter, "CLOSUREOPT");
+                        (transaction as ClosureOption).WriteClosureOption(xmlWriter, "CLOSUREOPT");
                         continue;
                     }
-                    if (tmp is Income)
+                    if (transaction is Income)
                     {
-                        (tmp as Income).WriteElement(xmlWriter, "INCOME");
+                        (transaction as Income).WriteElement(xmlWriter, "INCOME");
                         continue;
                     }
-                    if (tmp is InvestmentExpense)
+                    if (transaction is InvestmentExpense)
                     {
-                        (tmp as InvestmentExpense).WriteExpense(xmlWriter, "INVEXPENSE");
+                        (transaction as InvestmentExpense).WriteExpense(xmlWriter, "INVEXPENSE");
                         continue;
                     }
-                    if (tmp is JournalFund)
+                    if (transaction is JournalFund)
                     {
-                        (tmp as JournalFund).WriteJournalFundElement(xmlWriter, "JRNLFUND");
+                        (transaction as JournalFund).WriteJournalFundElement(xmlWriter, "JRNLFUND");
                         continue;
                     }
-                    if (tmp is JournalSecurity)
+                    if (transaction is JournalSecurity)
                     {
-                        (tmp as JournalSecurity).WriteJournalSecurityElement(xmlWriter, "JRNLSEC");
+                        (transaction as JournalSecurity).WriteJournalSecurityElement(xmlWriter, "JRNLSEC");
                         continue;
                     }
-                    if (tmp is MarginInterest)
+                    if (transaction is MarginInterest)
                     {
-                        (tmp as MarginInterest).WriteMarginInterestElement(xmlWriter, "MARGININTEREST");
+                        (transaction as MarginInterest).WriteMarginInterestElement(xmlWriter, "MARGININTEREST");
                         continue;
                     }
-                    if (tmp is Reinvest)
+                    if (transaction is Reinvest)
                     {
-                        (tmp as Reinvest).WriteReinvestXml(xmlWriter, "REINVEST");
+                        (transaction as Reinvest).WriteReinvestXml(xmlWriter, "REINVEST");
                         continue;
                     }
-                    if (tmp is ReturnOfCapital)
+                    if (transaction is ReturnOfCapital)
                     {
-                        (tmp as ReturnOfCapital).WriteReturnOfCapitalXml(xmlWriter, "RETOFCAP");
+                        (transaction as ReturnOfCapital).WriteReturnOfCapitalXml(xmlWriter, "RETOFCAP");
                         continue;
                     }
-                    if (tmp is SellDebt)
+                    if (transaction is SellDebt)
                     {
-                        (tmp as SellDebt).WriteSellDebtXml(xmlWriter, "SELLDEBT");
+                        (transaction as SellDebt).WriteSellDebtXml(xmlWriter, "SELLDEBT");
                         continue;
                     }
-                    if (tmp is SellMutualFund)
+                    if (transaction is SellMutualFund)
                     {
-                        (tmp as SellMutualFund).WriteSellMutualFundXml(xmlWriter, "SELLMF");
+                        (transaction as SellMutualFund).WriteSellMutualFundXml(xmlWriter, "SELLMF");
                         continue;
                     }
-                    if (tmp is SellOption)
+                    if (transaction is SellOption)
                     {
-                        (tmp as SellOption).WriteSellOptionXml(xmlWriter, "SELLOPT");
+                        (transaction as SellOption).WriteSellOptionXml(xmlWriter, "SELLOPT");
                         continue;
                     }
-                    if (tmp is SellOther)
+                    if (transaction is SellOther)
                     {
-                        (tmp as SellOther).WriteOtherSellXml(xmlWriter, "SELLOTHER");
+                        (transaction as SellOther).WriteOtherSellXml(xmlWriter, "SELLOTHER");
                         continue;
                     }
-                    if (tmp is SellStock)
+                    if (transaction is SellStock)
                     {
-                        (tmp as SellStock).WriteSellStockElement(xmlWriter, "SELLSTOCK");
+                        (transaction as SellStock).WriteSellStockElement(xmlWriter, "SELLSTOCK");
                         continue;
                     }
-                    if (tmp is Split)
+                    if (transaction is Split)
                     {
-                        (tmp as Split).WriteSplitXml(xmlWriter, "SPLIT");
+                        (transaction as Split).WriteSplitXml(xmlWriter, "SPLIT");
                         continue;
                     }
-                    if (tmp is Transfer)
+                    if (transaction is Transfer)
                     {
-                        (tmp as Transfer).WriteTransfer(xmlWriter, "TRANSFER");
+                        (transaction as Transfer).WriteTransfer(xmlWriter, "TRANSFER");
                         continue;
                     }
                 }

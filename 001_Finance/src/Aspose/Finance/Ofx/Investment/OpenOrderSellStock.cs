@@ -19,12 +19,12 @@ namespace Aspose.Finance.Ofx.Investment
 		}
 
 		// OFX Parser
-		internal OpenOrderSellStock(XmlNode ofxNs)
-			:base(ofxNs)
+		internal OpenOrderSellStock(XmlNode xmlNode)
+			:base(xmlNode)
 		{
 			// Children are matched by local name only. Unknown children are skipped here and left
 			// to the base constructor. A repeated SELLTYPE overwrites the earlier one.
-			foreach (XmlNode node in ofxNs.ChildNodes)
+			foreach (XmlNode node in xmlNode.ChildNodes)
 			{ 
 				if (node.LocalName.Equals("SELLTYPE"))
 				{

@@ -21,10 +21,10 @@ namespace Aspose.Finance.Ofx.Investment
 		}
 
 		// OFX Parser
-		internal OpenOrderSwitchMutualFund(XmlNode ofxNs)
-			:base(ofxNs)
+		internal OpenOrderSwitchMutualFund(XmlNode xmlNode)
+			:base(xmlNode)
 		{
-			foreach (XmlNode node in ofxNs.ChildNodes)
+			foreach (XmlNode node in xmlNode.ChildNodes)
 			{ 
 				// Matching is by local name. A repeated element overwrites the earlier value, and
 				// unknown names are ignored.

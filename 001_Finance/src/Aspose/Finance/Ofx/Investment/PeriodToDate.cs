@@ -23,11 +23,11 @@ namespace Aspose.Finance.Ofx.Investment
 		}
 
 		// OFX Parser
-		internal PeriodToDate(XmlNode ofxNs)
+		internal PeriodToDate(XmlNode xmlNode)
 		{
 			// There is no base class here, so this loop sees every child. Unknown names are
 			// ignored, and a repeated name keeps the last value.
-			foreach (XmlNode node in ofxNs.ChildNodes)
+			foreach (XmlNode node in xmlNode.ChildNodes)
 			{ 
 				if (node.LocalName.Equals("STARTDATE"))
 				{

@@ -30,14 +30,14 @@ namespace Aspose.Finance.Ofx.Investment
 		/// <summary>
 		/// Constructor to build object from XmlNode
 		/// </summary>
-		/// <param name="ofxNs">XmlNode</param>
-		internal PositionMutualFund(XmlNode ofxNs)
-			:base(ofxNs)
+		/// <param name="xmlNode">XmlNode</param>
+		internal PositionMutualFund(XmlNode xmlNode)
+			:base(xmlNode)
 		{
 			// The base constructor has already parsed the shared position fields from the same
 			// children. This loop only picks up the fund-specific ones, and a repeated name keeps
 			// the last value.
-			foreach (XmlNode node in ofxNs.ChildNodes)
+			foreach (XmlNode node in xmlNode.ChildNodes)
 			{ 
 				if (node.LocalName.Equals("UNITSSTREET"))
 				{

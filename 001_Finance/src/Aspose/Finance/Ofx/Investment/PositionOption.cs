@@ -20,11 +20,11 @@ namespace Aspose.Finance.Ofx.Investment
 		/// <summary>
 		/// Constructor to build object from XmlNode
 		/// </summary>
-		/// <param name="ofxNs">XmlNode</param>
-		internal PositionOption(XmlNode ofxNs)
-			:base(ofxNs)
+		/// <param name="xmlNode">XmlNode</param>
+		internal PositionOption(XmlNode xmlNode)
+			:base(xmlNode)
 		{
-			foreach (XmlNode node in ofxNs.ChildNodes)
+			foreach (XmlNode node in xmlNode.ChildNodes)
 			{ 
 				if (node.LocalName.Equals("SECURED"))
 				{

@@ -14,9 +14,9 @@ namespace Aspose.Finance.Ofx.Investment
 		/// <summary>
 		/// Constructor to build object from XmlNode
 		/// </summary>
-		/// <param name="ofxNs">XmlNode</param>
-		internal PositionOther(XmlNode ofxNs)
-			:base(ofxNs)
+		/// <param name="xmlNode">XmlNode</param>
+		internal PositionOther(XmlNode xmlNode)
+			:base(xmlNode)
 		{}
 
         /// <summary>

@@ -22,13 +22,13 @@ namespace Aspose.Finance.Ofx.Investment
 		/// <summary>
 		/// Constructor to build object from XmlNode
 		/// </summary>
-		/// <param name="ofxNs">XmlNode</param>
-		internal PositionStock(XmlNode ofxNs)
-			:base(ofxNs)
+		/// <param name="xmlNode">XmlNode</param>
+		internal PositionStock(XmlNode xmlNode)
+			:base(xmlNode)
 		{
 			// The base constructor handles the shared fields. Unknown names are ignored here, and
 			// a repeated name keeps the last value.
-			foreach (XmlNode node in ofxNs.ChildNodes)
+			foreach (XmlNode node in xmlNode.ChildNodes)
 			{ 
 				if (node.LocalName.Equals("UNITSSTREET"))
 				{

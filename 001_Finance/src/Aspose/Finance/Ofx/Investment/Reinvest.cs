@@ -43,14 +43,14 @@ namespace Aspose.Finance.Ofx.Investment
 		/// <summary>
 		/// Constructor to build object from XmlNode
 		/// </summary>
-		/// <param name="ofxNs">XmlNode</param>
-		internal Reinvest(XmlNode ofxNs)
-			:base(ofxNs)
+		/// <param name="xmlNode">XmlNode</param>
+		internal Reinvest(XmlNode xmlNode)
+			:base(xmlNode)
 		{
 			// The base transaction constructor has already read the shared fields from these
 			// children. Unknown names are skipped, and a repeated element overwrites the earlier
 			// one.
-			foreach (XmlNode node in ofxNs.ChildNodes)
+			foreach (XmlNode node in xmlNode.ChildNodes)
 			{ 
 				if (node.LocalName.Equals("SECID"))
 				{

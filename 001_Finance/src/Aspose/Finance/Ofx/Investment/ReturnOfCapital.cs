@@ -27,13 +27,13 @@ namespace Aspose.Finance.Ofx.Investment
 		/// <summary>
 		/// Constructor to build object from XmlNode
 		/// </summary>
-		/// <param name="ofxNs">XmlNode</param>
-		internal ReturnOfCapital(XmlNode ofxNs)
-			:base(ofxNs)
+		/// <param name="xmlNode">XmlNode</param>
+		internal ReturnOfCapital(XmlNode xmlNode)
+			:base(xmlNode)
 		{
 			// Shared transaction fields have already been parsed by the base. Here, unknown names
 			// are ignored and a repeated name keeps the last value.
-			foreach (XmlNode node in ofxNs.ChildNodes)
+			foreach (XmlNode node in xmlNode.ChildNodes)
 			{ 
 				if (node.LocalName.Equals("SECID"))
 				{

@@ -20,12 +20,12 @@ namespace Aspose.Finance.Ofx.Investment
 		}
 
 		// OFX Parser
-		internal SellDebt(XmlNode ofxNs)
-			:base(ofxNs)
+		internal SellDebt(XmlNode xmlNode)
+			:base(xmlNode)
 		{
 			// The shared sell fields are parsed by the base constructor. Only SELLREASON and
 			// ACCRDINT are taken here, and a repeated name keeps the last value.
-			foreach (XmlNode node in ofxNs.ChildNodes)
+			foreach (XmlNode node in xmlNode.ChildNodes)
 			{ 
 				if (node.LocalName.Equals("SELLREASON"))
 				{

@@ -20,12 +20,12 @@ namespace Aspose.Finance.Ofx.Investment
 		}
 
 		// OFX Parser
-		internal SellMutualFund(XmlNode ofxNs)
-			:base(ofxNs)
+		internal SellMutualFund(XmlNode xmlNode)
+			:base(xmlNode)
 		{
 			// The base constructor has already consumed the shared sell fields. A repeated element
 			// overwrites the earlier one.
-			foreach (XmlNode node in ofxNs.ChildNodes)
+			foreach (XmlNode node in xmlNode.ChildNodes)
 			{ 
 				if (node.LocalName.Equals("SELLTYPE"))
 				{

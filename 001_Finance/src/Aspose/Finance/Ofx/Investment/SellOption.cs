@@ -25,12 +25,12 @@ namespace Aspose.Finance.Ofx.Investment
 		}
 
 		// OFX Parser
-		internal SellOption(XmlNode ofxNs)
-			:base(ofxNs)
+		internal SellOption(XmlNode xmlNode)
+			:base(xmlNode)
 		{
 			// The base constructor has already handled the shared sell fields. Unknown names are
 			// skipped, and a repeated name keeps the last value.
-			foreach (XmlNode node in ofxNs.ChildNodes)
+			foreach (XmlNode node in xmlNode.ChildNodes)
 			{ 
 				if (node.LocalName.Equals("OPTSELLTYPE"))
 				{

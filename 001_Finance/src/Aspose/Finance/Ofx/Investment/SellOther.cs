@@ -12,8 +12,8 @@ namespace Aspose.Finance.Ofx.Investment
 		}
 
 		// OFX Parser
-		internal SellOther(XmlNode ofxNs)
-			:base(ofxNs)
+		internal SellOther(XmlNode xmlNode)
+			:base(xmlNode)
 		{
 		}
 

@@ -18,10 +18,10 @@ namespace Aspose.Finance.Ofx.Investment
 		}
 
 		// OFX Parser
-		internal SellStock(XmlNode ofxNs)
-			:base(ofxNs)
+		internal SellStock(XmlNode xmlNode)
+			:base(xmlNode)
 		{
-			foreach (XmlNode node in ofxNs.ChildNodes)
+			foreach (XmlNode node in xmlNode.ChildNodes)
 			{ 
 				if (node.LocalName.Equals("SELLTYPE"))
 				{

@@ -20,13 +20,13 @@ namespace Aspose.Finance.Ofx.Profile
         /// </summary>
         internal AbstractMessageSetVersion(XmlNode messageSetVersion)
         {
-            for (XmlNode messageSetVersions = messageSetVersion.ChildNodes[0]; messageSetVersions != null; messageSetVersions = messageSetVersions.NextSibling)
+            for (XmlNode child = messageSetVersion.ChildNodes[0]; child != null; child = child.NextSibling)
             {
-                if (messageSetVersions.LocalName.Equals("MSGSETCORE"))
+                if (child.LocalName.Equals("MSGSETCORE"))
                 {
                     // If MSGSETCORE appears more than once, the last one replaces the earlier
                     // ones.
-                    messageSetCore = new MessageSetCore(messageSetVersions);
+                    messageSetCore = new MessageSetCore(child);
                 }
             }
         }

@@ -31,40 +31,40 @@ namespace Aspose.Finance.Ofx.Profile
         /// </summary>
         internal BankMessageSetV1(XmlNode bankMessageSetV1) : base(bankMessageSetV1)
         {
-            for (XmlNode bankMessageSetVersion = bankMessageSetV1.ChildNodes[0]; bankMessageSetVersion != null; bankMessageSetVersion = bankMessageSetVersion.NextSibling)
+            for (XmlNode child = bankMessageSetV1.ChildNodes[0]; child != null; child = child.NextSibling)
             {
-                if (bankMessageSetVersion.LocalName.Equals("INVACCTTYPE"))
+                if (child.LocalName.Equals("INVACCTTYPE"))
                 {
                     // Enum.Parse is case-sensitive here and throws on text that does not match an
                     // AccountEnum name, which aborts the whole construction.
-                    InvalidAccountTypes.Add((AccountEnum)Enum.Parse(typeof(AccountEnum), bankMessageSetVersion.InnerText));
+                    InvalidAccountTypes.Add((AccountEnum)Enum.Parse(typeof(AccountEnum), child.InnerText));
                 }
-                else if (bankMessageSetVersion.LocalName.Equals("CLOSINGAVAIL"))
+                else if (child.LocalName.Equals("CLOSINGAVAIL"))
                 {
-                    closingAvailable = BooleanText.ConvertStringToBoolean(bankMessageSetVersion.InnerText);
+                    closingAvailable = BooleanText.ConvertStringToBoolean(child.InnerText);
                 }
-                else if (bankMessageSetVersion.LocalName.Equals("PENDINGAVAIL"))
+                else if (child.LocalName.Equals("PENDINGAVAIL"))
                 {
-                    pendingAvailable = BooleanText.ConvertStringToBoolean(bankMessageSetVersion.InnerText);
+                    pendingAvailable = BooleanText.ConvertStringToBoolean(child.InnerText);
                     // Records that the tag was present, so a parsed false can be told apart from
                     // an absent tag when writing.
                     hasPendingAvailable = true;
                 }
-                else if (bankMessageSetVersion.LocalName.Equals("XFERPROF"))
+                else if (child.LocalName.Equals("XFERPROF"))
                 {
-                    transferProfile = new TransferProfile(bankMessageSetVersion);
+                    transferProfile = new TransferProfile(child);
                 }
-                else if (bankMessageSetVersion.LocalName.Equals("STPCHKPROF"))
+                else if (child.LocalName.Equals("STPCHKPROF"))
                 {
-                    stopCheckProfile = new StopCheckProfile(bankMessageSetVersion);
+                    stopCheckProfile = new StopCheckProfile(child);
                 }
-                else if (bankMessageSetVersion.LocalName.Equals("EMAILPROF"))
+                else if (child.LocalName.Equals("EMAILPROF"))
                 {
-                    emailProfile = new EmailProfile(bankMessageSetVersion);
+                    emailProfile = new EmailProfile(child);
                 }
-                else if (bankMessageSetVersion.LocalName.Equals("IMAGEPROF"))
+                else if (child.LocalName.Equals("IMAGEPROF"))
                 {
-                    imageProfile = new ImageProfile(bankMessageSetVersion);
+                    imageProfile = new ImageProfile(child);
                 }
             }
         }

@@ -43,85 +43,85 @@ namespace Aspose.Finance.Ofx.Profile
         /// </summary>
         internal BillPayMessageSetV1(XmlNode billPayMessageSetV1) : base(billPayMessageSetV1)
         {
-            for (XmlNode billPayMessageSetVersion = billPayMessageSetV1.ChildNodes[0]; billPayMessageSetVersion != null; billPayMessageSetVersion = billPayMessageSetVersion.NextSibling)
+            for (XmlNode child = billPayMessageSetV1.ChildNodes[0]; child != null; child = child.NextSibling)
             {
-                if (billPayMessageSetVersion.LocalName.Equals("DAYSWITHDRAWAL"))
+                if (child.LocalName.Equals("DAYSWITHDRAWAL"))
                 {
-                    daysWithdrawal = billPayMessageSetVersion.InnerText;
+                    daysWithdrawal = child.InnerText;
                 }
-                else if (billPayMessageSetVersion.LocalName.Equals("DFLTDAYSTOPAY"))
+                else if (child.LocalName.Equals("DFLTDAYSTOPAY"))
                 {
-                    defaultDaysToPay = billPayMessageSetVersion.InnerText;
+                    defaultDaysToPay = child.InnerText;
                 }
-                else if (billPayMessageSetVersion.LocalName.Equals("XFERDAYSWITHDRAW"))
+                else if (child.LocalName.Equals("XFERDAYSWITHDRAW"))
                 {
-                    transferDaysWithdraw = billPayMessageSetVersion.InnerText;
+                    transferDaysWithdraw = child.InnerText;
                 }
-                else if (billPayMessageSetVersion.LocalName.Equals("XFERDFLTDAYSTOPAY"))
+                else if (child.LocalName.Equals("XFERDFLTDAYSTOPAY"))
                 {
-                    transferDefaultDaysToPay = billPayMessageSetVersion.InnerText;
+                    transferDefaultDaysToPay = child.InnerText;
                 }
-                else if (billPayMessageSetVersion.LocalName.Equals("PROCDAYSOFF"))
+                else if (child.LocalName.Equals("PROCDAYSOFF"))
                 {
                     // Each PROCDAYSOFF child adds one day. Enum.Parse throws on a name that does
                     // not match DaysEnum, and duplicates are kept.
-                    ProcessingDaysOffs.Add((DaysEnum)Enum.Parse(typeof(DaysEnum), billPayMessageSetVersion.InnerText));
+                    ProcessingDaysOffs.Add((DaysEnum)Enum.Parse(typeof(DaysEnum), child.InnerText));
                 }
-                else if (billPayMessageSetVersion.LocalName.Equals("PROCENDTM"))
+                else if (child.LocalName.Equals("PROCENDTM"))
                 {
-                    processingEndTime = billPayMessageSetVersion.InnerText;
+                    processingEndTime = child.InnerText;
                 }
-                else if (billPayMessageSetVersion.LocalName.Equals("MODELWINDOW"))
+                else if (child.LocalName.Equals("MODELWINDOW"))
                 {
-                    modelWindow = billPayMessageSetVersion.InnerText;
+                    modelWindow = child.InnerText;
                 }
-                else if (billPayMessageSetVersion.LocalName.Equals("PPDWINDOW"))
+                else if (child.LocalName.Equals("PPDWINDOW"))
                 {
-                    postProcessWindow = billPayMessageSetVersion.InnerText;
+                    postProcessWindow = child.InnerText;
                 }
-                else if (billPayMessageSetVersion.LocalName.Equals("STATUSVIAMODS"))
+                else if (child.LocalName.Equals("STATUSVIAMODS"))
                 {
-                    statusViaMods = BooleanText.ConvertStringToBoolean(billPayMessageSetVersion.InnerText);
+                    statusViaMods = BooleanText.ConvertStringToBoolean(child.InnerText);
                 }
-                else if (billPayMessageSetVersion.LocalName.Equals("ADDRESSPAYMT"))
+                else if (child.LocalName.Equals("ADDRESSPAYMT"))
                 {
-                    paymentByAddress = BooleanText.ConvertStringToBoolean(billPayMessageSetVersion.InnerText);
+                    paymentByAddress = BooleanText.ConvertStringToBoolean(child.InnerText);
                 }
-                else if (billPayMessageSetVersion.LocalName.Equals("XFERPAYMT"))
+                else if (child.LocalName.Equals("XFERPAYMT"))
                 {
-                    paymentByTransfer = BooleanText.ConvertStringToBoolean(billPayMessageSetVersion.InnerText);
+                    paymentByTransfer = BooleanText.ConvertStringToBoolean(child.InnerText);
                 }
-                else if (billPayMessageSetVersion.LocalName.Equals("PAYEEIDPAYMT"))
+                else if (child.LocalName.Equals("PAYEEIDPAYMT"))
                 {
-                    paymentByPayeeId = BooleanText.ConvertStringToBoolean(billPayMessageSetVersion.InnerText);
+                    paymentByPayeeId = BooleanText.ConvertStringToBoolean(child.InnerText);
                 }
-                else if (billPayMessageSetVersion.LocalName.Equals("ADDPAYEE"))
+                else if (child.LocalName.Equals("ADDPAYEE"))
                 {
-                    canAddPayee = BooleanText.ConvertStringToBoolean(billPayMessageSetVersion.InnerText);
+                    canAddPayee = BooleanText.ConvertStringToBoolean(child.InnerText);
                 }
-                else if (billPayMessageSetVersion.LocalName.Equals("XPMTSUPT"))
+                else if (child.LocalName.Equals("XPMTSUPT"))
                 {
-                    hasExtendedPayment = BooleanText.ConvertStringToBoolean(billPayMessageSetVersion.InnerText);
+                    hasExtendedPayment = BooleanText.ConvertStringToBoolean(child.InnerText);
                 }
-                else if (billPayMessageSetVersion.LocalName.Equals("XPMTMODS"))
+                else if (child.LocalName.Equals("XPMTMODS"))
                 {
-                    canModificationPayments = BooleanText.ConvertStringToBoolean(billPayMessageSetVersion.InnerText);
+                    canModificationPayments = BooleanText.ConvertStringToBoolean(child.InnerText);
                 }
-                else if (billPayMessageSetVersion.LocalName.Equals("XMODMODS"))
+                else if (child.LocalName.Equals("XMODMODS"))
                 {
-                    canModificationModels = BooleanText.ConvertStringToBoolean(billPayMessageSetVersion.InnerText);
+                    canModificationModels = BooleanText.ConvertStringToBoolean(child.InnerText);
                 }
-                else if (billPayMessageSetVersion.LocalName.Equals("DIFFFIRST"))
+                else if (child.LocalName.Equals("DIFFFIRST"))
                 {
-                    differentFirstPayment = BooleanText.ConvertStringToBoolean(billPayMessageSetVersion.InnerText);
+                    differentFirstPayment = BooleanText.ConvertStringToBoolean(child.InnerText);
                 }
-                else if (billPayMessageSetVersion.LocalName.Equals("DIFFLAST"))
+                else if (child.LocalName.Equals("DIFFLAST"))
                 {
-                    differentLastPayment = BooleanText.ConvertStringToBoolean(billPayMessageSetVersion.InnerText);
+                    differentLastPayment = BooleanText.ConvertStringToBoolean(child.InnerText);
                 }
-                else if (billPayMessageSetVersion.LocalName.Equals("BILLPRESCTX"))
+                else if (child.LocalName.Equals("BILLPRESCTX"))
                 {
-                    isBillPresentmentContext = BooleanText.ConvertStringToBoolean(billPayMessageSetVersion.InnerText);
+                    isBillPresentmentContext = BooleanText.ConvertStringToBoolean(child.InnerText);
                     // Marks BILLPRESCTX as present, so it round-trips even when its value is
                     // false.
                     hasBillPresentmentContext = true;

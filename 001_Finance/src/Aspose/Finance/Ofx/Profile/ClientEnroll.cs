@@ -22,11 +22,11 @@ namespace Aspose.Finance.Ofx.Profile
         /// </summary>
         internal ClientEnroll(XmlNode clientEnroll)
         {
-            for (XmlNode clientEnrollMessageSet = clientEnroll.ChildNodes[0]; clientEnrollMessageSet != null; clientEnrollMessageSet = clientEnrollMessageSet.NextSibling)
+            for (XmlNode child = clientEnroll.ChildNodes[0]; child != null; child = child.NextSibling)
             {
-                if (clientEnrollMessageSet.LocalName.Equals("ACCTREQUIRED"))
+                if (child.LocalName.Equals("ACCTREQUIRED"))
                 {
-                    accountRequired = BooleanText.ConvertStringToBoolean(clientEnrollMessageSet.InnerText);
+                    accountRequired = BooleanText.ConvertStringToBoolean(child.InnerText);
                 }
             }
         }

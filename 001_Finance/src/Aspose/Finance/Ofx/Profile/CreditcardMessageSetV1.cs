@@ -26,21 +26,21 @@ namespace Aspose.Finance.Ofx.Profile
         /// </summary>
         internal CreditcardMessageSetV1(XmlNode creditcardMessageSetV1) : base(creditcardMessageSetV1)
         {
-            for (XmlNode creditcardMessageSetVersion = creditcardMessageSetV1.ChildNodes[0]; creditcardMessageSetVersion != null; creditcardMessageSetVersion = creditcardMessageSetVersion.NextSibling)
+            for (XmlNode child = creditcardMessageSetV1.ChildNodes[0]; child != null; child = child.NextSibling)
             {
-                if (creditcardMessageSetVersion.LocalName.Equals("CLOSINGAVAIL"))
+                if (child.LocalName.Equals("CLOSINGAVAIL"))
                 {
-                    closingAvailable = BooleanText.ConvertStringToBoolean(creditcardMessageSetVersion.InnerText);
+                    closingAvailable = BooleanText.ConvertStringToBoolean(child.InnerText);
                 }
-                else if (creditcardMessageSetVersion.LocalName.Equals("PENDINGAVAIL"))
+                else if (child.LocalName.Equals("PENDINGAVAIL"))
                 {
-                    pendingAvailable = BooleanText.ConvertStringToBoolean(creditcardMessageSetVersion.InnerText);
+                    pendingAvailable = BooleanText.ConvertStringToBoolean(child.InnerText);
                     // Marks PENDINGAVAIL as present so that a parsed false is still written out.
                     hasPendingAvailable = true;
                 }
-                else if (creditcardMessageSetVersion.LocalName.Equals("IMAGEPROF"))
+                else if (child.LocalName.Equals("IMAGEPROF"))
                 {
-                    imageProfile = new ImageProfile(creditcardMessageSetVersion);
+                    imageProfile = new ImageProfile(child);
                 }
             }
         }

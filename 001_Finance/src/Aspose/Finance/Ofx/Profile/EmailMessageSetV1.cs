@@ -24,15 +24,15 @@ namespace Aspose.Finance.Ofx.Profile
         /// </summary>
         internal EmailMessageSetV1(XmlNode emailMessageSetV1) : base(emailMessageSetV1)
         {
-            for (XmlNode emailMessageSetVersion = emailMessageSetV1.ChildNodes[0]; emailMessageSetVersion != null; emailMessageSetVersion = emailMessageSetVersion.NextSibling)
+            for (XmlNode child = emailMessageSetV1.ChildNodes[0]; child != null; child = child.NextSibling)
             {
-                if (emailMessageSetVersion.LocalName.Equals("MAILSUPT"))
+                if (child.LocalName.Equals("MAILSUPT"))
                 {
-                    mailSupport = BooleanText.ConvertStringToBoolean(emailMessageSetVersion.InnerText);
+                    mailSupport = BooleanText.ConvertStringToBoolean(child.InnerText);
                 }
-                else if (emailMessageSetVersion.LocalName.Equals("GETMIMESUPT"))
+                else if (child.LocalName.Equals("GETMIMESUPT"))
                 {
-                    getMimeSupport = BooleanText.ConvertStringToBoolean(emailMessageSetVersion.InnerText);
+                    getMimeSupport = BooleanText.ConvertStringToBoolean(child.InnerText);
                 }
             }
         }

@@ -23,15 +23,15 @@ namespace Aspose.Finance.Ofx.Profile
         /// </summary>
         internal EmailProfile(XmlNode emailProfile)
         {
-            for (XmlNode emailProfileMessageSet = emailProfile.ChildNodes[0]; emailProfileMessageSet != null; emailProfileMessageSet = emailProfileMessageSet.NextSibling)
+            for (XmlNode child = emailProfile.ChildNodes[0]; child != null; child = child.NextSibling)
             {
-                if (emailProfileMessageSet.LocalName.Equals("CANEMAIL"))
+                if (child.LocalName.Equals("CANEMAIL"))
                 {
-                    canEmail = BooleanText.ConvertStringToBoolean(emailProfileMessageSet.InnerText);
+                    canEmail = BooleanText.ConvertStringToBoolean(child.InnerText);
                 }
-                else if (emailProfileMessageSet.LocalName.Equals("CANNOTIFY"))
+                else if (child.LocalName.Equals("CANNOTIFY"))
                 {
-                    canNotify = BooleanText.ConvertStringToBoolean(emailProfileMessageSet.InnerText);
+                    canNotify = BooleanText.ConvertStringToBoolean(child.InnerText);
                 }
             }
         }

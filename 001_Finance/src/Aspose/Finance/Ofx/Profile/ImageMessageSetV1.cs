@@ -24,15 +24,15 @@ namespace Aspose.Finance.Ofx.Profile
         /// </summary>
         internal ImageMessageSetV1(XmlNode imageMessageSetV1) : base(imageMessageSetV1)
         {
-            for (XmlNode imageMessageSetVersion = imageMessageSetV1.ChildNodes[0]; imageMessageSetVersion != null; imageMessageSetVersion = imageMessageSetVersion.NextSibling)
+            for (XmlNode child = imageMessageSetV1.ChildNodes[0]; child != null; child = child.NextSibling)
             {
-                if (imageMessageSetVersion.LocalName.Equals("DFLTIMAGEDELAY"))
+                if (child.LocalName.Equals("DFLTIMAGEDELAY"))
                 {
-                    defaultImageDelay = imageMessageSetVersion.InnerText;
+                    defaultImageDelay = child.InnerText;
                 }
-                else if (imageMessageSetVersion.LocalName.Equals("DFLTIMAGETTL"))
+                else if (child.LocalName.Equals("DFLTIMAGETTL"))
                 {
-                    defaultImageTtl = imageMessageSetVersion.InnerText;
+                    defaultImageTtl = child.InnerText;
                 }
             }
         }

@@ -23,15 +23,15 @@ namespace Aspose.Finance.Ofx.Profile
         /// </summary>
         internal ImageProfile(XmlNode imageProfile)
         {
-            for (XmlNode imageProfileMessageSet = imageProfile.ChildNodes[0]; imageProfileMessageSet != null; imageProfileMessageSet = imageProfileMessageSet.NextSibling)
+            for (XmlNode child = imageProfile.ChildNodes[0]; child != null; child = child.NextSibling)
             {
-                if (imageProfileMessageSet.LocalName.Equals("CLOSINGIMAGEAVAIL"))
+                if (child.LocalName.Equals("CLOSINGIMAGEAVAIL"))
                 {
-                    closingImageAvailable = BooleanText.ConvertStringToBoolean(imageProfileMessageSet.InnerText);
+                    closingImageAvailable = BooleanText.ConvertStringToBoolean(child.InnerText);
                 }
-                else if (imageProfileMessageSet.LocalName.Equals("TRANSIMAGEAVAIL"))
+                else if (child.LocalName.Equals("TRANSIMAGEAVAIL"))
                 {
-                    transactionImageAvailable = BooleanText.ConvertStringToBoolean(imageProfileMessageSet.InnerText);
+                    transactionImageAvailable = BooleanText.ConvertStringToBoolean(child.InnerText);
                 }
             }
         }

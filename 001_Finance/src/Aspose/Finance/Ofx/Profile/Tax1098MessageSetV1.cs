@@ -85,9 +85,9 @@ namespace Aspose.Finance.Ofx.Profile
 			writer.WriteElementString("TAX1098DOWNLOAD", BooleanText.ConvertBooleanToString(this.tax1098Download));
 			if(this.taxYearSupporteds != null && this.taxYearSupporteds.Count > 0)
 			{
-				foreach(string tmp in this.taxYearSupporteds)
+				foreach(string taxYearSupported in this.taxYearSupporteds)
 				{
-					writer.WriteElementString("TAXYEARSUPPORTED", tmp);
+					writer.WriteElementString("TAXYEARSUPPORTED", taxYearSupported);
 				}
 			}
 			

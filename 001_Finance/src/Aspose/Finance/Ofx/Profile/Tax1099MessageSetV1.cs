@@ -103,9 +103,9 @@ namespace Aspose.Finance.Ofx.Profile
 			writer.WriteElementString("EXTENDED1099B", BooleanText.ConvertBooleanToString(this.extended1099B));
 			if(this.taxYearSupporteds != null && this.taxYearSupporteds.Count > 0)
 			{
-				foreach(string tmp in this.taxYearSupporteds)
+				foreach(string taxYearSupported in this.taxYearSupporteds)
 				{
-					writer.WriteElementString("TAXYEARSUPPORTED", tmp);
+					writer.WriteElementString("TAXYEARSUPPORTED", taxYearSupported);
 				}
 			}
 			

@@ -26,10 +26,10 @@ namespace Aspose.Finance.Ofx.Signon
         /// The base constructor reads the common transaction fields; this loop then takes only OFX
         /// and CHALLENGERQ.
         /// </summary>
-        internal ChallengeTransactionRequest(XmlNode changePasswordTransactionRequestNode)
-            : base(changePasswordTransactionRequestNode)
+        internal ChallengeTransactionRequest(XmlNode challengeTransactionRequestNode)
+            : base(challengeTransactionRequestNode)
         {
-            foreach (XmlNode node in changePasswordTransactionRequestNode.ChildNodes)
+            foreach (XmlNode node in challengeTransactionRequestNode.ChildNodes)
             {
                 // OFX extension container.
                 if (node.LocalName.Equals("OFX"))

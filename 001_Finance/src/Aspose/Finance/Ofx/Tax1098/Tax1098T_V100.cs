@@ -28,8 +28,8 @@ namespace Aspose.Finance.Ofx.Tax1098
         private bool _changeMethod;
         private bool _changeMethod_isSpecified;
         private string _adjustmentPriorYear;
-        private string _schollarships;
-        private string _adjustmentsSchollarship;
+        private string _scholarships;
+        private string _adjustmentsScholarship;
         private bool _includeJanuaryMarch;
         private bool _includeJanuaryMarch_isSpecified;
         private bool _halfTime;
@@ -99,13 +99,13 @@ namespace Aspose.Finance.Ofx.Tax1098
                 }
                 else if (child.LocalName.Equals("SCHOLARSHIPS"))
                 {
-                    _schollarships = child.InnerText;
+                    _scholarships = child.InnerText;
                 }
                 else if (child.LocalName.Equals("ADJUSTMENTSSCOLARSHIPS"))
                 {
                     // This element name must stay equal to the one used by the writer for the
                     // value to round-trip.
-                    _adjustmentsSchollarship = child.InnerText;
+                    _adjustmentsScholarship = child.InnerText;
                 }
                 else if (child.LocalName.Equals("INCLUDEJANUARYMARCH"))
                 {
@@ -271,11 +271,11 @@ namespace Aspose.Finance.Ofx.Tax1098
         {
             get
             {
-                return _schollarships;
+                return _scholarships;
             }
             set
             {
-                _schollarships = value;
+                _scholarships = value;
             }
         }
 
@@ -283,11 +283,11 @@ namespace Aspose.Finance.Ofx.Tax1098
         {
             get
             {
-                return _adjustmentsSchollarship;
+                return _adjustmentsScholarship;
             }
             set
             {
-                _adjustmentsSchollarship = value;
+                _adjustmentsScholarship = value;
             }
         }
 
@@ -411,14 +411,14 @@ namespace Aspose.Finance.Ofx.Tax1098
                 xmlWriter.WriteElementString("ADJPRIORYEARS", _adjustmentPriorYear);
             }
             
-            if (_schollarships != null)
+            if (_scholarships != null)
             {
-                xmlWriter.WriteElementString("SCHOLARSHIPS", _schollarships);
+                xmlWriter.WriteElementString("SCHOLARSHIPS", _scholarships);
             }
             
-            if (_adjustmentsSchollarship != null)
+            if (_adjustmentsScholarship != null)
             {
-                xmlWriter.WriteElementString("ADJUSTMENTSSCOLARSHIPS", _adjustmentsSchollarship);
+                xmlWriter.WriteElementString("ADJUSTMENTSSCOLARSHIPS", _adjustmentsScholarship);
             }
             
             if (_includeJanuaryMarch_isSpecified)

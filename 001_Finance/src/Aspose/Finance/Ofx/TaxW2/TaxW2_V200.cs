@@ -21,7 +21,7 @@ namespace Aspose.Finance.Ofx.TaxW2
         private Employee _employee;
         private String _wages;
         private String _fedTaxWitheld;
-        private String _socSecWanges;
+        private String _socSecWages;
         private String _socSecTaxWitheld;
         private String _medWages;
         private String _medicareTaxWitheld;
@@ -79,7 +79,7 @@ namespace Aspose.Finance.Ofx.TaxW2
                 }
                 else if (nl.LocalName.Equals(ElementNames.fmp(-2021708734)))
                 {
-                    this._socSecWanges = nl.InnerText;
+                    this._socSecWages = nl.InnerText;
                 }
                 else if (nl.LocalName.Equals(ElementNames.fmp(-2021708720)))
                 {
@@ -230,10 +230,10 @@ namespace Aspose.Finance.Ofx.TaxW2
         /// <property_for>AbstractTaxW2</property_for>
         public String SocialSecurityWages
         {
-            get { return this._socSecWanges; }
+            get { return this._socSecWages; }
             set
             {
-                this._socSecWanges = value;
+                this._socSecWages = value;
             }
         }
         /// <summary>
@@ -534,8 +534,8 @@ namespace Aspose.Finance.Ofx.TaxW2
             { writer.WriteElementString(ElementNames.fmp(-2021708746), this._wages); }
             if (this._fedTaxWitheld != null)
             { writer.WriteElementString(ElementNames.fmp(-2021710692), this._fedTaxWitheld); }
-            if (this._socSecWanges != null)
-            { writer.WriteElementString(ElementNames.fmp(-2021708734), this._socSecWanges); }
+            if (this._socSecWages != null)
+            { writer.WriteElementString(ElementNames.fmp(-2021708734), this._socSecWages); }
             if (this._socSecTaxWitheld != null)
             { writer.WriteElementString(ElementNames.fmp(-2021708720), this._socSecTaxWitheld); }
             if (this._medWages != null)
