@@ -3,7 +3,7 @@ using System.Xml;
 namespace Aspose.Finance.Ofx
 {
 	/// <summary>
-	/// An extra section of a response, kept as read. It is never written.
+	/// An extra section of a response, kept as read and written back as read.
 	/// </summary>
 	internal class ExtraResponseSection
 	{
@@ -12,6 +12,11 @@ namespace Aspose.Finance.Ofx
 		internal ExtraResponseSection(XmlNode node)
 		{
 			this.node = node;
+		}
+
+		internal void WriteTo(XmlWriter writer)
+		{
+			node.WriteTo(writer);
 		}
 	}
 }

@@ -613,6 +613,10 @@ namespace Aspose.Finance.Ofx
             {
                 taxW2Response.WriteElement(srw, StringResolver.Resolve(-2021712939));
             }
+            if (extraSection != null)
+            {
+                extraSection.WriteTo(srw);
+            }
             srw.WriteEndElement();
         }
         /// <summary>
@@ -1176,29 +1180,29 @@ namespace Aspose.Finance.Ofx
                         string amount = string.Empty;
                         string checkNum = string.Empty;
                         string memo = string.Empty;
-                        if (root.SelectSingleNode(StringResolver.Resolve(-2021713091)) != null)
+                        if (node.SelectSingleNode(StringResolver.Resolve(-2021713091)) != null)
                         {
-                            name = root.SelectSingleNode(StringResolver.Resolve(-2021713091)).InnerText;
+                            name = node.SelectSingleNode(StringResolver.Resolve(-2021713091)).InnerText;
                         }
-                        if (root.SelectSingleNode(StringResolver.Resolve(-2021713075)) != null)
+                        if (node.SelectSingleNode(StringResolver.Resolve(-2021713075)) != null)
                         {
-                            type = root.SelectSingleNode(StringResolver.Resolve(-2021713075)).InnerText;
+                            type = node.SelectSingleNode(StringResolver.Resolve(-2021713075)).InnerText;
                         }
-                        if (root.SelectSingleNode(StringResolver.Resolve(-2021713060)) != null)
+                        if (node.SelectSingleNode(StringResolver.Resolve(-2021713060)) != null)
                         {
-                            date = root.SelectSingleNode(StringResolver.Resolve(-2021713060)).InnerText;
+                            date = node.SelectSingleNode(StringResolver.Resolve(-2021713060)).InnerText;
                         }
-                        if (root.SelectSingleNode(StringResolver.Resolve(-2021713043)) != null)
+                        if (node.SelectSingleNode(StringResolver.Resolve(-2021713043)) != null)
                         {
-                            amount = root.SelectSingleNode(StringResolver.Resolve(-2021713043)).InnerText;
+                            amount = node.SelectSingleNode(StringResolver.Resolve(-2021713043)).InnerText;
                         }
-                        if (root.SelectSingleNode(StringResolver.Resolve(-2021713032)) != null)
+                        if (node.SelectSingleNode(StringResolver.Resolve(-2021713032)) != null)
                         {
-                            checkNum = root.SelectSingleNode(StringResolver.Resolve(-2021713032)).InnerText;
+                            checkNum = node.SelectSingleNode(StringResolver.Resolve(-2021713032)).InnerText;
                         }
-                        if (root.SelectSingleNode(StringResolver.Resolve(-2021718906)) != null)
+                        if (node.SelectSingleNode(StringResolver.Resolve(-2021718906)) != null)
                         {
-                            memo = root.SelectSingleNode(StringResolver.Resolve(-2021718906)).InnerText;
+                            memo = node.SelectSingleNode(StringResolver.Resolve(-2021718906)).InnerText;
                         }
 
                         sw1.WriteLine(name + StringResolver.Resolve(-2021718887) + type + StringResolver.Resolve(-2021718887) + date + StringResolver.Resolve(-2021718887) + amount + StringResolver.Resolve(-2021718887) + checkNum + StringResolver.Resolve(-2021718887) + memo);
@@ -1269,29 +1273,29 @@ namespace Aspose.Finance.Ofx
                 rowCheckNum = string.Empty;
                 rowMemo = string.Empty;
 
-                if (node.SelectSingleNode(StringResolver.Resolve(-2021713091)) != null)
+                if (trn.SelectSingleNode(StringResolver.Resolve(-2021713091)) != null)
                 {
-                    rowName = node.SelectSingleNode(StringResolver.Resolve(-2021713091)).InnerText;
+                    rowName = trn.SelectSingleNode(StringResolver.Resolve(-2021713091)).InnerText;
                 }
-                if (node.SelectSingleNode(StringResolver.Resolve(-2021713075)) != null)
+                if (trn.SelectSingleNode(StringResolver.Resolve(-2021713075)) != null)
                 {
-                    rowType = node.SelectSingleNode(StringResolver.Resolve(-2021713075)).InnerText;
+                    rowType = trn.SelectSingleNode(StringResolver.Resolve(-2021713075)).InnerText;
                 }
-                if (node.SelectSingleNode(StringResolver.Resolve(-2021713060)) != null)
+                if (trn.SelectSingleNode(StringResolver.Resolve(-2021713060)) != null)
                 {
-                    rowDate = node.SelectSingleNode(StringResolver.Resolve(-2021713060)).InnerText;
+                    rowDate = trn.SelectSingleNode(StringResolver.Resolve(-2021713060)).InnerText;
                 }
-                if (node.SelectSingleNode(StringResolver.Resolve(-2021713043)) != null)
+                if (trn.SelectSingleNode(StringResolver.Resolve(-2021713043)) != null)
                 {
-                    rowAmount = node.SelectSingleNode(StringResolver.Resolve(-2021713043)).InnerText;
+                    rowAmount = trn.SelectSingleNode(StringResolver.Resolve(-2021713043)).InnerText;
                 }
-                if (node.SelectSingleNode(StringResolver.Resolve(-2021713032)) != null)
+                if (trn.SelectSingleNode(StringResolver.Resolve(-2021713032)) != null)
                 {
-                    rowCheckNum = node.SelectSingleNode(StringResolver.Resolve(-2021713032)).InnerText;
+                    rowCheckNum = trn.SelectSingleNode(StringResolver.Resolve(-2021713032)).InnerText;
                 }
-                if (node.SelectSingleNode(StringResolver.Resolve(-2021718906)) != null)
+                if (trn.SelectSingleNode(StringResolver.Resolve(-2021718906)) != null)
                 {
-                    rowMemo = node.SelectSingleNode(StringResolver.Resolve(-2021718906)).InnerText;
+                    rowMemo = trn.SelectSingleNode(StringResolver.Resolve(-2021718906)).InnerText;
                 }
 
                 pad.GetCells().GetCell(row, 0).PutValue(rowName);

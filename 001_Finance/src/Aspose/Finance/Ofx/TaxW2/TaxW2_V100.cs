@@ -527,11 +527,27 @@ namespace Aspose.Finance.Ofx.TaxW2
                     other.WriteXml(writer, ElementNames.fmp(-2021708543));
                 }
             }
-            // Only the declared flag decides whether this element is written. An undeclared false
-            // and a default false look the same in memory.
+            // Only the declared flag decides whether each of these elements is written. An
+            // undeclared false and a default false look the same in memory.
             if (this._statutorydeclared)
             {
                 writer.WriteElementString(ElementNames.fmp(-2021708531), BooleanText.ConvertBooleanToString(this._statutory));
+            }
+            if (this._checkbox2declared)
+            {
+                writer.WriteElementString(ElementNames.fmp(-2021708515), BooleanText.ConvertBooleanToString(this._checkbox2));
+            }
+            if (this._checkbox3declared)
+            {
+                writer.WriteElementString(ElementNames.fmp(-2021708502), BooleanText.ConvertBooleanToString(this._checkbox3));
+            }
+            if (this._checkbox4declared)
+            {
+                writer.WriteElementString(ElementNames.fmp(-2021708484), BooleanText.ConvertBooleanToString(this._checkbox4));
+            }
+            if (this._checkbox5declared)
+            {
+                writer.WriteElementString(ElementNames.fmp(-2021708467), BooleanText.ConvertBooleanToString(this._checkbox5));
             }
             if (this._stateInfo != null && this._stateInfo.Count > 0)
             {

@@ -581,6 +581,10 @@ namespace Aspose.Finance.Ofx.TaxW2
             {
                 writer.WriteElementString(ElementNames.fmp(-2021708139), BooleanText.ConvertBooleanToString(this._thirdSick));
             }
+            if (this._checkbox4declared)
+            {
+                writer.WriteElementString(ElementNames.fmp(-2021708467), BooleanText.ConvertBooleanToString(this._checkbox4));
+            }
             if (this._stateInfo != null && this._stateInfo.Count > 0)
             {
                 foreach (StateInfo statInfo in this._stateInfo)
