@@ -201,7 +201,7 @@ internal sealed class EncodingTable
 			{ ElementNames.GetString(-2021739424), LegacyEncoding08 },
 			{ ElementNames.GetString(-2021739402), LegacyEncoding08 },
 			{ ElementNames.GetString(-2021739135), LegacyEncoding08 },
-			{ "unicode", LegacyEncoding08 },
+			{ "unicode", LittleEndianUnicode },
 			{ "Windows-1253", LegacyEncoding08 },
 			{ ElementNames.GetString(-2021739124), LegacyEncoding08 },
 			{ ElementNames.GetString(-2021739107), LegacyEncoding09 },
