@@ -115,7 +115,8 @@ namespace Finance.Tests.Ofx
         [Theory]
         [InlineData("<?OFX OFXHEADER=\"200\"?><OFX><SIGNONMSGSRQV1><SIGNONMSGSRQV1><USERID>u</USERID></SIGNONMSGSRQV1></SIGNONMSGSRQV1></OFX>", "V2x")]
         [InlineData(" \r\n OFXHEADER:100\r\nDATA:OFXSGML\r\n\r\n<OFX>\r\n\t<SIGNONMSGSRQV1><SIGNONMSGSRQV1><USERID>u</USERID></SIGNONMSGSRQV1></SIGNONMSGSRQV1>\r\n</OFX>", "V1x")]
-        [InlineData("<?xml version=\"1.0\"?><?OFX OFXHEADER=\"200\"?><OFX/>", "FileFormat")]
+        [InlineData("<?xml version=\"1.0\"?><?OFX OFXHEADER=\"200\"?><OFX><SIGNONMSGSRQV1><SIGNONMSGSRQV1><USERID>u</USERID></SIGNONMSGSRQV1></SIGNONMSGSRQV1></OFX>", "V2x")]
+        [InlineData("<OFX/>", "FileFormat")]
         [InlineData("OFXHEADER:100\nDATA:OFXSGML\n", "FileFormat")]
         [InlineData("OFXHEADER:100\n<OFX><SIGNONMSGSRQV1><SIGNONMSGSRQV1><USERID>u</SIGNONMSGSRQV1></SIGNONMSGSRQV1></OFX>", "XmlException")]
         public void ContentSniffingPicksTheFormatOrRejectsTheText(string text, string expected)
@@ -143,8 +144,11 @@ namespace Finance.Tests.Ofx
         }
 
         [Fact]
-        public void XmlHeaderValuesReadAreWrittenBackAndOtherwiseReset()
+        public void HeaderValuesReadAreWrittenBackAndOtherwiseReset()
         {
+            OfxRequestDocument fromSgml = Load("OFXHEADER:100\r\nDATA:OFXSGML\r\nVERSION:103\r\nSECURITY:TYPE1\r\n\r\n<OFX/>", OfxVersionEnum.Unkown);
+            Assert.StartsWith("OFXHEADER:100\nDATA:OFXSGML\nVERSION:103\nSECURITY:TYPE1\n", fromSgml.BuildSgmlHeader());
+
             OfxRequestDocument loaded = Load("<?xml version=\"1.0\"?>\n<?OFX OFXHEADER=\"200\" VERSION=\"211\" SECURITY=\"TYPE1\" ENCODING=\"USASCII\" OLDFILEUID=\"17\"?>\n<OFX/>", OfxVersionEnum.V2x);
             Assert.Equal("<?OFX OFXHEADER=\"200\" VERSION=\"211\" SECURITY=\"TYPE1\" ENCODING=\"USASCII\" OLDFILEUID=\"17\"?>", loaded.BuildXmlHeader());
 

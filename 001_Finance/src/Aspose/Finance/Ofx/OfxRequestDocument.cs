@@ -571,12 +571,12 @@ namespace Aspose.Finance.Ofx
 			}else
 			{
 				// Detection reads the whole stream as UTF-8 text. After trimming, the content must
-				// start with <?OFX for XML or OFXHEADER for tagged text. Anything else, including
-				// an empty stream, throws a FileFormat OfxException.
+				// start with the XML declaration or <?OFX for XML, or OFXHEADER for tagged text.
+				// Anything else, including an empty stream, throws a FileFormat OfxException.
 				string content = ReadAllText(stream);
 			
 				content = content.Trim();
-				if(content.StartsWith("<?OFX"))
+				if(content.StartsWith("<?OFX") || content.StartsWith("<?xml"))
 				{
 					SetVersion(OfxVersionEnum.V2x);
 				
@@ -597,10 +597,6 @@ namespace Aspose.Finance.Ofx
 		}
 		internal void LoadSgml(string content)
 		{
-			// Line breaks and tabs are removed from the whole text, header included, before the
-			// body is located and split from the header.
-			content = Regex.Replace(content, @"[\n\r\t]", "");
-			
 			// The first <OFX in any letter case ends the header. Text before it is the header, and
 			// text from it on is the body; no match throws a FileFormat OfxException.
 			int nIndex = content.IndexOf("<OFX", StringComparison.OrdinalIgnoreCase);
@@ -611,7 +607,8 @@ namespace Aspose.Finance.Ofx
 			}
 		
 			XmlDocument document;
-			string body = content.Substring(nIndex);
+			// Line breaks and tabs are removed from the body only; the header keeps its lines.
+			string body = Regex.Replace(content.Substring(nIndex), @"[\n\r\t]", "");
 		
 			document = new XmlDocument();
 			document.XmlResolver = null;
@@ -640,10 +637,9 @@ namespace Aspose.Finance.Ofx
 			{
 				string key, val;
 				GroupCollection groups;
-				// Only pairs written as <KEY:value> are picked up. Keys are matched
-				// case-sensitively, unknown keys are ignored, and a key that appears twice keeps
-				// its last value.
-				MatchCollection mc = Regex.Matches(header, @"<([a-zA-Z0-9]+?):(.+?)>");
+				// One KEY:value pair a line is picked up. Keys are matched case-sensitively,
+				// unknown keys are ignored, and a key that appears twice keeps its last value.
+				MatchCollection mc = Regex.Matches(header, @"(?m)^\s*([a-zA-Z0-9]+?):(.+?)\s*$");
 				foreach (Match m in mc) 
 				{
 					groups = m.Groups;
